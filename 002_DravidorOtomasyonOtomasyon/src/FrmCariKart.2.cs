@@ -1,0 +1,1609 @@
+#pragma warning disable 1591
+
+namespace Dravidor.Otomasyon.Otomasyon
+{
+	partial class FrmCariKart
+	{
+		/// <summary>
+		/// TextEditStyle is HideTextEditor, so the account type can only be picked from the list,
+		/// not typed.
+		/// </summary>
+		private global::DevExpress.XtraEditors.ComboBoxEdit CbCariTip;
+		private global::System.Windows.Forms.Label LblCariTip;
+		private global::DevExpress.XtraEditors.TextEdit TxtVergiNo;
+		private global::DevExpress.XtraEditors.TextEdit TxtVergiDaire;
+		private global::DevExpress.XtraEditors.TextEdit TxtTelefon;
+		private global::System.Windows.Forms.Label LblVergiNo;
+		private global::System.Windows.Forms.Label LblVergiDaire;
+		private global::System.Windows.Forms.Label LblTelefon;
+		private global::DevExpress.XtraEditors.ComboBoxEdit CbCariIlce;
+		/// <summary>
+		/// Its SelectedIndexChanged handler is wired in the designer. CbCariIlce is wired to Enter
+		/// instead.
+		/// </summary>
+		private global::DevExpress.XtraEditors.ComboBoxEdit CbCariIl;
+		private global::System.Windows.Forms.Label LblCariIl;
+		private global::System.Windows.Forms.Label LblCariIlce;
+		private global::DevExpress.XtraEditors.TextEdit TxtCariAdi;
+		private global::DevExpress.XtraEditors.TextEdit TxtCariKodu;
+		private global::System.Windows.Forms.Label LblCariKodu;
+		private global::DevExpress.XtraEditors.TextEdit TxtCariYetkili;
+		private global::System.Windows.Forms.Label LblCariAdi;
+		private global::System.Windows.Forms.Label LblCariYetkili;
+		private global::DevExpress.XtraEditors.SimpleButton BtnCariKaydet;
+		private global::DevExpress.XtraEditors.SimpleButton BtnCariYeni;
+		private global::DevExpress.XtraEditors.SimpleButton BtnCariIptal;
+		private global::DevExpress.XtraEditors.SimpleButton BtnCariSil;
+		private global::DevExpress.XtraEditors.SimpleButton BtnCariDuzelt;
+		private global::DevExpress.XtraTab.XtraTabControl TabCariKart;
+		private global::DevExpress.XtraTab.XtraTabPage TabPageGenel;
+		/// <summary>
+		/// Uses the Office 2007 Blue skin name but does not clear UseDefaultLookAndFeel, unlike the
+		/// other editors on this tab.
+		/// </summary>
+		private global::DevExpress.XtraEditors.CheckEdit chkEdit;
+		private global::DevExpress.XtraEditors.GroupControl GrpIletisim;
+		private global::DevExpress.XtraEditors.TextEdit TxtTel2;
+		private global::System.Windows.Forms.Label LblTel2;
+		private global::DevExpress.XtraEditors.TextEdit TxtTel1;
+		private global::System.Windows.Forms.Label LblTel1;
+		private global::DevExpress.XtraEditors.TextEdit TxtFax;
+		private global::System.Windows.Forms.Label LblFax;
+		private global::DevExpress.XtraEditors.MemoEdit TxtAdres1;
+		private global::DevExpress.XtraEditors.LabelControl LblAdres1;
+		private global::DevExpress.XtraEditors.LabelControl LblAdres2;
+		private global::DevExpress.XtraEditors.MemoEdit TxtAdres2;
+		private global::DevExpress.XtraEditors.GroupControl GrpVergi;
+		private global::DevExpress.XtraEditors.GroupControl GrpCariBilgi;
+		private global::DevExpress.XtraEditors.GroupControl GrpUstCari;
+		private global::System.Windows.Forms.Label LblUstCariAdi;
+		/// <summary>
+		/// Read-only, as is TxtUstCariKodu. The parent account is shown here but cannot be typed
+		/// in.
+		/// </summary>
+		private global::DevExpress.XtraEditors.TextEdit TxtUstCariAdi;
+		private global::System.Windows.Forms.Label LblUstCariKodu;
+		private global::DevExpress.XtraEditors.TextEdit TxtUstCariKodu;
+		private global::DevExpress.XtraTab.XtraTabPage TabPageKart;
+		private global::DevExpress.XtraEditors.SimpleButton BtnKaydet;
+		private global::System.Windows.Forms.GroupBox GrpKartDetay;
+		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan1;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan1;
+		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan2;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan2;
+		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan3;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan3;
+		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan4;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan4;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan5;
+		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan5;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan6;
+		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan6;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan7;
+		/// <summary>
+		/// Read-only, with exactly two items loaded from resources.
+		/// </summary>
+		private global::DevExpress.XtraEditors.ComboBoxEdit CmbKartAlan7;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan8;
+		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek1;
+		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek1;
+		/// <summary>
+		/// TxtKartAlan8, 9 and 10 are read-only. The other card text fields are editable.
+		/// </summary>
+		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan8;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan9;
+		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek2;
+		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek2;
+		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan9;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan10;
+		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek3;
+		/// <summary>
+		/// ChkKartSecenek3 and ChkKartSecenek5 are read-only. The other four options can be
+		/// toggled.
+		/// </summary>
+		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek3;
+		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek4;
+		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek4;
+		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan10;
+		private global::DevExpress.XtraEditors.LabelControl LblKartAlan11;
+		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek5;
+		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek5;
+		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek6;
+		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek6;
+		private global::DevExpress.XtraEditors.GroupControl GrpKartlar;
+		/// <summary>
+		/// KeyFieldName is "KartID" and ParentFieldName is empty, so cards load as a flat list with
+		/// no nesting.
+		/// </summary>
+		private global::DevExpress.XtraTreeList.TreeList TreeKartlar;
+		private global::DevExpress.XtraTreeList.Columns.TreeListColumn ColKartAdi;
+		/// <summary>
+		/// KeyFieldName is "CariKartID" with no parent field, so accounts load flat. Its only
+		/// column is bound to "CariAdi", and it also uses "CariAdi" as its resource key and Name.
+		/// </summary>
+		private global::DevExpress.XtraTreeList.TreeList TreeCariler;
+		private global::DevExpress.XtraTreeList.Columns.TreeListColumn ColCariAdi;
+		private global::DevExpress.XtraEditors.SimpleButton BtnKartDuzenle;
+		private global::DevExpress.XtraEditors.SimpleButton BtnKartSil;
+		private global::DevExpress.XtraEditors.SimpleButton BtnCik;
+		private global::DevExpress.XtraEditors.SimpleButton BtnYeniKartEkle;
+		private global::DevExpress.XtraEditors.GroupControl GrpKartCari;
+		/// <summary>
+		/// Read-only, as is TxtCariKod2. They mirror the account chosen on the card tab.
+		/// </summary>
+		private global::DevExpress.XtraEditors.TextEdit TxtCariAd2;
+		private global::System.Windows.Forms.Label LblCariAd2;
+		private global::System.Windows.Forms.Label LblCariKod2;
+		private global::DevExpress.XtraEditors.TextEdit TxtCariKod2;
+		private global::DevExpress.XtraEditors.GroupControl GrpKartKayit;
+		private global::DevExpress.XtraEditors.SimpleButton BtnCik2;
+		private global::DevExpress.XtraEditors.SimpleButton BtnKartkayit;
+		private global::System.Windows.Forms.Label LblKartTurleri;
+		/// <summary>
+		/// GrpKartKayit holds this and CmbKartlar. It is added to the form itself, not to a tab
+		/// page, so switching tabs does not hide it.
+		/// </summary>
+		private global::DevExpress.XtraEditors.ComboBoxEdit CmbKartTurleri;
+		private global::System.Windows.Forms.Label LblKartlar;
+		private global::DevExpress.XtraEditors.ComboBoxEdit CmbKartlar;
+		private global::DevExpress.XtraEditors.LabelControl LblBaslik;
+
+		/// <summary>
+		/// Builds both tabs. Nearly all positions, sizes, texts and masks come from the form's
+		/// resource file through ApplyResources and GetString, so layout or mask changes belong
+		/// there rather than in this method. Every BeginInit and SuspendLayout at the top is
+		/// matched by an EndInit or ResumeLayout near the end.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmCariKart));
+			this.CbCariTip = new DevExpress.XtraEditors.ComboBoxEdit();
+			this.LblCariTip = new System.Windows.Forms.Label();
+			this.TxtVergiNo = new DevExpress.XtraEditors.TextEdit();
+			this.TxtVergiDaire = new DevExpress.XtraEditors.TextEdit();
+			this.TxtTelefon = new DevExpress.XtraEditors.TextEdit();
+			this.LblVergiNo = new System.Windows.Forms.Label();
+			this.LblVergiDaire = new System.Windows.Forms.Label();
+			this.LblTelefon = new System.Windows.Forms.Label();
+			this.CbCariIlce = new DevExpress.XtraEditors.ComboBoxEdit();
+			this.CbCariIl = new DevExpress.XtraEditors.ComboBoxEdit();
+			this.LblCariIl = new System.Windows.Forms.Label();
+			this.LblCariIlce = new System.Windows.Forms.Label();
+			this.TxtCariAdi = new DevExpress.XtraEditors.TextEdit();
+			this.TxtCariKodu = new DevExpress.XtraEditors.TextEdit();
+			this.LblCariKodu = new System.Windows.Forms.Label();
+			this.TxtCariYetkili = new DevExpress.XtraEditors.TextEdit();
+			this.LblCariAdi = new System.Windows.Forms.Label();
+			this.LblCariYetkili = new System.Windows.Forms.Label();
+			this.BtnCariKaydet = new DevExpress.XtraEditors.SimpleButton();
+			this.BtnCariYeni = new DevExpress.XtraEditors.SimpleButton();
+			this.BtnCariIptal = new DevExpress.XtraEditors.SimpleButton();
+			this.BtnCariSil = new DevExpress.XtraEditors.SimpleButton();
+			this.BtnCariDuzelt = new DevExpress.XtraEditors.SimpleButton();
+			this.TabCariKart = new DevExpress.XtraTab.XtraTabControl();
+			this.TabPageGenel = new DevExpress.XtraTab.XtraTabPage();
+			this.chkEdit = new DevExpress.XtraEditors.CheckEdit();
+			this.GrpIletisim = new DevExpress.XtraEditors.GroupControl();
+			this.TxtTel2 = new DevExpress.XtraEditors.TextEdit();
+			this.LblTel2 = new System.Windows.Forms.Label();
+			this.TxtTel1 = new DevExpress.XtraEditors.TextEdit();
+			this.LblTel1 = new System.Windows.Forms.Label();
+			this.TxtFax = new DevExpress.XtraEditors.TextEdit();
+			this.LblFax = new System.Windows.Forms.Label();
+			this.TxtAdres1 = new DevExpress.XtraEditors.MemoEdit();
+			this.LblAdres1 = new DevExpress.XtraEditors.LabelControl();
+			this.LblAdres2 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtAdres2 = new DevExpress.XtraEditors.MemoEdit();
+			this.GrpVergi = new DevExpress.XtraEditors.GroupControl();
+			this.GrpCariBilgi = new DevExpress.XtraEditors.GroupControl();
+			this.GrpUstCari = new DevExpress.XtraEditors.GroupControl();
+			this.LblUstCariAdi = new System.Windows.Forms.Label();
+			this.TxtUstCariAdi = new DevExpress.XtraEditors.TextEdit();
+			this.LblUstCariKodu = new System.Windows.Forms.Label();
+			this.TxtUstCariKodu = new DevExpress.XtraEditors.TextEdit();
+			this.TabPageKart = new DevExpress.XtraTab.XtraTabPage();
+			this.BtnKaydet = new DevExpress.XtraEditors.SimpleButton();
+			this.GrpKartDetay = new System.Windows.Forms.GroupBox();
+			this.TxtKartAlan1 = new DevExpress.XtraEditors.TextEdit();
+			this.LblKartAlan1 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtKartAlan2 = new DevExpress.XtraEditors.TextEdit();
+			this.LblKartAlan2 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtKartAlan3 = new DevExpress.XtraEditors.TextEdit();
+			this.LblKartAlan3 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtKartAlan4 = new DevExpress.XtraEditors.TextEdit();
+			this.LblKartAlan4 = new DevExpress.XtraEditors.LabelControl();
+			this.LblKartAlan5 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtKartAlan5 = new DevExpress.XtraEditors.TextEdit();
+			this.LblKartAlan6 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtKartAlan6 = new DevExpress.XtraEditors.TextEdit();
+			this.LblKartAlan7 = new DevExpress.XtraEditors.LabelControl();
+			this.CmbKartAlan7 = new DevExpress.XtraEditors.ComboBoxEdit();
+			this.LblKartAlan8 = new DevExpress.XtraEditors.LabelControl();
+			this.LblKartSecenek1 = new DevExpress.XtraEditors.LabelControl();
+			this.ChkKartSecenek1 = new DevExpress.XtraEditors.CheckEdit();
+			this.TxtKartAlan8 = new DevExpress.XtraEditors.TextEdit();
+			this.LblKartAlan9 = new DevExpress.XtraEditors.LabelControl();
+			this.LblKartSecenek2 = new DevExpress.XtraEditors.LabelControl();
+			this.ChkKartSecenek2 = new DevExpress.XtraEditors.CheckEdit();
+			this.TxtKartAlan9 = new DevExpress.XtraEditors.TextEdit();
+			this.LblKartAlan10 = new DevExpress.XtraEditors.LabelControl();
+			this.LblKartSecenek3 = new DevExpress.XtraEditors.LabelControl();
+			this.ChkKartSecenek3 = new DevExpress.XtraEditors.CheckEdit();
+			this.LblKartSecenek4 = new DevExpress.XtraEditors.LabelControl();
+			this.ChkKartSecenek4 = new DevExpress.XtraEditors.CheckEdit();
+			this.TxtKartAlan10 = new DevExpress.XtraEditors.TextEdit();
+			this.LblKartAlan11 = new DevExpress.XtraEditors.LabelControl();
+			this.LblKartSecenek5 = new DevExpress.XtraEditors.LabelControl();
+			this.ChkKartSecenek5 = new DevExpress.XtraEditors.CheckEdit();
+			this.LblKartSecenek6 = new DevExpress.XtraEditors.LabelControl();
+			this.ChkKartSecenek6 = new DevExpress.XtraEditors.CheckEdit();
+			this.GrpKartlar = new DevExpress.XtraEditors.GroupControl();
+			this.TreeKartlar = new DevExpress.XtraTreeList.TreeList();
+			this.ColKartAdi = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+			this.TreeCariler = new DevExpress.XtraTreeList.TreeList();
+			this.ColCariAdi = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+			this.BtnKartDuzenle = new DevExpress.XtraEditors.SimpleButton();
+			this.BtnKartSil = new DevExpress.XtraEditors.SimpleButton();
+			this.BtnCik = new DevExpress.XtraEditors.SimpleButton();
+			this.BtnYeniKartEkle = new DevExpress.XtraEditors.SimpleButton();
+			this.GrpKartCari = new DevExpress.XtraEditors.GroupControl();
+			this.TxtCariAd2 = new DevExpress.XtraEditors.TextEdit();
+			this.LblCariAd2 = new System.Windows.Forms.Label();
+			this.LblCariKod2 = new System.Windows.Forms.Label();
+			this.TxtCariKod2 = new DevExpress.XtraEditors.TextEdit();
+			this.GrpKartKayit = new DevExpress.XtraEditors.GroupControl();
+			this.BtnCik2 = new DevExpress.XtraEditors.SimpleButton();
+			this.BtnKartkayit = new DevExpress.XtraEditors.SimpleButton();
+			this.LblKartTurleri = new System.Windows.Forms.Label();
+			this.CmbKartTurleri = new DevExpress.XtraEditors.ComboBoxEdit();
+			this.LblKartlar = new System.Windows.Forms.Label();
+			this.CmbKartlar = new DevExpress.XtraEditors.ComboBoxEdit();
+			this.LblBaslik = new DevExpress.XtraEditors.LabelControl();
+			((System.ComponentModel.ISupportInitialize)(this.CbCariTip.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtVergiNo.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtVergiDaire.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtTelefon.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CbCariIlce.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CbCariIl.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtCariAdi.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtCariKodu.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtCariYetkili.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TabCariKart)).BeginInit();
+			this.TabCariKart.SuspendLayout();
+			this.TabPageGenel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.chkEdit.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GrpIletisim)).BeginInit();
+			this.GrpIletisim.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TxtTel2.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtTel1.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtFax.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtAdres1.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtAdres2.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GrpVergi)).BeginInit();
+			this.GrpVergi.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.GrpCariBilgi)).BeginInit();
+			this.GrpCariBilgi.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.GrpUstCari)).BeginInit();
+			this.GrpUstCari.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TxtUstCariAdi.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtUstCariKodu.Properties)).BeginInit();
+			this.TabPageKart.SuspendLayout();
+			this.GrpKartDetay.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan1.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan2.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan3.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan4.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan5.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan6.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CmbKartAlan7.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek1.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan8.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek2.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan9.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek3.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek4.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan10.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek5.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek6.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GrpKartlar)).BeginInit();
+			this.GrpKartlar.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TreeKartlar)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TreeCariler)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GrpKartCari)).BeginInit();
+			this.GrpKartCari.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TxtCariAd2.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtCariKod2.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GrpKartKayit)).BeginInit();
+			this.GrpKartKayit.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.CmbKartTurleri.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CmbKartlar.Properties)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// CbCariTip
+			// 
+			resources.ApplyResources(this.CbCariTip, "CbCariTip");
+			this.CbCariTip.Name = "CbCariTip";
+			this.CbCariTip.Properties.AccessibleDescription = resources.GetString("CbCariTip.Properties.AccessibleDescription");
+			this.CbCariTip.Properties.AccessibleName = resources.GetString("CbCariTip.Properties.AccessibleName");
+			this.CbCariTip.Properties.AutoHeight = ((bool)(resources.GetObject("CbCariTip.Properties.AutoHeight")));
+			this.CbCariTip.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("CbCariTip.Properties.Buttons"))))});
+			this.CbCariTip.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.CbCariTip.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.CbCariTip.Properties.NullValuePrompt = resources.GetString("CbCariTip.Properties.NullValuePrompt");
+			this.CbCariTip.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("CbCariTip.Properties.NullValuePromptShowForEmptyValue")));
+			this.CbCariTip.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+			// 
+			// LblCariTip
+			// 
+			resources.ApplyResources(this.LblCariTip, "LblCariTip");
+			this.LblCariTip.Name = "LblCariTip";
+			// 
+			// TxtVergiNo
+			// 
+			resources.ApplyResources(this.TxtVergiNo, "TxtVergiNo");
+			this.TxtVergiNo.Name = "TxtVergiNo";
+			this.TxtVergiNo.Properties.AccessibleDescription = resources.GetString("TxtVergiNo.Properties.AccessibleDescription");
+			this.TxtVergiNo.Properties.AccessibleName = resources.GetString("TxtVergiNo.Properties.AccessibleName");
+			this.TxtVergiNo.Properties.AutoHeight = ((bool)(resources.GetObject("TxtVergiNo.Properties.AutoHeight")));
+			this.TxtVergiNo.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtVergiNo.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtVergiNo.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtVergiNo.Properties.Mask.AutoComplete")));
+			this.TxtVergiNo.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtVergiNo.Properties.Mask.BeepOnError")));
+			this.TxtVergiNo.Properties.Mask.EditMask = resources.GetString("TxtVergiNo.Properties.Mask.EditMask");
+			this.TxtVergiNo.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtVergiNo.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtVergiNo.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtVergiNo.Properties.Mask.MaskType")));
+			this.TxtVergiNo.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtVergiNo.Properties.Mask.PlaceHolder")));
+			this.TxtVergiNo.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtVergiNo.Properties.Mask.SaveLiteral")));
+			this.TxtVergiNo.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtVergiNo.Properties.Mask.ShowPlaceHolders")));
+			this.TxtVergiNo.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtVergiNo.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtVergiNo.Properties.NullValuePrompt = resources.GetString("TxtVergiNo.Properties.NullValuePrompt");
+			this.TxtVergiNo.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtVergiNo.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// TxtVergiDaire
+			// 
+			resources.ApplyResources(this.TxtVergiDaire, "TxtVergiDaire");
+			this.TxtVergiDaire.Name = "TxtVergiDaire";
+			this.TxtVergiDaire.Properties.AccessibleDescription = resources.GetString("TxtVergiDaire.Properties.AccessibleDescription");
+			this.TxtVergiDaire.Properties.AccessibleName = resources.GetString("TxtVergiDaire.Properties.AccessibleName");
+			this.TxtVergiDaire.Properties.AutoHeight = ((bool)(resources.GetObject("TxtVergiDaire.Properties.AutoHeight")));
+			this.TxtVergiDaire.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtVergiDaire.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtVergiDaire.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtVergiDaire.Properties.Mask.AutoComplete")));
+			this.TxtVergiDaire.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtVergiDaire.Properties.Mask.BeepOnError")));
+			this.TxtVergiDaire.Properties.Mask.EditMask = resources.GetString("TxtVergiDaire.Properties.Mask.EditMask");
+			this.TxtVergiDaire.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtVergiDaire.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtVergiDaire.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtVergiDaire.Properties.Mask.MaskType")));
+			this.TxtVergiDaire.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtVergiDaire.Properties.Mask.PlaceHolder")));
+			this.TxtVergiDaire.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtVergiDaire.Properties.Mask.SaveLiteral")));
+			this.TxtVergiDaire.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtVergiDaire.Properties.Mask.ShowPlaceHolders")));
+			this.TxtVergiDaire.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtVergiDaire.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtVergiDaire.Properties.NullValuePrompt = resources.GetString("TxtVergiDaire.Properties.NullValuePrompt");
+			this.TxtVergiDaire.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtVergiDaire.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// TxtTelefon
+			// 
+			resources.ApplyResources(this.TxtTelefon, "TxtTelefon");
+			this.TxtTelefon.Name = "TxtTelefon";
+			this.TxtTelefon.Properties.AccessibleDescription = resources.GetString("TxtTelefon.Properties.AccessibleDescription");
+			this.TxtTelefon.Properties.AccessibleName = resources.GetString("TxtTelefon.Properties.AccessibleName");
+			this.TxtTelefon.Properties.AutoHeight = ((bool)(resources.GetObject("TxtTelefon.Properties.AutoHeight")));
+			this.TxtTelefon.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtTelefon.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtTelefon.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtTelefon.Properties.Mask.AutoComplete")));
+			this.TxtTelefon.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtTelefon.Properties.Mask.BeepOnError")));
+			this.TxtTelefon.Properties.Mask.EditMask = resources.GetString("TxtTelefon.Properties.Mask.EditMask");
+			this.TxtTelefon.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtTelefon.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtTelefon.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtTelefon.Properties.Mask.MaskType")));
+			this.TxtTelefon.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtTelefon.Properties.Mask.PlaceHolder")));
+			this.TxtTelefon.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtTelefon.Properties.Mask.SaveLiteral")));
+			this.TxtTelefon.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtTelefon.Properties.Mask.ShowPlaceHolders")));
+			this.TxtTelefon.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtTelefon.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtTelefon.Properties.NullValuePrompt = resources.GetString("TxtTelefon.Properties.NullValuePrompt");
+			this.TxtTelefon.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtTelefon.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblVergiNo
+			// 
+			resources.ApplyResources(this.LblVergiNo, "LblVergiNo");
+			this.LblVergiNo.Name = "LblVergiNo";
+			// 
+			// LblVergiDaire
+			// 
+			resources.ApplyResources(this.LblVergiDaire, "LblVergiDaire");
+			this.LblVergiDaire.Name = "LblVergiDaire";
+			// 
+			// LblTelefon
+			// 
+			resources.ApplyResources(this.LblTelefon, "LblTelefon");
+			this.LblTelefon.Name = "LblTelefon";
+			// 
+			// CbCariIlce
+			// 
+			resources.ApplyResources(this.CbCariIlce, "CbCariIlce");
+			this.CbCariIlce.Name = "CbCariIlce";
+			this.CbCariIlce.Properties.AccessibleDescription = resources.GetString("CbCariIlce.Properties.AccessibleDescription");
+			this.CbCariIlce.Properties.AccessibleName = resources.GetString("CbCariIlce.Properties.AccessibleName");
+			this.CbCariIlce.Properties.AutoHeight = ((bool)(resources.GetObject("CbCariIlce.Properties.AutoHeight")));
+			this.CbCariIlce.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("CbCariIlce.Properties.Buttons"))))});
+			this.CbCariIlce.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.CbCariIlce.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.CbCariIlce.Properties.NullValuePrompt = resources.GetString("CbCariIlce.Properties.NullValuePrompt");
+			this.CbCariIlce.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("CbCariIlce.Properties.NullValuePromptShowForEmptyValue")));
+			this.CbCariIlce.Enter += new System.EventHandler(this.CbCariIlce_Enter);
+			// 
+			// CbCariIl
+			// 
+			resources.ApplyResources(this.CbCariIl, "CbCariIl");
+			this.CbCariIl.Name = "CbCariIl";
+			this.CbCariIl.Properties.AccessibleDescription = resources.GetString("CbCariIl.Properties.AccessibleDescription");
+			this.CbCariIl.Properties.AccessibleName = resources.GetString("CbCariIl.Properties.AccessibleName");
+			this.CbCariIl.Properties.AutoHeight = ((bool)(resources.GetObject("CbCariIl.Properties.AutoHeight")));
+			this.CbCariIl.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("CbCariIl.Properties.Buttons"))))});
+			this.CbCariIl.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.CbCariIl.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.CbCariIl.Properties.NullValuePrompt = resources.GetString("CbCariIl.Properties.NullValuePrompt");
+			this.CbCariIl.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("CbCariIl.Properties.NullValuePromptShowForEmptyValue")));
+			this.CbCariIl.SelectedIndexChanged += new System.EventHandler(this.CbCariIl_SelectedIndexChanged);
+			// 
+			// LblCariIl
+			// 
+			resources.ApplyResources(this.LblCariIl, "LblCariIl");
+			this.LblCariIl.Name = "LblCariIl";
+			// 
+			// LblCariIlce
+			// 
+			resources.ApplyResources(this.LblCariIlce, "LblCariIlce");
+			this.LblCariIlce.Name = "LblCariIlce";
+			// 
+			// TxtCariAdi
+			// 
+			resources.ApplyResources(this.TxtCariAdi, "TxtCariAdi");
+			this.TxtCariAdi.Name = "TxtCariAdi";
+			this.TxtCariAdi.Properties.AccessibleDescription = resources.GetString("TxtCariAdi.Properties.AccessibleDescription");
+			this.TxtCariAdi.Properties.AccessibleName = resources.GetString("TxtCariAdi.Properties.AccessibleName");
+			this.TxtCariAdi.Properties.AutoHeight = ((bool)(resources.GetObject("TxtCariAdi.Properties.AutoHeight")));
+			this.TxtCariAdi.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtCariAdi.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtCariAdi.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtCariAdi.Properties.Mask.AutoComplete")));
+			this.TxtCariAdi.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtCariAdi.Properties.Mask.BeepOnError")));
+			this.TxtCariAdi.Properties.Mask.EditMask = resources.GetString("TxtCariAdi.Properties.Mask.EditMask");
+			this.TxtCariAdi.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtCariAdi.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtCariAdi.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtCariAdi.Properties.Mask.MaskType")));
+			this.TxtCariAdi.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtCariAdi.Properties.Mask.PlaceHolder")));
+			this.TxtCariAdi.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtCariAdi.Properties.Mask.SaveLiteral")));
+			this.TxtCariAdi.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtCariAdi.Properties.Mask.ShowPlaceHolders")));
+			this.TxtCariAdi.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtCariAdi.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtCariAdi.Properties.NullValuePrompt = resources.GetString("TxtCariAdi.Properties.NullValuePrompt");
+			this.TxtCariAdi.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtCariAdi.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// TxtCariKodu
+			// 
+			resources.ApplyResources(this.TxtCariKodu, "TxtCariKodu");
+			this.TxtCariKodu.Name = "TxtCariKodu";
+			this.TxtCariKodu.Properties.AccessibleDescription = resources.GetString("TxtCariKodu.Properties.AccessibleDescription");
+			this.TxtCariKodu.Properties.AccessibleName = resources.GetString("TxtCariKodu.Properties.AccessibleName");
+			this.TxtCariKodu.Properties.AutoHeight = ((bool)(resources.GetObject("TxtCariKodu.Properties.AutoHeight")));
+			this.TxtCariKodu.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtCariKodu.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtCariKodu.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtCariKodu.Properties.Mask.AutoComplete")));
+			this.TxtCariKodu.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtCariKodu.Properties.Mask.BeepOnError")));
+			this.TxtCariKodu.Properties.Mask.EditMask = resources.GetString("TxtCariKodu.Properties.Mask.EditMask");
+			this.TxtCariKodu.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtCariKodu.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtCariKodu.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtCariKodu.Properties.Mask.MaskType")));
+			this.TxtCariKodu.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtCariKodu.Properties.Mask.PlaceHolder")));
+			this.TxtCariKodu.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtCariKodu.Properties.Mask.SaveLiteral")));
+			this.TxtCariKodu.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtCariKodu.Properties.Mask.ShowPlaceHolders")));
+			this.TxtCariKodu.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtCariKodu.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtCariKodu.Properties.NullValuePrompt = resources.GetString("TxtCariKodu.Properties.NullValuePrompt");
+			this.TxtCariKodu.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtCariKodu.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblCariKodu
+			// 
+			resources.ApplyResources(this.LblCariKodu, "LblCariKodu");
+			this.LblCariKodu.Name = "LblCariKodu";
+			// 
+			// TxtCariYetkili
+			// 
+			resources.ApplyResources(this.TxtCariYetkili, "TxtCariYetkili");
+			this.TxtCariYetkili.Name = "TxtCariYetkili";
+			this.TxtCariYetkili.Properties.AccessibleDescription = resources.GetString("TxtCariYetkili.Properties.AccessibleDescription");
+			this.TxtCariYetkili.Properties.AccessibleName = resources.GetString("TxtCariYetkili.Properties.AccessibleName");
+			this.TxtCariYetkili.Properties.AutoHeight = ((bool)(resources.GetObject("TxtCariYetkili.Properties.AutoHeight")));
+			this.TxtCariYetkili.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtCariYetkili.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtCariYetkili.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtCariYetkili.Properties.Mask.AutoComplete")));
+			this.TxtCariYetkili.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtCariYetkili.Properties.Mask.BeepOnError")));
+			this.TxtCariYetkili.Properties.Mask.EditMask = resources.GetString("TxtCariYetkili.Properties.Mask.EditMask");
+			this.TxtCariYetkili.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtCariYetkili.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtCariYetkili.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtCariYetkili.Properties.Mask.MaskType")));
+			this.TxtCariYetkili.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtCariYetkili.Properties.Mask.PlaceHolder")));
+			this.TxtCariYetkili.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtCariYetkili.Properties.Mask.SaveLiteral")));
+			this.TxtCariYetkili.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtCariYetkili.Properties.Mask.ShowPlaceHolders")));
+			this.TxtCariYetkili.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtCariYetkili.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtCariYetkili.Properties.NullValuePrompt = resources.GetString("TxtCariYetkili.Properties.NullValuePrompt");
+			this.TxtCariYetkili.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtCariYetkili.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblCariAdi
+			// 
+			resources.ApplyResources(this.LblCariAdi, "LblCariAdi");
+			this.LblCariAdi.Name = "LblCariAdi";
+			// 
+			// LblCariYetkili
+			// 
+			resources.ApplyResources(this.LblCariYetkili, "LblCariYetkili");
+			this.LblCariYetkili.Name = "LblCariYetkili";
+			// 
+			// BtnCariKaydet
+			// 
+			resources.ApplyResources(this.BtnCariKaydet, "BtnCariKaydet");
+			this.BtnCariKaydet.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("BtnCariKaydet.Appearance.Font")));
+			this.BtnCariKaydet.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("BtnCariKaydet.Appearance.GradientMode")));
+			this.BtnCariKaydet.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("BtnCariKaydet.Appearance.Image")));
+			this.BtnCariKaydet.Appearance.Options.UseFont = true;
+			this.BtnCariKaydet.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.save2;
+			this.BtnCariKaydet.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+			this.BtnCariKaydet.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnCariKaydet.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnCariKaydet.Name = "BtnCariKaydet";
+			this.BtnCariKaydet.Click += new System.EventHandler(this.BtnCariKaydet_Click);
+			// 
+			// BtnCariYeni
+			// 
+			resources.ApplyResources(this.BtnCariYeni, "BtnCariYeni");
+			this.BtnCariYeni.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("BtnCariYeni.Appearance.Font")));
+			this.BtnCariYeni.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("BtnCariYeni.Appearance.GradientMode")));
+			this.BtnCariYeni.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("BtnCariYeni.Appearance.Image")));
+			this.BtnCariYeni.Appearance.Options.UseFont = true;
+			this.BtnCariYeni.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.add2;
+			this.BtnCariYeni.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+			this.BtnCariYeni.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnCariYeni.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnCariYeni.Name = "BtnCariYeni";
+			this.BtnCariYeni.Click += new System.EventHandler(this.BtnCariYeni_Click);
+			// 
+			// BtnCariIptal
+			// 
+			resources.ApplyResources(this.BtnCariIptal, "BtnCariIptal");
+			this.BtnCariIptal.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("BtnCariIptal.Appearance.Font")));
+			this.BtnCariIptal.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("BtnCariIptal.Appearance.GradientMode")));
+			this.BtnCariIptal.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("BtnCariIptal.Appearance.Image")));
+			this.BtnCariIptal.Appearance.Options.UseFont = true;
+			this.BtnCariIptal.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.shut_down2;
+			this.BtnCariIptal.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+			this.BtnCariIptal.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnCariIptal.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnCariIptal.Name = "BtnCariIptal";
+			this.BtnCariIptal.Click += new System.EventHandler(this.BtnCariIptal_Click);
+			// 
+			// BtnCariSil
+			// 
+			resources.ApplyResources(this.BtnCariSil, "BtnCariSil");
+			this.BtnCariSil.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("BtnCariSil.Appearance.Font")));
+			this.BtnCariSil.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("BtnCariSil.Appearance.GradientMode")));
+			this.BtnCariSil.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("BtnCariSil.Appearance.Image")));
+			this.BtnCariSil.Appearance.Options.UseFont = true;
+			this.BtnCariSil.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.delete4;
+			this.BtnCariSil.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+			this.BtnCariSil.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnCariSil.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnCariSil.Name = "BtnCariSil";
+			this.BtnCariSil.Click += new System.EventHandler(this.BtnCariSil_Click);
+			// 
+			// BtnCariDuzelt
+			// 
+			resources.ApplyResources(this.BtnCariDuzelt, "BtnCariDuzelt");
+			this.BtnCariDuzelt.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("BtnCariDuzelt.Appearance.Font")));
+			this.BtnCariDuzelt.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("BtnCariDuzelt.Appearance.GradientMode")));
+			this.BtnCariDuzelt.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("BtnCariDuzelt.Appearance.Image")));
+			this.BtnCariDuzelt.Appearance.Options.UseFont = true;
+			this.BtnCariDuzelt.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.pencil1;
+			this.BtnCariDuzelt.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+			this.BtnCariDuzelt.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnCariDuzelt.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnCariDuzelt.Name = "BtnCariDuzelt";
+			this.BtnCariDuzelt.Click += new System.EventHandler(this.BtnCariDuzelt_Click);
+			// 
+			// TabCariKart
+			// 
+			resources.ApplyResources(this.TabCariKart, "TabCariKart");
+			this.TabCariKart.LookAndFeel.SkinName = "Caramel";
+			this.TabCariKart.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TabCariKart.Name = "TabCariKart";
+			this.TabCariKart.SelectedTabPage = this.TabPageGenel;
+			this.TabCariKart.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+			this.TabPageGenel,
+			this.TabPageKart});
+			this.TabCariKart.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.TabCariKart_SelectedPageChanged);
+			// 
+			// TabPageGenel
+			// 
+			resources.ApplyResources(this.TabPageGenel, "TabPageGenel");
+			this.TabPageGenel.Controls.Add(this.chkEdit);
+			this.TabPageGenel.Controls.Add(this.GrpIletisim);
+			this.TabPageGenel.Controls.Add(this.GrpVergi);
+			this.TabPageGenel.Controls.Add(this.GrpCariBilgi);
+			this.TabPageGenel.Controls.Add(this.GrpUstCari);
+			this.TabPageGenel.Controls.Add(this.BtnCariDuzelt);
+			this.TabPageGenel.Controls.Add(this.BtnCariSil);
+			this.TabPageGenel.Controls.Add(this.BtnCariIptal);
+			this.TabPageGenel.Controls.Add(this.BtnCariYeni);
+			this.TabPageGenel.Controls.Add(this.BtnCariKaydet);
+			this.TabPageGenel.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.YCari;
+			this.TabPageGenel.Name = "TabPageGenel";
+			// 
+			// chkEdit
+			// 
+			resources.ApplyResources(this.chkEdit, "chkEdit");
+			this.chkEdit.Name = "chkEdit";
+			this.chkEdit.Properties.AccessibleDescription = resources.GetString("chkEdit.Properties.AccessibleDescription");
+			this.chkEdit.Properties.AccessibleName = resources.GetString("chkEdit.Properties.AccessibleName");
+			this.chkEdit.Properties.AutoHeight = ((bool)(resources.GetObject("chkEdit.Properties.AutoHeight")));
+			this.chkEdit.Properties.Caption = resources.GetString("chkEdit.Properties.Caption");
+			this.chkEdit.Properties.DisplayValueChecked = resources.GetString("chkEdit.Properties.DisplayValueChecked");
+			this.chkEdit.Properties.DisplayValueGrayed = resources.GetString("chkEdit.Properties.DisplayValueGrayed");
+			this.chkEdit.Properties.DisplayValueUnchecked = resources.GetString("chkEdit.Properties.DisplayValueUnchecked");
+			this.chkEdit.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			// 
+			// GrpIletisim
+			// 
+			resources.ApplyResources(this.GrpIletisim, "GrpIletisim");
+			this.GrpIletisim.Controls.Add(this.TxtTelefon);
+			this.GrpIletisim.Controls.Add(this.LblTelefon);
+			this.GrpIletisim.Controls.Add(this.LblCariIlce);
+			this.GrpIletisim.Controls.Add(this.TxtTel2);
+			this.GrpIletisim.Controls.Add(this.CbCariIl);
+			this.GrpIletisim.Controls.Add(this.LblTel2);
+			this.GrpIletisim.Controls.Add(this.LblCariIl);
+			this.GrpIletisim.Controls.Add(this.TxtTel1);
+			this.GrpIletisim.Controls.Add(this.LblTel1);
+			this.GrpIletisim.Controls.Add(this.CbCariIlce);
+			this.GrpIletisim.Controls.Add(this.TxtFax);
+			this.GrpIletisim.Controls.Add(this.LblFax);
+			this.GrpIletisim.Controls.Add(this.TxtAdres1);
+			this.GrpIletisim.Controls.Add(this.LblAdres1);
+			this.GrpIletisim.Controls.Add(this.LblAdres2);
+			this.GrpIletisim.Controls.Add(this.TxtAdres2);
+			this.GrpIletisim.LookAndFeel.SkinName = "Caramel";
+			this.GrpIletisim.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.GrpIletisim.Name = "GrpIletisim";
+			// 
+			// TxtTel2
+			// 
+			resources.ApplyResources(this.TxtTel2, "TxtTel2");
+			this.TxtTel2.Name = "TxtTel2";
+			this.TxtTel2.Properties.AccessibleDescription = resources.GetString("TxtTel2.Properties.AccessibleDescription");
+			this.TxtTel2.Properties.AccessibleName = resources.GetString("TxtTel2.Properties.AccessibleName");
+			this.TxtTel2.Properties.AutoHeight = ((bool)(resources.GetObject("TxtTel2.Properties.AutoHeight")));
+			this.TxtTel2.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtTel2.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtTel2.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtTel2.Properties.Mask.AutoComplete")));
+			this.TxtTel2.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtTel2.Properties.Mask.BeepOnError")));
+			this.TxtTel2.Properties.Mask.EditMask = resources.GetString("TxtTel2.Properties.Mask.EditMask");
+			this.TxtTel2.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtTel2.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtTel2.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtTel2.Properties.Mask.MaskType")));
+			this.TxtTel2.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtTel2.Properties.Mask.PlaceHolder")));
+			this.TxtTel2.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtTel2.Properties.Mask.SaveLiteral")));
+			this.TxtTel2.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtTel2.Properties.Mask.ShowPlaceHolders")));
+			this.TxtTel2.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtTel2.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtTel2.Properties.NullValuePrompt = resources.GetString("TxtTel2.Properties.NullValuePrompt");
+			this.TxtTel2.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtTel2.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblTel2
+			// 
+			resources.ApplyResources(this.LblTel2, "LblTel2");
+			this.LblTel2.Name = "LblTel2";
+			// 
+			// TxtTel1
+			// 
+			resources.ApplyResources(this.TxtTel1, "TxtTel1");
+			this.TxtTel1.Name = "TxtTel1";
+			this.TxtTel1.Properties.AccessibleDescription = resources.GetString("TxtTel1.Properties.AccessibleDescription");
+			this.TxtTel1.Properties.AccessibleName = resources.GetString("TxtTel1.Properties.AccessibleName");
+			this.TxtTel1.Properties.AutoHeight = ((bool)(resources.GetObject("TxtTel1.Properties.AutoHeight")));
+			this.TxtTel1.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtTel1.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtTel1.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtTel1.Properties.Mask.AutoComplete")));
+			this.TxtTel1.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtTel1.Properties.Mask.BeepOnError")));
+			this.TxtTel1.Properties.Mask.EditMask = resources.GetString("TxtTel1.Properties.Mask.EditMask");
+			this.TxtTel1.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtTel1.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtTel1.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtTel1.Properties.Mask.MaskType")));
+			this.TxtTel1.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtTel1.Properties.Mask.PlaceHolder")));
+			this.TxtTel1.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtTel1.Properties.Mask.SaveLiteral")));
+			this.TxtTel1.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtTel1.Properties.Mask.ShowPlaceHolders")));
+			this.TxtTel1.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtTel1.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtTel1.Properties.NullValuePrompt = resources.GetString("TxtTel1.Properties.NullValuePrompt");
+			this.TxtTel1.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtTel1.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblTel1
+			// 
+			resources.ApplyResources(this.LblTel1, "LblTel1");
+			this.LblTel1.Name = "LblTel1";
+			// 
+			// TxtFax
+			// 
+			resources.ApplyResources(this.TxtFax, "TxtFax");
+			this.TxtFax.Name = "TxtFax";
+			this.TxtFax.Properties.AccessibleDescription = resources.GetString("TxtFax.Properties.AccessibleDescription");
+			this.TxtFax.Properties.AccessibleName = resources.GetString("TxtFax.Properties.AccessibleName");
+			this.TxtFax.Properties.AutoHeight = ((bool)(resources.GetObject("TxtFax.Properties.AutoHeight")));
+			this.TxtFax.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtFax.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtFax.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtFax.Properties.Mask.AutoComplete")));
+			this.TxtFax.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtFax.Properties.Mask.BeepOnError")));
+			this.TxtFax.Properties.Mask.EditMask = resources.GetString("TxtFax.Properties.Mask.EditMask");
+			this.TxtFax.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtFax.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtFax.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtFax.Properties.Mask.MaskType")));
+			this.TxtFax.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtFax.Properties.Mask.PlaceHolder")));
+			this.TxtFax.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtFax.Properties.Mask.SaveLiteral")));
+			this.TxtFax.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtFax.Properties.Mask.ShowPlaceHolders")));
+			this.TxtFax.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtFax.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtFax.Properties.NullValuePrompt = resources.GetString("TxtFax.Properties.NullValuePrompt");
+			this.TxtFax.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtFax.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblFax
+			// 
+			resources.ApplyResources(this.LblFax, "LblFax");
+			this.LblFax.Name = "LblFax";
+			// 
+			// TxtAdres1
+			// 
+			resources.ApplyResources(this.TxtAdres1, "TxtAdres1");
+			this.TxtAdres1.Name = "TxtAdres1";
+			this.TxtAdres1.Properties.AccessibleDescription = resources.GetString("TxtAdres1.Properties.AccessibleDescription");
+			this.TxtAdres1.Properties.AccessibleName = resources.GetString("TxtAdres1.Properties.AccessibleName");
+			this.TxtAdres1.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtAdres1.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtAdres1.Properties.NullValuePrompt = resources.GetString("TxtAdres1.Properties.NullValuePrompt");
+			this.TxtAdres1.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtAdres1.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblAdres1
+			// 
+			resources.ApplyResources(this.LblAdres1, "LblAdres1");
+			this.LblAdres1.Name = "LblAdres1";
+			// 
+			// LblAdres2
+			// 
+			resources.ApplyResources(this.LblAdres2, "LblAdres2");
+			this.LblAdres2.Name = "LblAdres2";
+			// 
+			// TxtAdres2
+			// 
+			resources.ApplyResources(this.TxtAdres2, "TxtAdres2");
+			this.TxtAdres2.Name = "TxtAdres2";
+			this.TxtAdres2.Properties.AccessibleDescription = resources.GetString("TxtAdres2.Properties.AccessibleDescription");
+			this.TxtAdres2.Properties.AccessibleName = resources.GetString("TxtAdres2.Properties.AccessibleName");
+			this.TxtAdres2.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtAdres2.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtAdres2.Properties.NullValuePrompt = resources.GetString("TxtAdres2.Properties.NullValuePrompt");
+			this.TxtAdres2.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtAdres2.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// GrpVergi
+			// 
+			resources.ApplyResources(this.GrpVergi, "GrpVergi");
+			this.GrpVergi.Controls.Add(this.LblVergiNo);
+			this.GrpVergi.Controls.Add(this.TxtVergiNo);
+			this.GrpVergi.Controls.Add(this.LblVergiDaire);
+			this.GrpVergi.Controls.Add(this.TxtVergiDaire);
+			this.GrpVergi.LookAndFeel.SkinName = "Caramel";
+			this.GrpVergi.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.GrpVergi.Name = "GrpVergi";
+			// 
+			// GrpCariBilgi
+			// 
+			resources.ApplyResources(this.GrpCariBilgi, "GrpCariBilgi");
+			this.GrpCariBilgi.Controls.Add(this.TxtCariAdi);
+			this.GrpCariBilgi.Controls.Add(this.LblCariAdi);
+			this.GrpCariBilgi.Controls.Add(this.LblCariYetkili);
+			this.GrpCariBilgi.Controls.Add(this.TxtCariKodu);
+			this.GrpCariBilgi.Controls.Add(this.TxtCariYetkili);
+			this.GrpCariBilgi.Controls.Add(this.CbCariTip);
+			this.GrpCariBilgi.Controls.Add(this.LblCariKodu);
+			this.GrpCariBilgi.Controls.Add(this.LblCariTip);
+			this.GrpCariBilgi.LookAndFeel.SkinName = "Caramel";
+			this.GrpCariBilgi.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.GrpCariBilgi.Name = "GrpCariBilgi";
+			// 
+			// GrpUstCari
+			// 
+			resources.ApplyResources(this.GrpUstCari, "GrpUstCari");
+			this.GrpUstCari.Controls.Add(this.LblUstCariAdi);
+			this.GrpUstCari.Controls.Add(this.TxtUstCariAdi);
+			this.GrpUstCari.Controls.Add(this.LblUstCariKodu);
+			this.GrpUstCari.Controls.Add(this.TxtUstCariKodu);
+			this.GrpUstCari.LookAndFeel.SkinName = "Black";
+			this.GrpUstCari.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.GrpUstCari.Name = "GrpUstCari";
+			// 
+			// LblUstCariAdi
+			// 
+			resources.ApplyResources(this.LblUstCariAdi, "LblUstCariAdi");
+			this.LblUstCariAdi.Name = "LblUstCariAdi";
+			// 
+			// TxtUstCariAdi
+			// 
+			resources.ApplyResources(this.TxtUstCariAdi, "TxtUstCariAdi");
+			this.TxtUstCariAdi.Name = "TxtUstCariAdi";
+			this.TxtUstCariAdi.Properties.AccessibleDescription = resources.GetString("TxtUstCariAdi.Properties.AccessibleDescription");
+			this.TxtUstCariAdi.Properties.AccessibleName = resources.GetString("TxtUstCariAdi.Properties.AccessibleName");
+			this.TxtUstCariAdi.Properties.AutoHeight = ((bool)(resources.GetObject("TxtUstCariAdi.Properties.AutoHeight")));
+			this.TxtUstCariAdi.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtUstCariAdi.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtUstCariAdi.Properties.Mask.AutoComplete")));
+			this.TxtUstCariAdi.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtUstCariAdi.Properties.Mask.BeepOnError")));
+			this.TxtUstCariAdi.Properties.Mask.EditMask = resources.GetString("TxtUstCariAdi.Properties.Mask.EditMask");
+			this.TxtUstCariAdi.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtUstCariAdi.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtUstCariAdi.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtUstCariAdi.Properties.Mask.MaskType")));
+			this.TxtUstCariAdi.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtUstCariAdi.Properties.Mask.PlaceHolder")));
+			this.TxtUstCariAdi.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtUstCariAdi.Properties.Mask.SaveLiteral")));
+			this.TxtUstCariAdi.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtUstCariAdi.Properties.Mask.ShowPlaceHolders")));
+			this.TxtUstCariAdi.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtUstCariAdi.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtUstCariAdi.Properties.NullValuePrompt = resources.GetString("TxtUstCariAdi.Properties.NullValuePrompt");
+			this.TxtUstCariAdi.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtUstCariAdi.Properties.NullValuePromptShowForEmptyValue")));
+			this.TxtUstCariAdi.Properties.ReadOnly = true;
+			// 
+			// LblUstCariKodu
+			// 
+			resources.ApplyResources(this.LblUstCariKodu, "LblUstCariKodu");
+			this.LblUstCariKodu.Name = "LblUstCariKodu";
+			// 
+			// TxtUstCariKodu
+			// 
+			resources.ApplyResources(this.TxtUstCariKodu, "TxtUstCariKodu");
+			this.TxtUstCariKodu.Name = "TxtUstCariKodu";
+			this.TxtUstCariKodu.Properties.AccessibleDescription = resources.GetString("TxtUstCariKodu.Properties.AccessibleDescription");
+			this.TxtUstCariKodu.Properties.AccessibleName = resources.GetString("TxtUstCariKodu.Properties.AccessibleName");
+			this.TxtUstCariKodu.Properties.AutoHeight = ((bool)(resources.GetObject("TxtUstCariKodu.Properties.AutoHeight")));
+			this.TxtUstCariKodu.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtUstCariKodu.Properties.Mask.AutoComplete")));
+			this.TxtUstCariKodu.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtUstCariKodu.Properties.Mask.BeepOnError")));
+			this.TxtUstCariKodu.Properties.Mask.EditMask = resources.GetString("TxtUstCariKodu.Properties.Mask.EditMask");
+			this.TxtUstCariKodu.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtUstCariKodu.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtUstCariKodu.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtUstCariKodu.Properties.Mask.MaskType")));
+			this.TxtUstCariKodu.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtUstCariKodu.Properties.Mask.PlaceHolder")));
+			this.TxtUstCariKodu.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtUstCariKodu.Properties.Mask.SaveLiteral")));
+			this.TxtUstCariKodu.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtUstCariKodu.Properties.Mask.ShowPlaceHolders")));
+			this.TxtUstCariKodu.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtUstCariKodu.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtUstCariKodu.Properties.NullValuePrompt = resources.GetString("TxtUstCariKodu.Properties.NullValuePrompt");
+			this.TxtUstCariKodu.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtUstCariKodu.Properties.NullValuePromptShowForEmptyValue")));
+			this.TxtUstCariKodu.Properties.ReadOnly = true;
+			// 
+			// TabPageKart
+			// 
+			resources.ApplyResources(this.TabPageKart, "TabPageKart");
+			this.TabPageKart.Controls.Add(this.BtnKaydet);
+			this.TabPageKart.Controls.Add(this.GrpKartDetay);
+			this.TabPageKart.Controls.Add(this.GrpKartlar);
+			this.TabPageKart.Controls.Add(this.TreeCariler);
+			this.TabPageKart.Controls.Add(this.BtnKartDuzenle);
+			this.TabPageKart.Controls.Add(this.BtnKartSil);
+			this.TabPageKart.Controls.Add(this.BtnCik);
+			this.TabPageKart.Controls.Add(this.BtnYeniKartEkle);
+			this.TabPageKart.Controls.Add(this.GrpKartCari);
+			this.TabPageKart.Name = "TabPageKart";
+			// 
+			// BtnKaydet
+			// 
+			resources.ApplyResources(this.BtnKaydet, "BtnKaydet");
+			this.BtnKaydet.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("BtnKaydet.Appearance.Font")));
+			this.BtnKaydet.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("BtnKaydet.Appearance.GradientMode")));
+			this.BtnKaydet.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("BtnKaydet.Appearance.Image")));
+			this.BtnKaydet.Appearance.Options.UseFont = true;
+			this.BtnKaydet.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.save1;
+			this.BtnKaydet.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+			this.BtnKaydet.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnKaydet.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnKaydet.Name = "BtnKaydet";
+			this.BtnKaydet.Click += new System.EventHandler(this.BtnKaydet_Click);
+			// 
+			// GrpKartDetay
+			// 
+			resources.ApplyResources(this.GrpKartDetay, "GrpKartDetay");
+			this.GrpKartDetay.Controls.Add(this.TxtKartAlan1);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan1);
+			this.GrpKartDetay.Controls.Add(this.TxtKartAlan2);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan2);
+			this.GrpKartDetay.Controls.Add(this.TxtKartAlan3);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan3);
+			this.GrpKartDetay.Controls.Add(this.TxtKartAlan4);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan4);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan5);
+			this.GrpKartDetay.Controls.Add(this.TxtKartAlan5);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan6);
+			this.GrpKartDetay.Controls.Add(this.TxtKartAlan6);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan7);
+			this.GrpKartDetay.Controls.Add(this.CmbKartAlan7);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan8);
+			this.GrpKartDetay.Controls.Add(this.LblKartSecenek1);
+			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek1);
+			this.GrpKartDetay.Controls.Add(this.TxtKartAlan8);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan9);
+			this.GrpKartDetay.Controls.Add(this.LblKartSecenek2);
+			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek2);
+			this.GrpKartDetay.Controls.Add(this.TxtKartAlan9);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan10);
+			this.GrpKartDetay.Controls.Add(this.LblKartSecenek3);
+			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek3);
+			this.GrpKartDetay.Controls.Add(this.LblKartSecenek4);
+			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek4);
+			this.GrpKartDetay.Controls.Add(this.TxtKartAlan10);
+			this.GrpKartDetay.Controls.Add(this.LblKartAlan11);
+			this.GrpKartDetay.Controls.Add(this.LblKartSecenek5);
+			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek5);
+			this.GrpKartDetay.Controls.Add(this.LblKartSecenek6);
+			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek6);
+			this.GrpKartDetay.Name = "GrpKartDetay";
+			this.GrpKartDetay.TabStop = false;
+			// 
+			// TxtKartAlan1
+			// 
+			resources.ApplyResources(this.TxtKartAlan1, "TxtKartAlan1");
+			this.TxtKartAlan1.Name = "TxtKartAlan1";
+			this.TxtKartAlan1.Properties.AccessibleDescription = resources.GetString("TxtKartAlan1.Properties.AccessibleDescription");
+			this.TxtKartAlan1.Properties.AccessibleName = resources.GetString("TxtKartAlan1.Properties.AccessibleName");
+			this.TxtKartAlan1.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan1.Properties.AutoHeight")));
+			this.TxtKartAlan1.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan1.Properties.Mask.AutoComplete")));
+			this.TxtKartAlan1.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.BeepOnError")));
+			this.TxtKartAlan1.Properties.Mask.EditMask = resources.GetString("TxtKartAlan1.Properties.Mask.EditMask");
+			this.TxtKartAlan1.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtKartAlan1.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan1.Properties.Mask.MaskType")));
+			this.TxtKartAlan1.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan1.Properties.Mask.PlaceHolder")));
+			this.TxtKartAlan1.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.SaveLiteral")));
+			this.TxtKartAlan1.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.ShowPlaceHolders")));
+			this.TxtKartAlan1.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtKartAlan1.Properties.NullValuePrompt = resources.GetString("TxtKartAlan1.Properties.NullValuePrompt");
+			this.TxtKartAlan1.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan1.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblKartAlan1
+			// 
+			resources.ApplyResources(this.LblKartAlan1, "LblKartAlan1");
+			this.LblKartAlan1.Name = "LblKartAlan1";
+			// 
+			// TxtKartAlan2
+			// 
+			resources.ApplyResources(this.TxtKartAlan2, "TxtKartAlan2");
+			this.TxtKartAlan2.Name = "TxtKartAlan2";
+			this.TxtKartAlan2.Properties.AccessibleDescription = resources.GetString("TxtKartAlan2.Properties.AccessibleDescription");
+			this.TxtKartAlan2.Properties.AccessibleName = resources.GetString("TxtKartAlan2.Properties.AccessibleName");
+			this.TxtKartAlan2.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan2.Properties.AutoHeight")));
+			this.TxtKartAlan2.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan2.Properties.Mask.AutoComplete")));
+			this.TxtKartAlan2.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.BeepOnError")));
+			this.TxtKartAlan2.Properties.Mask.EditMask = resources.GetString("TxtKartAlan2.Properties.Mask.EditMask");
+			this.TxtKartAlan2.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtKartAlan2.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan2.Properties.Mask.MaskType")));
+			this.TxtKartAlan2.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan2.Properties.Mask.PlaceHolder")));
+			this.TxtKartAlan2.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.SaveLiteral")));
+			this.TxtKartAlan2.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.ShowPlaceHolders")));
+			this.TxtKartAlan2.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtKartAlan2.Properties.NullValuePrompt = resources.GetString("TxtKartAlan2.Properties.NullValuePrompt");
+			this.TxtKartAlan2.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan2.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblKartAlan2
+			// 
+			resources.ApplyResources(this.LblKartAlan2, "LblKartAlan2");
+			this.LblKartAlan2.Name = "LblKartAlan2";
+			// 
+			// TxtKartAlan3
+			// 
+			resources.ApplyResources(this.TxtKartAlan3, "TxtKartAlan3");
+			this.TxtKartAlan3.Name = "TxtKartAlan3";
+			this.TxtKartAlan3.Properties.AccessibleDescription = resources.GetString("TxtKartAlan3.Properties.AccessibleDescription");
+			this.TxtKartAlan3.Properties.AccessibleName = resources.GetString("TxtKartAlan3.Properties.AccessibleName");
+			this.TxtKartAlan3.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan3.Properties.AutoHeight")));
+			this.TxtKartAlan3.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan3.Properties.Mask.AutoComplete")));
+			this.TxtKartAlan3.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.BeepOnError")));
+			this.TxtKartAlan3.Properties.Mask.EditMask = resources.GetString("TxtKartAlan3.Properties.Mask.EditMask");
+			this.TxtKartAlan3.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtKartAlan3.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan3.Properties.Mask.MaskType")));
+			this.TxtKartAlan3.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan3.Properties.Mask.PlaceHolder")));
+			this.TxtKartAlan3.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.SaveLiteral")));
+			this.TxtKartAlan3.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.ShowPlaceHolders")));
+			this.TxtKartAlan3.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtKartAlan3.Properties.NullValuePrompt = resources.GetString("TxtKartAlan3.Properties.NullValuePrompt");
+			this.TxtKartAlan3.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan3.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblKartAlan3
+			// 
+			resources.ApplyResources(this.LblKartAlan3, "LblKartAlan3");
+			this.LblKartAlan3.Name = "LblKartAlan3";
+			// 
+			// TxtKartAlan4
+			// 
+			resources.ApplyResources(this.TxtKartAlan4, "TxtKartAlan4");
+			this.TxtKartAlan4.Name = "TxtKartAlan4";
+			this.TxtKartAlan4.Properties.AccessibleDescription = resources.GetString("TxtKartAlan4.Properties.AccessibleDescription");
+			this.TxtKartAlan4.Properties.AccessibleName = resources.GetString("TxtKartAlan4.Properties.AccessibleName");
+			this.TxtKartAlan4.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan4.Properties.AutoHeight")));
+			this.TxtKartAlan4.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan4.Properties.Mask.AutoComplete")));
+			this.TxtKartAlan4.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.BeepOnError")));
+			this.TxtKartAlan4.Properties.Mask.EditMask = resources.GetString("TxtKartAlan4.Properties.Mask.EditMask");
+			this.TxtKartAlan4.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtKartAlan4.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan4.Properties.Mask.MaskType")));
+			this.TxtKartAlan4.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan4.Properties.Mask.PlaceHolder")));
+			this.TxtKartAlan4.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.SaveLiteral")));
+			this.TxtKartAlan4.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.ShowPlaceHolders")));
+			this.TxtKartAlan4.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtKartAlan4.Properties.NullValuePrompt = resources.GetString("TxtKartAlan4.Properties.NullValuePrompt");
+			this.TxtKartAlan4.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan4.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblKartAlan4
+			// 
+			resources.ApplyResources(this.LblKartAlan4, "LblKartAlan4");
+			this.LblKartAlan4.Name = "LblKartAlan4";
+			// 
+			// LblKartAlan5
+			// 
+			resources.ApplyResources(this.LblKartAlan5, "LblKartAlan5");
+			this.LblKartAlan5.Name = "LblKartAlan5";
+			// 
+			// TxtKartAlan5
+			// 
+			resources.ApplyResources(this.TxtKartAlan5, "TxtKartAlan5");
+			this.TxtKartAlan5.Name = "TxtKartAlan5";
+			this.TxtKartAlan5.Properties.AccessibleDescription = resources.GetString("TxtKartAlan5.Properties.AccessibleDescription");
+			this.TxtKartAlan5.Properties.AccessibleName = resources.GetString("TxtKartAlan5.Properties.AccessibleName");
+			this.TxtKartAlan5.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan5.Properties.AutoHeight")));
+			this.TxtKartAlan5.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan5.Properties.Mask.AutoComplete")));
+			this.TxtKartAlan5.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.BeepOnError")));
+			this.TxtKartAlan5.Properties.Mask.EditMask = resources.GetString("TxtKartAlan5.Properties.Mask.EditMask");
+			this.TxtKartAlan5.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtKartAlan5.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan5.Properties.Mask.MaskType")));
+			this.TxtKartAlan5.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan5.Properties.Mask.PlaceHolder")));
+			this.TxtKartAlan5.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.SaveLiteral")));
+			this.TxtKartAlan5.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.ShowPlaceHolders")));
+			this.TxtKartAlan5.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtKartAlan5.Properties.NullValuePrompt = resources.GetString("TxtKartAlan5.Properties.NullValuePrompt");
+			this.TxtKartAlan5.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan5.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblKartAlan6
+			// 
+			resources.ApplyResources(this.LblKartAlan6, "LblKartAlan6");
+			this.LblKartAlan6.Name = "LblKartAlan6";
+			// 
+			// TxtKartAlan6
+			// 
+			resources.ApplyResources(this.TxtKartAlan6, "TxtKartAlan6");
+			this.TxtKartAlan6.Name = "TxtKartAlan6";
+			this.TxtKartAlan6.Properties.AccessibleDescription = resources.GetString("TxtKartAlan6.Properties.AccessibleDescription");
+			this.TxtKartAlan6.Properties.AccessibleName = resources.GetString("TxtKartAlan6.Properties.AccessibleName");
+			this.TxtKartAlan6.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan6.Properties.AutoHeight")));
+			this.TxtKartAlan6.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan6.Properties.Mask.AutoComplete")));
+			this.TxtKartAlan6.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.BeepOnError")));
+			this.TxtKartAlan6.Properties.Mask.EditMask = resources.GetString("TxtKartAlan6.Properties.Mask.EditMask");
+			this.TxtKartAlan6.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtKartAlan6.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan6.Properties.Mask.MaskType")));
+			this.TxtKartAlan6.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan6.Properties.Mask.PlaceHolder")));
+			this.TxtKartAlan6.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.SaveLiteral")));
+			this.TxtKartAlan6.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.ShowPlaceHolders")));
+			this.TxtKartAlan6.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtKartAlan6.Properties.NullValuePrompt = resources.GetString("TxtKartAlan6.Properties.NullValuePrompt");
+			this.TxtKartAlan6.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan6.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblKartAlan7
+			// 
+			resources.ApplyResources(this.LblKartAlan7, "LblKartAlan7");
+			this.LblKartAlan7.Name = "LblKartAlan7";
+			// 
+			// CmbKartAlan7
+			// 
+			resources.ApplyResources(this.CmbKartAlan7, "CmbKartAlan7");
+			this.CmbKartAlan7.Name = "CmbKartAlan7";
+			this.CmbKartAlan7.Properties.AccessibleDescription = resources.GetString("CmbKartAlan7.Properties.AccessibleDescription");
+			this.CmbKartAlan7.Properties.AccessibleName = resources.GetString("CmbKartAlan7.Properties.AccessibleName");
+			this.CmbKartAlan7.Properties.AutoHeight = ((bool)(resources.GetObject("CmbKartAlan7.Properties.AutoHeight")));
+			this.CmbKartAlan7.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("CmbKartAlan7.Properties.Buttons"))))});
+			this.CmbKartAlan7.Properties.Items.AddRange(new object[] {
+			resources.GetString("CmbKartAlan7.Properties.Items"),
+			resources.GetString("CmbKartAlan7.Properties.Items1")});
+			this.CmbKartAlan7.Properties.NullValuePrompt = resources.GetString("CmbKartAlan7.Properties.NullValuePrompt");
+			this.CmbKartAlan7.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("CmbKartAlan7.Properties.NullValuePromptShowForEmptyValue")));
+			this.CmbKartAlan7.Properties.ReadOnly = true;
+			// 
+			// LblKartAlan8
+			// 
+			resources.ApplyResources(this.LblKartAlan8, "LblKartAlan8");
+			this.LblKartAlan8.Name = "LblKartAlan8";
+			// 
+			// LblKartSecenek1
+			// 
+			resources.ApplyResources(this.LblKartSecenek1, "LblKartSecenek1");
+			this.LblKartSecenek1.Name = "LblKartSecenek1";
+			// 
+			// ChkKartSecenek1
+			// 
+			resources.ApplyResources(this.ChkKartSecenek1, "ChkKartSecenek1");
+			this.ChkKartSecenek1.Name = "ChkKartSecenek1";
+			this.ChkKartSecenek1.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek1.Properties.AccessibleDescription");
+			this.ChkKartSecenek1.Properties.AccessibleName = resources.GetString("ChkKartSecenek1.Properties.AccessibleName");
+			this.ChkKartSecenek1.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek1.Properties.AutoHeight")));
+			this.ChkKartSecenek1.Properties.Caption = resources.GetString("ChkKartSecenek1.Properties.Caption");
+			this.ChkKartSecenek1.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek1.Properties.DisplayValueChecked");
+			this.ChkKartSecenek1.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek1.Properties.DisplayValueGrayed");
+			this.ChkKartSecenek1.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek1.Properties.DisplayValueUnchecked");
+			// 
+			// TxtKartAlan8
+			// 
+			resources.ApplyResources(this.TxtKartAlan8, "TxtKartAlan8");
+			this.TxtKartAlan8.Name = "TxtKartAlan8";
+			this.TxtKartAlan8.Properties.AccessibleDescription = resources.GetString("TxtKartAlan8.Properties.AccessibleDescription");
+			this.TxtKartAlan8.Properties.AccessibleName = resources.GetString("TxtKartAlan8.Properties.AccessibleName");
+			this.TxtKartAlan8.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan8.Properties.AutoHeight")));
+			this.TxtKartAlan8.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan8.Properties.Mask.AutoComplete")));
+			this.TxtKartAlan8.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.BeepOnError")));
+			this.TxtKartAlan8.Properties.Mask.EditMask = resources.GetString("TxtKartAlan8.Properties.Mask.EditMask");
+			this.TxtKartAlan8.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtKartAlan8.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan8.Properties.Mask.MaskType")));
+			this.TxtKartAlan8.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan8.Properties.Mask.PlaceHolder")));
+			this.TxtKartAlan8.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.SaveLiteral")));
+			this.TxtKartAlan8.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.ShowPlaceHolders")));
+			this.TxtKartAlan8.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtKartAlan8.Properties.NullValuePrompt = resources.GetString("TxtKartAlan8.Properties.NullValuePrompt");
+			this.TxtKartAlan8.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan8.Properties.NullValuePromptShowForEmptyValue")));
+			this.TxtKartAlan8.Properties.ReadOnly = true;
+			// 
+			// LblKartAlan9
+			// 
+			resources.ApplyResources(this.LblKartAlan9, "LblKartAlan9");
+			this.LblKartAlan9.Name = "LblKartAlan9";
+			// 
+			// LblKartSecenek2
+			// 
+			resources.ApplyResources(this.LblKartSecenek2, "LblKartSecenek2");
+			this.LblKartSecenek2.Name = "LblKartSecenek2";
+			// 
+			// ChkKartSecenek2
+			// 
+			resources.ApplyResources(this.ChkKartSecenek2, "ChkKartSecenek2");
+			this.ChkKartSecenek2.Name = "ChkKartSecenek2";
+			this.ChkKartSecenek2.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek2.Properties.AccessibleDescription");
+			this.ChkKartSecenek2.Properties.AccessibleName = resources.GetString("ChkKartSecenek2.Properties.AccessibleName");
+			this.ChkKartSecenek2.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek2.Properties.AutoHeight")));
+			this.ChkKartSecenek2.Properties.Caption = resources.GetString("ChkKartSecenek2.Properties.Caption");
+			this.ChkKartSecenek2.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek2.Properties.DisplayValueChecked");
+			this.ChkKartSecenek2.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek2.Properties.DisplayValueGrayed");
+			this.ChkKartSecenek2.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek2.Properties.DisplayValueUnchecked");
+			// 
+			// TxtKartAlan9
+			// 
+			resources.ApplyResources(this.TxtKartAlan9, "TxtKartAlan9");
+			this.TxtKartAlan9.Name = "TxtKartAlan9";
+			this.TxtKartAlan9.Properties.AccessibleDescription = resources.GetString("TxtKartAlan9.Properties.AccessibleDescription");
+			this.TxtKartAlan9.Properties.AccessibleName = resources.GetString("TxtKartAlan9.Properties.AccessibleName");
+			this.TxtKartAlan9.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan9.Properties.AutoHeight")));
+			this.TxtKartAlan9.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan9.Properties.Mask.AutoComplete")));
+			this.TxtKartAlan9.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.BeepOnError")));
+			this.TxtKartAlan9.Properties.Mask.EditMask = resources.GetString("TxtKartAlan9.Properties.Mask.EditMask");
+			this.TxtKartAlan9.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtKartAlan9.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan9.Properties.Mask.MaskType")));
+			this.TxtKartAlan9.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan9.Properties.Mask.PlaceHolder")));
+			this.TxtKartAlan9.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.SaveLiteral")));
+			this.TxtKartAlan9.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.ShowPlaceHolders")));
+			this.TxtKartAlan9.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtKartAlan9.Properties.NullValuePrompt = resources.GetString("TxtKartAlan9.Properties.NullValuePrompt");
+			this.TxtKartAlan9.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan9.Properties.NullValuePromptShowForEmptyValue")));
+			this.TxtKartAlan9.Properties.ReadOnly = true;
+			// 
+			// LblKartAlan10
+			// 
+			resources.ApplyResources(this.LblKartAlan10, "LblKartAlan10");
+			this.LblKartAlan10.Name = "LblKartAlan10";
+			// 
+			// LblKartSecenek3
+			// 
+			resources.ApplyResources(this.LblKartSecenek3, "LblKartSecenek3");
+			this.LblKartSecenek3.Name = "LblKartSecenek3";
+			// 
+			// ChkKartSecenek3
+			// 
+			resources.ApplyResources(this.ChkKartSecenek3, "ChkKartSecenek3");
+			this.ChkKartSecenek3.Name = "ChkKartSecenek3";
+			this.ChkKartSecenek3.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek3.Properties.AccessibleDescription");
+			this.ChkKartSecenek3.Properties.AccessibleName = resources.GetString("ChkKartSecenek3.Properties.AccessibleName");
+			this.ChkKartSecenek3.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek3.Properties.AutoHeight")));
+			this.ChkKartSecenek3.Properties.Caption = resources.GetString("ChkKartSecenek3.Properties.Caption");
+			this.ChkKartSecenek3.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek3.Properties.DisplayValueChecked");
+			this.ChkKartSecenek3.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek3.Properties.DisplayValueGrayed");
+			this.ChkKartSecenek3.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek3.Properties.DisplayValueUnchecked");
+			this.ChkKartSecenek3.Properties.ReadOnly = true;
+			// 
+			// LblKartSecenek4
+			// 
+			resources.ApplyResources(this.LblKartSecenek4, "LblKartSecenek4");
+			this.LblKartSecenek4.Name = "LblKartSecenek4";
+			// 
+			// ChkKartSecenek4
+			// 
+			resources.ApplyResources(this.ChkKartSecenek4, "ChkKartSecenek4");
+			this.ChkKartSecenek4.Name = "ChkKartSecenek4";
+			this.ChkKartSecenek4.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek4.Properties.AccessibleDescription");
+			this.ChkKartSecenek4.Properties.AccessibleName = resources.GetString("ChkKartSecenek4.Properties.AccessibleName");
+			this.ChkKartSecenek4.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek4.Properties.AutoHeight")));
+			this.ChkKartSecenek4.Properties.Caption = resources.GetString("ChkKartSecenek4.Properties.Caption");
+			this.ChkKartSecenek4.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek4.Properties.DisplayValueChecked");
+			this.ChkKartSecenek4.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek4.Properties.DisplayValueGrayed");
+			this.ChkKartSecenek4.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek4.Properties.DisplayValueUnchecked");
+			// 
+			// TxtKartAlan10
+			// 
+			resources.ApplyResources(this.TxtKartAlan10, "TxtKartAlan10");
+			this.TxtKartAlan10.Name = "TxtKartAlan10";
+			this.TxtKartAlan10.Properties.AccessibleDescription = resources.GetString("TxtKartAlan10.Properties.AccessibleDescription");
+			this.TxtKartAlan10.Properties.AccessibleName = resources.GetString("TxtKartAlan10.Properties.AccessibleName");
+			this.TxtKartAlan10.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan10.Properties.AutoHeight")));
+			this.TxtKartAlan10.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan10.Properties.Mask.AutoComplete")));
+			this.TxtKartAlan10.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.BeepOnError")));
+			this.TxtKartAlan10.Properties.Mask.EditMask = resources.GetString("TxtKartAlan10.Properties.Mask.EditMask");
+			this.TxtKartAlan10.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtKartAlan10.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan10.Properties.Mask.MaskType")));
+			this.TxtKartAlan10.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan10.Properties.Mask.PlaceHolder")));
+			this.TxtKartAlan10.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.SaveLiteral")));
+			this.TxtKartAlan10.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.ShowPlaceHolders")));
+			this.TxtKartAlan10.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtKartAlan10.Properties.NullValuePrompt = resources.GetString("TxtKartAlan10.Properties.NullValuePrompt");
+			this.TxtKartAlan10.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan10.Properties.NullValuePromptShowForEmptyValue")));
+			this.TxtKartAlan10.Properties.ReadOnly = true;
+			// 
+			// LblKartAlan11
+			// 
+			resources.ApplyResources(this.LblKartAlan11, "LblKartAlan11");
+			this.LblKartAlan11.Name = "LblKartAlan11";
+			// 
+			// LblKartSecenek5
+			// 
+			resources.ApplyResources(this.LblKartSecenek5, "LblKartSecenek5");
+			this.LblKartSecenek5.Name = "LblKartSecenek5";
+			// 
+			// ChkKartSecenek5
+			// 
+			resources.ApplyResources(this.ChkKartSecenek5, "ChkKartSecenek5");
+			this.ChkKartSecenek5.Name = "ChkKartSecenek5";
+			this.ChkKartSecenek5.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek5.Properties.AccessibleDescription");
+			this.ChkKartSecenek5.Properties.AccessibleName = resources.GetString("ChkKartSecenek5.Properties.AccessibleName");
+			this.ChkKartSecenek5.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek5.Properties.AutoHeight")));
+			this.ChkKartSecenek5.Properties.Caption = resources.GetString("ChkKartSecenek5.Properties.Caption");
+			this.ChkKartSecenek5.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek5.Properties.DisplayValueChecked");
+			this.ChkKartSecenek5.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek5.Properties.DisplayValueGrayed");
+			this.ChkKartSecenek5.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek5.Properties.DisplayValueUnchecked");
+			this.ChkKartSecenek5.Properties.ReadOnly = true;
+			// 
+			// LblKartSecenek6
+			// 
+			resources.ApplyResources(this.LblKartSecenek6, "LblKartSecenek6");
+			this.LblKartSecenek6.Name = "LblKartSecenek6";
+			// 
+			// ChkKartSecenek6
+			// 
+			resources.ApplyResources(this.ChkKartSecenek6, "ChkKartSecenek6");
+			this.ChkKartSecenek6.Name = "ChkKartSecenek6";
+			this.ChkKartSecenek6.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek6.Properties.AccessibleDescription");
+			this.ChkKartSecenek6.Properties.AccessibleName = resources.GetString("ChkKartSecenek6.Properties.AccessibleName");
+			this.ChkKartSecenek6.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek6.Properties.AutoHeight")));
+			this.ChkKartSecenek6.Properties.Caption = resources.GetString("ChkKartSecenek6.Properties.Caption");
+			this.ChkKartSecenek6.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek6.Properties.DisplayValueChecked");
+			this.ChkKartSecenek6.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek6.Properties.DisplayValueGrayed");
+			this.ChkKartSecenek6.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek6.Properties.DisplayValueUnchecked");
+			// 
+			// GrpKartlar
+			// 
+			resources.ApplyResources(this.GrpKartlar, "GrpKartlar");
+			this.GrpKartlar.Controls.Add(this.TreeKartlar);
+			this.GrpKartlar.LookAndFeel.SkinName = "Caramel";
+			this.GrpKartlar.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.GrpKartlar.Name = "GrpKartlar";
+			// 
+			// TreeKartlar
+			// 
+			resources.ApplyResources(this.TreeKartlar, "TreeKartlar");
+			this.TreeKartlar.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
+			this.ColKartAdi});
+			this.TreeKartlar.KeyFieldName = "KartID";
+			this.TreeKartlar.LookAndFeel.SkinName = "Caramel";
+			this.TreeKartlar.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TreeKartlar.Name = "TreeKartlar";
+			this.TreeKartlar.ParentFieldName = "";
+			this.TreeKartlar.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.TreeKartlar_FocusedNodeChanged);
+			this.TreeKartlar.Enter += new System.EventHandler(this.TreeKartlar_Enter);
+			// 
+			// ColKartAdi
+			// 
+			resources.ApplyResources(this.ColKartAdi, "ColKartAdi");
+			this.ColKartAdi.FieldName = "KartAdi";
+			this.ColKartAdi.Name = "ColKartAdi";
+			// 
+			// TreeCariler
+			// 
+			resources.ApplyResources(this.TreeCariler, "TreeCariler");
+			this.TreeCariler.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
+			this.ColCariAdi});
+			this.TreeCariler.KeyFieldName = "CariKartID";
+			this.TreeCariler.LookAndFeel.SkinName = "Caramel";
+			this.TreeCariler.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TreeCariler.Name = "TreeCariler";
+			this.TreeCariler.ParentFieldName = "";
+			this.TreeCariler.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.TreeCariler_FocusedNodeChanged);
+			this.TreeCariler.Enter += new System.EventHandler(this.TreeCariler_Enter);
+			// 
+			// ColCariAdi
+			// 
+			resources.ApplyResources(this.ColCariAdi, "CariAdi");
+			this.ColCariAdi.FieldName = "CariAdi";
+			this.ColCariAdi.Name = "CariAdi";
+			// 
+			// BtnKartDuzenle
+			// 
+			resources.ApplyResources(this.BtnKartDuzenle, "BtnKartDuzenle");
+			this.BtnKartDuzenle.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("BtnKartDuzenle.Appearance.Font")));
+			this.BtnKartDuzenle.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("BtnKartDuzenle.Appearance.GradientMode")));
+			this.BtnKartDuzenle.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("BtnKartDuzenle.Appearance.Image")));
+			this.BtnKartDuzenle.Appearance.Options.UseFont = true;
+			this.BtnKartDuzenle.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.pencil1;
+			this.BtnKartDuzenle.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+			this.BtnKartDuzenle.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnKartDuzenle.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnKartDuzenle.Name = "BtnKartDuzenle";
+			this.BtnKartDuzenle.Click += new System.EventHandler(this.BtnKartDuzenle_Click);
+			// 
+			// BtnKartSil
+			// 
+			resources.ApplyResources(this.BtnKartSil, "BtnKartSil");
+			this.BtnKartSil.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("BtnKartSil.Appearance.Font")));
+			this.BtnKartSil.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("BtnKartSil.Appearance.GradientMode")));
+			this.BtnKartSil.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("BtnKartSil.Appearance.Image")));
+			this.BtnKartSil.Appearance.Options.UseFont = true;
+			this.BtnKartSil.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.YSil1;
+			this.BtnKartSil.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+			this.BtnKartSil.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnKartSil.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnKartSil.Name = "BtnKartSil";
+			this.BtnKartSil.Click += new System.EventHandler(this.BtnKartSil_Click);
+			// 
+			// BtnCik
+			// 
+			resources.ApplyResources(this.BtnCik, "BtnCik");
+			this.BtnCik.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("BtnCik.Appearance.Font")));
+			this.BtnCik.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("BtnCik.Appearance.GradientMode")));
+			this.BtnCik.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("BtnCik.Appearance.Image")));
+			this.BtnCik.Appearance.Options.UseFont = true;
+			this.BtnCik.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.shut_down;
+			this.BtnCik.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+			this.BtnCik.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnCik.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnCik.Name = "BtnCik";
+			this.BtnCik.Click += new System.EventHandler(this.BtnCik_Click);
+			// 
+			// BtnYeniKartEkle
+			// 
+			resources.ApplyResources(this.BtnYeniKartEkle, "BtnYeniKartEkle");
+			this.BtnYeniKartEkle.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("BtnYeniKartEkle.Appearance.Font")));
+			this.BtnYeniKartEkle.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("BtnYeniKartEkle.Appearance.GradientMode")));
+			this.BtnYeniKartEkle.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("BtnYeniKartEkle.Appearance.Image")));
+			this.BtnYeniKartEkle.Appearance.Options.UseFont = true;
+			this.BtnYeniKartEkle.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.YEkle16;
+			this.BtnYeniKartEkle.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+			this.BtnYeniKartEkle.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnYeniKartEkle.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnYeniKartEkle.Name = "BtnYeniKartEkle";
+			this.BtnYeniKartEkle.Click += new System.EventHandler(this.BtnYeniKartEkle_Click);
+			// 
+			// GrpKartCari
+			// 
+			resources.ApplyResources(this.GrpKartCari, "GrpKartCari");
+			this.GrpKartCari.Controls.Add(this.TxtCariAd2);
+			this.GrpKartCari.Controls.Add(this.LblCariAd2);
+			this.GrpKartCari.Controls.Add(this.LblCariKod2);
+			this.GrpKartCari.Controls.Add(this.TxtCariKod2);
+			this.GrpKartCari.LookAndFeel.SkinName = "Black";
+			this.GrpKartCari.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.GrpKartCari.Name = "GrpKartCari";
+			// 
+			// TxtCariAd2
+			// 
+			resources.ApplyResources(this.TxtCariAd2, "TxtCariAd2");
+			this.TxtCariAd2.Name = "TxtCariAd2";
+			this.TxtCariAd2.Properties.AccessibleDescription = resources.GetString("TxtCariAd2.Properties.AccessibleDescription");
+			this.TxtCariAd2.Properties.AccessibleName = resources.GetString("TxtCariAd2.Properties.AccessibleName");
+			this.TxtCariAd2.Properties.AutoHeight = ((bool)(resources.GetObject("TxtCariAd2.Properties.AutoHeight")));
+			this.TxtCariAd2.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtCariAd2.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtCariAd2.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtCariAd2.Properties.Mask.AutoComplete")));
+			this.TxtCariAd2.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtCariAd2.Properties.Mask.BeepOnError")));
+			this.TxtCariAd2.Properties.Mask.EditMask = resources.GetString("TxtCariAd2.Properties.Mask.EditMask");
+			this.TxtCariAd2.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtCariAd2.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtCariAd2.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtCariAd2.Properties.Mask.MaskType")));
+			this.TxtCariAd2.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtCariAd2.Properties.Mask.PlaceHolder")));
+			this.TxtCariAd2.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtCariAd2.Properties.Mask.SaveLiteral")));
+			this.TxtCariAd2.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtCariAd2.Properties.Mask.ShowPlaceHolders")));
+			this.TxtCariAd2.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtCariAd2.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtCariAd2.Properties.NullValuePrompt = resources.GetString("TxtCariAd2.Properties.NullValuePrompt");
+			this.TxtCariAd2.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtCariAd2.Properties.NullValuePromptShowForEmptyValue")));
+			this.TxtCariAd2.Properties.ReadOnly = true;
+			// 
+			// LblCariAd2
+			// 
+			resources.ApplyResources(this.LblCariAd2, "LblCariAd2");
+			this.LblCariAd2.Name = "LblCariAd2";
+			// 
+			// LblCariKod2
+			// 
+			resources.ApplyResources(this.LblCariKod2, "LblCariKod2");
+			this.LblCariKod2.Name = "LblCariKod2";
+			// 
+			// TxtCariKod2
+			// 
+			resources.ApplyResources(this.TxtCariKod2, "TxtCariKod2");
+			this.TxtCariKod2.Name = "TxtCariKod2";
+			this.TxtCariKod2.Properties.AccessibleDescription = resources.GetString("TxtCariKod2.Properties.AccessibleDescription");
+			this.TxtCariKod2.Properties.AccessibleName = resources.GetString("TxtCariKod2.Properties.AccessibleName");
+			this.TxtCariKod2.Properties.AutoHeight = ((bool)(resources.GetObject("TxtCariKod2.Properties.AutoHeight")));
+			this.TxtCariKod2.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.TxtCariKod2.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TxtCariKod2.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtCariKod2.Properties.Mask.AutoComplete")));
+			this.TxtCariKod2.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtCariKod2.Properties.Mask.BeepOnError")));
+			this.TxtCariKod2.Properties.Mask.EditMask = resources.GetString("TxtCariKod2.Properties.Mask.EditMask");
+			this.TxtCariKod2.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtCariKod2.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtCariKod2.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtCariKod2.Properties.Mask.MaskType")));
+			this.TxtCariKod2.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtCariKod2.Properties.Mask.PlaceHolder")));
+			this.TxtCariKod2.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtCariKod2.Properties.Mask.SaveLiteral")));
+			this.TxtCariKod2.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtCariKod2.Properties.Mask.ShowPlaceHolders")));
+			this.TxtCariKod2.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtCariKod2.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtCariKod2.Properties.NullValuePrompt = resources.GetString("TxtCariKod2.Properties.NullValuePrompt");
+			this.TxtCariKod2.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtCariKod2.Properties.NullValuePromptShowForEmptyValue")));
+			this.TxtCariKod2.Properties.ReadOnly = true;
+			// 
+			// GrpKartKayit
+			// 
+			resources.ApplyResources(this.GrpKartKayit, "GrpKartKayit");
+			this.GrpKartKayit.Controls.Add(this.BtnCik2);
+			this.GrpKartKayit.Controls.Add(this.BtnKartkayit);
+			this.GrpKartKayit.Controls.Add(this.LblKartTurleri);
+			this.GrpKartKayit.Controls.Add(this.CmbKartTurleri);
+			this.GrpKartKayit.Controls.Add(this.LblKartlar);
+			this.GrpKartKayit.Controls.Add(this.CmbKartlar);
+			this.GrpKartKayit.LookAndFeel.SkinName = "Caramel";
+			this.GrpKartKayit.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.GrpKartKayit.Name = "GrpKartKayit";
+			// 
+			// BtnCik2
+			// 
+			resources.ApplyResources(this.BtnCik2, "BtnCik2");
+			this.BtnCik2.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.shut_down2;
+			this.BtnCik2.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+			this.BtnCik2.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnCik2.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnCik2.Name = "BtnCik2";
+			this.BtnCik2.Click += new System.EventHandler(this.BtnCik2_Click);
+			// 
+			// BtnKartkayit
+			// 
+			resources.ApplyResources(this.BtnKartkayit, "BtnKartkayit");
+			this.BtnKartkayit.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.save2;
+			this.BtnKartkayit.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+			this.BtnKartkayit.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.BtnKartkayit.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.BtnKartkayit.Name = "BtnKartkayit";
+			this.BtnKartkayit.Click += new System.EventHandler(this.BtnKartkayit_Click);
+			// 
+			// LblKartTurleri
+			// 
+			resources.ApplyResources(this.LblKartTurleri, "LblKartTurleri");
+			this.LblKartTurleri.Name = "LblKartTurleri";
+			// 
+			// CmbKartTurleri
+			// 
+			resources.ApplyResources(this.CmbKartTurleri, "CmbKartTurleri");
+			this.CmbKartTurleri.Name = "CmbKartTurleri";
+			this.CmbKartTurleri.Properties.AccessibleDescription = resources.GetString("CmbKartTurleri.Properties.AccessibleDescription");
+			this.CmbKartTurleri.Properties.AccessibleName = resources.GetString("CmbKartTurleri.Properties.AccessibleName");
+			this.CmbKartTurleri.Properties.AutoHeight = ((bool)(resources.GetObject("CmbKartTurleri.Properties.AutoHeight")));
+			this.CmbKartTurleri.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("CmbKartTurleri.Properties.Buttons"))))});
+			this.CmbKartTurleri.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.CmbKartTurleri.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.CmbKartTurleri.Properties.NullValuePrompt = resources.GetString("CmbKartTurleri.Properties.NullValuePrompt");
+			this.CmbKartTurleri.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("CmbKartTurleri.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblKartlar
+			// 
+			resources.ApplyResources(this.LblKartlar, "LblKartlar");
+			this.LblKartlar.Name = "LblKartlar";
+			// 
+			// CmbKartlar
+			// 
+			resources.ApplyResources(this.CmbKartlar, "CmbKartlar");
+			this.CmbKartlar.Name = "CmbKartlar";
+			this.CmbKartlar.Properties.AccessibleDescription = resources.GetString("CmbKartlar.Properties.AccessibleDescription");
+			this.CmbKartlar.Properties.AccessibleName = resources.GetString("CmbKartlar.Properties.AccessibleName");
+			this.CmbKartlar.Properties.AutoHeight = ((bool)(resources.GetObject("CmbKartlar.Properties.AutoHeight")));
+			this.CmbKartlar.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("CmbKartlar.Properties.Buttons"))))});
+			this.CmbKartlar.Properties.LookAndFeel.SkinName = "Office 2007 Blue";
+			this.CmbKartlar.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.CmbKartlar.Properties.NullValuePrompt = resources.GetString("CmbKartlar.Properties.NullValuePrompt");
+			this.CmbKartlar.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("CmbKartlar.Properties.NullValuePromptShowForEmptyValue")));
+			// 
+			// LblBaslik
+			// 
+			resources.ApplyResources(this.LblBaslik, "LblBaslik");
+			this.LblBaslik.Name = "LblBaslik";
+			// 
+			// FrmCariKart
+			// 
+			resources.ApplyResources(this, "$this");
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.LblBaslik);
+			this.Controls.Add(this.TabCariKart);
+			this.Controls.Add(this.GrpKartKayit);
+			this.Name = "FrmCariKart";
+			this.Load += new System.EventHandler(this.FrmCariKart_Load);
+			((System.ComponentModel.ISupportInitialize)(this.CbCariTip.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtVergiNo.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtVergiDaire.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtTelefon.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CbCariIlce.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CbCariIl.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtCariAdi.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtCariKodu.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtCariYetkili.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TabCariKart)).EndInit();
+			this.TabCariKart.ResumeLayout(false);
+			this.TabPageGenel.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.chkEdit.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GrpIletisim)).EndInit();
+			this.GrpIletisim.ResumeLayout(false);
+			this.GrpIletisim.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TxtTel2.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtTel1.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtFax.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtAdres1.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtAdres2.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GrpVergi)).EndInit();
+			this.GrpVergi.ResumeLayout(false);
+			this.GrpVergi.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.GrpCariBilgi)).EndInit();
+			this.GrpCariBilgi.ResumeLayout(false);
+			this.GrpCariBilgi.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.GrpUstCari)).EndInit();
+			this.GrpUstCari.ResumeLayout(false);
+			this.GrpUstCari.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TxtUstCariAdi.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtUstCariKodu.Properties)).EndInit();
+			this.TabPageKart.ResumeLayout(false);
+			this.GrpKartDetay.ResumeLayout(false);
+			this.GrpKartDetay.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan1.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan2.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan3.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan4.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan5.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan6.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CmbKartAlan7.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek1.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan8.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek2.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan9.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek3.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek4.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan10.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek5.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek6.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GrpKartlar)).EndInit();
+			this.GrpKartlar.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.TreeKartlar)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TreeCariler)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GrpKartCari)).EndInit();
+			this.GrpKartCari.ResumeLayout(false);
+			this.GrpKartCari.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TxtCariAd2.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtCariKod2.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GrpKartKayit)).EndInit();
+			this.GrpKartKayit.ResumeLayout(false);
+			this.GrpKartKayit.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.CmbKartTurleri.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CmbKartlar.Properties)).EndInit();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,136 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Dravidor.Otomasyon.Servis;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraEditors;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraReports.UI;
+using Dravidor.Otomasyon.Data;
+using DevExpress.XtraCharts;
+
+namespace Dravidor.Otomasyon.Otomasyon
+{
+    public partial class FrmVardiya : System.Windows.Forms.UserControl
+    {
+        /// <summary>
+        /// Builds the chart report from the charts already on screen, headed with the dealer name
+        /// and the focused shift's code, name and date.
+        /// </summary>
+        private void RaporOlustur()
+        {
+            RaporGrafik rapor = new RaporGrafik();
+            // Only the first cell of the first row is used, so an empty result throws here.
+            ecj = ebz.BayiBilgisi();
+            rapor.xLblBayiAdi.Text = ecj.Rows[0][0].ToString();
+            // Needs a focused node; with none, FocusedNode is null and the report fails before it
+            // is shown. Columns 5, 2 and 6 hold code, name and date.
+            rapor.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
+            rapor.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
+            rapor.xLblTarihData.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToShortDateString();
+            // The report chart binds to the same data source and field names as the on-screen
+            // chart, so both always plot the same values.
+            rapor.xrChart1.DataSource = eji.DataSource;
+            ((XYDiagram)rapor.xrChart1.Diagram).AxisY.Range.MaxValue = ecx + 50;
+            rapor.xrChart1.Series[0].ArgumentDataMember = eji.Series[0].ArgumentDataMember;
+            rapor.xrChart1.Series[0].ValueDataMembers[0] = eji.Series[0].ValueDataMembers[0];
+            // All three series take series 0's argument field so they share one X axis.
+            rapor.xrChart1.Series[1].ArgumentDataMember = eji.Series[0].ArgumentDataMember;
+            rapor.xrChart1.Series[1].ValueDataMembers[0] = eji.Series[1].ValueDataMembers[0];
+            rapor.xrChart1.Series[2].ArgumentDataMember = eji.Series[0].ArgumentDataMember;
+            rapor.xrChart1.Series[2].ValueDataMembers[0] = eji.Series[2].ValueDataMembers[0];
+            rapor.xrChart2.DataSource = ejb.DataSource;
+            ((XYDiagram)rapor.xrChart2.Diagram).AxisY.Range.MaxValue = ecy + 20;
+            rapor.xrChart2.Series[0].ArgumentDataMember = ejb.Series[0].ArgumentDataMember;
+            rapor.xrChart2.Series[0].ValueDataMembers[0] = ejb.Series[0].ValueDataMembers[0];
+            // CreateDocument builds pages from the settings at that moment, so each preview holds
+            // only the charts set up before it.
+            rapor.CreateDocument();          
+            rapor.ShowPreview();
+            rapor.xrChart3.DataSource = ejb.DataSource;
+            ((XYDiagram)rapor.xrChart3.Diagram).AxisY.Range.MaxValue = ecz + 100;
+            rapor.xrChart3.Series[0].ArgumentDataMember = eja.Series[0].ArgumentDataMember;
+            rapor.xrChart3.Series[0].ValueDataMembers[0] = eja.Series[0].ValueDataMembers[0];
+            rapor.CreateDocument();          
+            rapor.ShowPreview();
+            rapor.xrChart4.DataSource = ejb.DataSource;
+            ((XYDiagram)rapor.xrChart4.Diagram).AxisY.Range.MaxValue = eda + 100;
+            rapor.xrChart4.Series[0].ArgumentDataMember = eiz.Series[0].ArgumentDataMember;
+            rapor.xrChart4.Series[0].ValueDataMembers[0] = eiz.Series[0].ValueDataMembers[0];
+            rapor.CreateDocument();          
+            rapor.ShowPreview();
+        }
+
+        #region rapor butonu
+        private void BtnRapor_Click(object sender, EventArgs e)
+        {
+            RaporOlustur();
+        }
+        #endregion
+
+        #region sayfa 1 mi ve butonu gizle   
+        private void TabKontrol_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        {
+            // The report button is shown only on the first tab, where the charts it copies live.
+            if (eix.SelectedTabPageIndex == 0)
+            {
+                ejh.Visible = true;
+            }
+            else
+            {
+                ejh.Visible = false;
+            }
+        }
+        #endregion
+
+        #region print
+        private void BtnIlkVardiyaOzetYazdir_Click(object sender, EventArgs e)
+        {
+            // When the printing library is unavailable, IsPrintingAvailable is false and the click
+            // silently does nothing.
+            if (eia.IsPrintingAvailable)
+            {
+                eia.ShowPrintPreview();
+            }
+        }
+
+        private void BtnIkinciVardiyaOzetYazdir_Click(object sender, EventArgs e)
+        {
+            if (eif.IsPrintingAvailable)
+            {
+                eif.ShowPrintPreview();
+            }
+        }
+
+        private void BtnVardiyaSayacYazdir_Click(object sender, EventArgs e)
+        {
+            eik.ShowPrintPreview();
+        }
+
+        private void BtnFisturCikislariYazdir_Click(object sender, EventArgs e)
+        {
+            eip.ShowPrintPreview();
+        }
+
+        private void BtnPompaNozulSatislarYazdir_Click(object sender, EventArgs e)
+        {
+            eiu.ShowPrintPreview();
+        }
+        #endregion
+
+        #region Cleanup
+        protected override void Dispose(bool disposing)
+        {
+            // Only a managed dispose releases edb; finalizer calls leave it alone.
+            if (disposing && (edb != null))
+                edb.Dispose();
+            base.Dispose(disposing);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,477 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Dravidor.Otomasyon.Data;
+using Dravidor.Otomasyon.Jsons;
+using RFIDReader.Automation;
+using SignalR.Client._20.Hubs;
+using DevExpress.XtraTreeList.Nodes;
+using Dravidor.Otomasyon.Servis;
+
+namespace Dravidor.Otomasyon.Otomasyon
+{
+    public partial class FrmVardiya : UserControl
+    {
+        private void btnKasaEkstreSil_Click(object sender, EventArgs e)
+        {
+            // Column 0 of the delivery row must hold a Guid string, or the Guid constructor throws
+            // before the delete runs.
+            if (ViewTeslimat.GetFocusedDataRow() != null)
+            {
+                ecf.VeresiyeFisSil(new Guid(ViewTeslimat.GetFocusedDataRow()[0].ToString()));
+            }
+        }
+
+        public void BtnKapat_Click(object sender, EventArgs e)
+        {
+            // This reads the focused node before the dialog opens, so the tree list needs a
+            // focused node or this throws.
+            string vardiyaID = treeListVardiya.FocusedNode.GetValue(11).ToString();
+            FrmVardiyaSec frw = new FrmVardiyaSec(Islist);
+            Form f1 = General.CreateForm(frw, "Vardiya Kapatma", 175, 250);
+            f1.ShowDialog();
+
+            if (Tanklar != null)
+            {
+                // This runs after the shift-close dialog returns, whatever the user chose there.
+                // Each tank with a shown quantity is booked as a movement with 0 as the last
+                // argument.
+                foreach (var item in Tanklar)
+                {
+                    // The label's text is split on single spaces, and the fourth token is read as
+                    // the quantity. The label needs at least four space-separated parts, and that
+                    // token must parse as a decimal, or this throws. Empty labels are skipped, so
+                    // those tanks get no movement.
+                    if (!String.IsNullOrEmpty(item.lblYakitMiktar.Content.ToString()))
+                        ecc.TankHareketKaydet(item.TankID.ToString(), (int)item.YakitKodu, Convert.ToDecimal(item.lblYakitMiktar.Content.ToString().Split(' ')[3]), 0);
+                }
+            }
+
+            LoadTreeList();
+        }
+
+        /// <summary>
+        /// Returns the ID of the shift listed just before the focused one in VardiyaSira. The row
+        /// whose column 0 equals the opening time supplies the match, and the previous row's column
+        /// 1 supplies the result. If a match sits at row 3, row 2's ID comes back. The loop starts
+        /// at 1 because row 0 has no predecessor. If no row matches, or only row 0 matches, the
+        /// result is Guid.Empty. When several rows match, the last one wins.
+        /// </summary>
+        private Guid VardiyaUstBul()
+        {            
+            DateTime acilisSaati = Convert.ToDateTime((treeListVardiya.FocusedNode.GetValue(6)).ToString());
+            DataTable vardiyaStat = eca.VardiyaSira();
+            Guid vID = new Guid();
+            // The comparison is exact to the DateTime tick, so the opening time in column 6 must
+            // round-trip through ToString in the same form as the rows.
+            for (int i = 1; i < vardiyaStat.Rows.Count; i++)
+            {
+                if (acilisSaati == Convert.ToDateTime(vardiyaStat.Rows[i][0].ToString()))
+                {
+                    vID = new Guid(vardiyaStat.Rows[i - 1][1].ToString());
+                }
+            }
+
+            return vID;
+        }
+
+        private void btnRapor_Click_1(object sender, EventArgs e)
+        {
+            
+            // A UI culture of exactly en-US selects the English report objects. Every other
+            // culture, including other English ones, gets the Turkish layout.
+            if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name == "en-US")
+            {
+                ejy.PrintingSystem = ecm.PrintingSystem;
+
+                ecj = ebz.BayiBilgisi();
+                // BayiBilgisi must return at least one row, since row 0 column 0 is the dealer
+                // name.
+                ecm.xLblBayiAdi.Text = ecj.Rows[0][0].ToString();
+
+                ecm.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
+                ecm.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
+                ecm.xLblAcilis.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToString();
+                Guid vID = VardiyaUstBul();
+                // With no previous shift found, the closing time shows "-" in place of a lookup.
+                if (vID != Guid.Empty)
+                {
+                    ecm.xLblKapanis.Text = eca.VardiyaKapanisSaati(vID.ToString());
+                }
+                else
+                {
+                    ecm.xLblKapanis.Text = "-";
+                }
+                ecm.gridControl1.DataSource = ebz.VardiyaStokDurumu(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                ecm.gridControl2.DataSource = ebz.VardiyaPersonelSatisLari(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                ecm.gridControl3.DataSource = eca.IndirimliSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                // These two stock grids pair the focused shift with the previous shift's ID, which
+                // may be Guid.Empty.
+                ecm.gridControl4.DataSource = eca.VardiyaStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
+                ecm.gridControl5.DataSource = ebz.OrtalamaBrFiyatSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                ecm.gridControl6.DataSource = eca.VardiyaMevcutStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
+                ecm.xLblToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                ecm.xLblToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                ecm.xLblPersonelToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                ecm.xLblPersonelToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                ecm.CreateDocument();
+                ecm.ShowPreview();
+                
+            }
+            else
+            {
+                ejy.PrintingSystem = ecl.PrintingSystem;
+
+                ecj = ebz.BayiBilgisi();
+                ecl.xLblBayiAdi.Text = ecj.Rows[0][0].ToString();
+                ecl.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
+                ecl.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
+                ecl.xLblAcilis.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToString();
+
+                Guid vID = VardiyaUstBul();
+                // A Guid.Empty from VardiyaUstBul means no previous shift, so the closing time
+                // shows "-".
+                if (vID != Guid.Empty)
+                {
+                    ecl.xLblKapanis.Text = eca.VardiyaKapanisSaati(vID.ToString());
+                }
+                else
+                {
+                    ecl.xLblKapanis.Text = "-";
+                }
+
+                ecl.gridControl1.DataSource = ebz.VardiyaStokDurumu(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                ecl.gridControl2.DataSource = ebz.VardiyaPersonelSatisLari(treeListVardiya.FocusedNode.GetValue(11).ToString());
+
+                ecl.gridControl3.DataSource = eca.IndirimliSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                ecl.gridControl4.DataSource = eca.VardiyaStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
+                ecl.gridControl5.DataSource = ebz.OrtalamaBrFiyatSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                ecl.gridControl6.DataSource = eca.VardiyaMevcutStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
+                ecl.xLblToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                ecl.xLblToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                ecl.xLblPersonelToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                ecl.xLblPersonelToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                ecl.CreateDocument();
+                ecl.ShowPreview();
+                
+            }
+        }
+
+        public void BtnCikis_Click(object sender, EventArgs e)
+        {
+            FindForm().Close();
+        }
+
+        private void treeListVardiya_FocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
+        {
+            LoadVardiya();
+        }
+
+        void grdTeslimat_Paint(object sender, PaintEventArgs e)
+        {
+            // The grid is rebound to ece on every paint, so it always shows that field's current
+            // object.
+            grdTeslimat.DataSource = ece;
+        }
+
+        private void ViewTeslimat_RowClick(object sender, EventArgs e)
+        {
+            // The selected staff name and ID are cached here, and the account-movement buttons
+            // depend on them. Until a row is clicked, PersonelAdi decides whether those buttons
+            // open anything.
+            eck = ViewTeslimat.GetFocusedDataRow();
+            PersonelAdi = eck["Personel"].ToString();
+            pID = eck["PersonelID"].ToString();
+        }
+
+        private void BtnCariHareket_Click(object sender, EventArgs e)
+        {
+            if (PersonelAdi != "")
+            {
+                // Mode 0 opens the account-movement view, and mode 1 on the pay button opens the
+                // same form for payment.
+                FrmCariHareket fr = new FrmCariHareket(this, 0);
+                General.CreateForm(fr, "Cari Hareketler", 355, 615).Show();
+            }
+            else
+            {
+                System.Windows.Forms.MessageBox.Show("Personel Seçili Değil");
+            }
+        }
+
+        private void BtnCariOde_Click(object sender, EventArgs e)
+        {
+            if (PersonelAdi != "")
+            {
+                FrmCariHareket fr = new FrmCariHareket(this, 1);
+                General.CreateForm(fr, "Cari Hareketler", 355, 615).Show();
+            }
+            else
+            {
+                System.Windows.Forms.MessageBox.Show("Personel Seçili Değil");
+            }
+        }
+
+        private void btnTransaction_Click(object sender, EventArgs e)
+        {
+            FrmVeresiye frm = new FrmVeresiye(this);
+            Form frm1 = General.CreateForm(frm, "Transactions", 400, 400);
+            frm1.AutoSize = true;
+            frm1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            frm1.ShowDialog();
+        }
+
+        private void BtnKapat_Click_1(object sender, EventArgs e)
+        {
+            FindForm().Close();
+        }
+
+        private void btnRaporEnd_Click(object sender, EventArgs e)
+        {
+
+            DataTable dtEndeks;
+            DataRow yeni;
+            DataRow eski;
+            if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name == "en-US")
+            {
+                ejy.PrintingSystem = eco.PrintingSystem;
+
+                ecj = ebz.BayiBilgisi();
+                eco.xLblBayiAdi.Text = ecj.Rows[0][0].ToString();
+                eco.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
+                eco.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
+                eco.xLblTarihData.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToShortDateString();
+                eco.xLblToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                eco.xLblToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+
+                dtEndeks = eca.TabancaEndeksRaporu(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                // The column is added untyped, so it holds strings, and the counts are stored with
+                // ToString.
+                dtEndeks.Columns.Add("Tabanca Adedi");
+
+                int say = 0;
+                // Counts runs of consecutive rows with the same TabancaID, so rows must arrive
+                // grouped by TabancaID. Each row gets its 1-based position within its run. For IDs
+                // A, A, B the counts are 1, 2 and then 1. The loop stops one row early because
+                // each row is compared with the next.
+                for (int i = 0; i < dtEndeks.Rows.Count - 1; i++)
+                {
+                    say = say + 1;
+
+                    yeni = dtEndeks.Rows[i];
+                    eski = dtEndeks.Rows[i + 1];
+
+                    if (yeni["TabancaID"].ToString() == eski["TabancaID"].ToString())
+                    {
+                        yeni["Tabanca Adedi"] = say.ToString();
+                        continue;
+                    }
+                    else
+                    {
+                        yeni["Tabanca Adedi"] = say.ToString();
+                        say = 0;
+                    }
+                }
+
+                // The last row never enters the loop. It gets say + 1, which continues the run it
+                // ends or starts a new one at 1. On an empty table the loop and this block are
+                // both skipped.
+                if (dtEndeks.Rows.Count > 0)
+                {
+                    yeni = dtEndeks.Rows[dtEndeks.Rows.Count - 1];
+                    yeni["Tabanca Adedi"] = (say + 1).ToString();
+                }
+
+
+                eco.gridControl1.DataSource = dtEndeks;
+
+                eco.gridControl2.DataSource = eca.TabancaEndeksRaporuKumule(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                eco.xLblToplamEndeks.Text = eca.ToplamEndeksLitre(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString())).ToString();
+
+                eco.CreateDocument();
+                eco.ShowPreview();
+                
+            }
+            else
+            {
+
+
+                ejy.PrintingSystem = ecn.PrintingSystem;
+
+                ecj = ebz.BayiBilgisi();
+                ecn.xLblBayiAdi.Text = ecj.Rows[0][0].ToString();
+                ecn.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
+                ecn.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
+                ecn.xLblTarihData.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToShortDateString();
+                ecn.xLblToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                ecn.xLblToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+
+                dtEndeks = eca.TabancaEndeksRaporu(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                dtEndeks.Columns.Add("Tabanca Adedi");
+
+                int say = 0;
+                // Same run counting as the English branch: rows grouped by TabancaID, each
+                // numbered by its position in its run.
+                for (int i = 0; i < dtEndeks.Rows.Count - 1; i++)
+                {
+                    say = say + 1;
+
+                    yeni = dtEndeks.Rows[i];
+                    eski = dtEndeks.Rows[i + 1];
+                    
+                    if (yeni["TabancaID"].ToString() == eski["TabancaID"].ToString())
+                    {
+                        yeni["Tabanca Adedi"] = say.ToString();
+                        continue;
+                    }
+                    else
+                    {
+                        yeni["Tabanca Adedi"] = say.ToString();
+                        say = 0;
+                    }
+
+                }
+
+                // The last row is left out of the loop and gets say + 1.
+                if (dtEndeks.Rows.Count > 0)
+                {
+                    yeni = dtEndeks.Rows[dtEndeks.Rows.Count - 1];
+                    yeni["Tabanca Adedi"] = (say + 1).ToString();
+                }
+
+
+                ecn.gridControl1.DataSource = dtEndeks;
+
+                ecn.gridControl2.DataSource = eca.TabancaEndeksRaporuKumule(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                ecn.xLblToplamEndeks.Text = eca.ToplamEndeksLitre(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString())).ToString();
+
+                ecn.CreateDocument();
+                ecn.ShowPreview();
+                
+            }
+        }
+
+        private void Veri_Yenile()
+        {
+
+            ejl.Text = ect;
+            ejl.Text += "         " + ecu;
+            ejl.Text += "            " + ecv + "           ";
+
+            DateTime vTarih = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6));
+
+            ejj.DataSource = ebz.GenelPerformansTablosu(vHID);
+
+            eji.DataSource = ejj.DataSource;
+
+            // The axis maximum is the largest of columns 1 to 3 across all rows. The field ecx is
+            // never reset here, so the axis only grows across repeated calls. The +50 on the next
+            // line leaves headroom above the tallest bar.
+            for (int i = 0; i <= ejk.RowCount - 1; i++)
+            {
+                DataRow vRow = ejk.GetDataRow(i);
+                // Each value must convert to Int32, so a DBNull or a fractional text value throws.
+                if ((Convert.ToInt32(vRow.ItemArray[1]) > ecx))
+                {
+                    ecx = Convert.ToInt32(vRow.ItemArray[1]);
+                }
+                if ((Convert.ToInt32(vRow.ItemArray[2]) > ecx))
+                {
+                    ecx = Convert.ToInt32(vRow.ItemArray[2]);
+                }
+                if ((Convert.ToInt32(vRow.ItemArray[3]) > ecx))
+                {
+                    ecx = Convert.ToInt32(vRow.ItemArray[3]);
+                }
+            }
+
+            ((DevExpress.XtraCharts.XYDiagram)this.eji.Diagram).AxisY.Range.MaxValue = ecx + 50;
+
+            // Column 0 is the argument for every series, and columns 1 to 3 are the values of
+            // series 0 to 2. Each line calls GenelPerformansTablosu again only to read a column
+            // name.
+            eji.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            eji.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[1].ToString();
+            eji.Series[1].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            eji.Series[1].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[2].ToString();
+            eji.Series[2].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            eji.Series[2].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[3].ToString();
+
+            ejb.DataSource = ejj.DataSource;
+            // ecy carries over between calls just like ecx. This chart shows column 1 only, with
+            // +20 headroom.
+            for (int i = 0; i <= ejk.RowCount - 1; i++)
+            {
+                DataRow vRow = ejk.GetDataRow(i);
+                if ((Convert.ToInt32(vRow.ItemArray[1]) > ecy))
+                {
+                    ecy = Convert.ToInt32(vRow.ItemArray[1]);
+                }
+            }
+
+            ((DevExpress.XtraCharts.XYDiagram)this.ejb.Diagram).AxisY.Range.MaxValue = ecy + 20;
+
+            this.ejb.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            this.ejb.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[1].ToString();
+
+            eja.DataSource = ejj.DataSource;
+
+
+            // Column 2 only, with +100 headroom. ecz is not reset either.
+            for (int i = 0; i <= ejk.RowCount - 1; i++)
+            {
+                DataRow vRow = ejk.GetDataRow(i);
+                if ((Convert.ToInt32(vRow.ItemArray[2]) > ecz))
+                {
+                    ecz = Convert.ToInt32(vRow.ItemArray[2]);
+                }
+            }
+
+
+            ((DevExpress.XtraCharts.XYDiagram)this.eja.Diagram).AxisY.Range.MaxValue = ecz + 100;
+
+            this.eja.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            this.eja.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[2].ToString();
+
+            eiz.DataSource = ejj.DataSource;
+
+
+            // Column 3 only, with +100 headroom. eda is not reset either.
+            for (int i = 0; i <= ejk.RowCount - 1; i++)
+            {
+                DataRow vRow = ejk.GetDataRow(i);
+                if ((Convert.ToInt32(vRow.ItemArray[3]) > eda))
+                {
+                    eda = Convert.ToInt32(vRow.ItemArray[3]);
+                }
+            }
+            ((DevExpress.XtraCharts.XYDiagram)this.eiz.Diagram).AxisY.Range.MaxValue = eda + 100;
+
+            this.eiz.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            this.eiz.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[3].ToString();
+
+        }
+
+        /// <summary>
+        /// Binds three more charts to the same source, using column 0 as the argument and columns
+        /// 1, 2 and 3 as values. No axis range is set here.
+        /// </summary>
+        private void Veri_Donustur()
+        {
+            ejf.DataSource = ejj.DataSource;
+            ejf.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            ejf.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[1].ToString();
+
+            eje.DataSource = ejj.DataSource;
+            eje.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            eje.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[2].ToString();
+
+            ejd.DataSource = ejj.DataSource;
+            ejd.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            ejd.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[3].ToString();
+        }
+    }
+}

@@ -1,0 +1,200 @@
+using System;
+using System.Threading;
+
+namespace Dravidor.Otomasyon.Otomasyon
+{
+    /// <summary>
+    /// A card reader at one address on a shared RFIDModul2; the module holds the most recent
+    /// reading whichever address it came from.
+    /// </summary>
+    public class RFIDReaderr2 : KartOkuyucu
+    {
+
+        #region Fields (1) 
+
+        private RFIDModul2 gea;
+        #endregion Fields 
+
+
+        #region Properties (7) 
+
+        public override byte Adres
+        {
+            get
+            {
+                return base.Adres;
+            }
+            set
+            {
+                base.Adres = value;
+            }
+        }
+
+        public override string OkunanKartBilgisi
+        {
+            get
+            {
+                return base.OkunanKartBilgisi;
+            }
+            set
+            {
+                base.OkunanKartBilgisi = value;
+            }
+        }
+
+        public override string MusteriKartNo
+        {
+            get
+            {
+                return base.MusteriKartNo;
+            }
+            set
+            {
+                base.MusteriKartNo = value;
+            }
+        }
+
+        public override string PersonelKartNo
+        {
+            get
+            {
+                return base.PersonelKartNo;
+            }
+            set
+            {
+                base.PersonelKartNo = value;
+            }
+        }
+
+        public override IskontoPromosyon IskontoPromosyon
+        {
+            get
+            {
+                return base.IskontoPromosyon;
+            }
+            set
+            {
+                base.IskontoPromosyon = value;
+            }
+        }
+
+        public override Guid KartOkuyucuID
+        {
+            get
+            {
+                return base.KartOkuyucuID;
+            }
+            set
+            {
+                base.KartOkuyucuID = value;
+            }
+        }
+
+        public RFIDModul2 Master { get => gea; set => gea = value; }
+
+        #endregion Properties 
+
+        #region Constructors (1) 
+
+        public RFIDReaderr2(byte adres,Guid kartOkuyucuID , RFIDModul2 master , IskontoPromosyon isk)
+        {
+            this.Adres = adres;
+            this.KartOkuyucuID = kartOkuyucuID ;
+            gea = master;
+            this.IskontoPromosyon = isk;
+            
+            MusteriKartNo = "";
+            OkunanKartBilgisi = "";
+        }
+
+        #endregion Constructors 
+
+        #region Methods (9) 
+
+        // Public Methods (9) 
+
+        public override void DisplayMainScreen()
+        {
+          
+        }
+
+        public override void DisplayFilling()
+        {
+          
+        }
+
+        public override string ReadCardID()
+        {
+          
+                gea.GetData(129, Adres);
+                // Card_No is not cleared before the request, so a failed read returns the previous
+                // card ID.
+                var result = OkunanKartBilgisi = gea.Card_No;
+                return result;
+           
+        }
+
+        public override void RequestKm(byte adres)
+        {
+            gea.RequestData(0x82, adres);
+        }
+
+        public override void ClearKm(byte adres)
+        {
+            gea.ClearData(130, adres);
+        }
+
+        /// <summary>
+        /// Kilometres are requested only when status 130 (0x82) shows a reading is ready; otherwise
+        /// "0" is stored and returned.
+        /// </summary>
+        public override string ReadKm(byte adres)
+        {
+            gea.DurumSorgula(adres);
+            Thread.Sleep(20);
+
+            if (gea.Status == 130)
+            {
+                gea.GetData(130, adres);
+            }
+            else
+            {
+                gea.Kilometer= "0";
+            }
+         var result = OkunanKmBilgisi = gea.Kilometer;
+            return result;
+        }
+
+        public override string ReadWorkTime(byte adres)
+        {
+            gea.RequestData(131, adres);
+
+            // Loops with no limit until status 0x83 arrives, and it also spins if the status query
+            // keeps failing.
+            do
+            {
+                gea.DurumSorgula(adres);//Status Bilgisi okunacak
+            } while (gea.Status != 0x83);
+            gea.GetData(131, adres);
+            var result = OkunanWorktimeBilgisi = gea.Worktime;
+            return result;
+        }
+
+        /// <summary>
+        /// Clears the local copy first so ReadCardID cannot return the old ID while the clear
+        /// command is still being sent.
+        /// </summary>
+        public override void ClearUID()
+        {
+            gea.Card_No = "";
+            gea.ClearData(129, Adres);
+
+        }
+
+        public override string Karttanimla()
+        {
+           return gea.Card_No;
+        }
+        #endregion Methods 
+    }
+}
