@@ -103,7 +103,7 @@ namespace Dravidor.Otomasyon.Servis
         /// controller, tank and meter columns in this order; TasitID and TTS are not filled here
         /// and stay at their defaults.
         /// </summary>
-        public List<PetrolTabanca> TabancaList(Guid tID)
+        public List<PetrolTabanca> TabancaList(Guid tID = default(Guid))
         {
             SqlParameter[] paramlist = new SqlParameter[]
             {

@@ -282,6 +282,49 @@ namespace Dravidor.Otomasyon.Servis
                     return 0;
                 }
             }
+            /// <summary>
+            /// Opens a fault record (ServisHareketleri) for a device that stopped answering: the
+            /// description starts with the device's address, ServisTurID is the fault type (1 pump,
+            /// 6 tank probe). No second record is opened while one with the same description and
+            /// type is still open.
+            /// </summary>
+            public int ArizaKaydiOlustur(string Aciklama, int ServisTurID)
+            {
+                object acik = ParametreliScalar("Select count(*) from ServisHareketleri where TuketiciSikayeti=@Aciklama and ServisTurID=@ServisTurID and ArizaBitisTarihi is null", Parametre("@Aciklama", Aciklama), new SqlParameter("@ServisTurID", ServisTurID));
+                if (acik != null && acik != DBNull.Value && Convert.ToInt32(acik) > 0)
+                {
+                    return 0;
+                }
+                return ParametreliKomut("Insert into ServisHareketleri (HareketID,ServisBildirimTarihi,ArizaBaslangicTarihi,ServisiBildiren,ServisTurID,TuketiciSikayeti,ServisDurumID,SubeID) values (@HareketID,@Tarih,@Tarih,@ServisiBildiren,@ServisTurID,@Aciklama,1,(Select top 1 BayiID from BayiBilgisi))", new SqlParameter("@HareketID", Guid.NewGuid()), new SqlParameter("@Tarih", DateTime.Now), Parametre("@ServisiBildiren", "Otomasyon"), new SqlParameter("@ServisTurID", ServisTurID), Parametre("@Aciklama", Aciklama));
+            }
+            /// <summary>
+            /// Closes the open fault records of the device (description starting with its address)
+            /// and type by setting their end time.
+            /// </summary>
+            public int ArizaKapat(string Adres, int ServisTurID)
+            {
+                return ParametreliKomut("Update ServisHareketleri set ArizaBitisTarihi=@Tarih where TuketiciSikayeti like @Desen and ServisTurID=@ServisTurID and ArizaBitisTarihi is null", new SqlParameter("@Tarih", DateTime.Now), Parametre("@Desen", (Adres ?? "") + "%"), new SqlParameter("@ServisTurID", ServisTurID));
+            }
+            /// <summary>
+            /// Account movements of the staff (cards of type 'P') between the two times, as the
+            /// station account report shows them: id, ad, lisans (card), tarih, tutar (debit), durum
+            /// (credit paid) and islemtarihi. The times are texts in the current culture.
+            /// </summary>
+            public DataTable PersonelCariRaporGetir(string Baslangic, string Bitis)
+            {
+                return CariRaporGetir("P", Baslangic, Bitis);
+            }
+            /// <summary>
+            /// The same report for the customers (cards of type 'M').
+            /// </summary>
+            public DataTable MusteriCariRaporGetir(string Baslangic, string Bitis)
+            {
+                return CariRaporGetir("M", Baslangic, Bitis);
+            }
+            private DataTable CariRaporGetir(string KartTipi, string Baslangic, string Bitis)
+            {
+                return ParametreliSorgu("Select Cariler.CariKodu as id,Cariler.CariAdi as ad,Kartlar.KartSeriNo as lisans,Cariler.OlusturulmaTarihi as tarih,CariHareketler.Borc as tutar,CariHareketler.Alacak as durum,CariHareketler.Tarih as islemtarihi from CariHareketler inner join Cariler on Cariler.CariID=CariHareketler.CariID inner join Kartlar on Kartlar.CariID=Cariler.CariID and Kartlar.KartTipi=@KartTipi where CariHareketler.Tarih between @Baslangic and @Bitis order by CariHareketler.Tarih", Parametre("@KartTipi", KartTipi), new SqlParameter("@Baslangic", Convert.ToDateTime(Baslangic)), new SqlParameter("@Bitis", Convert.ToDateTime(Bitis)));
+            }
            
       
     }
