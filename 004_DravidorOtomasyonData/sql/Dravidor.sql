@@ -1,11 +1,11 @@
 -- Dravidor database script (template read by 002/FrmYeniFirmaVeritaban_.cs from
--- "X:\Configuration File\ip.txt": the placeholder in the two lines below is replaced by the
+-- "X:\Configuration File\ip.txt": the placeholder in the two lines below is replaced by "[" and the
 -- database name and the text is run batch by batch, split at GO lines, on a connection to master).
 -- Holds the tables, views and stored procedures the program's code names, and the base rows its
 -- start needs. Column order follows the order the code reads columns by position (ItemArray[i]).
-CREATE DATABASE [kaay]
+CREATE DATABASE kaay]
 GO
-USE [kaay]
+USE kaay]
 GO
 
 -- ===================================================================== settings, log, lookups
