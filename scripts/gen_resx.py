@@ -34,7 +34,7 @@ TEXTED = {'LabelControl', 'Label', 'SimpleButton', 'Button', 'DropDownButton', '
           'ToolStripLabel', 'DockPanel'}
 PREFIXES = ['labelControl', 'simpleButton', 'groupControl', 'panelControl', 'checkEdit', 'textEdit', 'label', 'lbl',
             'lc', 'txt', 'tb', 'te', 'cmb', 'cbx', 'cbo', 'cb', 'lue', 'lkp', 'de', 'dt', 'se', 'ce', 'chk', 'ckb',
-            'btn', 'sb', 'grp', 'gc', 'pnl', 'rg', 'me', 'grd', 'xtraTabPage', 'tabPage', 'tp', 'mnu', 'tsmi']
+            'btn', 'rdg', 'sb', 'grp', 'gc', 'pnl', 'rg', 'me', 'grd', 'xtraTabPage', 'tabPage', 'tp', 'mnu', 'tsmi']
 
 BOOL_TRUE = ('AutoHeight', 'IgnoreMaskBlank', 'SaveLiteral', 'ShowPlaceHolders', 'Visible')
 ENUM_DEFAULTS = {'AnchorStyles': 5, 'ImageLayout': 1, 'ErrorIconAlignment': 3}
@@ -186,6 +186,9 @@ class Screen:
         for key in self.strings:
             if key.endswith('Properties.Caption'):
                 self.values[key] = (None, self.caption(key.split('.')[0]))
+            m = re.match(r'(\w+)(?:\.Properties)?\.Items(\d*)$', key)
+            if m:  # a list's items: AddRange refuses a null item
+                self.values[key] = (None, '%s %d' % (humanize(m.group(1)) or m.group(1), int(m.group(2) or 0) + 1))
         for typ, key in self.objects:
             t = typ.split('.')[-1]
             if typ in ('bool', 'System.Boolean'):
