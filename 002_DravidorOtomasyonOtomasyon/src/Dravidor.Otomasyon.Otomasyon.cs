@@ -428,5 +428,42 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
             base.Dispose(disposing);
         }
+
+        // The obfuscated build renamed the private members; these are the same members as
+        // FrmCariKart.cs declares them (data) and FrmCariKart.2.cs creates them (controls).
+        private Dravidor.Otomasyon.Servis.KartTuru ann => kartTuru;
+        private Kart ano => kart;
+        private DataTable anq => bayiData;
+        private System.Collections.Generic.List<Dravidor.Otomasyon.Servis.KartTuru> ant => kokKartTurleri;
+        private System.ComponentModel.IContainer anu => components;
+        private DevExpress.XtraTab.XtraTabControl aoe => TabCariKart;
+        private TreeList aou => TreeKartlar;
+        private DevExpress.XtraEditors.GroupControl aox => GrpKartKayit;
+        private TreeList apa => TreeCariler;
+        private GroupBox apc => GrpKartDetay;
+        private DevExpress.XtraEditors.TextEdit apd => TxtKartAlan1;
+        private DevExpress.XtraEditors.LabelControl ape => LblKartAlan1;
+        private DevExpress.XtraEditors.TextEdit apf => TxtKartAlan2;
+        private DevExpress.XtraEditors.LabelControl apg => LblKartAlan2;
+        private DevExpress.XtraEditors.TextEdit aph => TxtKartAlan3;
+        private DevExpress.XtraEditors.LabelControl api => LblKartAlan3;
+        private DevExpress.XtraEditors.TextEdit apj => TxtKartAlan4;
+        private DevExpress.XtraEditors.LabelControl apk => LblKartAlan4;
+        private DevExpress.XtraEditors.LabelControl apl => LblKartAlan5;
+        private DevExpress.XtraEditors.TextEdit apm => TxtKartAlan5;
+        private DevExpress.XtraEditors.LabelControl apn => LblKartAlan6;
+        private DevExpress.XtraEditors.TextEdit apo => TxtKartAlan6;
+        private DevExpress.XtraEditors.LabelControl app => LblKartAlan7;
+        private DevExpress.XtraEditors.ComboBoxEdit apq => CmbKartAlan7;
+        private DevExpress.XtraEditors.CheckEdit apt => ChkKartSecenek1;
+        private DevExpress.XtraEditors.TextEdit apu => TxtKartAlan8;
+        private DevExpress.XtraEditors.CheckEdit apx => ChkKartSecenek2;
+        private DevExpress.XtraEditors.TextEdit apy => TxtKartAlan9;
+        private DevExpress.XtraEditors.CheckEdit aqb => ChkKartSecenek3;
+        private DevExpress.XtraEditors.CheckEdit aqd => ChkKartSecenek4;
+        private DevExpress.XtraEditors.TextEdit aqe => TxtKartAlan10;
+        private DevExpress.XtraEditors.CheckEdit aqh => ChkKartSecenek5;
+        private DevExpress.XtraEditors.CheckEdit aqj => ChkKartSecenek6;
+        private DevExpress.XtraEditors.LabelControl aqk => LblBaslik;
     }
 }

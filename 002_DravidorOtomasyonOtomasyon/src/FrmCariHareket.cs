@@ -15,7 +15,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         public static string kasa;
         public static string kasaAdi;
         Kasa kasaNesne = new Kasa();
-        Pos posNesne = new Pos();
+        Servis.Pos posNesne = new Servis.Pos();
         Doviz doviz = new Doviz();
         private string[] kasaID;
         private string[] kasaAdID;

@@ -4,68 +4,28 @@ namespace Dravidor.Otomasyon.Otomasyon
 {
 	partial class FrmCariKart
 	{
-		/// <summary>
-		/// TextEditStyle is HideTextEditor, so the account type can only be picked from the list,
-		/// not typed.
-		/// </summary>
-		private global::DevExpress.XtraEditors.ComboBoxEdit CbCariTip;
 		private global::System.Windows.Forms.Label LblCariTip;
-		private global::DevExpress.XtraEditors.TextEdit TxtVergiNo;
-		private global::DevExpress.XtraEditors.TextEdit TxtVergiDaire;
-		private global::DevExpress.XtraEditors.TextEdit TxtTelefon;
 		private global::System.Windows.Forms.Label LblVergiNo;
 		private global::System.Windows.Forms.Label LblVergiDaire;
 		private global::System.Windows.Forms.Label LblTelefon;
-		private global::DevExpress.XtraEditors.ComboBoxEdit CbCariIlce;
-		/// <summary>
-		/// Its SelectedIndexChanged handler is wired in the designer. CbCariIlce is wired to Enter
-		/// instead.
-		/// </summary>
-		private global::DevExpress.XtraEditors.ComboBoxEdit CbCariIl;
 		private global::System.Windows.Forms.Label LblCariIl;
 		private global::System.Windows.Forms.Label LblCariIlce;
-		private global::DevExpress.XtraEditors.TextEdit TxtCariAdi;
-		private global::DevExpress.XtraEditors.TextEdit TxtCariKodu;
 		private global::System.Windows.Forms.Label LblCariKodu;
-		private global::DevExpress.XtraEditors.TextEdit TxtCariYetkili;
 		private global::System.Windows.Forms.Label LblCariAdi;
 		private global::System.Windows.Forms.Label LblCariYetkili;
-		private global::DevExpress.XtraEditors.SimpleButton BtnCariKaydet;
-		private global::DevExpress.XtraEditors.SimpleButton BtnCariYeni;
-		private global::DevExpress.XtraEditors.SimpleButton BtnCariIptal;
-		private global::DevExpress.XtraEditors.SimpleButton BtnCariSil;
-		private global::DevExpress.XtraEditors.SimpleButton BtnCariDuzelt;
 		private global::DevExpress.XtraTab.XtraTabControl TabCariKart;
-		private global::DevExpress.XtraTab.XtraTabPage TabPageGenel;
-		/// <summary>
-		/// Uses the Office 2007 Blue skin name but does not clear UseDefaultLookAndFeel, unlike the
-		/// other editors on this tab.
-		/// </summary>
-		private global::DevExpress.XtraEditors.CheckEdit chkEdit;
 		private global::DevExpress.XtraEditors.GroupControl GrpIletisim;
-		private global::DevExpress.XtraEditors.TextEdit TxtTel2;
 		private global::System.Windows.Forms.Label LblTel2;
-		private global::DevExpress.XtraEditors.TextEdit TxtTel1;
 		private global::System.Windows.Forms.Label LblTel1;
-		private global::DevExpress.XtraEditors.TextEdit TxtFax;
 		private global::System.Windows.Forms.Label LblFax;
-		private global::DevExpress.XtraEditors.MemoEdit TxtAdres1;
 		private global::DevExpress.XtraEditors.LabelControl LblAdres1;
 		private global::DevExpress.XtraEditors.LabelControl LblAdres2;
-		private global::DevExpress.XtraEditors.MemoEdit TxtAdres2;
 		private global::DevExpress.XtraEditors.GroupControl GrpVergi;
 		private global::DevExpress.XtraEditors.GroupControl GrpCariBilgi;
 		private global::DevExpress.XtraEditors.GroupControl GrpUstCari;
 		private global::System.Windows.Forms.Label LblUstCariAdi;
-		/// <summary>
-		/// Read-only, as is TxtUstCariKodu. The parent account is shown here but cannot be typed
-		/// in.
-		/// </summary>
-		private global::DevExpress.XtraEditors.TextEdit TxtUstCariAdi;
 		private global::System.Windows.Forms.Label LblUstCariKodu;
-		private global::DevExpress.XtraEditors.TextEdit TxtUstCariKodu;
 		private global::DevExpress.XtraTab.XtraTabPage TabPageKart;
-		private global::DevExpress.XtraEditors.SimpleButton BtnKaydet;
 		private global::System.Windows.Forms.GroupBox GrpKartDetay;
 		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan1;
 		private global::DevExpress.XtraEditors.LabelControl LblKartAlan1;
@@ -123,29 +83,12 @@ namespace Dravidor.Otomasyon.Otomasyon
 		/// </summary>
 		private global::DevExpress.XtraTreeList.TreeList TreeCariler;
 		private global::DevExpress.XtraTreeList.Columns.TreeListColumn ColCariAdi;
-		private global::DevExpress.XtraEditors.SimpleButton BtnKartDuzenle;
-		private global::DevExpress.XtraEditors.SimpleButton BtnKartSil;
-		private global::DevExpress.XtraEditors.SimpleButton BtnCik;
-		private global::DevExpress.XtraEditors.SimpleButton BtnYeniKartEkle;
 		private global::DevExpress.XtraEditors.GroupControl GrpKartCari;
-		/// <summary>
-		/// Read-only, as is TxtCariKod2. They mirror the account chosen on the card tab.
-		/// </summary>
-		private global::DevExpress.XtraEditors.TextEdit TxtCariAd2;
 		private global::System.Windows.Forms.Label LblCariAd2;
 		private global::System.Windows.Forms.Label LblCariKod2;
-		private global::DevExpress.XtraEditors.TextEdit TxtCariKod2;
 		private global::DevExpress.XtraEditors.GroupControl GrpKartKayit;
-		private global::DevExpress.XtraEditors.SimpleButton BtnCik2;
-		private global::DevExpress.XtraEditors.SimpleButton BtnKartkayit;
 		private global::System.Windows.Forms.Label LblKartTurleri;
-		/// <summary>
-		/// GrpKartKayit holds this and CmbKartlar. It is added to the form itself, not to a tab
-		/// page, so switching tabs does not hide it.
-		/// </summary>
-		private global::DevExpress.XtraEditors.ComboBoxEdit CmbKartTurleri;
 		private global::System.Windows.Forms.Label LblKartlar;
-		private global::DevExpress.XtraEditors.ComboBoxEdit CmbKartlar;
 		private global::DevExpress.XtraEditors.LabelControl LblBaslik;
 
 		/// <summary>
@@ -430,7 +373,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.CbCariIlce.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.CbCariIlce.Properties.NullValuePrompt = resources.GetString("CbCariIlce.Properties.NullValuePrompt");
 			this.CbCariIlce.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("CbCariIlce.Properties.NullValuePromptShowForEmptyValue")));
-			this.CbCariIlce.Enter += new System.EventHandler(this.CbCariIlce_Enter);
+			this.CbCariIlce.Enter += new System.EventHandler(this.IlceListesiniDoldur);
 			// 
 			// CbCariIl
 			// 
@@ -561,7 +504,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.BtnCariYeni.LookAndFeel.SkinName = "Office 2007 Blue";
 			this.BtnCariYeni.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.BtnCariYeni.Name = "BtnCariYeni";
-			this.BtnCariYeni.Click += new System.EventHandler(this.BtnCariYeni_Click);
+			this.BtnCariYeni.Click += new System.EventHandler(this.FormuTemizle);
 			// 
 			// BtnCariIptal
 			// 
@@ -575,7 +518,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.BtnCariIptal.LookAndFeel.SkinName = "Office 2007 Blue";
 			this.BtnCariIptal.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.BtnCariIptal.Name = "BtnCariIptal";
-			this.BtnCariIptal.Click += new System.EventHandler(this.BtnCariIptal_Click);
+			this.BtnCariIptal.Click += new System.EventHandler(this.FormuTemizle);
 			// 
 			// BtnCariSil
 			// 
@@ -893,7 +836,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.BtnKaydet.LookAndFeel.SkinName = "Office 2007 Blue";
 			this.BtnKaydet.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.BtnKaydet.Name = "BtnKaydet";
-			this.BtnKaydet.Click += new System.EventHandler(this.BtnKaydet_Click);
+			this.BtnKaydet.Click += new System.EventHandler(this.btnKaydet_Click);
 			// 
 			// GrpKartDetay
 			// 
@@ -1301,8 +1244,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.TreeKartlar.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.TreeKartlar.Name = "TreeKartlar";
 			this.TreeKartlar.ParentFieldName = "";
-			this.TreeKartlar.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.TreeKartlar_FocusedNodeChanged);
-			this.TreeKartlar.Enter += new System.EventHandler(this.TreeKartlar_Enter);
+			this.TreeKartlar.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.TreeListKartlar_FocusedNodeChanged);
+			this.TreeKartlar.Enter += new System.EventHandler(this.btnKartiBagla_Click);
 			// 
 			// ColKartAdi
 			// 
@@ -1320,8 +1263,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.TreeCariler.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.TreeCariler.Name = "TreeCariler";
 			this.TreeCariler.ParentFieldName = "";
-			this.TreeCariler.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.TreeCariler_FocusedNodeChanged);
-			this.TreeCariler.Enter += new System.EventHandler(this.TreeCariler_Enter);
+			this.TreeCariler.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.tlKartTurleri_FocusedNodeChanged);
+			this.TreeCariler.Enter += new System.EventHandler(this.btnBilgileriDuzenle_Click);
 			// 
 			// ColCariAdi
 			// 
@@ -1341,7 +1284,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.BtnKartDuzenle.LookAndFeel.SkinName = "Office 2007 Blue";
 			this.BtnKartDuzenle.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.BtnKartDuzenle.Name = "BtnKartDuzenle";
-			this.BtnKartDuzenle.Click += new System.EventHandler(this.BtnKartDuzenle_Click);
+			this.BtnKartDuzenle.Click += new System.EventHandler(this.btnGuncelle_Click);
 			// 
 			// BtnKartSil
 			// 
@@ -1355,7 +1298,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.BtnKartSil.LookAndFeel.SkinName = "Office 2007 Blue";
 			this.BtnKartSil.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.BtnKartSil.Name = "BtnKartSil";
-			this.BtnKartSil.Click += new System.EventHandler(this.BtnKartSil_Click);
+			this.BtnKartSil.Click += new System.EventHandler(this.btnKartSil_Click);
 			// 
 			// BtnCik
 			// 
@@ -1369,7 +1312,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.BtnCik.LookAndFeel.SkinName = "Office 2007 Blue";
 			this.BtnCik.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.BtnCik.Name = "BtnCik";
-			this.BtnCik.Click += new System.EventHandler(this.BtnCik_Click);
+			this.BtnCik.Click += new System.EventHandler(this.btnKapat_Click);
 			// 
 			// BtnYeniKartEkle
 			// 
@@ -1383,7 +1326,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.BtnYeniKartEkle.LookAndFeel.SkinName = "Office 2007 Blue";
 			this.BtnYeniKartEkle.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.BtnYeniKartEkle.Name = "BtnYeniKartEkle";
-			this.BtnYeniKartEkle.Click += new System.EventHandler(this.BtnYeniKartEkle_Click);
+			this.BtnYeniKartEkle.Click += new System.EventHandler(this.btnKardan_Click);
 			// 
 			// GrpKartCari
 			// 
@@ -1471,7 +1414,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.BtnCik2.LookAndFeel.SkinName = "Office 2007 Blue";
 			this.BtnCik2.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.BtnCik2.Name = "BtnCik2";
-			this.BtnCik2.Click += new System.EventHandler(this.BtnCik2_Click);
+			this.BtnCik2.Click += new System.EventHandler(this.btnKartAra_Click);
 			// 
 			// BtnKartkayit
 			// 
@@ -1481,7 +1424,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.BtnKartkayit.LookAndFeel.SkinName = "Office 2007 Blue";
 			this.BtnKartkayit.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.BtnKartkayit.Name = "BtnKartkayit";
-			this.BtnKartkayit.Click += new System.EventHandler(this.BtnKartkayit_Click);
+			this.BtnKartkayit.Click += new System.EventHandler(this.btnBagla_Click);
 			// 
 			// LblKartTurleri
 			// 

@@ -501,12 +501,12 @@ namespace Dravidor.Otomasyon.Otomasyon
             // The cards tab is disabled while name or code is empty. Nothing here enables it
             // again.
             if (string.IsNullOrEmpty(((Control)TxtCariAdi).Text) || string.IsNullOrEmpty(((Control)TxtCariKodu).Text))
-            { tabPageKartlar.PageEnabled = false;  }
+            { TabPageKart.PageEnabled = false;  }
             else
             {
                 // Index 1 is the cards page, and it is loaded again each time that page is
                 // selected.
-                if (this.tabCariKart.SelectedTabPageIndex == 1)
+                if (this.TabCariKart.SelectedTabPageIndex == 1)
                     LoadKartlar();
             }     
         }
@@ -519,8 +519,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             if (!String.IsNullOrEmpty(FrmCariKartlar.id))
             {
                 DataTable odt = kartTuru.CarininKartlari(FrmCariKartlar.id);
-                this.treeListKartlar.ClearNodes();
-                this.treeListKartlar.DataSource = odt;
+                this.TreeKartlar.ClearNodes();
+                this.TreeKartlar.DataSource = odt;
             }
         }
       
@@ -531,10 +531,10 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // This guards FocusedNode, which can be null when the tree has no nodes. The focused
             // node must carry a KartTurID value that converts to Int32.
-            if (this.treeListKartlar.AllNodesCount > 0)
+            if (this.TreeKartlar.AllNodesCount > 0)
             {
-                this.treeListAltKartTurleri.DataSource = this.kartTuru.AltDizinBul(System.Convert.ToInt32(this.treeListKartlar.FocusedNode.GetValue("KartTurID")));
-                ((GroupControl)grpKartTurleri).Text = this.kartTuru.CarininKartTurAdi(System.Convert.ToInt32(this.treeListKartlar.FocusedNode.GetValue("KartTurID"))) +" / Kartları";
+                this.TreeCariler.DataSource = this.kartTuru.AltDizinBul(System.Convert.ToInt32(this.TreeKartlar.FocusedNode.GetValue("KartTurID")));
+                ((GroupControl)GrpKartlar).Text = this.kartTuru.CarininKartTurAdi(System.Convert.ToInt32(this.TreeKartlar.FocusedNode.GetValue("KartTurID"))) +" / Kartları";
             }
         }
         private void TreeListKartlar_FocusedNodeChanged(object c, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)

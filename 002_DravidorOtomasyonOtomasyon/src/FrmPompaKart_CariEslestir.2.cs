@@ -101,8 +101,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     , Viewkartlar.GetRowCellValue(selectedRowHandle, "BayiSitesId").ToString()
                     , Viewkartlar.GetRowCellValue(selectedRowHandle, "BayiAciklamasi").ToString()
                     , Viewkartlar.GetRowCellValue(selectedRowHandle, "KayitEdenKullanici").ToString()
-                    , KartTuruBul(Viewkartlar.GetRowCellValue(selectedRowHandle, "KartTuru").ToString())
-                    , Viewkartlar.GetRowCellValue(selectedRowHandle, "CariStokAdi").ToString());
+                    , KartTuruBul(Viewkartlar.GetRowCellValue(selectedRowHandle, "KartTuru").ToString()));
             }
         }
 

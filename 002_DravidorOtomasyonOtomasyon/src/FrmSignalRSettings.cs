@@ -155,7 +155,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     // The addMessage handler is attached before Start so that incoming messages
                     // have a handler once the connection is up.
-                    frmOnline.serverHubOnline.On("addMessage", message => frmOnline.OnMessageReceived(message));
+                    frmOnline.serverHubOnline.On("addMessage", message => frmOnline.DegerYazOnline(message));
                     // Wait blocks the UI thread until the start finishes or fails. The empty catch
                     // lets a failed start still fall through to the state message below.
                     frmOnline.hubConnectionOnline.Start().Wait();
@@ -214,7 +214,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             try
             {
                 MessageBox.Show(CrmSignalR.hubConnectionCrmMessage.State.ToString());
-                CrmSignalR.serverHub.On("addCrmMessage", message => CrmSignalR.OnMessageReceived(message));
+                CrmSignalR.serverHub.On("addCrmMessage", message => MessageBox.Show(Convert.ToString(message)));
                 // Starts the CRM connection and waits for it; if the start throws, the outer catch
                 // shows the error and the test message is not sent.
                 CrmSignalR.hubConnectionCrmMessage.Start().Wait();
@@ -222,7 +222,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 CrmSignalR.hubConnectionCrmMessage.ConnectionId = CrmSignalR.DistributorId;
                 // Sends a test message with a new GUID, so every click produces a distinct
                 // message.
-                CrmSignalR.CrmDataSend(Guid.NewGuid().ToString(), "Test mesajı", CrmSignalR.MyNotifyStatusIcon.Info, CrmSignalR.MyNotifyEnum.Message);
+                CrmSignalR.CrmDataSend(Guid.NewGuid().ToString(), "Test mesajı", CrmSignalR.MyNotifyStatusIcon.Info, CrmSignalR.MyNotifyEnum.Notice);
                 MessageBox.Show("Bağlantı Durumu: " + CrmSignalR.hubConnectionCrmMessage.State);
             }
             catch (Exception ex)

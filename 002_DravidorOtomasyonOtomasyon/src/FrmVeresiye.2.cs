@@ -41,32 +41,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             layoutControl1.Enabled = true;
         }
 
-        private void btnSec_Click(object sender, EventArgs e)
-        {
-            if (GridViewVeresiyeFis.SelectedRowsCount != 0)
-            {
-                // The sale copied onto the slip is the focused row, not necessarily every selected
-                // one.
-                DataRow dr = GridViewVeresiyeFis.GetFocusedDataRow();
-                Veresiye veresiye = new Veresiye();
-                // Each cell is parsed from its text form, so an empty or DBNull cell throws
-                // FormatException here.
-                veresiye.YakitKodu = Convert.ToByte(dr["YakitKodu"].ToString());
-                veresiye.YakitAdi = dr["YakitAdi"].ToString();
-                veresiye.BirimFiyat = Convert.ToDecimal(dr["BirimFiyat"].ToString());
-                veresiye.Miktar = Convert.ToDecimal(dr["Miktar"].ToString());
-                veresiye.Plaka = dr["Plaka"].ToString();
-                veresiye.Tutar = Convert.ToDecimal(dr["Tutar"].ToString());
-                gridVeresiyeFisYukle(veresiye);
-                panelControl2.Visible = false;
-                layoutControl1.Enabled = true;
-            }
-            else
-            {
-                MessageBox.Show("Fiş Seçiniz...", "Veresiye Fiş", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
         private void btnVeresiyeEkle_Click(object sender, EventArgs e)
         {
             // The loop runs up to RowCount - 1, so with 3 grid rows only rows 0 and 1 are saved.
@@ -159,5 +133,20 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
             base.Dispose(disposing);
         }
+
+        // This part comes from an earlier build of the screen, whose controls and helpers had
+        // other names; they are the FrmVeresiye.cs ones below (picker group, slip grid, services).
+        private Veresiye veresiyeSinifi => veresiye;
+        private Servisler servisSinifi => servisler;
+        private Vardiya vardiyaFormu => vardiya;
+        private DevExpress.XtraGrid.Views.Grid.GridView GridViewVeresiyeFis => gridViewSecim;
+        private DevExpress.XtraGrid.Views.Grid.GridView GridViewVeresiye => gridViewVeresiyeFis;
+        private SimpleButton btnVeresiyeEkle => btnSec;
+        private DevExpress.XtraEditors.PanelControl layoutControl1 => pnlAna;
+        private DevExpress.XtraEditors.GroupControl panelControl2 => grpSecim;
+        private DevExpress.XtraEditors.GroupControl lblVeresiyeFis => grpSecim;
+        private DevExpress.XtraEditors.DateEdit tarihText => dtBelgeTarih;
+        private TextBox txtBarkodNo => txtBelgeNo;
+        private LabelControl txtVeresiyeID => lblVeresiyeID;
     }
 }

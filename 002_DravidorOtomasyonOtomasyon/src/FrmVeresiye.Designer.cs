@@ -166,7 +166,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnYeni.LookAndFeel.SkinName = "Sharp";
             this.BtnYeni.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnYeni.Name = "BtnYeni";
-            this.BtnYeni.Click += new System.EventHandler(this.simpleButton1_Click);
             // 
             // labelControl1
             // 
@@ -181,7 +180,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.CbMusteri.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.CbMusteri.Properties.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style3D;
-            this.CbMusteri.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.CbMusteri_Properties_ButtonClick);
             this.CbMusteri.SelectedIndexChanged += new System.EventHandler(this.CbMusteri_SelectedIndexChanged);
             // 
             // BtnIptal
@@ -193,7 +191,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             // 
             resources.ApplyResources(this.BtnBul, "BtnBul");
             this.BtnBul.Name = "BtnBul";
-            this.BtnBul.Click += new System.EventHandler(this.BtnBul_Click);
             // 
             // DtTarih
             // 
@@ -280,7 +277,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.RowHeadersVisible = false;
-            this.dataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
             // 
             // DGWAra
             // 
@@ -353,7 +349,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnHareketEkle.LookAndFeel.SkinName = "Sharp";
             this.BtnHareketEkle.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnHareketEkle.Name = "BtnHareketEkle";
-            this.BtnHareketEkle.Click += new System.EventHandler(this.barButtonItem10_Click_1);
             // 
             // BtnHareketuyarla
             // 
@@ -367,7 +362,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnHareketuyarla.LookAndFeel.SkinName = "Sharp";
             this.BtnHareketuyarla.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnHareketuyarla.Name = "BtnHareketuyarla";
-            this.BtnHareketuyarla.Click += new System.EventHandler(this.barButtonItem11_Click);
             // 
             // btnSil
             // 
@@ -381,7 +375,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnSil.LookAndFeel.SkinName = "Sharp";
             this.btnSil.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnSil.Name = "btnSil";
-            this.btnSil.Click += new System.EventHandler(this.btnSil_Click);
             // 
             // BtnKaydet
             // 
@@ -395,7 +388,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnKaydet.LookAndFeel.SkinName = "Sharp";
             this.BtnKaydet.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnKaydet.Name = "BtnKaydet";
-            this.BtnKaydet.Click += new System.EventHandler(this.barButtonItem13_Click);
             // 
             // GrpcHareket
             // 
@@ -527,7 +519,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.CbHareketAra.Properties.LookAndFeel.SkinName = "Sharp";
             this.CbHareketAra.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.CbHareketAra.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.CbHareketAra_ButtonClick);
             // 
             // labelControl6
             // 
@@ -724,8 +715,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.gridView2.OptionsView.RowAutoHeight = true;
             this.gridView2.OptionsView.ShowFooter = true;
             this.gridView2.OptionsView.ShowGroupPanel = false;
-            this.gridView2.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView2_CellValueChanged);
-            this.gridView2.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView2_CellValueChanging);
             // 
             // colSil
             // 
@@ -746,7 +735,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.repositoryItemButtonEdit2.LookAndFeel.SkinName = "Sharp";
             this.repositoryItemButtonEdit2.LookAndFeel.UseDefaultLookAndFeel = false;
             this.repositoryItemButtonEdit2.Name = "repositoryItemButtonEdit2";
-            this.repositoryItemButtonEdit2.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEdit2_ButtonClick);
             // 
             // colOzellik
             // 
@@ -782,7 +770,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.repositoryItemButtonEdit1.LookAndFeel.SkinName = "Sharp";
             this.repositoryItemButtonEdit1.LookAndFeel.UseDefaultLookAndFeel = false;
             this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
-            this.repositoryItemButtonEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEdit1_ButtonClick);
             // 
             // colBirim
             // 
@@ -852,7 +839,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.repositoryItemHyperLinkEdit1.LookAndFeel.UseDefaultLookAndFeel = false;
             this.repositoryItemHyperLinkEdit1.Name = "repositoryItemHyperLinkEdit1";
             this.repositoryItemHyperLinkEdit1.ReadOnly = true;
-            this.repositoryItemHyperLinkEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemHyperLinkEdit1_ButtonClick);
             // 
             // groupControl1
             // 
@@ -883,7 +869,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.barButtonItem28.LookAndFeel.SkinName = "Sharp";
             this.barButtonItem28.LookAndFeel.UseDefaultLookAndFeel = false;
             this.barButtonItem28.Name = "barButtonItem28";
-            this.barButtonItem28.Click += new System.EventHandler(this.barButtonItem28_Click);
             // 
             // BtnCikis
             // 
@@ -893,7 +878,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnCikis.LookAndFeel.SkinName = "Sharp";
             this.BtnCikis.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnCikis.Name = "BtnCikis";
-            this.BtnCikis.Click += new System.EventHandler(this.simpleButton2_Click);
+            this.BtnCikis.Click += new System.EventHandler(this.btnKapat_Click);
             // 
             // gridControl1
             // 
@@ -1077,7 +1062,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnSilOdeme.LookAndFeel.SkinName = "Sharp";
             this.BtnSilOdeme.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnSilOdeme.Name = "BtnSilOdeme";
-            this.BtnSilOdeme.Click += new System.EventHandler(this.btnSilOdme_Click);
             // 
             // BtnKaydetOdeme
             // 
@@ -1087,7 +1071,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnKaydetOdeme.LookAndFeel.SkinName = "Sharp";
             this.BtnKaydetOdeme.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnKaydetOdeme.Name = "BtnKaydetOdeme";
-            this.BtnKaydetOdeme.Click += new System.EventHandler(this.btnKaydetOdeme_Click);
             // 
             // gridControl2
             // 
@@ -1261,7 +1244,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnOdmIptal.LookAndFeel.SkinName = "Sharp";
             this.btnOdmIptal.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnOdmIptal.Name = "btnOdmIptal";
-            this.btnOdmIptal.Click += new System.EventHandler(this.btnOdmIptal_Click);
             // 
             // btnOdmTamam
             // 
@@ -1271,7 +1253,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnOdmTamam.LookAndFeel.SkinName = "Sharp";
             this.btnOdmTamam.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnOdmTamam.Name = "btnOdmTamam";
-            this.btnOdmTamam.Click += new System.EventHandler(this.btnOdmTamam_Click);
             // 
             // gridControl4
             // 
@@ -1446,7 +1427,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnvarliklarimIptal.LookAndFeel.SkinName = "Sharp";
             this.btnvarliklarimIptal.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnvarliklarimIptal.Name = "btnvarliklarimIptal";
-            this.btnvarliklarimIptal.Click += new System.EventHandler(this.simpleButton6_Click);
             // 
             // btnvarlikLarimTamam
             // 
@@ -1456,7 +1436,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnvarlikLarimTamam.LookAndFeel.SkinName = "Sharp";
             this.btnvarlikLarimTamam.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnvarlikLarimTamam.Name = "btnvarlikLarimTamam";
-            this.btnvarlikLarimTamam.Click += new System.EventHandler(this.simpleButton5_Click);
             // 
             // gridControl3
             // 

@@ -158,6 +158,17 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// match, so derived editor types are skipped. Read-only text editors keep their text,
         /// while combo boxes are always reset to no selection.
         /// </summary>
+        /// <summary>
+        /// Gives the control and everything on it the font the screens are drawn with.
+        /// </summary>
+        public static void FontChange(Control c)
+        {
+            c.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            foreach (Control control in c.Controls)
+            {
+                FontChange(control);
+            }
+        }
         public static void TemizleDev(Control c)
         {
             if (c.GetType() == (new DevExpress.XtraEditors.TextEdit().GetType()) &&

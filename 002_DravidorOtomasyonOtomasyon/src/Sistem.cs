@@ -36,6 +36,9 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         public List<Islem> IslemListesi { get => _islemListesi; set => _islemListesi = value; }
 
+        /// <summary>The station's own icon file in the program folder, used by the screens when it exists.</summary>
+        public static string YerelIkonYolu = System.IO.Path.Combine(Application.StartupPath, "Dravidor.ico");
+
         internal void SistemYukle()
         {
             _sistemYukleyiciThread = new Thread(_SistemYukleyici);

@@ -159,7 +159,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                             if ((int)tabanca.YakitKodu == yakitKodu)
                             {
                                 tabanca.Fiyat = fiyat;
-                                tabanca.Birimfiyat = (long)fiyat;
+                                tabanca.Birimfiyat = (int)fiyat;
                                 int num = fiyat;
                                 Decimal? nullable = new Decimal?(Convert.ToDecimal(num));
                                 Decimal val2 = new Decimal(1000);

@@ -1026,7 +1026,7 @@ CREATE TABLE [dbo].[FrmTasitArac] (
  sahibiAdi nvarchar(250) NULL,
  tarihSaat datetime NULL,
  KesmeTipi int NULL,
- YakitKesmeMiktari decimal(18,3) NULL
+ YakitKesmeMiktari decimal(18,3) NULL, Plaka nvarchar(50) NULL
 )
 GO
 CREATE TABLE [dbo].[Horoz_Vadeli_Plaka] (PlakaNo nvarchar(50) NULL, Status int NULL, YuruyenBilgi int NULL)
@@ -2004,4 +2004,117 @@ INSERT INTO CariTipleri (CariTipID, CariTipi) VALUES (1, N'Personel')
 GO
 -- The pump sales account the shift screens find by name (003/Vardiya.cs VardiyaCariID).
 INSERT INTO Cariler (CariID, CariKodu, CariAdi, OlusturulmaTarihi, CariAktif) VALUES ('5A0D8E3C-3D1B-4C44-9E39-000000000002', N'PS', N'Pompa Satışları', GETDATE(), 1)
+GO
+
+-- ===================================================================== report screens of the main form
+-- FrmGenelRapor: the sales (types 1 and 14) of the range summed per payment type.
+CREATE PROCEDURE [dbo].[spGenelRaporOdemeTuru] @Tarih1 datetime, @Tarih2 datetime
+AS
+BEGIN
+ SELECT YakitHareketleri.OdemeTuru, OdemeTipi.OdemeTipiAdi, COUNT(YakitHareketleri.HareketID) AS SatisSayisi,
+  SUM(YakitHareketleri.YakitMiktari) AS Litre, SUM(YakitHareketleri.YakitTutar) AS Tutar
+ FROM YakitHareketleri LEFT JOIN OdemeTipi ON OdemeTipi.OdemeTipiID = YakitHareketleri.OdemeTuru
+ WHERE YakitHareketleri.Tarih BETWEEN @Tarih1 AND @Tarih2 AND (YakitHareketleri.HareketTipi = 1 OR YakitHareketleri.HareketTipi = 14)
+ GROUP BY YakitHareketleri.OdemeTuru, OdemeTipi.OdemeTipiAdi
+ ORDER BY YakitHareketleri.OdemeTuru
+END
+GO
+-- FrmGenelRapor: the sales of the range summed per pump (Beyin) and fuel.
+CREATE PROCEDURE [dbo].[spGenelRaporPompa] @Tarih1 datetime, @Tarih2 datetime
+AS
+BEGIN
+ SELECT Beyin.PompaNo, Yakit.YakitAdi, COUNT(YakitHareketleri.HareketID) AS SatisSayisi,
+  SUM(YakitHareketleri.YakitMiktari) AS Litre, SUM(YakitHareketleri.YakitTutar) AS Tutar
+ FROM YakitHareketleri LEFT JOIN Tabanca ON Tabanca.TabancaID = YakitHareketleri.TabancaID
+ LEFT JOIN Beyin ON Beyin.BeyinID = Tabanca.BeyinID LEFT JOIN Yakit ON Yakit.YakitKodu = YakitHareketleri.YakitKodu
+ WHERE YakitHareketleri.Tarih BETWEEN @Tarih1 AND @Tarih2 AND (YakitHareketleri.HareketTipi = 1 OR YakitHareketleri.HareketTipi = 14)
+ GROUP BY Beyin.PompaNo, Yakit.YakitAdi
+ ORDER BY Beyin.PompaNo, Yakit.YakitAdi
+END
+GO
+-- FrmIndirimliSatislar: the sales of the range made with a customer card whose card type gives a
+-- discount (KartTurleri.Indirim), with the card type's discount (IndirimYuzdemi: rate in %, else amount).
+CREATE PROCEDURE [dbo].[spIndirimliSatislar] @Tarih1 datetime, @Tarih2 datetime
+AS
+BEGIN
+ SELECT YakitHareketleri.Tarih, YakitHareketleri.Plaka, YakitHareketleri.MusteriKartNo, Cariler.CariAdi AS Musteri,
+  KartTurleri.KartAdi, KartTurleri.IndirimOran, KartTurleri.IndirimYuzdemi, Yakit.YakitAdi,
+  YakitHareketleri.YakitMiktari AS Litre, YakitHareketleri.YakitBirimFiyati AS BirimFiyat, YakitHareketleri.YakitTutar AS Tutar
+ FROM YakitHareketleri INNER JOIN Kartlar ON Kartlar.KartSeriNo = YakitHareketleri.MusteriKartNo
+ INNER JOIN KartTurleri ON KartTurleri.KartTurID = Kartlar.KartTurID
+ LEFT JOIN Cariler ON Cariler.CariID = Kartlar.CariID LEFT JOIN Yakit ON Yakit.YakitKodu = YakitHareketleri.YakitKodu
+ WHERE YakitHareketleri.Tarih BETWEEN @Tarih1 AND @Tarih2 AND (YakitHareketleri.HareketTipi = 1 OR YakitHareketleri.HareketTipi = 14)
+  AND KartTurleri.Indirim = 1
+ ORDER BY YakitHareketleri.Tarih
+END
+GO
+-- frmTasitTanima: the sales of the range at nozzles with a vehicle recognition device (Tabanca.TTS = 1)
+-- whose plate is a vehicle defined for it (FrmTasitArac.Plaka, the plate of the tag [īd]), with its tag
+-- and owner.
+CREATE PROCEDURE [dbo].[spTasitTanimaSatislari] @Tarih1 datetime, @Tarih2 datetime
+AS
+BEGIN
+ SELECT YakitHareketleri.Tarih, YakitHareketleri.Plaka, FrmTasitArac.[īd] AS TasitEtiket, FrmTasitArac.sahibiAdi AS AracSahibi,
+  Beyin.PompaNo, Tabanca.TabancaNo, Yakit.YakitAdi, YakitHareketleri.YakitMiktari AS Litre,
+  YakitHareketleri.YakitBirimFiyati AS BirimFiyat, YakitHareketleri.YakitTutar AS Tutar
+ FROM YakitHareketleri INNER JOIN Tabanca ON Tabanca.TabancaID = YakitHareketleri.TabancaID
+ INNER JOIN FrmTasitArac ON FrmTasitArac.Plaka = YakitHareketleri.Plaka
+ LEFT JOIN Beyin ON Beyin.BeyinID = Tabanca.BeyinID LEFT JOIN Yakit ON Yakit.YakitKodu = YakitHareketleri.YakitKodu
+ WHERE YakitHareketleri.Tarih BETWEEN @Tarih1 AND @Tarih2 AND (YakitHareketleri.HareketTipi = 1 OR YakitHareketleri.HareketTipi = 14)
+  AND Tabanca.TTS = 1
+ ORDER BY YakitHareketleri.Tarih
+END
+GO
+-- FrmTTS_MTSRapor: the sales of the range made with a customer card (MTS) or, without one, at a nozzle
+-- with a vehicle recognition device (TTS, Tabanca.TTS = 1).
+CREATE PROCEDURE [dbo].[spTtsMtsSatislari] @Tarih1 datetime, @Tarih2 datetime
+AS
+BEGIN
+ SELECT CASE WHEN ISNULL(YakitHareketleri.MusteriKartNo, '') <> '' THEN 'MTS' ELSE 'TTS' END AS Sistem,
+  YakitHareketleri.Tarih, YakitHareketleri.Plaka, YakitHareketleri.MusteriKartNo, Cariler.CariAdi AS Musteri,
+  Beyin.PompaNo, Tabanca.TabancaNo, Yakit.YakitAdi, YakitHareketleri.YakitMiktari AS Litre,
+  YakitHareketleri.YakitBirimFiyati AS BirimFiyat, YakitHareketleri.YakitTutar AS Tutar
+ FROM YakitHareketleri LEFT JOIN Tabanca ON Tabanca.TabancaID = YakitHareketleri.TabancaID
+ LEFT JOIN Beyin ON Beyin.BeyinID = Tabanca.BeyinID
+ LEFT JOIN Kartlar ON Kartlar.KartSeriNo = YakitHareketleri.MusteriKartNo LEFT JOIN Cariler ON Cariler.CariID = Kartlar.CariID
+ LEFT JOIN Yakit ON Yakit.YakitKodu = YakitHareketleri.YakitKodu
+ WHERE YakitHareketleri.Tarih BETWEEN @Tarih1 AND @Tarih2 AND (YakitHareketleri.HareketTipi = 1 OR YakitHareketleri.HareketTipi = 14)
+  AND (ISNULL(YakitHareketleri.MusteriKartNo, '') <> '' OR Tabanca.TTS = 1)
+ ORDER BY YakitHareketleri.Tarih
+END
+GO
+-- FrmKmRaporu: the odometer values entered with the sales of the range (FrmKilometreGirisi writes
+-- YakitHareketleri.Km), per plate; @Plaka '' for every plate.
+CREATE PROCEDURE [dbo].[spKmRaporu] @Tarih1 datetime, @Tarih2 datetime, @Plaka nvarchar(50)
+AS
+BEGIN
+ SELECT YakitHareketleri.Plaka, YakitHareketleri.Tarih, YakitHareketleri.Km, Yakit.YakitAdi,
+  YakitHareketleri.YakitMiktari AS Litre, YakitHareketleri.YakitTutar AS Tutar, Cariler.CariAdi AS Personel
+ FROM YakitHareketleri LEFT JOIN Yakit ON Yakit.YakitKodu = YakitHareketleri.YakitKodu
+ LEFT JOIN Kartlar ON Kartlar.KartSeriNo = YakitHareketleri.PompaciKartNo LEFT JOIN Cariler ON Cariler.CariID = Kartlar.CariID
+ WHERE YakitHareketleri.Tarih BETWEEN @Tarih1 AND @Tarih2 AND (YakitHareketleri.HareketTipi = 1 OR YakitHareketleri.HareketTipi = 14)
+  AND ISNULL(YakitHareketleri.Km, '') <> '' AND YakitHareketleri.Km <> '0'
+  AND (@Plaka = '' OR YakitHareketleri.Plaka = @Plaka)
+ ORDER BY YakitHareketleri.Plaka, YakitHareketleri.Tarih
+END
+GO
+-- FrmTankMutabakat: per tank, the stock read at the start of the range (the last level reading, movement
+-- types 0, 100 and 101, at or before @Tarih1), the deliveries (type 5) and the pump sales of its nozzles
+-- (types 1 and 14) in the range, the stock expected from them, the stock read at the end (the last reading
+-- at or before @Tarih2) and the difference read minus expected.
+CREATE PROCEDURE [dbo].[spTankMutabakat] @Tarih1 datetime, @Tarih2 datetime
+AS
+BEGIN
+ SELECT M.TankKodu, M.TankAdi, M.YakitAdi, CONVERT(decimal(18,3), M.AcilisStok) AS AcilisStok, CONVERT(decimal(18,3), M.Dolum) AS Dolum,
+  CONVERT(decimal(18,3), M.Satis) AS Satis, CONVERT(decimal(18,3), M.AcilisStok + M.Dolum - M.Satis) AS BeklenenStok,
+  CONVERT(decimal(18,3), M.OlculenStok) AS OlculenStok, CONVERT(decimal(18,3), M.OlculenStok - (M.AcilisStok + M.Dolum - M.Satis)) AS Fark
+ FROM (SELECT Tank.TankKodu, Tank.TankAdi, Yakit.YakitAdi,
+   ISNULL((SELECT TOP 1 TH.YakitMiktari FROM TankHareketleri TH WHERE TH.TankID = Tank.TankID AND TH.HareketTipi IN (0, 100, 101) AND TH.Tarih <= @Tarih1 ORDER BY TH.Tarih DESC), 0) AS AcilisStok,
+   ISNULL((SELECT SUM(TH.YakitMiktari) FROM TankHareketleri TH WHERE TH.TankID = Tank.TankID AND TH.HareketTipi = 5 AND TH.Tarih BETWEEN @Tarih1 AND @Tarih2), 0) AS Dolum,
+   ISNULL((SELECT SUM(YH.YakitMiktari) FROM YakitHareketleri YH INNER JOIN Tabanca ON Tabanca.TabancaID = YH.TabancaID
+    WHERE Tabanca.TankID = Tank.TankID AND (YH.HareketTipi = 1 OR YH.HareketTipi = 14) AND YH.Tarih BETWEEN @Tarih1 AND @Tarih2), 0) AS Satis,
+   ISNULL((SELECT TOP 1 TH.YakitMiktari FROM TankHareketleri TH WHERE TH.TankID = Tank.TankID AND TH.HareketTipi IN (0, 100, 101) AND TH.Tarih <= @Tarih2 ORDER BY TH.Tarih DESC), 0) AS OlculenStok
+  FROM Tank LEFT JOIN Yakit ON Yakit.YakitKodu = Tank.YakitKodu) M
+ ORDER BY M.TankKodu
+END
 GO

@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Dravidor.Otomasyon.Servis;
+
+namespace Dravidor.Otomasyon.Otomasyon
+{
+    /// <summary>
+    /// The members of Teosis that the other four parts use but none holds: the lookups of a
+    /// pump, nozzle and card, the nozzle's fuel and list price, the booking of a sale, and the
+    /// fields that Teosis.3 and Teosis.4 read under the names of the obfuscated build (the same
+    /// fields as Teosis.cs declares where it has them).
+    /// </summary>
+    public partial class Teosis
+    {
+        /// <summary>Counts the status messages down to the next Bootup of an Arfid reader.</summary>
+        private int okupartitalarbosalttir = 15;
+        private string gnm;
+        private string gnn;
+        private string gno;
+        private int gny;
+        private bool gnz;
+        /// <summary>Last link state given to Durum (Teosis.4).</summary>
+        private bool goc;
+
+        private UcBeyin gnl { get { return _ucbeyin; } set { _ucbeyin = value; } }
+        private FrmLoading goa { get { return _frmLoading; } set { _frmLoading = value; } }
+        /// <summary>When the link went down (Teosis.4 Durum).</summary>
+        private DateTime gob { get { return _sonIslemZamani; } set { _sonIslemZamani = value; } }
+        private Servisler gnc { get { return svs; } }
+        private Servisler gmz { get { return svs; } }
+
+        /// <summary>The pump (Beyin) with this number; null when the controller has none.</summary>
+        public Beyin BeyinGetir(int beyinNo)
+        {
+            foreach (Beyin beyin in Beyinlistesi)
+            {
+                if (beyin.BeyinNo == beyinNo)
+                {
+                    return beyin;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>The nozzle of the pump; null when the pump has no such nozzle.</summary>
+        public Tabanca TabancaGetir(int beyinNo, int tabancaNo)
+        {
+            Beyin beyin = BeyinGetir(beyinNo);
+            if (beyin != null)
+            {
+                foreach (Tabanca tabanca in beyin.TabancaListesi)
+                {
+                    if (tabanca.TabancaNo == tabancaNo)
+                    {
+                        return tabanca;
+                    }
+                }
+            }
+            return null;
+        }
+
+        /// <summary>The fuel name of the nozzle, shown on the pump screen.</summary>
+        public string TabancaBul(int beyinNo, int tabancaNo)
+        {
+            Tabanca tabanca = TabancaGetir(beyinNo, tabancaNo);
+            return tabanca == null ? "" : tabanca.YakitAdi;
+        }
+
+        /// <summary>The fuel code of the nozzle, with which its sale is booked.</summary>
+        public int tabAdiAl(int beyinNo, int tabancaNo)
+        {
+            Tabanca tabanca = TabancaGetir(beyinNo, tabancaNo);
+            return tabanca == null ? 0 : tabanca.YakitKodu;
+        }
+
+        /// <summary>
+        /// The list price of the nozzle's fuel, from the controller's fuel list, else from the
+        /// Yakit table (unlike TabancadanFiyatAl, which gives the price last sent to the pump).
+        /// </summary>
+        public decimal ListeFiyatiAl(int beyinNo, int tabancaNo)
+        {
+            Tabanca tabanca = TabancaGetir(beyinNo, tabancaNo);
+            if (tabanca == null)
+            {
+                return 0;
+            }
+            if (YakitListesi != null)
+            {
+                foreach (Yakit yakit in YakitListesi)
+                {
+                    if (yakit.YakitKodu == tabanca.YakitKodu)
+                    {
+                        return yakit.YakitBirimFiyati;
+                    }
+                }
+            }
+            object fiyat = ParametreliSql.Scalar("SELECT YakitBirimFiyati FROM Yakit WHERE YakitKodu = @YakitKodu",
+                ParametreliSql.Parametre("@YakitKodu", tabanca.YakitKodu));
+            return fiyat == null || fiyat == DBNull.Value ? 0 : Convert.ToDecimal(fiyat);
+        }
+
+        /// <summary>
+        /// The card with this number: a staff card of PListesi (the same object, so that
+        /// PListesi.Contains finds it), else a customer card; null when none has it.
+        /// </summary>
+        public Kart KartGetir(string kartNo)
+        {
+            if (string.IsNullOrEmpty(kartNo))
+            {
+                return null;
+            }
+            if (PListesi != null)
+            {
+                Kart kart = PListesi.FirstOrDefault(k => k.KartSeriNo == kartNo);
+                if (kart != null)
+                {
+                    return kart;
+                }
+            }
+            if (StaticClass.MusteriKartListesi != null)
+            {
+                return StaticClass.MusteriKartListesi.FirstOrDefault(k => k.KartSeriNo == kartNo);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// What a staff card records with each sale (Kartlar.KmHesaplama): 1 the vehicle's km,
+        /// 2 its working hours, 0 nothing.
+        /// </summary>
+        public int PersonelKartTipKontrol(string kartNo)
+        {
+            try
+            {
+                object tip = ParametreliSql.Scalar("SELECT KmHesaplama FROM Kartlar WHERE KartSeriNo = @KartSeriNo",
+                    ParametreliSql.Parametre("@KartSeriNo", kartNo ?? ""));
+                int sonuc;
+                return tip != null && tip != DBNull.Value && int.TryParse(tip.ToString(), out sonuc) ? sonuc : 0;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Books a pump sale as a fuel movement of type 1 in the open shift (YakitHareketleri),
+        /// with the customer and staff cards, the plate and the km or hours (tasitTakip).
+        /// </summary>
+        public int SatisKaydet(int yakitKodu, decimal tutar, decimal litre, decimal birimFiyat, string musteriKartNo, string plaka, string personelKartNo, int odemeTipi, Guid tabancaID, string tasitTakip)
+        {
+            object vardiyaHID = ParametreliSql.Scalar("SELECT VardiyaHID FROM VardiyaHareketi WHERE VardiyaDurumu = 1");
+            object bayiID = ParametreliSql.Scalar("SELECT BayiID FROM BayiBilgisi");
+            return ParametreliSql.Komut("INSERT INTO YakitHareketleri (HareketID, Tarih, YakitKodu, YakitMiktari, YakitBirimFiyati, YakitTutar, HareketTipi, OdemeTuru, Plaka, MusteriKartNo, PompaciKartNo, TabancaID, VardiyaHID, BayiID, Km, Kontrol) " +
+                "VALUES (@HareketID, @Tarih, @YakitKodu, @YakitMiktari, @YakitBirimFiyati, @YakitTutar, 1, @OdemeTuru, @Plaka, @MusteriKartNo, @PompaciKartNo, @TabancaID, @VardiyaHID, @BayiID, @Km, 0)",
+                ParametreliSql.Parametre("@HareketID", Guid.NewGuid()),
+                ParametreliSql.Parametre("@Tarih", DateTime.Now),
+                ParametreliSql.Parametre("@YakitKodu", yakitKodu),
+                ParametreliSql.Parametre("@YakitMiktari", litre),
+                ParametreliSql.Parametre("@YakitBirimFiyati", birimFiyat),
+                ParametreliSql.Parametre("@YakitTutar", tutar),
+                ParametreliSql.Parametre("@OdemeTuru", odemeTipi),
+                ParametreliSql.Parametre("@Plaka", plaka ?? ""),
+                ParametreliSql.Parametre("@MusteriKartNo", musteriKartNo ?? ""),
+                ParametreliSql.Parametre("@PompaciKartNo", personelKartNo ?? ""),
+                ParametreliSql.Parametre("@TabancaID", tabancaID),
+                ParametreliSql.Parametre("@VardiyaHID", vardiyaHID),
+                ParametreliSql.Parametre("@BayiID", bayiID),
+                ParametreliSql.Parametre("@Km", tasitTakip ?? ""));
+        }
+
+        /// <summary>
+        /// Debits a credit sale to the customer card's account against the shift's account, as
+        /// FrmVeresiye books a credit slip.
+        /// </summary>
+        public int VeresiyeSatisKaydet(string musteriKartNo, string plaka, string personelKartNo, decimal tutar)
+        {
+            object cariID = ParametreliSql.Scalar("SELECT CariID FROM Kartlar WHERE KartSeriNo = @KartSeriNo",
+                ParametreliSql.Parametre("@KartSeriNo", musteriKartNo ?? ""));
+            if (cariID == null || cariID == DBNull.Value)
+            {
+                return 0;
+            }
+            object personelID = ParametreliSql.Scalar("SELECT CariID FROM Kartlar WHERE KartSeriNo = @KartSeriNo",
+                ParametreliSql.Parametre("@KartSeriNo", personelKartNo ?? ""));
+            CariHareket ch = new CariHareket();
+            ch.CariHareketID = Guid.NewGuid();
+            ch.CariID = (Guid)cariID;
+            ch.Tarih = DateTime.Now;
+            ch.Alacak = 0;
+            ch.Borc = tutar;
+            ch.Aciklama = "Veresiye Satış " + plaka;
+            ch.KullaniciID = new Guid();
+            ch.OncelikSiraNo = 1;
+            ch.BelgeID = ch.CariHareketID;
+            ch.ValorTarihi = DateTime.Now.Date;
+            ch.DegistirilmeTarihi = DateTime.Now.Date;
+            ch.PersonelID = personelID == null || personelID == DBNull.Value ? new Guid() : (Guid)personelID;
+            ch.KarsiHesapID = new Vardiya().VardiyaCariID();
+            ch.DovizTutar = 0;
+            ch.DovizTur = "₺";
+            ch.HareketTipID = 0;
+            ch.HareketTurID = 0;
+            return ch.HareketKaydet(ch);
+        }
+    }
+}
