@@ -36,6 +36,46 @@ PREFIXES = ['labelControl', 'simpleButton', 'groupControl', 'panelControl', 'che
             'lc', 'txt', 'tb', 'te', 'cmb', 'cbx', 'cbo', 'cb', 'lue', 'lkp', 'de', 'dt', 'se', 'ce', 'chk', 'ckb',
             'btn', 'rdg', 'sb', 'grp', 'gc', 'pnl', 'rg', 'me', 'grd', 'xtraTabPage', 'tabPage', 'tp', 'mnu', 'tsmi']
 
+# The resource manager's variable: "resources" as the designer names it, "componentResourceManager" in a decompiled one.
+RM = r'(?:resources|componentResourceManager)'
+# List items whose text the code reads (compares, parses or maps to a number), by class and resource key:
+# FrmAdaPompaList.BtnPortTanim_Click compares the port type's text, btnBSil_TextChanged parses the digit shift
+# ("Kaydırma Yok" is 0, else the number before the first space, the item's index); FrmTcpPortTanim tags a port
+# by the interface type's index (0 "TANKter", 1 "ADApomp"); FrmKartOkuyucuTanim.btnKaydet maps the reader names
+# to Tip 1..8; FrmYakitPanoTanimlari saves the speed (evh) as an int and the active item (evf) as text.
+ITEMS = {
+    ('FrmAdaPompaList', 'CbPortTipi'): ['Seri Port', 'Tcp Port'],
+    ('FrmAdaPompaList', 'CbAbuTip'): ['TANKter', 'ADApomp', 'Abu Tip 3'],
+    ('FrmAdaPompaList', 'cbHaneleriKaydirma'): ['Kaydırma Yok'] + ['%d Hane' % i for i in range(1, 10)],
+    ('FrmKartOkuyucuTanim', 'CbKartOkuyucuTip'): ['TOMS-ANKA', 'TOMS-RASKERD', 'TOMS-ELITE', 'DRAVIDOR-CWM', 'TOMS-MARM',
+                                                  'BT-RFID', 'SCHLUMBERGER', 'AVTOMAT'],
+    ('FrmYakitPanoTanimlari', 'evh'): ['9600'],
+    ('FrmYakitPanoTanimlari', 'evf'): ['Aktif', 'Pasif', 'Test'],
+}
+
+# Values the code shows it needs beyond the generic layout, by class and key. FrmCariHareket formats its amounts
+# as currency and reads them back as numbers (CbUcretigiri_EditValueChanged, BtnDovizSeci_Click): numeric masks.
+# The main form makes FrmCariKartlar's form AutoSize/GrowAndShrink, which Mono sizes from AutoSize children only.
+# Screens taller or wider than the dialog their caller opens scroll. FrmDoviz's entry and wait panels and
+# FrmCariKart's card-link panel start hidden (the code shows them); FrmDoviz's tabs are named after their images.
+BOOL, INT = 'System.Boolean, mscorlib', 'System.Int32, mscorlib'
+VALUES = {
+    ('FrmCariHareket', 'cbtutar.Properties.Mask.EditMask'): (None, 'n2'),
+    ('FrmCariHareket', 'cbtutar.Properties.Mask.MaskType'): (INT, '3'),
+    ('FrmCariHareket', 'TxtDovizTutar.Properties.Mask.EditMask'): (None, 'n2'),
+    ('FrmCariHareket', 'TxtDovizTutar.Properties.Mask.MaskType'): (INT, '3'),
+    ('FrmCariKartlar', '$this.AutoSize'): (BOOL, 'True'),
+    ('FrmCariKart', '$this.AutoScroll'): (BOOL, 'True'),
+    ('FrmCariHareket', '$this.AutoScroll'): (BOOL, 'True'),
+    ('FrmCariListe', '$this.AutoScroll'): (BOOL, 'True'),
+    ('FrmDoviz', '$this.AutoScroll'): (BOOL, 'True'),
+    ('FrmDoviz', 'panelControl1.Visible'): (BOOL, 'False'),
+    ('FrmDoviz', 'panelControl2.Visible'): (BOOL, 'False'),
+    ('FrmDoviz', 'xtraTabPage1.Text'): (None, 'Kayıtlı Kurlar'),
+    ('FrmDoviz', 'xtraTabPage2.Text'): (None, 'Güncel Kurlar'),
+    ('FrmCariKart', 'GrpKartKayit.Visible'): (BOOL, 'False'),
+}
+
 BOOL_TRUE = ('AutoHeight', 'IgnoreMaskBlank', 'SaveLiteral', 'ShowPlaceHolders', 'Visible')
 ENUM_DEFAULTS = {'AnchorStyles': 5, 'ImageLayout': 1, 'ErrorIconAlignment': 3}
 VALUE_TYPES = {'bool', 'char', 'int', 'System.Drawing.Color', 'Color', 'System.Drawing.Size', 'Size',
@@ -65,9 +105,12 @@ class Screen:
         m = re.search(r'void\s+InitializeComponent\s*\(\s*\)', text)
         body = text[m.end():] if m else text
         self.types = {n: t for n, t in re.findall(r'this\.(\w+)\s*=\s*new\s+([\w.]+)\s*\(', body)}
-        self.applied = re.findall(r'resources\.ApplyResources\(this(?:\.(\w+))?,\s*"([^"]+)"\)', body)
-        self.objects = re.findall(r'\(\(([\w.]+)\)\(resources\.GetObject\("([^"]+)"\)\)\)', body)
-        self.strings = re.findall(r'resources\.GetString\("([^"]+)"\)', body)
+        self.applied = re.findall(RM + r'\.ApplyResources\(this(?:\.(\w+))?,\s*"([^"]+)"\)', body)
+        self.objects = re.findall(r'\(([\w.]+)\)\s*\(?' + RM + r'\.GetObject\("([^"]+)"\)', body)
+        self.objects += [('RadioGroupItem', k) for k in re.findall(r'RadioGroupItem\(' + RM + r'\.GetObject\("([^"]+)"\)', body)]
+        self.strings = re.findall(RM + r'\.GetString\("([^"]+)"\)', body)
+        # A control's resource key is its name, but for a decompiled designer's obfuscated ones ("evf").
+        self.keys = {n: k for n, k in self.applied if n}
         self.explicit = set(re.findall(r'this\.(\w+)\.(?:Location|Dock)\s*=', body))
         self.fields = dict(re.findall(r'this\.(\w+)\.FieldName\s*=\s*"([^"]*)"', body))
         self.children = {}
@@ -151,9 +194,10 @@ class Screen:
     def place(self, name, loc, size):
         if name in self.explicit:
             return
+        key = self.keys.get(name, name)
         if loc is not None:
-            self.values[name + '.Location'] = ('System.Drawing.Point, System.Drawing', '%d, %d' % loc)
-        self.values[name + '.Size'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % size)
+            self.values[key + '.Location'] = ('System.Drawing.Point, System.Drawing', '%d, %d' % loc)
+        self.values[key + '.Size'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % size)
 
     def caption(self, name):
         text = humanize(name)
@@ -177,6 +221,8 @@ class Screen:
             k = 'Form' if name == '$this' else self.kind(name)
             if name == '$this':
                 self.values['$this.Text'] = (None, humanize(self.cls) or self.cls)
+            elif k in ('LabelControl', 'Label') and name.endswith('ID'):
+                self.values[key + '.Text'] = (None, '')  # holds the shown record's id, which the code reads back
             elif k in TEXTED:
                 self.values[key + '.Text'] = (None, self.caption(name))
             if k in ('GridColumn', 'TreeListColumn', 'BandedGridColumn'):
@@ -188,7 +234,8 @@ class Screen:
                 self.values[key] = (None, self.caption(key.split('.')[0]))
             m = re.match(r'(\w+)(?:\.Properties)?\.Items(\d*)$', key)
             if m:  # a list's items: AddRange refuses a null item
-                self.values[key] = (None, '%s %d' % (humanize(m.group(1)) or m.group(1), int(m.group(2) or 0) + 1))
+                i, names = int(m.group(2) or 0), ITEMS.get((self.cls, m.group(1)), [])
+                self.values[key] = (None, names[i] if i < len(names) else '%s %d' % (humanize(m.group(1)) or m.group(1), i + 1))
         for typ, key in self.objects:
             t = typ.split('.')[-1]
             if typ in ('bool', 'System.Boolean'):
@@ -197,6 +244,8 @@ class Screen:
                 self.values[key] = ('System.Char, mscorlib', '_')
             elif typ in ('int', 'System.Int32'):
                 self.values[key] = ('System.Int32, mscorlib', '0')
+            elif t == 'RadioGroupItem':  # a radio group's item values: distinct, so SelectedIndex follows the choice
+                self.values[key] = ('System.Int32, mscorlib', str(int(re.search(r'(\d*)$', key).group(1) or 0) // 2))
             elif t == 'Color':
                 self.values[key] = ('System.Drawing.Color, System.Drawing', '')
             elif t == 'Size':
@@ -208,6 +257,7 @@ class Screen:
                 continue
             else:  # an enum: its underlying int unboxes to it
                 self.values[key] = ('System.Int32, mscorlib', str(ENUM_DEFAULTS.get(t, 0)))
+        self.values.update({key: v for (cls, key), v in VALUES.items() if cls == self.cls})
 
     def resx(self):
         out = ['<?xml version="1.0" encoding="utf-8"?>',
@@ -234,7 +284,7 @@ def main():
                 p = os.path.join(root, f)
                 text = open(p, encoding='utf-8-sig').read()
                 m = re.search(r'ComponentResourceManager\(typeof\(([\w.ı]+)\)\)', text)
-                if not m or 'resources.ApplyResources' not in text and 'resources.GetObject' not in text:
+                if not m or not re.search(RM + r'\.(ApplyResources|GetObject)\(', text):
                     continue
                 cls = m.group(1).split('.')[-1]
                 ns = re.search(r'namespace\s+([\w.]+)', text).group(1)

@@ -169,7 +169,7 @@ namespace Dravidor.Otomasyon
                     // execute the script
                     server.ConnectionContext.ExecuteNonQuery(script);
 
-                    DevExpress.XtraEditors.XtraUserControl control;
+                    UserControl control;
                     control = new Dravidor.Otomasyon.Otomasyon.FrmYeniFirmaVeritabanı("localhost");
                     Form frm;
                     frm = Dravidor.Otomasyon.Otomasyon.General.CreateForm(control, "DRAVIDOR : Veritabanı İşlemleri", 170, 250);

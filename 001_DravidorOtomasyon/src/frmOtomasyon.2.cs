@@ -43,6 +43,7 @@ namespace Dravidor.Otomasyon
                     fi.DosyayaYaz(lo);
                     // The new culture only takes effect after a restart, so nothing after this
                     // point runs.
+                    kapansinmi = true;
                     Application.Restart();
                 }
             }
@@ -216,7 +217,7 @@ namespace Dravidor.Otomasyon
         {
             // The tank control screen gets the probe and tank screen lists of this window, one for
             // each probe type.
-            FrmTankKontrolSistemi FrmTankKontrol = new FrmTankKontrolSistemi(TankEkranList, PList, HSMList, GPProbe, VProbeList, MepsanProbeList, _520SProbeList, OpwProbList, AsisV2PropList, FafnirProbeList);
+            FrmTankKontrolSistemi FrmTankKontrol = new FrmTankKontrolSistemi(TankEkranList, PList, HSMList, GPProbe, VProbeList, MepsanProbeList, _520SProbeList, OpwProbList, AsisV2PropList, FafnirProbeList, FafnirV2ProbeList, HectronicProbeList);
             FrmTankKontrol.Show();
         }
 

@@ -4,6 +4,10 @@ namespace Dravidor.Otomasyon.Otomasyon
     /// States a card reader reports. The first nineteen have the numbering of OrbusReaderState,
     /// as Arfid10Reader casts the state byte of its Orbus-bus reader to this type; the rest are
     /// the names the other reader flows (FrmKartTanim, FrmSantiye, Teosis, Gilbarco) test for.
+    /// Those flows name the same two states each in their own words: the idle state, on which all
+    /// of them send DisplayPlaceCard (PlaceACard, APPSTARTED, IdleMainScreen), and the state with
+    /// a card on the reader, on which all of them read it and send ClearUID (ReadCard, READCARD,
+    /// IdlePlaceCard); so those names share one number.
     /// </summary>
     public enum ArfidReaderState
     {
@@ -27,14 +31,14 @@ namespace Dravidor.Otomasyon.Otomasyon
         CustomScreenInit,
         CustomScreenDisplay,
         PlaceCard,
-        IdleMainScreen,
-        IdlePlaceCard,
-        ShutDown,
+        IdleMainScreen = PlaceACard,
+        IdlePlaceCard = ReadCard,
+        ShutDown = 22,
         WaitingForCommand,
-        APPSTARTED,
-        CARDDETECTED,
-        READCARD,
-        WAITCARDREMOVE,
+        APPSTARTED = PlaceACard,
+        CARDDETECTED = 25,
+        READCARD = ReadCard,
+        WAITCARDREMOVE = 27,
         CARDREMOVED,
         PlaceACard,
         Exit,

@@ -134,9 +134,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 aox.Top = 165;
                 aox.Left = 138;
                 CmbKartlar.Focus();
-                // The value is read by the column's expression field name. Renaming that column
-                // would break this lookup.
-                CmbKartlar.Text = aou.FocusedNode.GetValue("Convert(C_KartAdi, System.String)").ToString();
+                CmbKartlar.Text = aou.FocusedNode.GetValue("KartNo").ToString();
                 CmbKartlar.Properties.ReadOnly = true;
             }
 
@@ -348,14 +346,14 @@ namespace Dravidor.Otomasyon.Otomasyon
             // including an empty one, links it as a debtor.
             if (CbCariTip.Text == "ALACAKLILAR")
             {
-                // The customer code is taken from the first row of anq, so an empty table throws
+                // The dealer id is taken from the first row of anq, so an empty table throws
                 // here.
-                ano.updateKartCari(CmbKartlar.Text, FrmCariKartlar.id, anq.Rows[0]["C_Kodu"].ToString(), "", "ALACAKLI",
+                ano.updateKartCari(CmbKartlar.Text, FrmCariKartlar.id, anq.Rows[0]["BayiID"].ToString(), "", "ALACAKLI",
                 ReturnKartTurID(CmbKartTurleri.SelectedText));
             }
             else
             {
-                ano.updateKartCari(CmbKartlar.Text, FrmCariKartlar.id, anq.Rows[0]["C_Kodu"].ToString(), "", "BORÇLULAR",
+                ano.updateKartCari(CmbKartlar.Text, FrmCariKartlar.id, anq.Rows[0]["BayiID"].ToString(), "", "BORÇLULAR",
                 ReturnKartTurID(CmbKartTurleri.SelectedText));
 
             }
@@ -387,8 +385,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         #region "Kart Silme İşlemi"
         private void btnKartSil_Click(object sender, EventArgs e)
         {
-            // The link is removed by the focused card's name. With no node focused, this throws.
-            ano.deleteCarifromKart(aou.FocusedNode.GetValue("Convert(C_KartAdi, System.String)").ToString());
+            // The link is removed by the focused card's number. With no node focused, this throws.
+            ano.deleteCarifromKart(aou.FocusedNode.GetValue("KartNo").ToString());
 
             LoadKartlar();
         }

@@ -84,7 +84,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         dbc.CreateParameter("@YakitKodu", SqlDbType.Int,YakitKodu), 
                         dbc.CreateParameter("@Tarih", SqlDbType.Date, Tarih), 
                         dbc.CreateParameter("@TankaDolum", SqlDbType.Decimal, tankadolum), 
-                        dbc.CreateParameter("@BelgeID", SqlDbType.UniqueIdentifier, BelgeID), 
+                        dbc.CreateParameter("@BelgeID", SqlDbType.UniqueIdentifier, new Guid(BelgeID)), 
                         dbc.CreateParameter("@Transfer", SqlDbType.Bit, transfer), 
                         dbc.CreateParameter("@IkmalDurumu", SqlDbType.Bit, ikmaldurumu), 
                         dbc.CreateParameter("@Aciklama", SqlDbType.Int, aciklama), 
@@ -92,8 +92,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         dbc.CreateParameter("@Kontrol", SqlDbType.Int, kontrol)
                     };
 
-            // BelgeID is sent as a string for a uniqueidentifier parameter, so it must be a valid
-            // GUID text.
+            // BelgeID must be a valid GUID text.
             dbc.ExecuteStoredPrecodure("E_EPDK_008030", parameters);
         }
 

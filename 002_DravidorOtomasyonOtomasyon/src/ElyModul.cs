@@ -190,7 +190,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             Thread.Sleep(100);
             int size = SeriPort.BytesToRead;
             byte[] rData = new byte[size];
-            SeriPort.Read(rData, 0, size);
+            if (size > 0) SeriPort.Read(rData, 0, size);
             try
             {
                 // Replies of 12 bytes or fewer are treated as "no card" and leave Card_No

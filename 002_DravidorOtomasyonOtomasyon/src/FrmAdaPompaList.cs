@@ -1336,7 +1336,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                         foreach (DataRow dr2 in dtank.Rows)
                         {
-                            if (dr2.ItemArray[1] == CbTankDizi[i].SelectedItem)
+                            if (dr2.ItemArray[1].Equals(CbTankDizi[i].SelectedItem))
                             {
                                 petrolTabanca.TankID = (Guid)dr2.ItemArray[0];
                                 break;

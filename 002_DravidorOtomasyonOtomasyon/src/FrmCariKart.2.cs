@@ -78,8 +78,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 		private global::DevExpress.XtraTreeList.TreeList TreeKartlar;
 		private global::DevExpress.XtraTreeList.Columns.TreeListColumn ColKartAdi;
 		/// <summary>
-		/// KeyFieldName is "CariKartID" with no parent field, so accounts load flat. Its only
-		/// column is bound to "CariAdi", and it also uses "CariAdi" as its resource key and Name.
+		/// KeyFieldName is "CariKartID" with no parent field, so the card types load flat. Its only
+		/// column is bound to "kartAdi", and it uses "CariAdi" as its resource key and Name.
 		/// </summary>
 		private global::DevExpress.XtraTreeList.TreeList TreeCariler;
 		private global::DevExpress.XtraTreeList.Columns.TreeListColumn ColCariAdi;
@@ -1250,7 +1250,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			// ColKartAdi
 			// 
 			resources.ApplyResources(this.ColKartAdi, "ColKartAdi");
-			this.ColKartAdi.FieldName = "KartAdi";
+			this.ColKartAdi.FieldName = "KartNo";
 			this.ColKartAdi.Name = "ColKartAdi";
 			// 
 			// TreeCariler
@@ -1269,7 +1269,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			// ColCariAdi
 			// 
 			resources.ApplyResources(this.ColCariAdi, "CariAdi");
-			this.ColCariAdi.FieldName = "CariAdi";
+			this.ColCariAdi.FieldName = "kartAdi";
 			this.ColCariAdi.Name = "CariAdi";
 			// 
 			// BtnKartDuzenle

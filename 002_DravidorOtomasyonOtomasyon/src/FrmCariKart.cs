@@ -158,9 +158,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.iller = this.adres.IllerList();
             foreach (DataRow DataRow in kartTuru.KartData().Rows)
             {
-                // Card names are read from column 21 of the card data, so that table needs at
-                // least 22 columns.
-                this.CmbKartlar.Properties.Items.Add(DataRow[21].ToString());
+                // The free cards are offered by their number (column 1, KartNo).
+                this.CmbKartlar.Properties.Items.Add(DataRow[1].ToString());
             }
             foreach (DataRow DataRow in this.iller.Rows)
             {
@@ -227,11 +226,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                 else
                 {
                     cari.ParentID = new Guid(FrmCariKartlar.id);
-                    // A child account's stored code is the parent's code, then ".NNN", then the
-                    // typed code. For example, parent "120" and typed "05" give "120.NNN05". The
+                    // A child account's stored code is the parent's code, then ".", then the
+                    // typed code. For example, parent "120" and typed "05" give "120.05". The
                     // duplicate check above runs only for top-level accounts, so child codes are
                     // not compared against their siblings.
-                    cari.CariKodu = ((Control)TxtUstCariKodu).Text + ".NNN" + ((Control)TxtCariKodu).Text;
+                    cari.CariKodu = ((Control)TxtUstCariKodu).Text + "." + ((Control)TxtCariKodu).Text;
                 }
                 cari.CariYetkili = ((Control)TxtCariYetkili).Text;
                 cari.CariIl = ((Control)CbCariIl).Text;
@@ -250,10 +249,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 cari.CariVergiDairesi = ((Control)TxtVergiDaire).Text;
                 cari.CariVergiNo = ((Control)TxtVergiNo).Text;
                 cari.CariTelefon = ((Control)TxtTelefon).Text;
-                // The branch id is taken from the first row of the data loaded in the constructor.
-                // If that table is empty, or the value is not a GUID, this throws before the
-                // insert.
-                cari.SubeID = new System.Guid(bayiData.Rows[0]["SubeID"].ToString());
+                // The branch id is the dealer's id from the first row of the data loaded in the
+                // constructor. If that table is empty, this throws before the insert.
+                cari.SubeID = new System.Guid(bayiData.Rows[0]["BayiID"].ToString());
                 cari.KullaniciKodu = 12.ToString();
                 cari.DegistirenKullaniciKodu = "11";
                 cari.Aktarim = 1;

@@ -28,8 +28,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             InitializeComponent();
         }
         /// <summary>
-        /// The reader and port tables are loaded once, here, and LoadCombo and the lookups use
-        /// these snapshots. The parameterless constructor leaves both tables empty.
+        /// The reader and port tables are loaded here for LoadCombo; the lookups read them again,
+        /// since readers are saved and ports added (FrmSeriPortTanim) while the screen is open.
         /// </summary>
         public FrmKartOkuyucuTanim(FrmAdaPompaList fpompa):this()
         {
@@ -91,6 +91,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         
         public string PortBul(string portadi)
         {
+                dt1 = seriport.SeriPortListesi();
                 foreach (DataRow dr in dt1.Rows)
                 {
                     if ( dr["PortAdi"].ToString()== portadi)
@@ -103,6 +104,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
         public string KartOkuyucuBul(string Adres)
         {
+            dt = kartokuyucu.KartOkuyucuGetir();
             foreach (DataRow dr in dt.Rows)
             {
                 if (dr["Adres"].ToString() == Adres)
@@ -150,8 +152,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void btnKaydet_Click(object sender, EventArgs e)
         {
             // Both checks are needed: PortID is set only when CbPort's selection changes, so a
-            // port picked before that handler runs, or one missing from the cached port list,
-            // leaves PortID null and the save is refused.
+            // port picked before that handler runs, or one missing from the port table, leaves
+            // PortID null and the save is refused.
             if (CbKartOkuyucuTip.SelectedItem != null && cmbKartOkuyucuNo.SelectedItem != null && CbPort.SelectedItem != null&&PortID!=null)
             {
                 if (!String.IsNullOrEmpty(CbKartOkuyucuTip.SelectedItem.ToString()) && !String.IsNullOrEmpty(cmbKartOkuyucuNo.SelectedItem.ToString()) && !String.IsNullOrEmpty(CbPort.SelectedItem.ToString()))
@@ -213,9 +215,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {           
 
             // Choosing an address in the combo puts the form into update mode by loading the
-            // matching reader ID from the list cached at construction; readers saved later in this
-            // session are not in that list, so KartOkuyucuBul returns "" for them and a save would
-            // insert again.
+            // matching reader ID; an address with no saved reader gives "", and a save inserts.
             okuyucuid = KartOkuyucuBul(cmbKartOkuyucuNo.SelectedItem.ToString());
             // Adres is stored here so that a delete can later remove this exact address from the
             // combo.
@@ -239,7 +239,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // This handler is wired to CbPort.SelectedIndexChanged, not to a button, so PortID
             // follows the port selection. PortBul returns null for a name that is not in the
-            // cached port list.
+            // port table.
             PortID = PortBul(CbPort.SelectedItem.ToString());
         }
 
@@ -256,7 +256,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 General.CreateForm(new FrmSeriPortTanim(this), "Serial Port Inf.", 270, 765).ShowDialog();
 
             }
-            else if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name == "tr")
+            else if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name == "tr-TR")
             {
                 General.CreateForm(new FrmSeriPortTanim(this), "Seriale Tor hinzufügen", 270, 765).ShowDialog();
             }

@@ -70,7 +70,7 @@ public class FrmKartTanim : UserControl
     /// <summary>
     /// Polling loop for the background thread. Each pass looks up the reader by Adres, which is set
     /// by the combo selection and not by Aktif, then takes any card number into l and lists it. A
-    /// value of ten zeros means no card; an empty string is skipped too.
+    /// value of ten zeros (eight from the 4-byte readers) means no card; an empty string is skipped too.
     /// </summary>
     public void read()
     {
@@ -192,7 +192,7 @@ public class FrmKartTanim : UserControl
             {
                 ((TuvaReader)Reader).ReadCardID();
                 l = ((TuvaReader)Reader).Master.Card_No;
-                if (l != "0000000000")
+                if (l != "00000000")
                 {
                     Reader.ClearUID();
                 }
@@ -202,7 +202,7 @@ public class FrmKartTanim : UserControl
             {
                 ((TuvaReader2)Reader).ReadCardID();
                 l = ((TuvaReader2)Reader).Master.Card_No;
-                if (l != "0000000000")
+                if (l != "00000000")
                 {
                     Reader.ClearUID();
                 }
@@ -224,7 +224,7 @@ public class FrmKartTanim : UserControl
 
             if (!string.IsNullOrEmpty(l))
                 {
-                    if (l != "0000000000" && l != "0000000000")
+                    if (l != "0000000000" && l != "00000000")
                     {
                         SetGridView(l);
                         // l is reset so that later passes that read nothing do not add this number

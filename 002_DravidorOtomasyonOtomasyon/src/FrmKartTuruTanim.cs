@@ -282,7 +282,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // The sub-type takes its name and product code from the product row, not from
                     // the form. Every other setting is copied from the same controls as the main
                     // card type.
-                    KartTur2.kartAdi = dr["kartAdi"].ToString();
+                    KartTur2.kartAdi = dr["YakitAdi"].ToString();
                     if(CkbIndirim.Checked)
                     {
                         KartTur2.Indirim = true;
@@ -402,7 +402,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // Every sub-type points back to the main card type through this parent ID.
                     // That link is what the edit path later resolves with ReturnKartTurParentID.
                     KartTur2.KartTuruParentID = KartTur.KartTurID;
-                    KartTur2.UrunKodu = dr["UrunKodu"].ToString();
+                    KartTur2.UrunKodu = dr["YakitKodu"].ToString();
                     list.Add(KartTur2);
                 }
 

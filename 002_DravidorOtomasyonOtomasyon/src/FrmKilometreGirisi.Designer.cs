@@ -64,7 +64,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.txtKm.Name = "txtKm";
             this.txtKm.Size = new System.Drawing.Size(120, 20);
             this.txtKm.TabIndex = 1;
-            this.txtKm.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtKm_KeyPress);
             // 
             // btnKaydet
             // 

@@ -26,14 +26,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void btnKaydet_Click(object sender, EventArgs e)
         {
             long km;
-            if (!long.TryParse(txtKm.Text.Trim(), out km) || km < 0)
+            if (!long.TryParse(txtKm.Text.Trim(), out km))
             {
                 MessageBox.Show("Lütfen geçerli bir kilometre giriniz..!");
-                return;
-            }
-            if (string.IsNullOrEmpty(aracPlaka) || dtTarih.EditValue == null)
-            {
-                MessageBox.Show("Plaka ve tarih olmadan kilometre kaydedilemez..!");
                 return;
             }
             // The whole chosen day, in the text form FrmPompaSatislari passes to Servisler.YakitHareketUpdate.
@@ -50,13 +45,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 MessageBox.Show("Bu plakaya ait o gün satış kaydı bulunamadı.");
             }
-        }
-
-        private void txtKm_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            // Digits and backspace only.
-            if (!(e.KeyChar >= 48 && e.KeyChar <= 57) && e.KeyChar != 8)
-                e.KeyChar = '\0';
         }
     }
 }

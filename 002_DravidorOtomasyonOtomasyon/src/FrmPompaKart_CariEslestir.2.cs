@@ -35,11 +35,11 @@ namespace Dravidor.Otomasyon.Otomasyon
             pompaKart = cmbPompaKart.KartlariGetir();
             foreach (DataRow pompa in pompaKart.Rows)
             {
-                // Only the first column is offered. KartTuruBul matches names against the KartTuru
+                // Only the first column is offered. KartTuruBul matches names against the KartAdi
                 // column, so that has to be the first column returned.
                 cmbFilozofi.Items.Add(pompa.ItemArray[0].ToString());
             }
-            Viewkartlar.Columns["KartTuru"].ColumnEdit = cmbFilozofi;
+            Viewkartlar.Columns["KartAdi"].ColumnEdit = cmbFilozofi;
         }
 
         public string CariID
@@ -96,12 +96,12 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 // ToString throws on a null cell, and a DBNull cell gives an empty string. The
                 // grid is not reloaded after saving.
-                kart.updateKart(Viewkartlar.GetRowCellValue(selectedRowHandle, "PlakaKodu").ToString()
-                    , Viewkartlar.GetRowCellValue(selectedRowHandle, "CariStokID").ToString()
-                    , Viewkartlar.GetRowCellValue(selectedRowHandle, "BayiSitesId").ToString()
-                    , Viewkartlar.GetRowCellValue(selectedRowHandle, "BayiAciklamasi").ToString()
-                    , Viewkartlar.GetRowCellValue(selectedRowHandle, "KayitEdenKullanici").ToString()
-                    , KartTuruBul(Viewkartlar.GetRowCellValue(selectedRowHandle, "KartTuru").ToString()));
+                kart.updateKart(Viewkartlar.GetRowCellValue(selectedRowHandle, "KartSeriNo").ToString()
+                    , Viewkartlar.GetRowCellValue(selectedRowHandle, "CariID").ToString()
+                    , Viewkartlar.GetRowCellValue(selectedRowHandle, "BayiID").ToString()
+                    , Viewkartlar.GetRowCellValue(selectedRowHandle, "Plaka").ToString()
+                    , Viewkartlar.GetRowCellValue(selectedRowHandle, "KartTipi").ToString()
+                    , KartTuruBul(Viewkartlar.GetRowCellValue(selectedRowHandle, "KartAdi").ToString()));
             }
         }
 
@@ -112,8 +112,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             foreach (DataRow row in pompaKart.Rows)
             {
-                if (row["KartTuru"].ToString() == KartAdi)
-                    return Convert.ToInt32(row["KartTuruID"]);
+                if (row["KartAdi"].ToString() == KartAdi)
+                    return Convert.ToInt32(row["KartTurID"]);
             }
             return 0;
         }
@@ -123,7 +123,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             int[] selectedRows = Viewkartlar.GetSelectedRows();
             foreach (int selectedRowHandle in selectedRows)
             {
-                kart.deleteKart(Viewkartlar.GetRowCellValue(selectedRowHandle, "PlakaKodu").ToString());
+                kart.deleteKart(Viewkartlar.GetRowCellValue(selectedRowHandle, "KartSeriNo").ToString());
             }
             // Reloaded only after the loop, since the row handles refer to the data that was
             // loaded when they were taken.

@@ -143,37 +143,37 @@ namespace Dravidor.Otomasyon.Otomasyon
             // bqPlakaKodu
             // 
             resources.ApplyResources(this.bqPlakaKodu, "bqPlakaKodu");
-            this.bqPlakaKodu.FieldName = "PlakaKodu";
+            this.bqPlakaKodu.FieldName = "KartSeriNo";
             this.bqPlakaKodu.Name = "bqPlakaKodu";
             // 
             // cmbPompaKart
             // 
             resources.ApplyResources(this.cmbPompaKartd, "cmbPompaKart");
-            this.cmbPompaKartd.FieldName = "KartTuruID";
+            this.cmbPompaKartd.FieldName = "KartTurID";
             this.cmbPompaKartd.Name = "cmbPompaKart";
             // 
             // bqCariID
             // 
             resources.ApplyResources(this.bqCariID, "bqCariID");
-            this.bqCariID.FieldName = "KartTuru";
+            this.bqCariID.FieldName = "KartAdi";
             this.bqCariID.Name = "bqCariID";
             // 
             // bqBayiID
             // 
             resources.ApplyResources(this.bqBayiID, "bqBayiID");
-            this.bqBayiID.FieldName = "izinGirisTur";
+            this.bqBayiID.FieldName = "KartNo";
             this.bqBayiID.Name = "bqBayiID";
             // 
             // bqCariAdi
             // 
             resources.ApplyResources(this.bqCariAdi, "bqCariAdi");
-            this.bqCariAdi.FieldName = "BayiAciklamasi";
+            this.bqCariAdi.FieldName = "Plaka";
             this.bqCariAdi.Name = "bqCariAdi";
             // 
             // bqBayiAciklamasi
             // 
             resources.ApplyResources(this.bqBayiAciklamasi, "bqBayiAciklamasi");
-            this.bqBayiAciklamasi.FieldName = "izinGirisTurID";
+            this.bqBayiAciklamasi.FieldName = "Aktif";
             this.bqBayiAciklamasi.Name = "bqBayiAciklamasi";
             // 
             // bqEklenmeTarihi
@@ -185,25 +185,25 @@ namespace Dravidor.Otomasyon.Otomasyon
             // bqKayitEdenKullanici
             // 
             resources.ApplyResources(this.bqKayitEdenKullanici, "bqKayitEdenKullanici");
-            this.bqKayitEdenKullanici.FieldName = "KayitEdenKullanici";
+            this.bqKayitEdenKullanici.FieldName = "KartTipi";
             this.bqKayitEdenKullanici.Name = "bqKayitEdenKullanici";
             // 
             // bqizinGirisTur
             // 
             resources.ApplyResources(this.bqizinGirisTur, "bqizinGirisTur");
-            this.bqizinGirisTur.FieldName = "CariStokID";
+            this.bqizinGirisTur.FieldName = "CariID";
             this.bqizinGirisTur.Name = "bqizinGirisTur";
             // 
             // bqizinGirisTurID
             // 
             resources.ApplyResources(this.bqizinGirisTurID, "bqizinGirisTurID");
-            this.bqizinGirisTurID.FieldName = "BayiSitesId";
+            this.bqizinGirisTurID.FieldName = "BayiID";
             this.bqizinGirisTurID.Name = "bqizinGirisTurID";
             // 
             // bqKartTuru
             // 
             resources.ApplyResources(this.bqKartTuru, "bqKartTuru");
-            this.bqKartTuru.FieldName = "CariStokAdi";
+            this.bqKartTuru.FieldName = "CariAdi";
             this.bqKartTuru.Name = "bqKartTuru";
             // 
             // FrmPompaKartıCariEslestir
@@ -229,7 +229,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         private DevExpress.XtraGrid.Columns.GridColumn bqPlakaKodu;
         private DevExpress.XtraGrid.Columns.GridColumn cmbPompaKartd;
         /// <summary>
-        /// Bound to field KartTuru, so this is the column LoadGrid gives the card-type combo.
+        /// Bound to field KartAdi, so this is the column LoadGrid gives the card-type combo.
         /// Columns are looked up by field name, not by these member names.
         /// </summary>
         private DevExpress.XtraGrid.Columns.GridColumn bqCariID;

@@ -67,27 +67,27 @@ namespace Dravidor.Otomasyon.Otomasyon
             Tank = Ser.TankKoduGetir();
             foreach (DataRow item in KartTuru.Rows)
             {
-                cmbHareketKartTuru.Properties.Items.Add(item["KartTuru"]);
+                cmbHareketKartTuru.Properties.Items.Add(item["KartAdi"]);
 
             }
             foreach (DataRow item in Personel.Rows)
             {
-                cmbPersonel.Properties.Items.Add(item["Adi"]);
+                cmbPersonel.Properties.Items.Add(item["CariAdi"]);
 
             }
             foreach (DataRow item in Yakit.Rows)
             {
-                cmbHareketYakit.Properties.Items.Add(item["Ad"]);
+                cmbHareketYakit.Properties.Items.Add(item["YakitAdi"]);
             }
             foreach (DataRow item in Pompa.Rows)
             {
-                cmbYakit.Properties.Items.Add(item["PompaAd"]);
+                cmbYakit.Properties.Items.Add(item["PompaNo"]);
             }
             foreach (DataRow item in Tank.Rows)
             {
                 // Tank items are shown as name plus supplementary name separated by one space.
                 // TankKodu relies on this exact text.
-                textEdit1.Properties.Items.Add(item["Ad"] + " " + item["AdSupplementary"]);
+                textEdit1.Properties.Items.Add(item["TankKodu"] + " " + item["TankAdi"]);
             }
         }
         public void LoadRapor()
@@ -113,11 +113,11 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             foreach (DataRow item in Tank.Rows)
             {
-                // The match uses the same "Ad AdSupplementary" text built when the tank combo was
+                // The match uses the same "TankKodu TankAdi" text built when the tank combo was
                 // filled, so both places must join the parts the same way.
-                if (item["Ad"] + " " + item["AdSupplementary"] == s)
+                if (item["TankKodu"] + " " + item["TankAdi"] == s)
                 {
-                    return item["Kodu"].ToString();
+                    return item["TankID"].ToString();
                 }
             }
             // When no tank text matches, the empty-GUID string is returned as the "no tank filter"
@@ -207,9 +207,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             foreach (DataRow item in Yakit.Rows)
             {
-                if (item["Ad"].ToString() == YakitAdi)
+                if (item["YakitAdi"].ToString() == YakitAdi)
                 {
-                    return Convert.ToInt32(item["No"].ToString());
+                    return Convert.ToInt32(item["YakitKodu"].ToString());
                 }
             }
             // An unmatched or empty fuel name gives -1, the value this screen passes for "no fuel
@@ -222,9 +222,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 foreach (DataRow item in KartTuru.Rows)
                 {
-                    if (item["KartTuru"].ToString() == KartAdi)
+                    if (item["KartAdi"].ToString() == KartAdi)
                     {
-                        return Convert.ToInt32(item["CardTypeID"].ToString());
+                        return Convert.ToInt32(item["KartTurID"].ToString());
                     }
                 }
             }
@@ -265,9 +265,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 foreach (DataRow item in Personel.Rows)
                 {
-                    if (item["Adi"].ToString() == PersonelAdi)
+                    if (item["CariAdi"].ToString() == PersonelAdi)
                     {
-                        return item["CardID"].ToString();
+                        return item["CariID"].ToString();
                     }
                 }
             }
@@ -308,7 +308,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // After a reload, the values used for odometer entry are reset to the first row.
                 // Until the user moves the focus, they refer to that row.
                 Sicilno = gridViewDolumsuzlukRaporu.GetRowCellValue(0, "CardID").ToString();
-                AracPlaka = gridViewDolumsuzlukRaporu.GetRowCellValue(0, "PompaIndex").ToString();
+                AracPlaka = gridViewDolumsuzlukRaporu.GetRowCellValue(0, "Plaka").ToString();
             }
         }
         private void UpdateTankHareket()
@@ -340,7 +340,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // the Yakit table are left out of every fuel total.
                 foreach (DataRow item in Rapor.Rows)
                 {
-                    if (item["Ad"].ToString() == Yakit.Rows[i]["Ad"].ToString())
+                    if (item["Ad"].ToString() == Yakit.Rows[i]["YakitAdi"].ToString())
                     {
                         ToplamYakit[i] += Convert.ToDecimal((item["ToplamPara"].ToString() != null) ? item["ToplamPara"].ToString() : "0");
                     }
@@ -364,7 +364,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // The label and the value box in one panel share the same name. The names are not
                 // used for lookup in this file.
                 LblYakit[c].Name = "Yakit" + c;
-                LblYakit[c].Text = Yakit.Rows[c]["Ad"].ToString();
+                LblYakit[c].Text = Yakit.Rows[c]["YakitAdi"].ToString();
                 LblYakit[c].Left = 20;
                 LblYakit[c].Width = 180;
                 LblYakit[c].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -399,9 +399,9 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                 foreach (DataRow item in Rapor.Rows)
                 {
-                    // Staff totals match the grid's PersonelAdi against the Adi column. A sale by
+                    // Staff totals match the grid's PersonelAdi against the CariAdi column. A sale by
                     // staff not in the Personel table adds to no panel.
-                    if (item["PersonelAdi"].ToString() == Personel.Rows[i]["Adi"].ToString())
+                    if (item["PersonelAdi"].ToString() == Personel.Rows[i]["CariAdi"].ToString())
                     {
                         ToplamPersonel[i] += Convert.ToDecimal((item["ToplamPara"].ToString() != null) ? item["ToplamPara"].ToString() : "0");
                     }
@@ -422,7 +422,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 this.xtraScrollableControlToplamlar.Controls.Add(PnlCtrlPersonel[p]);
                 LblPersonel[p] = new Label();
                 LblPersonel[p].Name = "Yakit" + p;
-                LblPersonel[p].Text = Personel.Rows[p]["Adi"].ToString();
+                LblPersonel[p].Text = Personel.Rows[p]["CariAdi"].ToString();
                 LblPersonel[p].Left = 20;
                 LblPersonel[p].Width = 180;
                 LblPersonel[p].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -456,7 +456,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     // Pump totals match on the PompaAd text. The sum is money (ToplamPara), not
                     // litres.
-                    if (item["PompaAd"].ToString() == Pompa.Rows[i]["PompaAd"].ToString())
+                    if (item["PompaAd"].ToString() == Pompa.Rows[i]["PompaNo"].ToString())
                     {
                         ToplamPompa[i] += Convert.ToDecimal((item["ToplamPara"].ToString() != null) ? item["ToplamPara"].ToString() : "0");
                     }
@@ -475,7 +475,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 this.xtraScrollableControlToplamlar.Controls.Add(PnlCtrlPompa[d]);
                 LblPompa[d] = new Label();
                 LblPompa[d].Name = "Yakit" + d;
-                LblPompa[d].Text = Pompa.Rows[d]["PompaAd"].ToString();
+                LblPompa[d].Text = Pompa.Rows[d]["PompaNo"].ToString();
                 LblPompa[d].Left = 20;
                 LblPompa[d].Width = 180;
                 LblPompa[d].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -532,7 +532,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // values.
                 SelectedRowIndex = e.FocusedRowHandle;
                 Sicilno = gridViewDolumsuzlukRaporu.GetRowCellValue(SelectedRowIndex, "CardID").ToString();
-                AracPlaka = gridViewDolumsuzlukRaporu.GetRowCellValue(SelectedRowIndex, "PompaIndex").ToString();
+                AracPlaka = gridViewDolumsuzlukRaporu.GetRowCellValue(SelectedRowIndex, "Plaka").ToString();
             }
             catch (Exception)
             {

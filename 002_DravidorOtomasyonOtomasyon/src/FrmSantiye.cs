@@ -202,7 +202,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             dtKartOkuyucu = PetrolKartOkuyucu.KartOkuyucuGetir();
             foreach (DataRow row in dtKartOkuyucu.Rows)
-                cmbKartOkuyucular.Properties.Items.Add(row["KartOkuyucu"]);
+                cmbKartOkuyucular.Properties.Items.Add(row["Adres"]);
 
             //kartokuyucuyu get ettik.           
         }
@@ -335,7 +335,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     KartTuruServis.Aktif = 0;
                     KartTuruServis.KartTipi = "Sayaçsız";
                     KartTuruServis.Filo = cmbFilo.Text;
-                    KartTuruServis.KmHesaplama = cmbKmHesabi.SelectedText;
+                    KartTuruServis.KmHesaplama = cmbKmHesabi.Text;
                     if (KartTuruServis.KartKaydet(KartTuruServis) > 0)
                     {
                         MessageBox.Show("Cari Başarı ile Kaydedildi.");

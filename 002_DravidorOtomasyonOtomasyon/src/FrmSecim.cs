@@ -9,8 +9,9 @@ namespace Dravidor.Otomasyon.Otomasyon
     /// The account picker. It lists the accounts (Cariler: CariID, CariKodu, CariAdi ...) unless the owner has
     /// put its own rows into gridControl1 first (FrmCariHareket.DataGonder), and hands the chosen row back by
     /// position, [0] id, [1] code, [2] name, the order of Cari.CariData and of the till list alike:
-    /// FrmPompaKartıCariEslestir gets CariID, CariAdi and the station's BayiID; FrmCariHareket gets the
-    /// counter account (KasaID, CbKasa, TxtKasaAdi and the shared kasa/kasaAdi); FrmVeresiye gets MusteriID.
+    /// FrmPompaKartıCariEslestir gets CariID, CariAdi and the station's BayiID, also written into the cards
+    /// selected in its grid; FrmCariHareket gets the counter account (KasaID, CbKasa, TxtKasaAdi and the shared
+    /// kasa/kasaAdi); FrmVeresiye gets MusteriID and CbMusteri.
     /// </summary>
     public partial class FrmSecim : UserControl
     {
@@ -54,6 +55,15 @@ namespace Dravidor.Otomasyon.Otomasyon
                 DataTable bayi = new Bayi().BayiData();
                 if (bayi.Rows.Count > 0)
                     kart.BayiID = bayi.Rows[0]["BayiID"].ToString();
+                // The chosen account goes into the cards selected in the owner's grid, which its
+                // save (txmKaydet) writes.
+                foreach (int satir in kart.Viewkartlar.GetSelectedRows())
+                {
+                    DataRow kartSatiri = kart.Viewkartlar.GetDataRow(satir);
+                    kartSatiri["CariID"] = new Guid(kart.CariID);
+                    kartSatiri["CariAdi"] = kart.CariAdi;
+                    kartSatiri["BayiID"] = new Guid(kart.BayiID);
+                }
             }
             else if (sahip is FrmCariHareket)
             {
@@ -67,6 +77,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             else if (sahip is FrmVeresiye)
             {
                 ((FrmVeresiye)sahip).MusteriID = id;
+                // Choosing the name in its customer combo loads the account's plates as well.
+                ((FrmVeresiye)sahip).CbMusteri.SelectedItem = ad;
             }
             Form frm = this.FindForm();
             if (frm != null)

@@ -214,7 +214,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             try
             {
                 MessageBox.Show(CrmSignalR.hubConnectionCrmMessage.State.ToString());
-                CrmSignalR.serverHub.On("addCrmMessage", message => MessageBox.Show(Convert.ToString(message)));
+                CrmSignalR.serverHub.On("addCrmMessage", message => CrmSignalR.DegerYaz(message));
                 // Starts the CRM connection and waits for it; if the start throws, the outer catch
                 // shows the error and the test message is not sent.
                 CrmSignalR.hubConnectionCrmMessage.Start().Wait();

@@ -1,14 +1,20 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Dravidor.Otomasyon.Otomasyon
 {
-    // TODO: written by the screen's issue
+    /// <summary>
+    /// The stock chart of one tank, opened from the "Stok Grafik" menu of its tile in FrmTankOtomasyon: the probe
+    /// readings of the last seven days (TankHareketleri rows of movement type 0, which the probes' TankHareketKaydet
+    /// books), fuel volume and fuel level against the reading time.
+    /// </summary>
     public partial class FrmTankGrafik : UserControl
     {
         public FrmTankGrafik(Guid tankId)
         {
+            InitializeComponent();
+            chartControl1.DataSource = ParametreliSql.Sorgu("select Tarih, YakitMiktari, YakitSeviyesi from TankHareketleri where TankID=@TankID and HareketTipi=0 and Tarih>=@Baslangic order by Tarih",
+                ParametreliSql.Parametre("@TankID", tankId), ParametreliSql.Parametre("@Baslangic", DateTime.Now.AddDays(-7)));
         }
     }
 }

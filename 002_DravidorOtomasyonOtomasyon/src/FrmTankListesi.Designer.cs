@@ -110,7 +110,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // colID
             // 
             resources.ApplyResources(this.colID, "colID");
-            this.colID.FieldName = "ID";
+            this.colID.FieldName = "TankID";
             this.colID.Name = "colID";
             this.colID.OptionsColumn.AllowEdit = false;
             // 
@@ -141,7 +141,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // colKonum
             // 
             resources.ApplyResources(this.colKonum, "colKonum");
-            this.colKonum.FieldName = "Konum";
+            this.colKonum.FieldName = "Adres";
             this.colKonum.Name = "colKonum";
             // 
             // gridControl1

@@ -53,7 +53,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         private void Button5Frm_Tertibi_Click(object sender, EventArgs e)
         {
-            object tankId = gridView1.GetFocusedRowCellValue("ID");
+            object tankId = gridView1.GetFocusedRowCellValue("TankID");
             __TankID = tankId is Guid ? (Guid)tankId : Guid.Empty;
             __TankAdi = (gridView1.GetFocusedRowCellValue("TankAdi") ?? string.Empty).ToString();
             __TankKodu = (gridView1.GetFocusedRowCellValue("TankKodu") ?? string.Empty).ToString(); 
@@ -62,7 +62,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // non-numeric text; that exception is not caught here.
             __YakitKodu = Convert.ToInt32(gridView1.GetFocusedRowCellValue("YakitKodu"));
             __TankKapasitesi = Convert.ToDecimal(gridView1.GetFocusedRowCellValue("TankKapasitesi"));
-            __Adres = (gridView1.GetFocusedRowCellValue("Konum") ?? string.Empty).ToString();
+            __Adres = (gridView1.GetFocusedRowCellValue("Adres") ?? string.Empty).ToString();
             // A non-empty tank code is the only test for OK; the id is not checked.
             if (__TankKodu != string.Empty)
             {

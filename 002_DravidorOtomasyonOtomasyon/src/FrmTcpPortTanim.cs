@@ -96,10 +96,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // leaves Portparam empty, so tank screens take the else branch.
                     if (Portparam == "ADApomp" || Portparam == "TANKter")
                     {
-                        // Selector entries use the form "name - port", for example "Ada1 - 4001".
-                        // Remove and SelectedItem match on this same string, so every place that
-                        // builds it must keep the same format.
-                        FrmPompa.CbAbuPort.Properties.Items.Add(txtPortAdi.Text + " - " + txtTCPPORT.Text);
+                        // The pump screen lists TCP ports as "name:port", for example "Ada1:4001"
+                        // (FrmAdaPompaList maps that text back to the PortID); the tank screen's
+                        // selector uses "name - port". Remove and SelectedItem match on these strings.
+                        FrmPompa.CbAbuPort.Properties.Items.Add(txtPortAdi.Text + ":" + txtTCPPORT.Text);
                     }
 
                     else
@@ -197,7 +197,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // unchanged.
                 if (FrmPompa != null)
                 {
-                    FrmPompa.CbAbuPort.Properties.Items.Remove(txtPortAdi.Text + " - " + txtTCPPORT.Text);
+                    FrmPompa.CbAbuPort.Properties.Items.Remove(txtPortAdi.Text + ":" + txtTCPPORT.Text);
                 }
                 else if (Ftank != null)
                 {
@@ -261,7 +261,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // Anahtar picks which calling screen gets the last shown port preselected.
             if (Anahtar == "AdaPompa")
             {
-                FrmPompa.CbAbuPort.SelectedItem = txtPortAdi.Text + " - " + txtTCPPORT.Text;
+                FrmPompa.CbAbuPort.SelectedItem = txtPortAdi.Text + ":" + txtTCPPORT.Text;
             }
             else if (Anahtar=="TANKter")
             {

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
 
 namespace Dravidor.Otomasyon.Otomasyon
 {
@@ -16,18 +17,22 @@ namespace Dravidor.Otomasyon.Otomasyon
     /// The part of the shift screen that FrmVardiya.cs and FrmVardiya.2.cs use but neither holds:
     /// the fields (under the names of the obfuscated build those two come from), the
     /// constructors, the screen's layout and the loading of the shift list and of the focused
-    /// shift. treeListVardiya1 is the open screen's shift tree, which FrmVardiyaSec reads.
+    /// shift. treeListVardiya1 is the shift tree of the screen the main form opened, which
+    /// FrmVardiyaSec reads.
     /// </summary>
     public partial class FrmVardiya
     {
         /// <summary>VardiyaHID of the focused shift.</summary>
         public static string vHID;
-        /// <summary>The shift tree of the screen opened last.</summary>
+        /// <summary>The shift tree of the screen the main form opened last.</summary>
         public static TreeList treeListVardiya1;
         /// <summary>Personnel chosen in the delivery grid.</summary>
         public string pID = "";
         private string PersonelAdi = "";
-        private List<UcTank> Tanklar;
+        // The main form's tank tiles (List<UcTank>). UcTank is a WPF control: a member typed with it
+        // keeps this screen from loading where WPF is missing (Mono), so the list is taken as an
+        // object and its tiles are reached late-bound.
+        private dynamic Tanklar;
         private List<Islem> Islist;
 
         private System.ComponentModel.IContainer edb;
@@ -40,8 +45,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         private DataTable ece;
         private RaporVardiya ecl = new RaporVardiya();
         private RaporVardiya ecm = new RaporVardiya();
-        private RaporVardiya ecn = new RaporVardiya();
-        private RaporVardiya eco = new RaporVardiya();
+        private RaporVardiyaEndeks ecn = new RaporVardiyaEndeks();
+        private RaporVardiyaEndeks eco = new RaporVardiyaEndeks();
         private string ect = "";
         private string ecu = "";
         private string ecv = "";
@@ -71,6 +76,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         private GridView ejk;
         private LabelControl ejl;
         private DevExpress.XtraPrinting.Control.PrintControl ejy;
+        private FlowLayoutPanel pnlButonlar;
 
         public FrmVardiya()
         {
@@ -78,11 +84,12 @@ namespace Dravidor.Otomasyon.Otomasyon
             LoadTreeList();
         }
 
-        public FrmVardiya(List<UcTank> tankList, List<Islem> isList)
+        public FrmVardiya(object tankList, List<Islem> isList)
         {
             Tanklar = tankList;
             Islist = isList;
             InitializeComponent();
+            treeListVardiya1 = this.treeListVardiya;
             LoadTreeList();
         }
 
@@ -92,44 +99,138 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.treeListVardiya = new TreeList();
             this.grdTeslimat = new GridControl();
             this.ViewTeslimat = new GridView();
-            this.eia = new GridControl();
-            this.eif = new GridControl();
-            this.eik = new GridControl();
-            this.eip = new GridControl();
-            this.eiu = new GridControl();
+            this.eia = Izgara();
+            this.eif = Izgara();
+            this.eik = Izgara();
+            this.eip = Izgara();
+            this.eiu = Izgara();
             this.eix = new XtraTabControl();
             this.ejh = new SimpleButton();
-            this.eiz = new ChartControl();
-            this.eja = new ChartControl();
-            this.ejb = new ChartControl();
-            this.ejd = new ChartControl();
-            this.eje = new ChartControl();
-            this.ejf = new ChartControl();
-            this.eji = new ChartControl();
+            this.eiz = Grafik("Satış Miktarı (lt)", 1);
+            this.eja = Grafik("Satış Tutarı", 1);
+            this.ejb = Grafik("Satış Sayısı", 1);
+            this.ejd = Grafik("Satış Miktarı (lt)", 1);
+            this.eje = Grafik("Satış Tutarı", 1);
+            this.ejf = Grafik("Satış Sayısı", 1);
+            this.eji = Grafik("Genel Performans", 3);
             this.ejj = new GridControl();
             this.ejk = new GridView();
             this.ejl = new LabelControl();
             this.ejy = new DevExpress.XtraPrinting.Control.PrintControl();
+            this.pnlButonlar = new FlowLayoutPanel();
 
             this.SuspendLayout();
-            this.grdTeslimat.MainView = this.ViewTeslimat;
-            this.ejj.MainView = this.ejk;
+            // The shift tree's columns follow the properties of the Vardiya rows it lists
+            // (VardiyaHList), so column 2 is the name, 5 the movement code, 6 the opening date
+            // and 11 the movement ID; only the name, code, date and state are shown.
+            string[] alanlar = { "VardiyaID", "VardiyaKodu", "VardiyaAdi", "VardiyaSiraNo", "VardiyaDurumu", "VardiyaHKodu", "VardiyaHTarih", "BaslangicSaati", "BitisSaati", "VardiyaSorumlusu", "SorumluAdi", "VardiyaHID", "VardiyaDurum" };
+            foreach (string alan in alanlar)
+            {
+                TreeListColumn kolon = new TreeListColumn();
+                kolon.FieldName = alan;
+                kolon.Caption = alan;
+                kolon.Visible = alan == "VardiyaAdi" || alan == "VardiyaHKodu" || alan == "VardiyaHTarih" || alan == "VardiyaDurum";
+                this.treeListVardiya.Columns.AddRange(new TreeListColumn[] { kolon });
+            }
             this.treeListVardiya.Dock = DockStyle.Left;
-            this.treeListVardiya.Width = 300;
+            this.treeListVardiya.Width = 330;
             this.treeListVardiya.FocusedNodeChanged += this.treeListVardiya_FocusedNodeChanged;
+
+            this.pnlButonlar.Dock = DockStyle.Top;
+            this.pnlButonlar.Height = 36;
+            this.pnlButonlar.Controls.Add(Buton("Vardiya Kapat", this.BtnKapat_Click));
+            this.pnlButonlar.Controls.Add(Buton("Vardiya Raporu", this.btnRapor_Click_1));
+            this.pnlButonlar.Controls.Add(Buton("Endeks Raporu", this.btnRaporEnd_Click));
+            this.pnlButonlar.Controls.Add(Buton("Cari Hareket", this.BtnCariHareket_Click));
+            this.pnlButonlar.Controls.Add(Buton("Cari Ödeme", this.BtnCariOde_Click));
+            this.pnlButonlar.Controls.Add(Buton("Veresiye Fiş", this.btnTransaction_Click));
+            this.pnlButonlar.Controls.Add(Buton("Fiş Sil", this.btnKasaEkstreSil_Click));
+            this.pnlButonlar.Controls.Add(Buton("Çıkış", this.BtnCikis_Click));
+
+            // The charts' page: the performance charts of the focused shift and the report
+            // button that copies them into RaporGrafik.
+            FlowLayoutPanel grafikler = new FlowLayoutPanel();
+            grafikler.Dock = DockStyle.Fill;
+            grafikler.AutoScroll = true;
+            this.ejl.Dock = DockStyle.Top;
+            this.ejh.Text = "Grafik Raporu";
+            this.ejh.Width = 120;
+            this.ejh.Click += this.BtnRapor_Click;
+            this.ejj.MainView = this.ejk;
+            this.ejj.Visible = false;
+            grafikler.Controls.AddRange(new Control[] { this.ejh, this.eji, this.ejb, this.eja, this.eiz, this.ejf, this.eje, this.ejd, this.ejj });
+            XtraTabPage sayfaGrafik = Sayfa("Grafikler", grafikler);
+            sayfaGrafik.Controls.Add(this.ejl);
+
+            this.grdTeslimat.MainView = this.ViewTeslimat;
             this.grdTeslimat.Dock = DockStyle.Fill;
             this.grdTeslimat.Paint += this.grdTeslimat_Paint;
             this.ViewTeslimat.RowClick += this.ViewTeslimat_RowClick;
-            this.eix.SelectedPageChanged += this.TabKontrol_SelectedPageChanged;
-            this.ejl.Dock = DockStyle.Top;
-            this.Controls.Add(this.grdTeslimat);
-            this.Controls.Add(this.ejl);
-            this.Controls.Add(this.treeListVardiya);
-            this.Name = "FrmVardiya";
-            this.Size = new System.Drawing.Size(1000, 600);
-            this.ResumeLayout(false);
 
-            treeListVardiya1 = this.treeListVardiya;
+            this.ejy.Dock = DockStyle.Fill;
+            this.eix.Dock = DockStyle.Fill;
+            this.eix.TabPages.AddRange(new XtraTabPage[] {
+                sayfaGrafik,
+                Sayfa("Teslimat", this.grdTeslimat),
+                Sayfa("Vardiya Özeti", this.eia, this.BtnIlkVardiyaOzetYazdir_Click),
+                Sayfa("Personel Özeti", this.eif, this.BtnIkinciVardiyaOzetYazdir_Click),
+                Sayfa("Sayaçlar", this.eik, this.BtnVardiyaSayacYazdir_Click),
+                Sayfa("Veresiye Fişleri", this.eip, this.BtnFisturCikislariYazdir_Click),
+                Sayfa("Pompa Nozul Satışları", this.eiu, this.BtnPompaNozulSatislarYazdir_Click),
+                Sayfa("Rapor", this.ejy) });
+            this.eix.SelectedPageChanged += this.TabKontrol_SelectedPageChanged;
+
+            this.Controls.Add(this.eix);
+            this.Controls.Add(this.treeListVardiya);
+            this.Controls.Add(this.pnlButonlar);
+            this.Name = "FrmVardiya";
+            this.Size = new System.Drawing.Size(1100, 620);
+            this.ResumeLayout(false);
+        }
+
+        private static SimpleButton Buton(string metin, EventHandler tikla)
+        {
+            SimpleButton buton = new SimpleButton();
+            buton.Text = metin;
+            buton.Width = 110;
+            buton.Click += tikla;
+            return buton;
+        }
+
+        private static GridControl Izgara()
+        {
+            GridControl izgara = new GridControl();
+            izgara.MainView = new GridView();
+            izgara.Dock = DockStyle.Fill;
+            return izgara;
+        }
+
+        private static ChartControl Grafik(string baslik, int seriSayisi)
+        {
+            ChartControl grafik = new ChartControl();
+            ChartTitle title = new ChartTitle();
+            title.Text = baslik;
+            grafik.Titles.Add(title);
+            for (int i = 0; i < seriSayisi; i++)
+            {
+                grafik.Series.Add(new Series());
+            }
+            grafik.Size = new System.Drawing.Size(360, 200);
+            return grafik;
+        }
+
+        private static XtraTabPage Sayfa(string baslik, Control icerik, EventHandler yazdir = null)
+        {
+            XtraTabPage sayfa = new XtraTabPage();
+            sayfa.Text = baslik;
+            sayfa.Controls.Add(icerik);
+            if (yazdir != null)
+            {
+                SimpleButton buton = Buton("Yazdır", yazdir);
+                buton.Dock = DockStyle.Top;
+                sayfa.Controls.Add(buton);
+            }
+            return sayfa;
         }
 
         /// <summary>Loads the newest shift movements into the tree.</summary>
@@ -143,8 +244,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// Takes the focused shift (its VardiyaHID is column 11) and loads its personnel sales into
-        /// the delivery grid and its figures into the charts.
+        /// Takes the focused shift (its VardiyaHID is column 11) and loads its deliveries, its
+        /// summaries and its figures into the charts.
         /// </summary>
         private void LoadVardiya()
         {
@@ -156,8 +257,30 @@ namespace Dravidor.Otomasyon.Otomasyon
             ect = this.treeListVardiya.FocusedNode.GetValue(5).ToString();
             ecu = this.treeListVardiya.FocusedNode.GetValue(2).ToString();
             ecv = this.treeListVardiya.FocusedNode.GetValue(6).ToString();
-            ece = eca.VPersonelListesi(new Guid(vHID));
+            // The delivery grid: the shift's staff with their pump sales (a row picks the staff
+            // member for the account and credit-slip buttons), then the shift's credit slips (a row
+            // picks the slip the delete button removes); column 0 is the staff or the slip ID.
+            ece = new DataTable();
+            ece.Columns.Add("ID");
+            ece.Columns.Add("Personel");
+            ece.Columns.Add("PersonelID");
+            ece.Columns.Add("Aciklama");
+            ece.Columns.Add("Tutar");
+            foreach (DataRow dr in eca.VPersonelListesi(new Guid(vHID)).Rows)
+            {
+                ece.Rows.Add(dr[0], dr[1], dr[0], "Pompa Satışları", dr[2]);
+            }
+            DataTable fisler = ecf.VeresiyeListesi(new Guid(vHID));
+            foreach (DataRow dr in fisler.Rows)
+            {
+                ece.Rows.Add(dr["VeresiyeID"], "", "", "Veresiye " + dr["CariAdi"] + " " + dr["Plaka"], dr["Tutar"]);
+            }
             grdTeslimat.DataSource = ece;
+            eia.DataSource = ebz.VardiyaStokDurumu(vHID);
+            eif.DataSource = ebz.VardiyaPersonelSatisLari(vHID);
+            eik.DataSource = eca.TabancaEndeksRaporu(vHID);
+            eip.DataSource = fisler;
+            eiu.DataSource = eca.PompaEndeksler(vHID);
             Veri_Yenile();
             Veri_Donustur();
         }

@@ -68,7 +68,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 // The item text must follow exactly the format produced by VardiyaBul. Otherwise
                 // assigning SelectedItem from its result will not match any item.
-                cmbVardiyaSec.Properties.Items.Add((drVardiya["VardiyaKodu"].ToString()) + " - " + (drVardiya["VardiyaAdý"]).ToString());
+                cmbVardiyaSec.Properties.Items.Add((drVardiya["VardiyaKodu"].ToString()) + " - " + (drVardiya["VardiyaAdi"]).ToString());
             }
             lblVardiyaKodu.Text = vardiya.ReturnAcikVardiyaKod();
             string sonraki;
@@ -94,7 +94,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 if (drvardiya["VardiyaKodu"].ToString() == kod)
                 {
-                    return drvardiya["VardiyaKodu"].ToString() + " - " + (drvardiya["VardiyaAdý"]).ToString();
+                    return drvardiya["VardiyaKodu"].ToString() + " - " + (drvardiya["VardiyaAdi"]).ToString();
                 }
 
             }
@@ -226,25 +226,27 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
 
                     // The shift ID and code are read from vardiya after VardiyaOlustur, so the
-                    // exports follow whatever values that call left on the object. A non-numeric
-                    // VardiyaHID makes Convert.ToInt32 throw, and the surrounding catch then
-                    // silently skips all four exports.
-                    grid.DataSource = dbc.SelectSQLCalistir(IslemQrCode.PompaTest(IslemTablo.VardiyaSatisTablo, Convert.ToInt32(vardiya.VardiyaHID), VeriTabaniOzellikleri.VardiyaTarih));
+                    // exports follow whatever values that call left on the object.
+                    grid.DataSource = dbc.SelectSQLCalistir(IslemQrCode.PompaTest(IslemTablo.VardiyaSatisTablo, vardiya.VardiyaHID, VeriTabaniOzellikleri.VardiyaTarih));
                     // File names hold the short date from the current culture. Every file in this
                     // method shares that date and VardiyaHKodu, so running it twice on the same
                     // day for the same code overwrites the earlier files.
                     view.ExportToXlsx(@"D:\VardiyaKayitlarý\PompaTesti_" + (DateTime.Now).ToShortDateString() + "_" + vardiya.VardiyaHKodu + "_.xlsx");
                     System.Threading.Thread.Sleep(100);
 
-                    grid.DataSource = dbc.SelectSQLCalistir(IslemQrCode.PompaToplamTablo(IslemTablo.VardiyaSatisTablo, Convert.ToInt32(vardiya.VardiyaHID), VeriTabaniOzellikleri.VardiyaTarih));
+                    // A view makes its columns from the first list only, so they are made again for each next list.
+                    view.Columns.Clear();
+                    grid.DataSource = dbc.SelectSQLCalistir(IslemQrCode.PompaToplamTablo(IslemTablo.VardiyaSatisTablo, vardiya.VardiyaHID, VeriTabaniOzellikleri.VardiyaTarih));
                     view.ExportToXlsx(@"D:\VardiyaKayitlarý\PompaTesti_" + (DateTime.Now).ToShortDateString() + "_" + vardiya.VardiyaHKodu + "_TOP_.xlsx");
                     System.Threading.Thread.Sleep(100);
 
-                    grid.DataSource = dbc.SelectSQLCalistir(IslemQrCode.SatisTurleri(IslemTablo.VardiyaSatisTablo, Convert.ToInt32(vardiya.VardiyaHID), VeriTabaniOzellikleri.VardiyaTarih));
+                    view.Columns.Clear();
+                    grid.DataSource = dbc.SelectSQLCalistir(IslemQrCode.SatisTurleri(IslemTablo.VardiyaSatisTablo, vardiya.VardiyaHID, VeriTabaniOzellikleri.VardiyaTarih));
                     view.ExportToXlsx(@"D:\VardiyaKayitlarý\SatisTurleri_" + (DateTime.Now).ToShortDateString() + "_" + vardiya.VardiyaHKodu + "_.xlsx");
                     System.Threading.Thread.Sleep(100);
 
-                    grid.DataSource = dbc.SelectSQLCalistir(IslemQrCode.MalzemeTesti(IslemTablo.VardiyaMalzemeTablo, Convert.ToInt32(vardiya.VardiyaHID), VeriTabaniOzellikleri.VardiyaTarih));
+                    view.Columns.Clear();
+                    grid.DataSource = dbc.SelectSQLCalistir(IslemQrCode.MalzemeTesti(IslemTablo.VardiyaMalzemeTablo, vardiya.VardiyaHID, VeriTabaniOzellikleri.VardiyaTarih));
                     view.ExportToXlsx(@"D:\VardiyaKayitlarý\MalzemeSatislari_" + (DateTime.Now).ToShortDateString() + "_" + vardiya.VardiyaHKodu + "_.xlsx");
 
                 }
@@ -346,6 +348,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                 System.Net.Mail.MailMessage mail;
                 mail = new System.Net.Mail.MailMessage();
                 System.Net.Mail.SmtpClient SmtpServer;
+                // The server (host, port, TLS) is the one the mailSettings of the program's
+                // .config file name; the parameterless constructor reads them.
                 SmtpServer = new System.Net.Mail.SmtpClient();
                 using (mail)
                 {
@@ -366,11 +370,6 @@ namespace Dravidor.Otomasyon.Otomasyon
                         mail.IsBodyHtml = true;
                         mail.Attachments.Add(attachment);
                         mail.Body = "Vardiya Raporu";
-                        // These settings are for submission on port 587 with TLS started on that
-                        // same connection.
-                        SmtpServer.EnableSsl = true;
-                        SmtpServer.Port = 587;
-                        SmtpServer.Host = "smtp.gmail.com";
                         SmtpServer.Send(mail);
                         mail.Dispose();
 

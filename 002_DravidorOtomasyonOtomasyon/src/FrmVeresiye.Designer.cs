@@ -166,6 +166,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnYeni.LookAndFeel.SkinName = "Sharp";
             this.BtnYeni.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnYeni.Name = "BtnYeni";
+            this.BtnYeni.Click += new System.EventHandler(this.btnKaydet_Click);
             // 
             // labelControl1
             // 
@@ -180,6 +181,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.CbMusteri.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.CbMusteri.Properties.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style3D;
+            this.CbMusteri.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.cariSecim_ButtonPressed);
             this.CbMusteri.SelectedIndexChanged += new System.EventHandler(this.CbMusteri_SelectedIndexChanged);
             // 
             // BtnIptal
@@ -277,6 +279,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvVeresiye_CellValueChanged);
             // 
             // DGWAra
             // 
@@ -1696,7 +1699,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         #endregion
         private DevExpress.XtraEditors.SimpleButton BtnYeni;
         private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.ComboBoxEdit CbMusteri;
+        public DevExpress.XtraEditors.ComboBoxEdit CbMusteri;
         private DevExpress.XtraEditors.SimpleButton BtnIptal;
         private DevExpress.XtraEditors.SimpleButton BtnBul;
         private DevExpress.XtraEditors.DateEdit DtTarih;

@@ -202,6 +202,24 @@ public partial class FrmVeresiye:UserControl
 		veresiyeListesi = new List<Veresiye>();
 		InitializeComponent();
 		PersonelID = vrd.pID;
+		// The slip controls this file names are the designer's (their names differ between the
+		// builds); the slip ID label, empty for a new slip, is not on the designer's screen.
+		dgvVeresiye = dataGridView1;
+		dtBelgeTarih = DtTarih;
+		dtTarih = DtTarih;
+		txtBelgeNo = TxtBelgeNo;
+		lblTutar = label5;
+		lblVeresiyeID = new LabelControl();
+		yakitTablosu = servisler.YakitFillCombo();
+		cariTablosu = cari.CariData();
+		foreach (DataRow row in cariTablosu.Rows)
+		{
+			CbMusteri.Properties.Items.Add(row.ItemArray[2].ToString());
+		}
+		foreach (DataRow row in yakitTablosu.Rows)
+		{
+			((DataGridViewComboBoxColumn)dgvVeresiye.Columns[0]).Items.Add(row.ItemArray[1].ToString());
+		}
 	}
 	void FrmVeresiye_Load(object sender, EventArgs e)
 	{
@@ -285,6 +303,7 @@ public partial class FrmVeresiye:UserControl
 				// Formatting to a short date and parsing it back drops the time part, so the value
 				// date is today at midnight.
 				cariHar.ValorTarihi = Convert.ToDateTime(DateTime.Now.ToShortDateString());
+				cariHar.DegistirilmeTarihi = DateTime.Now;
 				if (!string.IsNullOrEmpty(PersonelID))
 				{
 					cariHar.PersonelID = new Guid(PersonelID);

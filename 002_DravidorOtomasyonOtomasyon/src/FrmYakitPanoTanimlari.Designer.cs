@@ -67,14 +67,13 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.DtPanoAyarlari = this.DBLocal.GetDataTable("\r\nSELECT TOP 1 Id, \r\n       Adres, \r\n       PortNo, \r\n       PortAdi, \r\n       GondermeSuresi, \r\n       AlmaSuresi, \r\n       YakitTipi, \r\n       Hiz\r\n  FROM tbl_tSYSPanoAyarloari");
 			if (this.DtPanoAyarlari.Rows.Count > 0)
 			{
-				this.txtAdres.Text = this.DtPanoAyarlari.Rows[0]["Id"].ToString();
-				this.txtPortNo.Text = this.DtPanoAyarlari.Rows[0]["Adres"].ToString();
-				this.txtPortAdi.Text = this.DtPanoAyarlari.Rows[0]["PortNo"].ToString();
-				this.txtGondermeSuresi.Text = this.DtPanoAyarlari.Rows[0]["PortAdi"].ToString();
-				this.txtAlmaSuresi.Text = this.DtPanoAyarlari.Rows[0]["GondermeSuresi"].ToString();
-				this.txtYakitTipi.Text = this.DtPanoAyarlari.Rows[0]["AlmaSuresi"].ToString();
-				this.cmbHiz.Text = this.DtPanoAyarlari.Rows[0]["YakitTipi"].ToString();
-				this.cmbAktif.Text = this.DtPanoAyarlari.Rows[0]["Hiz"].ToString();
+				this.txtAdres.Text = this.DtPanoAyarlari.Rows[0]["Adres"].ToString();
+				this.txtPortNo.Text = this.DtPanoAyarlari.Rows[0]["PortNo"].ToString();
+				this.txtPortAdi.Text = this.DtPanoAyarlari.Rows[0]["PortAdi"].ToString();
+				this.txtGondermeSuresi.Text = this.DtPanoAyarlari.Rows[0]["GondermeSuresi"].ToString();
+				this.txtAlmaSuresi.Text = this.DtPanoAyarlari.Rows[0]["AlmaSuresi"].ToString();
+				this.txtYakitTipi.Text = this.DtPanoAyarlari.Rows[0]["YakitTipi"].ToString();
+				this.cmbHiz.Text = this.DtPanoAyarlari.Rows[0]["Hiz"].ToString();
 			}
 		}
 		private void btnKaydet_Click(object c, System.EventArgs e)

@@ -187,7 +187,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         }
         /// <summary>
-        /// Returns false when c itself is an empty TextEdit or a ComboBoxEdit with no selection.
+        /// Returns false when c, or any control on it, is an empty TextEdit or a ComboBoxEdit with no selection.
         /// </summary>
         public static bool Kontrol(Control c)
         {
@@ -205,7 +205,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
                 foreach (Control control in c.Controls)
                 {
-                    Kontrol(control);
+                    if (!Kontrol(control)) return false;
                 }
                 return true;
 

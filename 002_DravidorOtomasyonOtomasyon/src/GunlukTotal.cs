@@ -92,10 +92,6 @@ namespace Dravidor.Otomasyon.Otomasyon
 
 
 
-                                if (item.Arabirim.HaberlesmeDurum == 1 && item.Arabirim is Beko)
-                                {
-                                    item.TotalSorgula();
-                                }
 
 
 

@@ -5,10 +5,11 @@ using System.Data;
 namespace Dravidor.Otomasyon.Otomasyon
 {
     /// <summary>
-    /// Level-to-volume conversion of a tank probe through its calibration table
-    /// (KalibrasyonTablosu: Yukseklik level, Litre volume, per PropID and PropAdres). Between two
-    /// rows the volume is interpolated linearly; below the first and above the last row the
-    /// nearest row's volume is used.
+    /// Level-to-volume conversion of a tank probe. While the probe's calibration table is active
+    /// (KalibrasyonTablosu rows of its address with Aktif=1) the volume is interpolated linearly
+    /// between two rows, and below the first and above the last row the nearest row's volume is
+    /// used; otherwise the volume is calculated from the tank's capacity and height (the automatic
+    /// calibration of PetrolTank, which gives it as text, as the probes' Convert.ToDecimal calls take it).
     /// </summary>
     public class Kalibrasyon
     {
@@ -30,11 +31,10 @@ namespace Dravidor.Otomasyon.Otomasyon
             return sayi == null || sayi == DBNull.Value ? 0 : Convert.ToInt32(sayi);
         }
 
-        /// <summary>Volume from every table row stored for the probe id.</summary>
-        public decimal OtomatikKalibrasyon(string propID, decimal seviye)
+        /// <summary>Volume calculated from the capacity and height of the tank at the probe's address.</summary>
+        public string OtomatikKalibrasyon(string propID, decimal seviye)
         {
-            return Hesapla(ParametreliSql.Sorgu("SELECT Yukseklik, Litre FROM KalibrasyonTablosu WHERE PropID = @PropID ORDER BY Yukseklik",
-                ParametreliSql.Parametre("@PropID", propID)), seviye);
+            return new Servis.PetrolTank().OtomatikKalibrasyon(propID, seviye);
         }
 
         /// <summary>Volume from the active table rows of the probe address.</summary>

@@ -7,8 +7,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 {
     /// <summary>
     /// A tank probe on the MG2011-2 bus (bes.cs Writer/Reader): the reply parsed by bes.Reader is written onto it.
-    /// Levels are turned into volumes through the probe's calibration table, as the other probe
-    /// classes do, and TankHareketKaydet books a reading with the TankHareketKaydet procedure.
+    /// Levels are turned into volumes through Kalibrasyon, as the other probe classes do, and
+    /// TankHareketKaydet books a reading with the TankHareketKaydet procedure.
     /// </summary>
     public class Prop
     {
@@ -16,10 +16,12 @@ namespace Dravidor.Otomasyon.Otomasyon
         private DataBaseConnection myCon;
         private decimal yakitSeviyesi;
         private decimal suSeviyesi;
+        // List<UcTank>, kept as object: a field typed with the WPF tile would keep this class from loading where
+        // WPF is missing (Mono), and bes.Reader's parsing onto it needs no tile.
+        private object tankEkranListesi;
 
         public Prop()
         {
-            T_EkranList = new List<UcTank>();
         }
 
         public Prop(List<UcTank> tListesi)
@@ -27,7 +29,11 @@ namespace Dravidor.Otomasyon.Otomasyon
             T_EkranList = tListesi;
         }
 
-        public List<UcTank> T_EkranList { get; set; }
+        public List<UcTank> T_EkranList
+        {
+            get { return (List<UcTank>)tankEkranListesi; }
+            set { tankEkranListesi = value; }
+        }
         public byte yakitKod { get; set; }
         /// <summary>Probe address, as UcTank.PropAdres.</summary>
         public string PropID { get; set; }
@@ -52,7 +58,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             set
             {
                 yakitSeviyesi = value;
-                YakitMiktar = kb.AktiflikKontrol(PropID) == 0 ? kb.OtomatikKalibrasyon(PropID, value) : kb.ondalikHesaplama(value, PropID);
+                YakitMiktar = kb.AktiflikKontrol(PropID) == 0 ? Convert.ToDecimal(kb.OtomatikKalibrasyon(PropID, value)) : kb.ondalikHesaplama(value, PropID);
             }
         }
 
@@ -62,7 +68,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             set
             {
                 suSeviyesi = value;
-                SuMiktar = kb.OtomatikKalibrasyon(PropID, value);
+                SuMiktar = Convert.ToDecimal(kb.OtomatikKalibrasyon(PropID, value));
             }
         }
 
@@ -85,6 +91,24 @@ namespace Dravidor.Otomasyon.Otomasyon
                 prm[10] = myCon.CreateParameter("@tarih", System.Data.SqlDbType.DateTime, DateTime.Now);
                 myCon.ExecuteStoredPrecodure("TankHareketKaydet", prm);
             }
+        }
+
+        /// <summary>
+        /// The MG2011-2 probes, as the other probe classes list theirs (frmOtomasyon.ProbBul reads them): one per
+        /// tank whose Protokol is MG2011-2, its address (Tank.Adres) as PropID, sharing this probe's tank screens.
+        /// </summary>
+        public List<Prop> PropListesi()
+        {
+            List<Prop> liste = new List<Prop>();
+            foreach (System.Data.DataRow row in new DataBaseConnection().MyReader("Select Adres,YakitKodu,Ofset from Tank where Protokol='MG2011-2'").Rows)
+            {
+                Prop prop = new Prop(T_EkranList);
+                prop.PropID = row["Adres"].ToString();
+                prop.yakitKod = row["YakitKodu"] == DBNull.Value ? (byte)0 : (byte)row["YakitKodu"];
+                prop.ProbOfset = row["Ofset"] == DBNull.Value ? 0 : (decimal)row["Ofset"];
+                liste.Add(prop);
+            }
+            return liste;
         }
 
         /// <summary>The tank screen of this probe; null when none has its address.</summary>

@@ -2,7 +2,7 @@ namespace Dravidor.Otomasyon.Otomasyon {
     /// <summary>
     ///   The message texts of the pump definition screen (FrmAdaPompaList), read by name from the
     ///   project's Res resources like Properties.Resources reads its entries. Its .resx is not in
-    ///   the repository, so every text comes back empty (see BlankImageResourceManager).
+    ///   the repository; resx/Dravidor.Otomasyon.Otomasyon.Res.resx holds them.
     /// </summary>
     internal static class Res {
         

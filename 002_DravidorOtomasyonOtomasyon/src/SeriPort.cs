@@ -51,8 +51,10 @@ namespace Dravidor.Otomasyon.Otomasyon
         public override byte[] Read(byte[] bufferr, int offset, int length)
         {
            // Returns the same array that was passed in; the count of bytes actually read is
-           // discarded, so unfilled positions keep their old values.
+           // discarded, so unfilled positions keep their old values. Nothing is asked of the port
+           // for no bytes: Mono's SerialPort.Read waits for a byte even then.
            byte[] returnByteCount = bufferr;
+            if (length <= 0) return bufferr;
             Port.Read(bufferr, offset, length);
             return returnByteCount;
         }

@@ -93,14 +93,13 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                 // The whole part and the fraction are written as BCD. Example: "12.5" gives litre
                 // "000012" and kurus "50", which become the bytes 00 00 12 50.
-                string litre = "0" + PresetValue.Substring(0, PresetValue.IndexOf("."));
+                string litre = "000000" + PresetValue.Substring(0, PresetValue.IndexOf("."));
                
 
                 string kurus = PresetValue.Substring(PresetValue.IndexOf(".") + 1) + "0";
                
 
-                    // Keeping only the last 6 digits drops any higher digits. Fewer than 5 whole
-                    // digits leaves the string too short, and Substring throws.
+                    // Keeping only the last 6 digits drops any higher digits.
                     litre = litre.Substring(litre.Length - 6, 6);
                     kurus = kurus.Substring(0, 2);
 

@@ -21,11 +21,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                 int tmpLitre = tabanca.Fiyat;
                 string str = tmpLitre.ToString();
                 // The price is padded on the left to 6 digits and packed as 3 BCD bytes. Example:
-                // 12345 becomes "012345", which gives 01 23 45. A price shorter than 3 digits
-                // throws when the digits are read.
+                // 12345 becomes "012345", which gives 01 23 45; 4257 becomes "004257". A price
+                // shorter than 3 digits throws when the digits are read.
                 if (str.Length == 3) str = "0" + str;
-                else if (str.Length == 4) str = "0" + str;
-                else if (str.Length == 5) str = "0" + str;
+                if (str.Length == 4) str = "0" + str;
+                if (str.Length == 5) str = "0" + str;
 
                 int rakam1, rakam2, rakam3, rakam4, rakam5, rakam6;
                 rakam1 = Convert.ToInt16(str.Substring(0, 1));

@@ -54,8 +54,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                 TabancaNo = HexToInt32(value[4]);
                 // Each byte is written as its decimal value and the digits are joined; bytes 6..9
                 // = 1,25,0,5 give "1250.5". A byte over 9 yields extra digits, shifting the value.
-                ToplamTutar = Convert.ToDecimal(HexToString(GelenMesaj[6]) + HexToString(GelenMesaj[7]) + HexToString(GelenMesaj[8]) + '.' + HexToString(GelenMesaj[9]));
-                ToplamLitre = Convert.ToDecimal(HexToString(GelenMesaj[10]) + HexToString(GelenMesaj[11]) + HexToString(GelenMesaj[12]) + '.' + HexToString(GelenMesaj[13]));
+                ToplamTutar = Convert.ToDecimal(HexToString(GelenMesaj[6]) + HexToString(GelenMesaj[7]) + HexToString(GelenMesaj[8]) + '.' + HexToString(GelenMesaj[9]), System.Globalization.CultureInfo.InvariantCulture);
+                ToplamLitre = Convert.ToDecimal(HexToString(GelenMesaj[10]) + HexToString(GelenMesaj[11]) + HexToString(GelenMesaj[12]) + '.' + HexToString(GelenMesaj[13]), System.Globalization.CultureInfo.InvariantCulture);
                 // Unit price digits are joined into an integer, so leading zeros vanish and the
                 // digit count picks where the point goes.
                 Int32 dText = Convert.ToInt32(HexToString(GelenMesaj[14]) + HexToString(GelenMesaj[15]) + HexToString(GelenMesaj[16]));
@@ -68,12 +68,12 @@ namespace Dravidor.Otomasyon.Otomasyon
                         break;
                     case 1:
                         // Four digits, e.g. 1234, become 1.234.
-                        BirimFiyat = Convert.ToDecimal(dText.ToString().Substring(0, 1) + '.' + dText.ToString().Substring(1, 1) + dText.ToString().Substring(2, 1) + dText.ToString().Substring(3, 1));
+                        BirimFiyat = Convert.ToDecimal(dText.ToString().Substring(0, 1) + '.' + dText.ToString().Substring(1, 1) + dText.ToString().Substring(2, 1) + dText.ToString().Substring(3, 1), System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case 2:
                         // Five digits, e.g. 12345, become 12.345; any other length leaves
                         // BirimFiyat unchanged.
-                        BirimFiyat = Convert.ToDecimal(dText.ToString().Substring(0, 1) + dText.ToString().Substring(1, 1) + '.' + dText.ToString().Substring(2, 1) + dText.ToString().Substring(3, 1) + dText.ToString().Substring(4, 1));
+                        BirimFiyat = Convert.ToDecimal(dText.ToString().Substring(0, 1) + dText.ToString().Substring(1, 1) + '.' + dText.ToString().Substring(2, 1) + dText.ToString().Substring(3, 1) + dText.ToString().Substring(4, 1), System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     default:
                         break;

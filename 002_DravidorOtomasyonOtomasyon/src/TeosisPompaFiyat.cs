@@ -28,9 +28,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             foreach (Tabanca tabanca in pompa.TabancaListesi)
             {
                 int iFiyat = tabanca.Fiyat;
-                // Fiyat must have at least four decimal digits, or Substring throws; only the
-                // first four are sent, two per byte as BCD. Example: 12345 gives 0x12, 0x34.
-                string fiyat = iFiyat.ToString();
+                // Fiyat is padded on the left to six digits and sent two per byte as BCD, as
+                // TeosisFiyatGuncelle sends it. Example: 42579 gives 0x04, 0x25, 0x79.
+                string fiyat = iFiyat.ToString().PadLeft(6, '0');
                 int b10000 = System.Convert.ToInt16(fiyat.Substring(0, 1));
                 int b1000 = System.Convert.ToInt16(fiyat.Substring(1, 1));
                 int b100 = System.Convert.ToInt16(fiyat.Substring(2, 1));
@@ -39,9 +39,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // High nibble is the pump number, low nibble the nozzle number; both must be below
                 // 16 to keep apart.
                 Temp.Add((byte)(pompa.BeyinNo * 16 + tabanca.TabancaNo));
-                Temp.Add(0x00);
                 Temp.Add((byte)((b10000 * 16) + b1000));
                 Temp.Add((byte)((b100 * 16) + b10));
+                Temp.Add((byte)((System.Convert.ToInt16(fiyat.Substring(4, 1)) * 16) + System.Convert.ToInt16(fiyat.Substring(5, 1))));
             }
 
             Mesaj = new List<byte>();

@@ -151,7 +151,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             int buffLenght = SeriPort.BytesToRead;
             byte[] SeriCevap = new byte[buffLenght];
-            SeriPort.Read(SeriCevap, 0, buffLenght);
+            if (buffLenght > 0) SeriPort.Read(SeriCevap, 0, buffLenght);
 
             try
             {
@@ -166,9 +166,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                     {
                         string hex = Encoding.ASCII.GetString(new byte[] { SeriCevap[3] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[4] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[5] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[6] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[7] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[8] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[9] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[10] }).ToString();
                         // The eight hex characters become a decimal card number, e.g. "0000A1B2"
-                        // gives "41394"; values above 7FFFFFFF overflow int, the catch swallows it
-                        // and Card_No keeps its old value.
-                        int i = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
+                        // gives "41394".
+                        long i = long.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                         Card_No = i.ToString();
 
 
@@ -346,7 +345,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             int buffLenght = SeriPort.BytesToRead;
             byte[] SeriCevap = new byte[buffLenght];
-            SeriPort.Read(SeriCevap, 0, buffLenght);
+            if (buffLenght > 0) SeriPort.Read(SeriCevap, 0, buffLenght);
 
             try
             {

@@ -75,7 +75,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             set
             {
                 pompa = value;
-                System.Windows.Forms.Control[] _Satis = this.Pompa.Controls.Find("LblToplamTutar", true);
+                System.Windows.Forms.Control[] _Satis = this.Pompa.Controls.Find("lblToplamTutuar", true);
                 LblToplamTutar = (Label)_Satis[0];
 
                 System.Windows.Forms.Control[] _Satis2 = this.Pompa.Controls.Find("LblToplamLitre", true);

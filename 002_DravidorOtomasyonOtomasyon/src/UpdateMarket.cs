@@ -144,25 +144,25 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // these ten names must exist somewhere inside the pump tile, or the [0] index
                 // throws IndexOutOfRangeException. The constructors with an empty catch swallow
                 // that exception and leave the tile unchanged.
-                Control[] Ara = Pompa.Controls.Find("LblDisLitre", true);
+                Control[] Ara = Pompa.Controls.Find("lblToplamTutuar", true);
                 LblToplamTutar = (Label)Ara[0];
-                Control[] Ara2 = Pompa.Controls.Find("LblDisLitreLt", true);
+                Control[] Ara2 = Pompa.Controls.Find("lblToplamLitre", true);
                 LblToplamLitre = (Label)Ara2[0];
-                Control[] Ara3 = Pompa.Controls.Find("LblDisLitreTl", true);
+                Control[] Ara3 = Pompa.Controls.Find("lblTL", true);
                 LblTL = (Label)Ara3[0];
-                Control[] Ara4 = Pompa.Controls.Find("LblDisLitreLtT", true);
+                Control[] Ara4 = Pompa.Controls.Find("lblLT", true);
                 LblLT = (Label)Ara4[0];
                 Control[] Ara5 = Pompa.Controls.Find("LblPlaka", true);
                 LblPlaka = (Label)Ara5[0];
-                Control[] Ara6 = Pompa.Controls.Find("LblDisNakitTL", true);
+                Control[] Ara6 = Pompa.Controls.Find("lblBirimFiyat", true);
                 LblBirimFiyat = (Label)Ara6[0];
-                Control[] Ara7 = Pompa.Controls.Find("LblDisYakitAdi", true);
+                Control[] Ara7 = Pompa.Controls.Find("lblYakitAdi", true);
                 LblYakitAdi = (Label)Ara7[0];
-                Control[] Ara8 = Pompa.Controls.Find("LblMusteriNo", true);
+                Control[] Ara8 = Pompa.Controls.Find("lblNo", true);
                 LblNo = (Label)Ara8[0];
-                Control[] Ara9 = Pompa.Controls.Find("LblMusteriNo2", true);
+                Control[] Ara9 = Pompa.Controls.Find("lblNo2", true);
                 LblNo2 = (Label)Ara9[0];
-                Control[] Ara10 = Pompa.Controls.Find("LblDisPompaciAdi", true);
+                Control[] Ara10 = Pompa.Controls.Find("lblPompaci", true);
                 LblPompaci = (Label)Ara10[0];
             }
         }

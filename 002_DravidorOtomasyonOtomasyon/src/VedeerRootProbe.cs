@@ -7,8 +7,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 {
     /// <summary>
     /// A Veeder-Root tank probe: VedeerRootWriter stores each reply (OkunanVeri) and the link state (Durum).
-    /// Levels are turned into volumes through the probe's calibration table, as the other probe
-    /// classes do, and TankHareketKaydet books a reading with the TankHareketKaydet procedure.
+    /// Levels are turned into volumes through Kalibrasyon, as the other probe classes do, and
+    /// TankHareketKaydet books a reading with the TankHareketKaydet procedure.
     /// </summary>
     public class VedeerRootProbe
     {
@@ -52,7 +52,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             set
             {
                 yakitSeviyesi = value;
-                YakitMiktar = kb.AktiflikKontrol(PropID) == 0 ? kb.OtomatikKalibrasyon(PropID, value) : kb.ondalikHesaplama(value, PropID);
+                YakitMiktar = kb.AktiflikKontrol(PropID) == 0 ? Convert.ToDecimal(kb.OtomatikKalibrasyon(PropID, value)) : kb.ondalikHesaplama(value, PropID);
             }
         }
 
@@ -62,7 +62,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             set
             {
                 suSeviyesi = value;
-                SuMiktar = kb.OtomatikKalibrasyon(PropID, value);
+                SuMiktar = Convert.ToDecimal(kb.OtomatikKalibrasyon(PropID, value));
             }
         }
 

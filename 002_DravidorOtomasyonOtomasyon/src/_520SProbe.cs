@@ -7,8 +7,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 {
     /// <summary>
     /// A 520-S tank probe: the tank screens and the EPDK and fill jobs read its values.
-    /// Levels are turned into volumes through the probe's calibration table, as the other probe
-    /// classes do, and TankHareketKaydet books a reading with the TankHareketKaydet procedure.
+    /// Levels are turned into volumes through Kalibrasyon, as the other probe classes do, and
+    /// TankHareketKaydet books a reading with the TankHareketKaydet procedure.
     /// </summary>
     public class _520SProbe
     {
@@ -52,7 +52,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             set
             {
                 yakitSeviyesi = value;
-                YakitMiktar = kb.AktiflikKontrol(PropID) == 0 ? kb.OtomatikKalibrasyon(PropID, value) : kb.ondalikHesaplama(value, PropID);
+                YakitMiktar = kb.AktiflikKontrol(PropID) == 0 ? Convert.ToDecimal(kb.OtomatikKalibrasyon(PropID, value)) : kb.ondalikHesaplama(value, PropID);
             }
         }
 
@@ -62,7 +62,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             set
             {
                 suSeviyesi = value;
-                SuMiktar = kb.OtomatikKalibrasyon(PropID, value);
+                SuMiktar = Convert.ToDecimal(kb.OtomatikKalibrasyon(PropID, value));
             }
         }
 

@@ -148,7 +148,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 return;
             try
             {
-                string str = fiyat.ToString().Substring(0, 1) + "," + fiyat.ToString().Substring(1);
+                string str = (fiyat / 1000).ToString() + "," + (fiyat % 1000).ToString("000");
 
                 for (int index1 = 0; index1 < this.IslemListesi.Count; ++index1)
                 {

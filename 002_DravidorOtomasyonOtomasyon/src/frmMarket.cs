@@ -134,8 +134,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                 panel2.Controls.Add(n);
                 // Each pump control must contain a "lblNumara" and a "lblAdress" label, otherwise
                 // the [0] index throws.
-                var l1 = n.Controls.Find("lblNumara", true);
-                var l2 = n.Controls.Find("lblAdress", true);
+                var l1 = n.Controls.Find("lblNo", true);
+                var l2 = n.Controls.Find("lblNo2", true);
 
                 string numara = string.Empty;
                 string adres = string.Empty;

@@ -78,7 +78,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // The record is re-read from the database rather than taken from the grid row.
                 // With no focused row, or no matching row, the exception is swallowed and the
                 // fields stay as they were.
-                System.Data.DataTable dt = baglanti.GetDataTable("Select * from FatMusteriTanim where Pasif=0 and FirmaID='" + gridViewMusteri.GetFocusedRowCellValue("ILAdi").ToString().Replace("'", "''") + "' and MusteriID='" + gridViewMusteri.GetFocusedRowCellValue("MusteriId").ToString().Replace("'", "''") + "'");
+                System.Data.DataTable dt = baglanti.GetDataTable("Select * from FatMusteriTanim where Pasif=0 and ILAdi='" + gridViewMusteri.GetFocusedRowCellValue("ILAdi").ToString().Replace("'", "''") + "' and MusteriID='" + gridViewMusteri.GetFocusedRowCellValue("MusteriId").ToString().Replace("'", "''") + "'");
                 cmbIl.Text = dt.Rows[0]["ILAdi"].ToString();
                 txtMusteriId.Text = dt.Rows[0]["MusteriId"].ToString();
                 // The text is rebuilt in the same "Id|Name" form as the combo items, so a later

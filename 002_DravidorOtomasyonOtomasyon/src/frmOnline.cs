@@ -646,8 +646,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                     UcBeyin current = enumerator.Current;
                     current.Location = new Point(num4 / num2 + num6, num5 / num3 + num7);
                     this.scrollPompalar.Controls.Add(current);
-                    Control[] array = current.Controls.Find("lbMehazPompaNo", true);
-                    Control[] array2 = current.Controls.Find("lbBeyinNo", true);
+                    Control[] array = current.Controls.Find("lblNo", true);
+                    Control[] array2 = current.Controls.Find("lblNo2", true);
                     string text = string.Empty;
                     string text2 = string.Empty;
                     // Only a four-character number is split. For "12-3" the first label gets "12"
@@ -833,7 +833,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // exactly "0.00".
                         if (current.lblToplamTutuar.Text != "0.00")
                         {
-                            string message = string.Format("Web[{1}][{0}][{25}][{22}][{23}][{2}][{6}][{3}][{4}][{5}][{7},00]", new object[]
+                            string message = string.Format("Web[{1}][{0}][{8}][{9}][{9}][{2}][{6}][{3}][{4}][{5}][{7},00]", new object[]
                             {
                                 BayiBilgileri.sttBayiId,
                                 current.BeyinId,

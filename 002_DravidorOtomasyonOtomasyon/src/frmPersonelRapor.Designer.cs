@@ -356,25 +356,25 @@ namespace Dravidor.Otomasyon.Otomasyon {
             // colSicil
             // 
             resources.ApplyResources(this.colSicil, "colSicil");
-            this.colSicil.FieldName = "Kisi";
+            this.colSicil.FieldName = "Personel";
             this.colSicil.Name = "colSicil";
             // 
             // colAd
             // 
             resources.ApplyResources(this.colAd, "colAd");
-            this.colAd.FieldName = "A.Ad";
+            this.colAd.FieldName = "Satış Sayısı";
             this.colAd.Name = "colAd";
             // 
             // colSoyad
             // 
             resources.ApplyResources(this.colSoyad, "colSoyad");
-            this.colSoyad.FieldName = "Calisma Suresi";
+            this.colSoyad.FieldName = "Toplam Litre";
             this.colSoyad.Name = "colSoyad";
             // 
             // crpVardiyaNo
             // 
             resources.ApplyResources(this.crpVardiyaNo, "crpVardiyaNo");
-            this.crpVardiyaNo.FieldName = "Vardiya";
+            this.crpVardiyaNo.FieldName = "Toplam Tutar";
             this.crpVardiyaNo.Name = "crpVardiyaNo";
             // 
             // repositoryItemDateEdit1

@@ -29,10 +29,10 @@ namespace Dravidor.Otomasyon.Otomasyon
         public void TarihDuzenle()
         {
             // The result is the current culture's short date plus a 24-hour time, for example
-            // "05.03.2024 08:30" under a Turkish culture. The service must parse that culture's
+            // "05.03.2024 08:30:00" under a Turkish culture. The service must parse that culture's
             // format.
-            lblBitisTarih.Text = dtBitisTarih.DateTime.ToShortDateString() + " "+ tmeBitisSaat.Time.ToString("HH:mm");
-            lblBaslangicTarih.Text = dtBaslangicTarihi.DateTime.ToShortDateString() + " " + tmeBaslangicSaat.Time.ToString("HH:mm");
+            lblBitisTarih.Text = dtBitisTarih.DateTime.ToShortDateString() + " "+ tmeBitisSaat.Time.ToString("HH:mm:ss");
+            lblBaslangicTarih.Text = dtBaslangicTarihi.DateTime.ToShortDateString() + " " + tmeBaslangicSaat.Time.ToString("HH:mm:ss");
         }
 
         public void RaporGetir()
@@ -46,8 +46,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             // These column lookups go by FieldName, so they must match the designer FieldName
             // values and the service's result column names.
-            grdlView.Columns["Calisma Suresi"].SummaryItem.SetSummary(DevExpress.Data.SummaryItemType.Sum, "{0}");
-            grdlView.Columns["Vardiya"].SummaryItem.SetSummary(DevExpress.Data.SummaryItemType.Sum, "{0}");
+            grdlView.Columns["Toplam Litre"].SummaryItem.SetSummary(DevExpress.Data.SummaryItemType.Sum, "{0}");
+            grdlView.Columns["Toplam Tutar"].SummaryItem.SetSummary(DevExpress.Data.SummaryItemType.Sum, "{0}");
             
             
         }

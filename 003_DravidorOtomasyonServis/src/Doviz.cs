@@ -57,7 +57,7 @@ namespace Dravidor.Otomasyon.Servis
         /// Durum picks only the message wording: 0 for a new record, 1 for an edit. The same
         /// procedure is called in both cases, and any other value shows no message.
         /// </summary>
-        public void DovizKaydetGuncelle(string DovizAdi, string DovizKod, decimal DovizAlis, decimal DovizSatis, int Durum)
+        public void DovizKaydetGuncelle(string DovizAdi, string DovizKod, decimal DovizSatis, decimal DovizAlis, int Durum)
         {
             DataBaseConnection DBLocal = new DataBaseConnection();
             DBLocal.ConnectionOpen();

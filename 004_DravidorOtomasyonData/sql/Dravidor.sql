@@ -118,7 +118,9 @@ CREATE TABLE [dbo].[Iller] (IlID int NOT NULL PRIMARY KEY, Il nvarchar(50) NULL)
 GO
 CREATE TABLE [dbo].[Ilceler] (IlceID int NOT NULL PRIMARY KEY, IlID int NULL, Ilce nvarchar(50) NULL)
 GO
-CREATE TABLE [dbo].[Doviz] (DovizKod nvarchar(50) NOT NULL PRIMARY KEY, DovizAdi nvarchar(250) NULL, DovizAlis decimal(18,4) NULL, DovizSatis decimal(18,4) NULL)
+-- Columns as the code reads them: DovizKod (003/Doviz.cs DovizSil), BirimIsmi and Alis (002/FrmCariHareket.cs
+-- BtnDovizSeci_Click); FrmDoviz reads the same names through its resource strings.
+CREATE TABLE [dbo].[Doviz] (DovizKod nvarchar(50) NOT NULL PRIMARY KEY, BirimIsmi nvarchar(250) NULL, Alis decimal(18,4) NULL, Satis decimal(18,4) NULL)
 GO
 CREATE TABLE [dbo].[Dagitici] (DGT_SUBE_ID nvarchar(50) NULL, Dagitici nvarchar(250) NULL, DagiticiFirma nvarchar(250) NULL)
 GO
@@ -554,6 +556,10 @@ GO
 CREATE TABLE [dbo].[VardiyaPersonel] (VardiyaPersonelID int NULL, PersonelCariID int NULL, VardiyaTurID int NULL)
 GO
 CREATE TABLE [dbo].[PersonelTabanca] (PersonelCariID int NULL, TabancaId uniqueidentifier NULL, CikisTotal decimal(18,3) NULL)
+GO
+-- Mail recipients: the shift close mails the shift report to the active addresses of the category
+-- 'VardiyaIslemleri' (002/IslemQrCode.cs MailGonder).
+CREATE TABLE [dbo].[MailBilgileri] (MailID uniqueidentifier NOT NULL PRIMARY KEY, Email nvarchar(250) NULL, Kategori nvarchar(50) NULL, Aktif bit NOT NULL DEFAULT (1))
 GO
 
 -- ===================================================================== movements, documents
@@ -1241,10 +1247,14 @@ BEGIN
  END
 END
 GO
+-- Also under the names of FrmCariListe's grid: CariKodu, Adi, Tarih, Yorum, Ekleyen (the user) and Cinsi (the kind).
 CREATE PROCEDURE [dbo].[SelectCariHareketleri] @CariID uniqueidentifier
 AS
 BEGIN
- SELECT * FROM CariHareketler WHERE CariID = @CariID ORDER BY Tarih
+ SELECT H.*, C.CariKodu, C.CariAdi AS Adi, H.Aciklama AS Yorum, K.KullaniciTamAdi AS Ekleyen, T.TurAdi AS Cinsi
+ FROM CariHareketler H JOIN Cariler C ON C.CariID = H.CariID LEFT JOIN Kullanicilar K ON K.KullaniciID = H.KullaniciID
+  LEFT JOIN ModulHareketTurleri T ON T.TurID = H.HareketTurID
+ WHERE H.CariID = @CariID ORDER BY H.Tarih
 END
 GO
 -- Names of the DT* parameters: the code passes identifiers DTMusteriNo... defined in code that is
@@ -1422,11 +1432,11 @@ AS
 BEGIN
  IF EXISTS (SELECT 1 FROM Doviz WHERE DovizKod = @DovizKod)
  BEGIN
-  UPDATE Doviz SET DovizAdi = @DovizAdi, DovizAlis = @DovizAlis, DovizSatis = @DovizSatis WHERE DovizKod = @DovizKod
+  UPDATE Doviz SET BirimIsmi = @DovizAdi, Alis = @DovizAlis, Satis = @DovizSatis WHERE DovizKod = @DovizKod
  END
  ELSE
  BEGIN
-  INSERT INTO Doviz (DovizKod, DovizAdi, DovizAlis, DovizSatis) VALUES (@DovizKod, @DovizAdi, @DovizAlis, @DovizSatis)
+  INSERT INTO Doviz (DovizKod, BirimIsmi, Alis, Satis) VALUES (@DovizKod, @DovizAdi, @DovizAlis, @DovizSatis)
  END
 END
 GO
@@ -2001,6 +2011,50 @@ INSERT INTO AkaryakitHareketTipleri (HareketTipID, HareketAdi) VALUES (17, N'Kon
 GO
 -- Account type 1 is staff (003/Cari.cs PersonelData, 002/FrmSantiye.cs).
 INSERT INTO CariTipleri (CariTipID, CariTipi) VALUES (1, N'Personel')
+GO
+-- The account types FrmCariKart offers besides staff; linking a card compares the type with 'ALACAKLILAR'
+-- (002/Dravidor.Otomasyon.Otomasyon.cs btnBagla_Click).
+INSERT INTO CariTipleri (CariTipID, CariTipi) VALUES (2, N'ALACAKLILAR')
+INSERT INTO CariTipleri (CariTipID, CariTipi) VALUES (3, N'BORÇLULAR')
+GO
+-- Provinces by plate number, each with its central district: the province and district lists of FrmCariKart
+-- (Iller, Ilceler) and FrmMusteriTanima (FatIl, FatIlce).
+INSERT INTO Iller (IlID, Il) VALUES
+ (1, N'Adana'), (2, N'Adıyaman'), (3, N'Afyonkarahisar'), (4, N'Ağrı'), (5, N'Amasya'), (6, N'Ankara'),
+ (7, N'Antalya'), (8, N'Artvin'), (9, N'Aydın'), (10, N'Balıkesir'), (11, N'Bilecik'), (12, N'Bingöl'),
+ (13, N'Bitlis'), (14, N'Bolu'), (15, N'Burdur'), (16, N'Bursa'), (17, N'Çanakkale'), (18, N'Çankırı'),
+ (19, N'Çorum'), (20, N'Denizli'), (21, N'Diyarbakır'), (22, N'Edirne'), (23, N'Elazığ'), (24, N'Erzincan'),
+ (25, N'Erzurum'), (26, N'Eskişehir'), (27, N'Gaziantep'), (28, N'Giresun'), (29, N'Gümüşhane'),
+ (30, N'Hakkari'), (31, N'Hatay'), (32, N'Isparta'), (33, N'Mersin'), (34, N'İstanbul'), (35, N'İzmir'),
+ (36, N'Kars'), (37, N'Kastamonu'), (38, N'Kayseri'), (39, N'Kırklareli'), (40, N'Kırşehir'), (41, N'Kocaeli'),
+ (42, N'Konya'), (43, N'Kütahya'), (44, N'Malatya'), (45, N'Manisa'), (46, N'Kahramanmaraş'), (47, N'Mardin'),
+ (48, N'Muğla'), (49, N'Muş'), (50, N'Nevşehir'), (51, N'Niğde'), (52, N'Ordu'), (53, N'Rize'),
+ (54, N'Sakarya'), (55, N'Samsun'), (56, N'Siirt'), (57, N'Sinop'), (58, N'Sivas'), (59, N'Tekirdağ'),
+ (60, N'Tokat'), (61, N'Trabzon'), (62, N'Tunceli'), (63, N'Şanlıurfa'), (64, N'Uşak'), (65, N'Van'),
+ (66, N'Yozgat'), (67, N'Zonguldak'), (68, N'Aksaray'), (69, N'Bayburt'), (70, N'Karaman'), (71, N'Kırıkkale'),
+ (72, N'Batman'), (73, N'Şırnak'), (74, N'Bartın'), (75, N'Ardahan'), (76, N'Iğdır'), (77, N'Yalova'),
+ (78, N'Karabük'), (79, N'Kilis'), (80, N'Osmaniye'), (81, N'Düzce')
+GO
+INSERT INTO Ilceler (IlceID, IlID, Ilce) SELECT IlID, IlID, N'Merkez' FROM Iller
+INSERT INTO FatIl (IlId, ILAdi) SELECT IlID, Il FROM Iller
+INSERT INTO FatIlce (IlceId, IlId, IlceAdi) SELECT IlID, IlID, Il + N' Merkez' FROM Iller
+GO
+-- Customer types of FrmMusteriTanima.
+INSERT INTO FatMusteriTipi (MusteriTipiId, MusteriTipiAdi) VALUES (1, N'Bireysel')
+INSERT INTO FatMusteriTipi (MusteriTipiId, MusteriTipiAdi) VALUES (2, N'Kurumsal')
+GO
+-- The account movement kinds of FrmCariHareket (module 'Carias'): the kind at list index 4 posts a debit,
+-- index 5 a credit; the types of those two are listed by index: 1 a POS account, 2 a payment account (till).
+INSERT INTO ModulHareketTipleri (TipID, TipAdi) VALUES (1, N'Cari')
+INSERT INTO ModulHareketTipleri (TipID, TipAdi) VALUES (2, N'Pos')
+INSERT INTO ModulHareketTipleri (TipID, TipAdi) VALUES (3, N'Kasa')
+INSERT INTO ModulHareketTurleri (TurID, TurAdi, TipID) VALUES (1, N'Açılış', N'1')
+INSERT INTO ModulHareketTurleri (TurID, TurAdi, TipID) VALUES (2, N'Devir', N'1')
+INSERT INTO ModulHareketTurleri (TurID, TurAdi, TipID) VALUES (3, N'Virman', N'1')
+INSERT INTO ModulHareketTurleri (TurID, TurAdi, TipID) VALUES (4, N'Düzeltme', N'1')
+INSERT INTO ModulHareketTurleri (TurID, TurAdi, TipID) VALUES (5, N'Borç', N'1,2,3')
+INSERT INTO ModulHareketTurleri (TurID, TurAdi, TipID) VALUES (6, N'Alacak', N'1,2,3')
+INSERT INTO Moduller (ModulAdi, TurID) VALUES (N'Carias', N'1,2,3,4,5,6')
 GO
 -- The pump sales account the shift screens find by name (003/Vardiya.cs VardiyaCariID).
 INSERT INTO Cariler (CariID, CariKodu, CariAdi, OlusturulmaTarihi, CariAktif) VALUES ('5A0D8E3C-3D1B-4C44-9E39-000000000002', N'PS', N'Pompa Satışları', GETDATE(), 1)

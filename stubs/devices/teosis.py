@@ -11,12 +11,15 @@
 # A leading A8 (the "Kablosuz" variants) is skipped; the CRC is not checked (the program checks none either).
 # Replies: poll -> EOT ADR 70 FA; 80 status, 83 fill report, 87 totals, 97 plate -> data frames; every other
 # command (88 authorise, 82 payment, 8C price, 84 suspend, 89 parameters, 8B manual sale) -> ACK ADR C0 FA;
-# the program's own ACK/NAK/EOT get no answer. Each reply goes out in one write.
+# the program's own ACK/NAK/EOT get no answer. Each reply goes out in one write. An authorise with a plate and a
+# preset (type 2: litres as BCD, the plate in 8 characters) limits the fill, and its plate comes back in the plate
+# answer and in the fill report (the 59-byte form, plate at 17..29).
 # Numbers as the parsers read them: pump/nozzle byte = pump*10+nozzle (its decimal digits; the requests' nibbles are
 # taken in); status/report volume and amount = 4 bytes whose decimal texts join as "b6b7b8.b9"; unit price = 3 bytes
 # whose texts join to 4 or 5 digits (N.NNN / NN.NNN); totals = BCD (litres 6+2 digits, amount 12 digits whole,
 # sale count 8 digits); prices taken in = 3 BCD bytes in thousandths. Status: 0 idle, 1 call, 6 authorised, 2 busy
-# (14 bytes with the live volume), 3 paused, 4 unpaid.
+# (14 bytes with the live amount, which Teosis.2.cs shows as the amount and divides by the price for the litres),
+# 3 paused, 4 unpaid.
 #
 # Control lines (stdin, or a Unix socket with --ctl PATH); ADR like 0x50 or 80:
 #   lift ADR PUMP NOZZLE   fill ADR PUMP LITRES   hang ADR PUMP   silent ADR   talk ADR   status
@@ -246,7 +249,9 @@ class Stand:
             vol, _ = digits4(litres)
             amt, _ = digits4(amount)
             pr = price3(price) or b"\x00\x00\x00"
-            self.send(frame(adr, 0x83, bytes([p * 10 + nz, 0]) + amt + vol + pr))
+            plate = pump.plate.replace("_", " ").strip()   # with a plate: the 59-byte report, plate at 17..29
+            self.send(frame(adr, 0x83, bytes([p * 10 + nz, 0]) + amt + vol + pr
+                            + ((plate.ljust(13)[:13].encode("latin-1") + bytes(33)) if plate else b"")))
         elif cmd == 0x82:
             if pump.state == UNPAID:
                 pump.state, pump.nozzle, pump.base, pump.want = IDLE, 0, 0, 0
@@ -262,8 +267,8 @@ class Stand:
 
     def status(self, adr, p, pump):
         data = bytes([p * 10 + pump.nozzle, pump.state])
-        if pump.state == BUSY:                           # only a 14-byte status carries the volume
-            data += digits4(pump.volume(self.rate))[0]
+        if pump.state == BUSY:                           # only a 14-byte status carries the amount so far
+            data += digits4((pump.volume(self.rate) * pump.price + 500) // 1000)[0]
         return frame(adr, 0x80, data)
 
     # ---- control side ----

@@ -126,7 +126,28 @@ namespace DevExpress.XtraEditors
         public bool EnterMoveNextControl { get; set; }
 
         public override string Text { get { return Editor.Text; } set { SetText(value); } }
-        protected virtual void SetText(string value) { EditValue = value; if (Editor.Text != (value ?? "")) ShowEditValue(); }
+        protected virtual void SetText(string value)
+        {
+            string masked = NumericMaskText(value);
+            EditValue = masked;
+            if (Editor.Text != (masked ?? "")) ShowEditValue();
+            // Reformatted while typing, the caret stays in the whole part, as in the real numeric mask.
+            if (masked != value && Editor is TextBox tb && tb.Focused)
+            {
+                int i = tb.Text.IndexOf(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, StringComparison.Ordinal);
+                tb.BeginInvoke((Action)(() => tb.SelectionStart = i < 0 ? tb.Text.Length : i));
+            }
+        }
+
+        /// <summary>With a Numeric mask, a number set as text (currency symbol and separators allowed) shows in the
+        /// mask's format, as the real editor re-reads it; other masks are not enforced.</summary>
+        string NumericMaskText(string value)
+        {
+            decimal d;
+            if (Properties.Mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.Numeric
+                || !decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.CurrentCulture, out d)) return value;
+            return d.ToString(string.IsNullOrEmpty(Properties.Mask.EditMask) ? "n" : Properties.Mask.EditMask, System.Globalization.CultureInfo.CurrentCulture);
+        }
 
         /// <summary>The hosted control's text changed: TextChanged is raised, and typing becomes the EditValue.</summary>
         protected virtual void OnEditorTextChanged(EventArgs e)
@@ -365,6 +386,9 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             Picker.ValueChanged += (s, e) => { if (!Syncing) ChangeEditValue(Picker.Value, true); };
+            // A blank editor whose calendar is opened takes the picker's date (today) and shows it, as the real
+            // editor's popup starts on today; the calendar then changes it.
+            Picker.DropDown += (s, e) => { if (!(EditValue is DateTime)) EditValue = Picker.Value.Date; };
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemDateEdit(); }
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
@@ -494,6 +518,8 @@ namespace DevExpress.XtraEditors
     public class PictureEdit : BaseEdit
     {
         string toolTip;
+        /// <summary>A picture takes a transparent back colour (frmFiyat's status icons set one).</summary>
+        public PictureEdit() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPictureEdit(); }
         public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)base.Properties;
         protected override Control CreateEditor() { return new PictureBox(); }

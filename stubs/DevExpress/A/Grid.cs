@@ -3,7 +3,8 @@
 // (GridColumn: FieldName, Caption, Visible/VisibleIndex, DisplayFormat, AppearanceCell/Header) become the
 // DataGridView's columns; with no columns given, one per field of the source. The view answers row handles
 // (= the row's place in the DataGridView, after sorting), FocusedRowHandle, GetRowCellValue, GetRow/
-// GetDataRow, selection, RowCount, and raises FocusedRowChanged, CellValueChanged(ing), Click, DoubleClick.
+// GetDataRow, selection, RowCount, and raises FocusedRowChanged, CellValueChanged(ing), Click, DoubleClick,
+// RowClick.
 // Column summaries (SummaryItem) are computed and shown in a footer when OptionsView.ShowFooter is set.
 // Not done: grouping, master-detail levels (IsMasterRow is false, no detail views), the find panel, the auto
 // filter row, the record navigator. ExportToXlsx writes a real minimal .xlsx (one sheet of the shown columns,
@@ -402,6 +403,13 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
     public enum NewItemRowPosition { None, Top, Bottom }
 
+    public class RowClickEventArgs : MouseEventArgs
+    {
+        public RowClickEventArgs(MouseEventArgs e, int rowHandle) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+
     /// <summary>Display options; the ones the stand-in applies call back to the view.</summary>
     public class GridOptionsView
     {
@@ -581,14 +589,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event EventHandler DoubleClick;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
+        /// <summary>Raised when a data row is clicked (after it is focused).</summary>
+        public event RowClickEventHandler RowClick;
 
         protected internal override void OnGridControlChanged()
         {
             if (GridControl == null) return;
             DataGridView t = GridControl.Table;
-            t.CurrentCellChanged += (s, e) => { if (IsShown && !syncing) SetFocused(t.CurrentCell?.RowIndex ?? GridControl.InvalidRowHandle); };
+            // The DataGridView drops its current cell for a moment when it rebinds (its handle is made): the focus
+            // leaves the rows only when there are none, as in the real grid.
+            t.CurrentCellChanged += (s, e) => { if (IsShown && !syncing && (t.CurrentCell != null || t.Rows.Count == 0)) SetFocused(t.CurrentCell?.RowIndex ?? GridControl.InvalidRowHandle); };
             t.Click += (s, e) => { if (IsShown) Click?.Invoke(this, EventArgs.Empty); };
             t.DoubleClick += (s, e) => { if (IsShown) DoubleClick?.Invoke(this, EventArgs.Empty); };
+            DataGridViewCellMouseEventHandler rowClick = (s, e) => { if (IsShown && e.RowIndex >= 0 && e.RowIndex < RowCount) RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex)); };
+            t.CellMouseClick += rowClick;
+            t.CellMouseDoubleClick += rowClick;
             t.CellValueChanged += (s, e) =>
             {
                 if (!IsShown || syncing || e.RowIndex < 0 || e.ColumnIndex < 0) return;

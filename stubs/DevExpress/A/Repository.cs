@@ -250,8 +250,11 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Click { add { } remove { } }
     }
 
+    /// <summary>Progress-bar cells: settings kept only, the stand-in's grid shows the value as text.</summary>
     public class RepositoryItemProgressBar : RepositoryItem
     {
+        public int Minimum { get; set; }
+        public int Maximum { get; set; } = 100;
         public bool ShowTitle { get; set; }
     }
 

@@ -103,10 +103,10 @@ namespace DevExpress.XtraBars.Docking
         }
     }
 
-    /// <summary>The client area of a DockPanel: fills it.</summary>
+    /// <summary>The client area of a DockPanel: fills it, and scrolls to content laid out past the panel's height.</summary>
     public class ControlContainer : Panel
     {
-        public ControlContainer() { base.Dock = DockStyle.Fill; }
+        public ControlContainer() { base.Dock = DockStyle.Fill; AutoScroll = true; }
     }
 
     /// <summary>Holds an auto-hide panel at a form side; here it simply docks there and shows the panel.</summary>

@@ -1,0 +1,73 @@
+#!/usr/bin/env bash
+# Starts the program here: builds what changed, starts the stand-ins (the SQL Server stand-in on
+# 127.0.0.1:$DRAVIDOR_SQL_PORT, default 1433, with the station's database made from the database script on first
+# use; the SignalR relay; the SMTP stand-in; the serial device stand-ins of stubs/devices), prepares the run folder
+# ./run (or $DRAVIDOR_RUN) with the files the program reads there (scripts/runfolder.sh), and runs
+# Dravidor.Otomasyon.exe under Mono on $DISPLAY (inside xvfb-run when there is none). The stand-ins end when the
+# program ends.
+#   usage: bash scripts/start.sh
+set -u
+cd "$(dirname "$0")/.."
+ROOT=$(pwd)
+RUN=${DRAVIDOR_RUN:-$ROOT/run}
+export DRAVIDOR_SQL_PORT=${DRAVIDOR_SQL_PORT:-1433}
+export DRAVIDOR_SQL_DB=${DRAVIDOR_SQL_DB:-Dravidor}
+export DRAVIDOR_HUB_RELAY=${DRAVIDOR_HUB_RELAY:-127.0.0.1:14340}
+EXE=$ROOT/001_DravidorOtomasyon/src/bin/Dravidor.Otomasyon.exe
+
+if [ ! -f "$EXE" ] || [ -n "$(find 00*/src stubs tests -newer "$EXE" \( -name '*.cs' -o -name '*.csproj' -o -name '*.resx' \) -not -path '*/obj/*' -not -path '*/bin/*' | head -1)" ]; then
+  bash scripts/build.sh || { echo "build failed"; exit 1; }
+fi
+
+mkdir -p "$RUN"
+trap 'kill $(jobs -p) 2>/dev/null; [ -f "$ROOT/stubs/devices/stop.sh" ] && sh "$ROOT/stubs/devices/stop.sh" "$RUN/dev"; wait 2>/dev/null' EXIT
+
+# SQL Server stand-in (stubs/SqlServer) with its data in run/sql; the database is made once, from the script.
+dotnet stubs/SqlServer/bin/SqlServerStandIn.dll --port "$DRAVIDOR_SQL_PORT" --data "$RUN/sql" > "$RUN/sql.log" 2>&1 &
+for i in $(seq 1 100); do grep -q listening "$RUN/sql.log" 2>/dev/null && break; sleep 0.2; done
+grep -q listening "$RUN/sql.log" || { cat "$RUN/sql.log"; exit 1; }
+if ! ls "$RUN/sql" | grep -qix "$DRAVIDOR_SQL_DB.db"; then
+  mcs -nologo -out:"$RUN/CreateDb.exe" -r:System.Data -r:stubs/Smo/bin/Smo.Stub.dll scripts/CreateDb.cs >/dev/null || exit 1
+  cp stubs/Smo/bin/Smo.Stub.dll "$RUN/"
+  mono "$RUN/CreateDb.exe" "127.0.0.1,$DRAVIDOR_SQL_PORT" "$DRAVIDOR_SQL_DB" 004_DravidorOtomasyonData/sql/Dravidor.sql || exit 1
+fi
+# The first-run path and Parametre connect to "localhost" (port 1433): when the stand-in listens elsewhere, 1433
+# is passed on to it.
+if [ "$DRAVIDOR_SQL_PORT" != 1433 ]; then
+  socat TCP-LISTEN:1433,bind=127.0.0.1,reuseaddr,fork TCP:127.0.0.1:"$DRAVIDOR_SQL_PORT" 2>/dev/null &
+fi
+
+# SignalR hubs (stubs/SignalR/Relay).
+mono stubs/SignalR/Relay/bin/SignalRRelay.exe "$DRAVIDOR_HUB_RELAY" > "$RUN/relay.log" 2>&1 &
+
+# The mail server of the shift mail (stubs/Smtp) on 127.0.0.1:2525, as the program's .config names it; the
+# messages land in run/mail.
+if [ -f stubs/Smtp/bin/SmtpStandIn.exe ]; then
+  mono stubs/Smtp/bin/SmtpStandIn.exe --port 2525 --dir "$RUN/mail" > "$RUN/smtp.log" 2>&1 &
+fi
+
+# Serial devices (stubs/devices): the Teosis controller on run/dev/ttyTEOSIS, a card module on run/dev/ttyCARD.
+PRELOAD=""
+if [ -f stubs/devices/start.sh ]; then
+  sh stubs/devices/start.sh "$RUN/dev" > "$RUN/devices.log" 2>&1 && PRELOAD="$RUN/dev/ptyshim.so"
+fi
+
+# The run folder: the files the program reads there (scripts/runfolder.sh).
+bash scripts/runfolder.sh "$RUN" "127.0.0.1,$DRAVIDOR_SQL_PORT" "$DRAVIDOR_SQL_DB" || exit 1
+cd "$RUN"
+export NTLM_USER_FILE="$RUN/ntlm_user"
+export MONO_IOMAP=all
+# The start reads the name of every process on the machine (Parametre: the updater check). Under Mono reading the
+# name of a process that has just ended throws, and the start then stops (Hata No:00047), which happens where many
+# processes come and go; so the program runs in a process namespace of its own where unshare allows it. The runner
+# waits until no copy of the program is left, so that a restart (the language button) keeps the stand-ins.
+RUNNER='LD_PRELOAD="$1" mono "$0"; while pgrep -f "mono $0" >/dev/null; do sleep 1; done'
+NS=""
+if unshare -pf --mount-proc true 2>/dev/null; then NS="unshare -pf --mount-proc"
+elif unshare -rpf --mount-proc true 2>/dev/null; then NS="unshare -rpf --mount-proc"; fi
+echo "program: $EXE (run folder $RUN, errors in $RUN/ErrorLog.txt)"
+if [ -n "${DISPLAY:-}" ]; then
+  $NS sh -c "$RUNNER" "$EXE" "$PRELOAD"
+else
+  xvfb-run -a -s "-screen 0 1280x800x24" $NS sh -c "$RUNNER" "$EXE" "$PRELOAD"
+fi

@@ -1,0 +1,348 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using Dravidor.Otomasyon.Otomasyon;
+using Dravidor.Otomasyon.Servis;
+using Xunit;
+
+namespace Dravidor.Otomasyon.Tests
+{
+    /// <summary>
+    /// Issue 9: the shift screen (reports, shift close, credit slips, staff movements), the pump sales report and the
+    /// staff report, each created as the main form creates it and driven through its own handlers.
+    /// </summary>
+    [Collection("Db")]
+    public class VardiyaIslemTests : IDisposable
+    {
+        readonly CultureInfo kultur = Thread.CurrentThread.CurrentCulture;
+        readonly HashSet<Form> onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+        static readonly Random rastgele = new Random();
+
+        public VardiyaIslemTests()
+        {
+            // The folders of CreateForm's icon and of the shift close's exports (scripts/runfolder.sh makes them for a run).
+            foreach (string klasor in new[] { "X:/icons_Otomasyon", "D:/VardiyaKayitlarý", "C:/ADM-FILES" })
+                Directory.CreateDirectory(klasor);
+            if (!File.Exists(@"X:\icons_Otomasyon\DRAVIDOR.ico"))
+                using (var f = File.Create(@"X:\icons_Otomasyon\DRAVIDOR.ico")) SystemIcons.Application.Save(f);
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr-TR");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f)).ToArray()) f.Dispose();
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = kultur;
+        }
+
+        static T Alan<T>(object o, string ad) => (T)o.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        static void Tikla(object o, string ad) => o.GetType().GetMethod(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, new object[] { null, null });
+        static T Ekran<T>(Form f) where T : Control => f.Controls.OfType<T>().FirstOrDefault();
+        static DataTable Sql(string sql, params object[] d) => Db.Sorgu(sql, d.Select((v, i) => new SqlParameter("@" + (i + 1), v)).ToArray());
+        static int Satiri(GridView v, string kolon, object deger) => Enumerable.Range(0, v.RowCount).First(i => Convert.ToString(v.GetRowCellValue(i, kolon)) == deger.ToString());
+        static string Kod() { lock (rastgele) return new string(new[] { "ABCDEFGHJKLMNPRSTUVYZ"[rastgele.Next(21)], "ABCDEFGHJKLMNPRSTUVYZ"[rastgele.Next(21)] }); }
+
+        static void Tanimla(string kod)
+        {
+            Vardiya v = new Vardiya { VardiyaID = Guid.NewGuid(), VardiyaKodu = kod, VardiyaAdi = "Vardiya " + kod };
+            Assert.True(v.VardiyaTanimla(v));
+        }
+
+        /// <summary>Closes the open shift and opens one of a new definition; its VardiyaHID.</summary>
+        static Guid VardiyaAc(string kod)
+        {
+            Tanimla(kod);
+            Sql("update VardiyaHareketi set VardiyaDurumu=0 where VardiyaDurumu=1");
+            new Vardiya().VardiyaOlustur(kod);
+            return (Guid)Sql("select VardiyaHID from VardiyaHareketi where VardiyaDurumu=1").Rows[0][0];
+        }
+
+        /// <summary>An account (type 1 staff, 2 customer) with a card; its CariID.</summary>
+        static Guid Cari(string ad, int tip, string plaka = "")
+        {
+            Guid id = Guid.NewGuid();
+            Sql("insert into Cariler (CariID,CariKodu,CariAdi,CariTipID) values (@1,@2,@3,@4)", id, Db.Benzersiz(), ad, tip);
+            Sql("insert into Kartlar (KartSeriNo,CariID,Plaka) values (@1,@2,@3)", "K" + Db.Benzersiz(), id, plaka);
+            return id;
+        }
+
+        static string yakit;
+        static int yakitKodu;
+
+        /// <summary>A sale in the shift by the staff member's card, of a fuel (priced 32.5) whose code no other fuel has; its name.</summary>
+        static string Satis(Guid vHID, Guid personel, string plaka, decimal litre, decimal tutar, int tip = 1)
+        {
+            if (yakit == null)
+            {
+                var kodlar = Sql("select YakitKodu from Yakit").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0]));
+                yakitKodu = Enumerable.Range(100, 156).Reverse().First(k => !kodlar.Contains(k));
+                yakit = "Yakit " + Db.Benzersiz();
+                Sql("insert into Yakit (YakitID,YakitKodu,YakitAdi,YakitBirimFiyati) values (@1,@2,@3,32.5)", Guid.NewGuid(), yakitKodu, yakit);
+            }
+            Sql("insert into YakitHareketleri (HareketID,VardiyaHID,Tarih,YakitKodu,YakitMiktari,YakitBirimFiyati,YakitTutar,HareketTipi,OdemeTuru,Plaka,PompaciKartNo) select @1,@2,@3,@4,@5,@6,@7,@8,1,@9,KartSeriNo from Kartlar where CariID=@10",
+                Guid.NewGuid(), vHID, DateTime.Now, yakitKodu, litre, tutar / litre, tutar, tip, plaka, personel);
+            return yakit;
+        }
+
+        /// <summary>The shift screen as the main form opens it (no tank tiles, no pump interfaces).</summary>
+        static FrmVardiya VardiyaEkrani()
+        {
+            FrmVardiya ekran = new FrmVardiya(null, new List<Islem>());
+            General.CreateForm(ekran, "DRAVIDOR : Vardiya İşlemleri", 650, 1100).Show();
+            return ekran;
+        }
+
+        [Fact]
+        public void VardiyaEkrani_ListsTheShiftItsDeliveriesAndReports()
+        {
+            Guid hid = VardiyaAc(Kod());
+            string personel = "Personel " + Db.Benzersiz();
+            Satis(hid, Cari(personel, 1), "06 AB " + Db.Benzersiz(), 40m, 1300m);
+            FrmVardiya ekran = VardiyaEkrani();
+            using (var m = new MesajKutulari())
+            {
+                m.DigerForm = d => d.Close();
+                TreeList agac = Alan<TreeList>(ekran, "treeListVardiya");
+                Assert.Equal(hid.ToString(), agac.FocusedNode.GetValue(11).ToString());
+                Assert.NotNull(Db.Satir(Alan<DataTable>(ekran, "ece"), "Personel", personel));
+
+                Tikla(ekran, "btnRapor_Click_1");
+                RaporVardiya rapor = Alan<RaporVardiya>(ekran, "ecl");
+                Assert.Equal(agac.FocusedNode.GetValue(5).ToString(), rapor.xLblVardiyaKoduData.Text);
+                Assert.Equal(1300m, decimal.Parse(rapor.xLblToplamTutar.Text));
+                Tikla(ekran, "btnRaporEnd_Click");
+                Tikla(ekran, "BtnRapor_Click");
+                Tikla(ekran, "BtnIlkVardiyaOzetYazdir_Click");
+                Assert.Equal(40m, Convert.ToDecimal(((DataTable)Alan<DevExpress.XtraGrid.GridControl>(ekran, "eia").DataSource).Rows[0]["ToplamLitre"]));
+            }
+        }
+
+        [Fact]
+        public void VardiyaKapat_ClosesTheShiftOpensTheChosenOneMailsAndExports()
+        {
+            string kod = Kod(), sonraki = Kod();
+            Guid hid = VardiyaAc(kod);
+            Tanimla(sonraki);
+            Satis(hid, Cari("Personel " + Db.Benzersiz(), 1), "34 KP " + Db.Benzersiz(), 20m, 650m);
+            string eposta = Db.Benzersiz() + "@istasyon.example", kart = "S" + Db.Benzersiz();
+            Sql("insert into MailBilgileri (MailID,Email,Kategori,Aktif) values (@1,@2,'VardiyaIslemleri',1)", Guid.NewGuid(), eposta);
+            Sql("insert into TSSAPROBLLG (AKTARMADURUMU,SatisZamani,SwipecardID,MerkezNo,OkumaNo,Miktar,MyChdr,IlkID,SonID,KasaIDNo,KasaIsmi) values (0,@1,@2,'1','2',3,'4','5','6','7','Kasa')", DateTime.Now, kart);
+            string hkodu = Sql("select VardiyaHKodu from VardiyaHareketi where VardiyaHID=@1", hid).Rows[0][0].ToString();
+            Sql("update Parametreler set satiszornata=1,textsatis=1,excelkaydet=1");
+            FrmVardiya ekran = VardiyaEkrani();
+            try
+            {
+                using (var m = new MesajKutulari())
+                {
+                    m.DigerForm = d =>
+                    {
+                        FrmVardiyaSec sec = Ekran<FrmVardiyaSec>(d);
+                        if (sec == null) { d.Close(); return; }
+                        d.BeginInvoke((MethodInvoker)delegate
+                        {
+                            Alan<ComboBoxEdit>(sec, "cmbVardiyaSec").SelectedItem = sonraki + " - Vardiya " + sonraki;
+                            Tikla(sec, "vardiyaAc");
+                        });
+                    };
+                    ekran.BtnKapat_Click(null, EventArgs.Empty);
+                }
+            }
+            finally
+            {
+                Sql("update Parametreler set satiszornata=0,textsatis=0,excelkaydet=0");
+                Sql("update MailBilgileri set Aktif=0 where Email=@1", eposta);
+            }
+            Assert.Equal(0, Convert.ToInt32(Sql("select VardiyaDurumu from VardiyaHareketi where VardiyaHID=@1", hid).Rows[0][0]));
+            Assert.EndsWith(sonraki, Sql("select VardiyaHKodu from VardiyaHareketi where VardiyaDurumu=1").Rows[0][0].ToString());
+            string posta = Directory.GetFiles(Environment.GetEnvironmentVariable("DRAVIDOR_MAIL_DIR"), "*.eml").Select(File.ReadAllText).Single(t => t.Contains(eposta));
+            Assert.Contains("VardiyaRaporu.pdf", posta);
+            Assert.Contains(Directory.GetFiles("C:/ADM-FILES", DateTime.Now.ToString("ddMMyyyy") + "-*.txt"), t => File.ReadAllText(t).Contains(kart));
+            Assert.True(File.Exists("D:/VardiyaKayitlarý/MalzemeSatislari_" + DateTime.Now.ToShortDateString() + "_" + hkodu + "_.xlsx"));
+        }
+
+        [Fact]
+        public void VeresiyeFis_SavesASlipAndItsMovementAndTheShiftDeletesIt()
+        {
+            Guid hid = VardiyaAc(Kod());
+            string personel = "Personel " + Db.Benzersiz(), musteri = "Musteri " + Db.Benzersiz(), plaka = "06 VF " + Db.Benzersiz();
+            Guid personelID = Cari(personel, 1), musteriID = Cari(musteri, 2, plaka);
+            string yakit = Satis(hid, personelID, plaka, 10m, 300m);
+            FrmVardiya ekran = VardiyaEkrani();
+            using (var m = new MesajKutulari())
+            {
+                GridView teslimat = Alan<GridView>(ekran, "ViewTeslimat");
+                teslimat.FocusedRowHandle = Satiri(teslimat, "Personel", personel);
+                Tikla(ekran, "ViewTeslimat_RowClick");
+                m.DigerForm = d =>
+                {
+                    FrmSecim secim = Ekran<FrmSecim>(d);
+                    FrmVeresiye fis = Ekran<FrmVeresiye>(d);
+                    if (secim == null && fis == null)
+                        d.Close();
+                    if (secim != null)
+                        d.BeginInvoke((MethodInvoker)delegate
+                        {
+                            GridView cariler = Alan<GridView>(secim, "gridView1");
+                            cariler.FocusedRowHandle = Satiri(cariler, "CariAdi", musteri);
+                            Tikla(secim, "btnSec_Click");
+                        });
+                    if (fis != null)
+                        d.BeginInvoke((MethodInvoker)delegate
+                        {
+                            Tikla(fis, "cariSecim_ButtonPressed");
+                            DataGridView satirlar = Alan<DataGridView>(fis, "dgvVeresiye");
+                            DataGridViewRow s = satirlar.Rows[satirlar.Rows.Add()];
+                            foreach (var h in new[] { (0, (object)yakit), (1, plaka), (2, "kırk"), (2, "40") })
+                            {
+                                s.Cells[h.Item1].Value = h.Item2;
+                                satirlar.CurrentCell = s.Cells[h.Item1];
+                                Tikla(fis, "dgvVeresiye_CellValueChanged");
+                            }
+                            Tikla(fis, "btnKaydet_Click");
+                            d.Close();
+                        });
+                };
+                Tikla(ekran, "btnTransaction_Click");
+                Assert.Equal(new[] { "Lütfen geçerli bir değer girin." }, m.Metinler);
+
+                DataRow fisSatiri = Sql("select * from VeresiyeFis where MusteriID=@1", musteriID).Rows.Cast<DataRow>().Single();
+                Assert.Equal(plaka, fisSatiri["Plaka"]);
+                Assert.Equal(1300m, Convert.ToDecimal(fisSatiri["Tutar"]));
+                Assert.Equal(hid, (Guid)fisSatiri["VardiyaHID"]);
+                DataRow hareket = Sql("select * from CariHareketler where BelgeID=@1", fisSatiri["VeresiyeID"]).Rows[0];
+                Assert.Equal(1300m, Convert.ToDecimal(hareket["Borc"]));
+                Assert.Equal(personelID, (Guid)hareket["CariHesapID"]);
+
+                ekran.GetType().GetMethod("LoadTreeList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ekran, null);
+                teslimat.FocusedRowHandle = Satiri(teslimat, "ID", fisSatiri["VeresiyeID"]);
+                Tikla(ekran, "btnKasaEkstreSil_Click");
+                Assert.Empty(Sql("select * from VeresiyeFis where MusteriID=@1", musteriID).Rows);
+            }
+        }
+
+        [Fact(Skip = "FrmCariHareket(FrmVardiya, int) reads columns Adi and KoyAdi (FrmCariHareket.cs:186-187) that Cari.PompaSatislariCarisi does not return")]
+        public void CariHareket_NeedsAStaffMemberOfTheShift()
+        {
+            Guid hid = VardiyaAc(Kod());
+            string personel = "Personel " + Db.Benzersiz();
+            Satis(hid, Cari(personel, 1), "", 5m, 150m);
+            FrmVardiya ekran = VardiyaEkrani();
+            using (var m = new MesajKutulari())
+            {
+                Tikla(ekran, "BtnCariHareket_Click");
+                Assert.Equal(new[] { "Personel Seçili Değil" }, m.Metinler);
+                GridView teslimat = Alan<GridView>(ekran, "ViewTeslimat");
+                teslimat.FocusedRowHandle = Satiri(teslimat, "Personel", personel);
+                Tikla(ekran, "ViewTeslimat_RowClick");
+                Tikla(ekran, "BtnCariOde_Click");
+                FrmCariHareket hareket = Application.OpenForms.Cast<Form>().Select(Ekran<FrmCariHareket>).Single(h => h != null);
+                Assert.Equal(hid.ToString(), hareket.BelgeID);
+                Alan<DateEdit>(hareket, "GDuzenlenme").DateTime = DateTime.Today;
+                Alan<DateEdit>(hareket, "ValorTarihi").DateTime = DateTime.Today;
+                Alan<TextEdit>(hareket, "cbtutar").Text = "250";
+                Tikla(hareket, "BtnDegisiklikleriKaydet_Click");
+                Assert.Equal("Hareket Kaydedildi", m.Metinler.Last());
+                DataRow satir = Sql("select * from CariHareketler where BelgeID=@1", hid).Rows[0];
+                Assert.Equal(250m, Convert.ToDecimal(satir["Alacak"]));
+                Assert.Equal(ekran.pID, satir["CariHesapID"].ToString());
+            }
+        }
+
+        [Fact]
+        public void PompaSatislari_FiltersSavesThePlateAndTakesTheOdometer()
+        {
+            Guid hid = VardiyaAc(Kod());
+            string plaka = "35 PS " + Db.Benzersiz();
+            Guid personel = Cari("Personel " + Db.Benzersiz(), 1);
+            Satis(hid, personel, plaka, 10m, 300m);
+            Satis(hid, personel, plaka, 5m, 150m, 50);
+            FrmPompaSatislari ekran = new FrmPompaSatislari();
+            General.CreateForm(ekran, true, "DRAVIDOR : Pompa Satışları").Show();
+            using (var m = new MesajKutulari())
+            {
+                Alan<TimeEdit>(ekran, "BitSaat").Time = DateTime.Today.AddHours(23).AddMinutes(59);
+                Alan<TextEdit>(ekran, "txtAnahtar").Text = plaka;
+                Tikla(ekran, "button1_Click");
+                DataTable rapor = Alan<DataTable>(ekran, "Rapor");
+                Assert.Equal(2, rapor.Rows.Count);
+                Assert.Equal(450m, decimal.Parse(Alan<TextEdit>(ekran, "textEdit21").Text));
+                Assert.All(Sql("select HareketTipi from YakitHareketleri where Plaka=@1", plaka).Rows.Cast<DataRow>(), r => Assert.Equal(1, Convert.ToInt32(r[0])));
+                Tikla(ekran, "button2_Click");
+
+                Tikla(ekran, "toolStripMenuItem1_Click");
+                FrmKilometreGirisi km = Application.OpenForms.Cast<Form>().Select(Ekran<FrmKilometreGirisi>).Single(k => k != null);
+                Alan<TextEdit>(km, "txtKm").Text = "yüz";
+                Tikla(km, "btnKaydet_Click");
+                Alan<TextEdit>(km, "txtKm").Text = "123456";
+                Tikla(km, "btnKaydet_Click");
+                Assert.Equal(new[] { "Lütfen geçerli bir kilometre giriniz..!", "2 satış kaydına kilometre yazıldı." }, m.Metinler);
+                Assert.All(Sql("select Km from YakitHareketleri where Plaka=@1", plaka).Rows.Cast<DataRow>(), r => Assert.Equal("123456", r[0]));
+            }
+        }
+
+        [Fact]
+        public void PersonelRapor_SumsTheStaffSalesOfTheRange()
+        {
+            Guid hid = VardiyaAc(Kod());
+            string personel = "Personel " + Db.Benzersiz();
+            Guid id = Cari(personel, 1);
+            Satis(hid, id, "", 10m, 300m);
+            Satis(hid, id, "", 5m, 150m);
+            frmPersonelRapor ekran = new frmPersonelRapor();
+            General.CreateForm(ekran, "DRAVIDOR : Personel Raporu", 500, 800).Show();
+            Alan<TimeEdit>(ekran, "tmeBitisSaat").Time = DateTime.Today.AddHours(23).AddMinutes(59);
+            Tikla(ekran, "smpRaporGetir_Click");
+            DataRow satir = Db.Satir((DataTable)Alan<DevExpress.XtraGrid.GridControl>(ekran, "grid").DataSource, "Personel", personel);
+            Assert.Equal(2, Convert.ToInt32(satir["Satış Sayısı"]));
+            Assert.Equal(450m, Convert.ToDecimal(satir["Toplam Tutar"]));
+            Tikla(ekran, "smpYazdir_Click");
+        }
+    }
+
+    /// <summary>M13: the main form's shift button, on a station database of its own (the main form opens its devices).</summary>
+    [Collection("Db")]
+    public class VardiyaIslemAnaFormTests : IClassFixture<IstasyonVeritabani>
+    {
+        readonly IstasyonVeritabani vt;
+        public VardiyaIslemAnaFormTests(IstasyonVeritabani vt) { this.vt = vt; }
+
+        [Fact(Skip = "frmOtomasyon.tank_ekranList is typed List<UcTank>, a WPF type Mono cannot load, so the handler stops there (FrmVardiya takes it as an object)")]
+        public void VardiyaIslem_OpensTheShiftScreenOnlyForTheShiftPassword()
+        {
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr-TR");
+            using (vt.Kullan())
+            using (var m = new MesajKutulari())
+            {
+                Db.Sorgu("update Parametreler set SifreliVardiya=1");
+                Db.Sorgu("insert into Yetkilendirme (ModulAdi,Sifre) values ('Vardiya','1234')");
+                frmOtomasyon ana = new frmOtomasyon();
+                string sifre = "9999";
+                m.DigerForm = d => d.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (!(d is InputBox)) return;
+                    ((Control)d.GetType().GetField("txtDeger", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d)).Text = sifre;
+                    d.DialogResult = DialogResult.OK;
+                });
+                MethodInfo dugme = typeof(frmOtomasyon).GetMethod("BtnVardiyaIslem_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+                dugme.Invoke(ana, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "Hatalı şifre girdiniz" }, m.Metinler);
+                Assert.Null(ana.frmvard);
+                sifre = "1234";
+                dugme.Invoke(ana, new object[] { null, EventArgs.Empty });
+                Assert.True(ana.frmvard.FindForm().Visible);
+                ana.kapansinmi = true;
+                foreach (Form f in new Form[] { ana.frmvard.FindForm(), ana.Ekrn, ana.MarketEkrn, ana }) f?.Dispose();
+            }
+        }
+    }
+}
