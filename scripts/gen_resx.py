@@ -76,6 +76,14 @@ VALUES = {
     ('FrmCariKart', 'GrpKartKayit.Visible'): (BOOL, 'False'),
 }
 
+# Screens whose callers open them in a dialog narrower than the default layout (General.CreateForm's width), and
+# blocks laid out before the others, so that a small dialog shows the editors above the list.
+WIDTH = {'FrmKartOkuyucuTanim': 510, 'FrmYakitPanoTanimlari': 340}
+FIRST = {'FrmTcpPortTanim': ['GPort']}
+# Grid columns whose FieldName the designer left to the resources (the code reads their rows by position):
+# FrmVardiyaMain hides column 0 (the id) and fills its editors from the Vardiya row.
+FIELDS = {'FrmVardiyaMain': ['VardiyaID', 'VardiyaKodu', 'VardiyaAdi', 'BaslangicSaati', 'BitisSaati', 'VardiyaSiraNo']}
+
 BOOL_TRUE = ('AutoHeight', 'IgnoreMaskBlank', 'SaveLiteral', 'ShowPlaceHolders', 'Visible')
 ENUM_DEFAULTS = {'AnchorStyles': 5, 'ImageLayout': 1, 'ErrorIconAlignment': 3}
 VALUE_TYPES = {'bool', 'char', 'int', 'System.Drawing.Color', 'Color', 'System.Drawing.Size', 'Size',
@@ -169,7 +177,7 @@ class Screen:
         top = 28 if k in ('GroupControl', 'GroupBox') else 10
         x, y, rowh, maxw = 10, top, 0, 0
         small = [c for c in kids if not self.is_block(c)]
-        blocks = [c for c in kids if self.is_block(c)]
+        blocks = sorted([c for c in kids if self.is_block(c)], key=lambda c: c not in FIRST.get(self.cls, ()))
         for c in small:
             w, h = self.size_of(c, width)
             if x + w > width and x > 10:
@@ -213,7 +221,7 @@ class Screen:
         return name
 
     def build(self):
-        w, h = self.layout('$this', 780)
+        w, h = self.layout('$this', WIDTH.get(self.cls, 780))
         self.values['$this.ClientSize'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % (w + 10, h + 10))
         self.values.pop('$this.Size', None)
         for name, key in self.applied:
@@ -226,6 +234,10 @@ class Screen:
             elif k in TEXTED:
                 self.values[key + '.Text'] = (None, self.caption(name))
             if k in ('GridColumn', 'TreeListColumn', 'BandedGridColumn'):
+                alan = FIELDS.get(self.cls, [])
+                if name not in self.fields and self.columns.get(name, len(alan)) < len(alan):
+                    self.fields[name] = alan[self.columns[name]]
+                    self.values[key + '.FieldName'] = (None, self.fields[name])
                 self.values[key + '.Caption'] = (None, self.fields.get(name) or humanize(name) or name)
                 self.values[key + '.Visible'] = ('System.Boolean, mscorlib', 'True')
                 self.values[key + '.VisibleIndex'] = ('System.Int32, mscorlib', str(self.columns.get(name, 0)))

@@ -18,6 +18,8 @@ mkdir -p C:/Dravidor X:/icons_Otomasyon C:/Otomasyon/bin "X:/Configuration File"
 [ -f C:/Dravidor/local.elp ] || printf '%s\n' "$2" "$3" sa sa tr-TR > C:/Dravidor/local.elp
 # X:\ConfigurationFile.txt: the station's database (DataBaseConnection); the first-run screen rewrites it.
 [ -f X:/ConfigurationFile.txt ] || printf '%s\n' "$2" "$3" sa sa > X:/ConfigurationFile.txt
+# Veritabani: the same four lines, which the account tree (FrmCariKartlar, Utils.ElposCariDosyaDizinAdı) reads.
+[ -f Veritabani ] || printf '%s\n' "$2" "$3" sa sa > Veritabani
 # The first run: the database script the new-database screen runs (X:\Configuration File\ip.txt), and the
 # installer's C:\Dravidor\sqluser.sql, which is not in the repository: this one makes the database dbNameTemp
 # that the new-database screen's connection opens.

@@ -46,6 +46,14 @@ if [ -f stubs/Smtp/bin/SmtpStandIn.exe ]; then
   mono stubs/Smtp/bin/SmtpStandIn.exe --port 2525 --dir "$RUN/mail" > "$RUN/smtp.log" 2>&1 &
 fi
 
+# The central bank's daily rates (stubs/DovizKurlari) for the currency screen, from run/kurlar.txt (one currency a
+# line: Kod;Isim;CurrencyName;ForexBuying;ForexSelling); Mono reaches it through http_proxy.
+[ -f "$RUN/kurlar.txt" ] || printf '%s\n' "USD;ABD DOLARI;US DOLLAR;32.3845;32.4429" "EUR;EURO;EURO;35.1021;35.1653" > "$RUN/kurlar.txt"
+python3 stubs/DovizKurlari/doviz_kurlari.py --kurlar "$RUN/kurlar.txt" --port 14341 > "$RUN/doviz.log" 2>&1 &
+export http_proxy=http://127.0.0.1:14341/
+# The station's Windows runs in Turkish: prices and dates are read and written in that culture.
+export LANG=tr_TR.UTF-8
+
 # Serial devices (stubs/devices): the Teosis controller on run/dev/ttyTEOSIS, a card module on run/dev/ttyCARD.
 PRELOAD=""
 if [ -f stubs/devices/start.sh ]; then

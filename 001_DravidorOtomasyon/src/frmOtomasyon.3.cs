@@ -65,9 +65,9 @@ namespace Dravidor.Otomasyon
             get { return (List<UcTank>)tankEkranListesi; }
             set { tankEkranListesi = value; }
         }
-        internal List<UcTank> tank_ekranList
+        internal object tank_ekranList
         {
-            get { return TankEkranList; }
+            get { return tankEkranListesi; }
         }
 
         internal frmOnline Ekrn;
@@ -512,12 +512,15 @@ namespace Dravidor.Otomasyon
         }
 
         /// <summary>
-        /// The services that need no probes: the EPDK price table (B24) and tank-fill table (B25), and the
-        /// maker's notification hub, which is told that the program opened (B7, CrmSignalR). GunlukTotal (B21)
-        /// is not in the build: it tests its interfaces for the missing Beko class.
+        /// The services that need no probes: the end-of-day pump totals (B21, GunlukTotal), the EPDK price table
+        /// (B24) and tank-fill table (B25), and the maker's notification hub, which is told that the program
+        /// opened (B7, CrmSignalR).
         /// </summary>
         void ServisleriBaslat()
         {
+            try { new GunlukTotal(IsList, BayiBilgileri); }
+            catch (Exception ex) { HataYaz("00012", "GunlukTotal başlatılamadı: " + ex.Message); }
+
             try { new EPDKTablo9(BayiBilgileri); }
             catch (Exception ex) { HataYaz("00012", "EPDKTablo9 başlatılamadı: " + ex.Message); }
 

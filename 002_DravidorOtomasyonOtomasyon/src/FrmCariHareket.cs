@@ -183,8 +183,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             // Only the first row is used, so the pump-sales account must return at least one row
             // or this throws.
             DataTable dt = cariNesne.PompaSatislariCarisi();
-            CbCAdi.Text = dt.Rows[0]["Adi"].ToString();
-            Txtid.Text = dt.Rows[0]["KoyAdi"].ToString();
+            CbCAdi.Text = dt.Rows[0]["CariKodu"].ToString();
+            Txtid.Text = dt.Rows[0]["CariAdi"].ToString();
             // BelgeID is taken from a static on FrmVardiya, so it must be set before this form is
             // built.
             BelgeID = Dravidor.Otomasyon.Otomasyon.FrmVardiya.vHID;

@@ -385,13 +385,13 @@ namespace Dravidor.Otomasyon.Otomasyon
             // gridColumn2
             // 
             resources.ApplyResources(this.gridColumn2, "gridColumn2");
-            this.gridColumn2.FieldName = "Tip";
+            this.gridColumn2.FieldName = "Tipi";
             this.gridColumn2.Name = "gridColumn2";
             // 
             // gridColumn3
             // 
             resources.ApplyResources(this.gridColumn3, "gridColumn3");
-            this.gridColumn3.FieldName = "PortAdi";
+            this.gridColumn3.FieldName = "Port";
             this.gridColumn3.Name = "gridColumn3";
             // 
             // btnTemizle

@@ -131,6 +131,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 MessageBox.Show("Port Cihaz Tanımlandı.");
                 ListeYenile();
+                PortSec(Port.PortAdi);
                 SahipListesiYenile();
             }
             else
@@ -151,6 +152,20 @@ namespace Dravidor.Otomasyon.Otomasyon
             else
             {
                 MessageBox.Show("Silmek için önce gridden satır seçiniz..!");
+            }
+        }
+
+        /// <summary>Focuses the row of the port with this name, which shows it in the editors.</summary>
+        void PortSec(string portAdi)
+        {
+            for (int i = 0; i < gridView1.RowCount; i++)
+            {
+                object ad = gridView1.GetRowCellValue(i, "PortAdi");
+                if (ad != null && ad.ToString() == portAdi)
+                {
+                    gridView1.FocusedRowHandle = i;
+                    return;
+                }
             }
         }
 

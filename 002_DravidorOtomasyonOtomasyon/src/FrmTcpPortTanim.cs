@@ -99,12 +99,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // The pump screen lists TCP ports as "name:port", for example "Ada1:4001"
                         // (FrmAdaPompaList maps that text back to the PortID); the tank screen's
                         // selector uses "name - port". Remove and SelectedItem match on these strings.
-                        FrmPompa.CbAbuPort.Properties.Items.Add(txtPortAdi.Text + ":" + txtTCPPORT.Text);
+                        // The entry is the saved port's: the list reload above refocuses the grid,
+                        // which refills the text boxes from its first row.
+                        FrmPompa.CbAbuPort.Properties.Items.Add(Port.PortAdi + ":" + Port.TcpPort);
                     }
 
                     else
                     {
-                        ftank.CbTankPort.Properties.Items.Add(txtPortAdi.Text + " - " + txtTCPPORT.Text);
+                        ftank.CbTankPort.Properties.Items.Add(Port.PortAdi + " - " + Port.TcpPort);
                     }
                 }
                 else

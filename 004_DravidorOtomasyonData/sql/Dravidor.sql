@@ -1986,6 +1986,12 @@ GO
 -- Settings row read at start (Parametre.SetParameters: row 0, columns 1 and 2 as bytes).
 INSERT INTO Parametreler (Otomasyon, VardiyaTakip) VALUES (0, 0)
 GO
+-- The passwords of the shift screen and of the definitions and reports tabs (main form, FrmSifre): none set yet,
+-- so an empty entry opens them until the station sets its own.
+INSERT INTO Yetkilendirme (ModulAdi, Sifre) VALUES ('Vardiya', '')
+INSERT INTO Yetkilendirme (ModulAdi, Sifre) VALUES ('Tanimlamalar', '')
+INSERT INTO Yetkilendirme (ModulAdi, Sifre) VALUES ('Raporlar', '')
+GO
 -- The schema of this script is at the program's script version (001/DataVersiyon65.cs runs
 -- C:\Dravidor\versiyon_<n>.dll only when n is above the last logged SID).
 INSERT INTO SQLScriptCalistirmaLog (SID, Tarih, Durum, HataMesaji, Kontrol) VALUES (126, GETDATE(), 1, '', 0)

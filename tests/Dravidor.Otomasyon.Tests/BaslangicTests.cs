@@ -150,7 +150,7 @@ namespace Dravidor.Otomasyon.Tests
             // a path with no device behind it.
             string dizin = Path.Combine(Path.GetTempPath(), "baslangic-" + Db.Benzersiz());
             Calistir("CARD_KIND=tuva CARD_ADDR=1 sh '" + IstasyonVeritabani.Kok + "/stubs/devices/start.sh' '" + dizin + "' 0x50 > '" + dizin + ".log' 2>&1");
-            AppDomain.CurrentDomain.ProcessExit += delegate { Calistir("sh '" + IstasyonVeritabani.Kok + "/stubs/devices/stop.sh' '" + dizin + "'; rm -rf '" + dizin + "' '" + dizin + ".log'"); };
+            AppDomain.CurrentDomain.ProcessExit += delegate { Calistir("sh '" + IstasyonVeritabani.Kok + "/stubs/devices/stop.sh' '" + dizin + "'"); };
             bool cihaz = File.Exists(Path.Combine(dizin, "ttyTEOSIS"));
             string pompaPortu = cihaz ? dizin + "/ttyTEOSIS" : dizin + "/yok/ttyTEOSIS";
             string kartPortu = cihaz ? dizin + "/ttyCARD" : dizin + "/yok/ttyCARD";

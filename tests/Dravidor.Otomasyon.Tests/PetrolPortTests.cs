@@ -32,6 +32,11 @@ namespace Dravidor.Otomasyon.Tests
             Assert.Equal(tcp.PortAdi, t["PortAdi"]);
             Assert.Equal(4001, Convert.ToInt32(t["TcpPort"]));
             Assert.Null(Db.Satir(tcpler, "PortID", seri.PortID));
+
+            // The ports go again, so the screens' port lists of later tests hold only their own.
+            islem.PortSil(seri.PortID);
+            islem.PortSil(tcp.PortID);
+            Assert.Null(Db.Satir(islem.TcpPortListesi(), "PortID", tcp.PortID));
         }
     }
 }

@@ -180,10 +180,13 @@ namespace Dravidor.Otomasyon.Tests
                 {
                     Yaz(tp, "txtTCPPORT", "");
                     Tikla(tp, "SpBtnSave_Click");
-                    Yaz(tp, "txtPortAdi", ad); Yaz(tp, "txtTCPPORT", "4001"); Yaz(tp, "txtBeklemeSuresi", "300");
+                    Yaz(tp, "txtPortAdi", ad + "b"); Yaz(tp, "txtTCPPORT", "4002"); Yaz(tp, "txtBeklemeSuresi", "300");
+                    Tikla(tp, "SpBtnSave_Click");
+                    Yaz(tp, "txtPortAdi", ad); Yaz(tp, "txtTCPPORT", "4001");
                     Tikla(tp, "SpBtnSave_Click");
                 });
-                Assert.Equal(new[] { "Lütfen gerekli alanların hepsini doldurunuz..!", "Port Cihaz Tanımlandı." }, m.Metinler);
+                Assert.Equal(new[] { "Lütfen gerekli alanların hepsini doldurunuz..!", "Port Cihaz Tanımlandı.", "Port Cihaz Tanımlandı." }, m.Metinler);
+                Assert.Contains(ad + "b:4002", ekran.CbAbuPort.Properties.Items);
                 DataRow p = Sorgu("select * from Port where PortAdi=@D", ad).Rows[0];
                 Assert.Equal("2 4001 TANKter", p["PortTipi"] + " " + p["TcpPort"] + " " + p["Parametre"]);
                 Assert.Equal(ad + ":4001", ekran.CbAbuPort.Properties.Items[ekran.CbAbuPort.SelectedIndex]);

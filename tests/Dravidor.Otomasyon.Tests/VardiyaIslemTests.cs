@@ -230,7 +230,7 @@ namespace Dravidor.Otomasyon.Tests
             }
         }
 
-        [Fact(Skip = "FrmCariHareket(FrmVardiya, int) reads columns Adi and KoyAdi (FrmCariHareket.cs:186-187) that Cari.PompaSatislariCarisi does not return")]
+        [Fact]
         public void CariHareket_NeedsAStaffMemberOfTheShift()
         {
             Guid hid = VardiyaAc(Kod());
@@ -316,7 +316,7 @@ namespace Dravidor.Otomasyon.Tests
         readonly IstasyonVeritabani vt;
         public VardiyaIslemAnaFormTests(IstasyonVeritabani vt) { this.vt = vt; }
 
-        [Fact(Skip = "frmOtomasyon.tank_ekranList is typed List<UcTank>, a WPF type Mono cannot load, so the handler stops there (FrmVardiya takes it as an object)")]
+        [Fact]
         public void VardiyaIslem_OpensTheShiftScreenOnlyForTheShiftPassword()
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr-TR");
@@ -324,7 +324,7 @@ namespace Dravidor.Otomasyon.Tests
             using (var m = new MesajKutulari())
             {
                 Db.Sorgu("update Parametreler set SifreliVardiya=1");
-                Db.Sorgu("insert into Yetkilendirme (ModulAdi,Sifre) values ('Vardiya','1234')");
+                Db.Sorgu("update Yetkilendirme set Sifre='1234' where ModulAdi='Vardiya'");
                 frmOtomasyon ana = new frmOtomasyon();
                 string sifre = "9999";
                 m.DigerForm = d => d.BeginInvoke((MethodInvoker)delegate
