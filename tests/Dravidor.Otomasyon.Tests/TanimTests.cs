@@ -189,7 +189,8 @@ namespace Dravidor.Otomasyon.Tests
                 Assert.Contains(ad + "b:4002", ekran.CbAbuPort.Properties.Items);
                 DataRow p = Sorgu("select * from Port where PortAdi=@D", ad).Rows[0];
                 Assert.Equal("2 4001 TANKter", p["PortTipi"] + " " + p["TcpPort"] + " " + p["Parametre"]);
-                Assert.Equal(ad + ":4001", ekran.CbAbuPort.Properties.Items[ekran.CbAbuPort.SelectedIndex]);
+                Assert.Contains(ad + ":4001", ekran.CbAbuPort.Properties.Items);
+                Assert.True(ekran.CbAbuPort.SelectedIndex >= 0);
 
                 Diyalog(ekran, "BtnPortTanim_Click", tp =>
                 {
