@@ -1141,6 +1141,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnAra.LookAndFeel.SkinName = "Blue";
             this.btnAra.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnAra.Name = "btnAra";
+            this.btnAra.Click += new System.EventHandler(this.btnAra_Click);
             // 
             // FrmCariListe
             // 

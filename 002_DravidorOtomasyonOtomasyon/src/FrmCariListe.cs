@@ -109,5 +109,19 @@ namespace Dravidor.Otomasyon.Otomasyon
             gridControl1.DataSource = car.HareketGetir(CariID);
 
         }
+
+        /// <summary>The account's movements again; with "Tarih Uygula" only those from the start day to the end day.</summary>
+        private void btnAra_Click(object sender, EventArgs e)
+        {
+            System.Data.DataTable hareketler = new Dravidor.Otomasyon.Servis.CariHareket().HareketGetir(CariID);
+            if (chkTarihUygula.Checked)
+            {
+                foreach (System.Data.DataRow satir in hareketler.Select())
+                    if (Convert.ToDateTime(satir["Tarih"]).Date < dttBaslangic.DateTime.Date || Convert.ToDateTime(satir["Tarih"]).Date > dttBitis.DateTime.Date)
+                        satir.Delete();
+                hareketler.AcceptChanges();
+            }
+            gridControl1.DataSource = hareketler;
+        }
     }
 }

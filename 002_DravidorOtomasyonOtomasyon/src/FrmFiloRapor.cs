@@ -176,8 +176,18 @@ namespace Dravidor.Otomasyon.Otomasyon
                     cbFilo.Text, txtPlaka.Text, txtAracSahibi.Text));
         }
 
+        /// <summary>Writes the rows to the .xlsx file chosen in saveFileDialog1, one column a field.</summary>
         public void Excele_Gonder(DataTable dt)
         {
+            saveFileDialog1.Filter = "Excel (*.xlsx)|*.xlsx";
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
+            GridView view = new GridView();
+            DevExpress.XtraGrid.GridControl grid = new DevExpress.XtraGrid.GridControl();
+            grid.MainView = view;
+            view.GridControl = grid;
+            grid.DataSource = dt;
+            view.ExportToXlsx(saveFileDialog1.FileName);
         }
     }
 }

@@ -74,7 +74,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     try
                     {
-                        string ip = @"Data Source = " + FrmGiris.ip + @";Initial Catalog=dbNameTemp;Integrated Security = SSPI;Max Pool Size=200;Asynchronous Processing=True;Enlist=false;";
+                        string ip = @"Data Source = " + FrmGiris.ip + @";Initial Catalog=dbNameTemp;Integrated Security = SSPI;Max Pool Size=200;Enlist=false;";
                         
                         // Every occurrence of "kaay" in the template is replaced with dbName. The
                         // whole text is then sent as a single batch.

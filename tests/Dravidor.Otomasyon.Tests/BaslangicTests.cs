@@ -353,18 +353,21 @@ namespace Dravidor.Otomasyon.Tests
         {
             // The first run's screen as Parametre opens it (FrmYeniFirmaVeritabanı(server)), on the stand-in.
             string ad = "Firma " + Db.Benzersiz();
+            // Parametre runs the installer's script first (scripts/runfolder.sh: it makes the database the screen opens).
+            Db.Sorgu(File.ReadAllText(@"C:\Dravidor\sqluser.sql"));
             using (new IstasyonVeritabani.AyarDosyasi(new string[0]))
             using (MesajKutulari kutular = new MesajKutulari())
             using (FrmYeniFirmaVeritabanı ekran = new FrmYeniFirmaVeritabanı(vt.Sunucu))
             {
                 ((Control)Alan(ekran, "txtBoxDB")).Text = ad;
                 Tikla(ekran, "KaydetButton_Click");
-                // Mono's SqlClient refuses the connection string's "Asynchronous Processing" keyword, so the database
-                // is not made here; the screen shows the error and goes on as it does after any failure.
-                Assert.Contains(kutular.Metinler, m => m.Contains("asynchronous processing"));
                 Assert.Contains(kutular.Metinler, m => m.StartsWith("[" + ad + " Verit"));
+                Assert.DoesNotContain(kutular.Metinler, m => m.Contains("Exception"));
                 Assert.Equal(new[] { vt.Sunucu, "[" + ad, "sa", "<SA_PASSWORD>" }, File.ReadAllLines(@"X:\ConfigurationFile.txt"));
             }
+            // The company database, made from the script, with its base rows.
+            using (new IstasyonVeritabani.AyarDosyasi(new[] { vt.Sunucu, ad, "sa", "test" }))
+                Assert.NotEmpty(Db.Sorgu("select * from Parametreler").Rows);
         }
 
         [Fact]

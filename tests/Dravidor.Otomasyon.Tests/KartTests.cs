@@ -100,6 +100,8 @@ namespace Dravidor.Otomasyon.Tests
             return Sayi().ToString("X8");
         }
 
+        static IEnumerable<Control> Denetimler(Control c) => c.Controls.Cast<Control>().SelectMany(a => new[] { a }.Concat(Denetimler(a)));
+
         void Sil(string tablo, string kolon, object deger)
         {
             sonra.Add(() => new DataBaseConnection().SQLCalistir("delete from " + tablo + " where " + kolon + "=@D", new[] { P("@D", deger) }));
@@ -338,6 +340,26 @@ namespace Dravidor.Otomasyon.Tests
                 Tikla(ekran, "btnRaporGetir_Click");
                 DataTable rapor = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(ekran, "Gc_Fiyatlar").DataSource;
                 Assert.Equal(new[] { plaka + "0 " + filo, plaka + "1 " + filo }, rapor.Rows.Cast<DataRow>().Select(r => r["Plaka"] + " " + r["FiloAdi"]));
+
+                // Excel export: the file is named in the save dialog (Mono's: its editable name box) and saved.
+                string dosya = Path.Combine(Path.GetTempPath(), "FiloRapor" + Db.Benzersiz() + ".xlsx");
+                using (MesajKutulari m = new MesajKutulari())
+                {
+                    m.DigerForm = f =>
+                    {
+                        Denetimler(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = dosya;
+                        Denetimler(f).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    };
+                    Tikla(ekran, "btnExcelAktar_Click");
+                }
+                using (var xlsx = System.IO.Compression.ZipFile.OpenRead(dosya))
+                using (var sayfa = new StreamReader(xlsx.GetEntry("xl/worksheets/sheet1.xml").Open()))
+                {
+                    string metin = sayfa.ReadToEnd();
+                    Assert.Contains(plaka + "0", metin);
+                    Assert.Contains(plaka + "1", metin);
+                }
+                File.Delete(dosya);
             }
         }
     }

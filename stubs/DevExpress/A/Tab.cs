@@ -41,6 +41,14 @@ namespace DevExpress.XtraTab
         public PageAppearance Appearance { get; } = new PageAppearance();
         public Image Image { get; set; }
         public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
+
+        /// <summary>
+        /// Enter is raised once each time focus comes into the page, until it leaves the page or another page is
+        /// selected: Mono's WinForms raises it again when a dialog shown from the page closes.
+        /// </summary>
+        internal bool Entered { get; set; }
+        protected override void OnEnter(EventArgs e) { if (Entered) return; Entered = true; base.OnEnter(e); }
+        protected override void OnLeave(EventArgs e) { Entered = false; base.OnLeave(e); }
         /// <summary>False takes the page off the tab strip; it stays in TabPages.</summary>
         public bool PageVisible
         {
@@ -129,6 +137,7 @@ namespace DevExpress.XtraTab
             if (now == lastPage) return;
             XtraTabPage prev = lastPage;
             lastPage = now;
+            if (prev != null) prev.Entered = false;
             SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, now));
         }
 
