@@ -41,6 +41,30 @@ namespace Dravidor.Otomasyon.Tests
         }
 
         [Fact]
+        public void DravidorUpdateKontrol_FindsAndEndsTheUpdaterByName()
+        {
+            // The watcher's checks on a process named like the updater (a copy of sleep); made without its
+            // constructor, whose thread first waits five minutes.
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "DravidorUpdate" + Db.Benzersiz().Substring(0, 1));
+            System.IO.File.Copy("/bin/sleep", dosya, true);
+            var kontrol = (DravidorUpdateKontrol)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(DravidorUpdateKontrol));
+            Assert.False(kontrol.IsProcessOpen("DravidorUpdate"));
+            System.Diagnostics.Process guncelleyici = System.Diagnostics.Process.Start(dosya, "300");
+            try
+            {
+                Assert.True(kontrol.IsProcessOpen("DravidorUpdate"));
+                kontrol.KillProcess("DravidorUpdate");
+                Assert.True(guncelleyici.WaitForExit(5000));
+                Assert.False(kontrol.IsProcessOpen("DravidorUpdate"));
+            }
+            finally
+            {
+                if (!guncelleyici.HasExited) guncelleyici.Kill();
+                System.IO.File.Delete(dosya);
+            }
+        }
+
+        [Fact]
         public void GunlukTotal_WritesOneEndOfDayRowPerNozzle()
         {
             if (Db.Sorgu("select BayiID from BayiSistemTanimlari").Rows.Count == 0)
