@@ -59,6 +59,7 @@ ITEMS = {
 # Screens taller or wider than the dialog their caller opens scroll. FrmDoviz's entry and wait panels and
 # FrmCariKart's card-link panel start hidden (the code shows them); FrmDoviz's tabs are named after their images.
 BOOL, INT = 'System.Boolean, mscorlib', 'System.Int32, mscorlib'
+SIZE, POINT = 'System.Drawing.Size, System.Drawing', 'System.Drawing.Point, System.Drawing'
 VALUES = {
     ('FrmCariHareket', 'cbtutar.Properties.Mask.EditMask'): (None, 'n2'),
     ('FrmCariHareket', 'cbtutar.Properties.Mask.MaskType'): (INT, '3'),
@@ -74,6 +75,19 @@ VALUES = {
     ('FrmDoviz', 'xtraTabPage1.Text'): (None, 'Kayıtlı Kurlar'),
     ('FrmDoviz', 'xtraTabPage2.Text'): (None, 'Güncel Kurlar'),
     ('FrmCariKart', 'GrpKartKayit.Visible'): (BOOL, 'False'),
+    # The first-run screen opens in a 250 x 170 dialog (Parametre): name box, check box and button one under another.
+    ('FrmYeniFirmaVeritabanı', '$this.ClientSize'): (SIZE, '240, 130'),
+    ('FrmYeniFirmaVeritabanı', 'groupBox1.Location'): (POINT, '5, 5'),
+    ('FrmYeniFirmaVeritabanı', 'groupBox1.Size'): (SIZE, '225, 115'),
+    ('FrmYeniFirmaVeritabanı', 'label1.Location'): (POINT, '10, 24'),
+    ('FrmYeniFirmaVeritabanı', 'label1.Size'): (SIZE, '70, 20'),
+    ('FrmYeniFirmaVeritabanı', 'label1.Text'): (None, 'Firma Adı'),
+    ('FrmYeniFirmaVeritabanı', 'txtBoxDB.Location'): (POINT, '85, 22'),
+    ('FrmYeniFirmaVeritabanı', 'txtBoxDB.Size'): (SIZE, '130, 22'),
+    ('FrmYeniFirmaVeritabanı', 'chkBoxOtom.Location'): (POINT, '10, 50'),
+    ('FrmYeniFirmaVeritabanı', 'chkBoxOtom.Size'): (SIZE, '205, 22'),
+    ('FrmYeniFirmaVeritabanı', 'KaydetButton.Location'): (POINT, '105, 78'),
+    ('FrmYeniFirmaVeritabanı', 'KaydetButton.Text'): (None, 'Kaydet'),
 }
 
 # Screens whose callers open them in a dialog narrower than the default layout (General.CreateForm's width), and

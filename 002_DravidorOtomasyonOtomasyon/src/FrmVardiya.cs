@@ -219,6 +219,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             FrmVeresiye frm = new FrmVeresiye(this);
             Form frm1 = General.CreateForm(frm, "Transactions", 400, 400);
+            // Mono's WinForms leaves a Fill-docked child out of an AutoSize form's size (the dialog shrank to
+            // nothing): undocked, the screen gives the dialog its size.
+            frm.Dock = DockStyle.None;
             frm1.AutoSize = true;
             frm1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             frm1.ShowDialog();

@@ -410,6 +410,10 @@ namespace DevExpress.XtraEditors
         public TimeEdit()
         {
             Picker.ValueChanged += (s, e) => { if (!Syncing) ChangeEditValue(Picker.Value, true); };
+            // A blank editor shows no hour/minute parts to type into: a click or key on it takes midnight of today
+            // first, as the real editor's mask starts from 00:00:00.
+            Picker.MouseDown += (s, e) => { if (!(EditValue is DateTime)) EditValue = DateTime.Today; };
+            Picker.KeyDown += (s, e) => { if (!(EditValue is DateTime)) EditValue = DateTime.Today; };
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;

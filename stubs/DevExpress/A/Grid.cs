@@ -759,7 +759,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.RowHeadersVisible = OptionsView.ShowIndicator;
             t.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             t.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
-            if (rowHeight > 0) t.RowTemplate.Height = rowHeight;
+            // As XtraGrid, a row is never lower than a line of its text (the table's own row height).
+            if (rowHeight > 0) t.RowTemplate.Height = Math.Max(rowHeight, (t.DefaultCellStyle.Font ?? t.Font).Height + 9);
             t.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
             t.AllowUserToResizeRows = OptionsCustomization.AllowRowSizing;
             t.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
