@@ -48,7 +48,14 @@ fi
 
 # The central bank's daily rates (stubs/DovizKurlari) for the currency screen, from run/kurlar.txt (one currency a
 # line: Kod;Isim;CurrencyName;ForexBuying;ForexSelling); Mono reaches it through http_proxy.
-[ -f "$RUN/kurlar.txt" ] || printf '%s\n' "USD;ABD DOLARI;US DOLLAR;32.3845;32.4429" "EUR;EURO;EURO;35.1021;35.1653" > "$RUN/kurlar.txt"
+# FrmDoviz reads the first 19 currencies of the bulletin, as the bank's today.xml lists them.
+[ -f "$RUN/kurlar.txt" ] || printf '%s\n' "USD;ABD DOLARI;US DOLLAR;32.3845;32.4429" "AUD;AVUSTRALYA DOLARI;AUSTRALIAN DOLLAR;21.2870;21.4257" \
+  "DKK;DANİMARKA KRONU;DANISH KRONE;4.7050;4.7282" "EUR;EURO;EURO;35.1021;35.1653" "GBP;İNGİLİZ STERLİNİ;POUND STERLING;40.9836;41.1973" \
+  "CHF;İSVİÇRE FRANGI;SWISS FRANK;36.4541;36.6882" "SEK;İSVEÇ KRONU;SWEDISH KRONA;3.0750;3.1060" "CAD;KANADA DOLARI;CANADIAN DOLLAR;23.7415;23.8484" \
+  "KWD;KUVEYT DİNARI;KUWAITI DINAR;105.4230;107.2190" "NOK;NORVEÇ KRONU;NORWEGIAN KRONE;3.0250;3.0453" "SAR;SUUDİ ARABİSTAN RİYALİ;SAUDI RIYAL;8.6359;8.6515" \
+  "JPY;JAPON YENİ;JAPENESE YEN;0.2146;0.2160" "BGN;BULGAR LEVASI;BULGARIAN LEV;17.8370;18.0700" "RON;RUMEN LEYİ;NEW LEU;7.0520;7.1440" \
+  "RUB;RUS RUBLESİ;RUSSIAN ROUBLE;0.3477;0.3522" "IRR;İRAN RİYALİ;IRANIAN RIAL;0.0007;0.0008" "CNY;ÇİN YUANI;CHINESE RENMINBI;4.4600;4.5180" \
+  "PKR;PAKİSTAN RUPİSİ;PAKISTANI RUPEE;0.1155;0.1170" "QAR;KATAR RİYALİ;QATARI RIAL;8.8277;8.9425" "AZN;AZERBAYCAN YENİ MANATI;NEW AZERBAIJANI MANAT;18.9467;19.1930" > "$RUN/kurlar.txt"
 python3 stubs/DovizKurlari/doviz_kurlari.py --kurlar "$RUN/kurlar.txt" --port 14341 > "$RUN/doviz.log" 2>&1 &
 export http_proxy=http://127.0.0.1:14341/
 # The station's Windows runs in Turkish: prices and dates are read and written in that culture.

@@ -171,6 +171,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     f = 1;
                 }
                 int i = 0;
+                string kayitId = "";
                 try
                 {
 
@@ -185,6 +186,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                             // throws; the catch then leaves i at 0.
                             i = baglanti.InsertUpdateSqlCalistir("Update FatMusteriTanim set IlId='" + SqlMetni(baglanti.MyScalar("Select IlId from FatIl where ILAdi='" + cmbIl.Text.Replace("'", "''") + "'")) + "',ILAdi='" + cmbIl.Text.Replace("'", "''") + "',IlceId='" + SqlMetni(cmbIlce.Text.Substring(0, cmbIlce.Text.IndexOf("|"))) + "',MusteriTipiId='" + SqlMetni(cmbMusteriTipi.Text.Substring(0, cmbMusteriTipi.Text.IndexOf("|"))) + "',MusteriAdi='" + txtMusteriAdi.Text.Replace("'", "''") + "',Aktif='" + f.ToString() + "' where MusteriId='" + txtMusteriId.Text.Replace("'", "''") + "'");
                         }
+                        kayitId = txtMusteriId.Text;
 
                     }
                     else
@@ -194,7 +196,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // writes an empty string for IlId. Dashes are removed from the customer
                         // code before it is inserted.
                         i = baglanti.InsertUpdateSqlCalistir("Insert into FatMusteriTanim(IlId,ILAdi,MusteriID,IlceId,MusteriTipiId,MusteriAdi,Aktif,Pasif) values('" + SqlMetni(baglanti.MyScalar("Select IlId from FatIl where ILAdi='" + cmbIl.Text.Replace("'", "''") + "'")) + "','" + cmbIl.Text.Replace("'", "''") + "','" + txtMusteriId.Text.Replace("-", "").Replace("'", "''") + "','" + SqlMetni(cmbIlce.Text.Substring(0, cmbIlce.Text.IndexOf("|"))) + "','" + SqlMetni(cmbMusteriTipi.Text.Substring(0, cmbMusteriTipi.Text.IndexOf("|"))) + "','" + txtMusteriAdi.Text.Replace("'", "''") + "','" + f.ToString() + "',0)");
+                        kayitId = txtMusteriId.Text.Replace("-", "");
                     }
+                    // The list and the edit read the district and type names: they are stored with the ids.
+                    if (i > 0)
+                        baglanti.SQLCalistir("Update FatMusteriTanim set IlceAdi=@IlceAdi,MusteriTipiAdi=@MusteriTipiAdi where MusteriId=@MusteriId", new System.Data.SqlClient.SqlParameter[] {
+                            baglanti.CreateParameter("@IlceAdi", System.Data.SqlDbType.NVarChar, cmbIlce.Text.Substring(cmbIlce.Text.IndexOf("|") + 1)),
+                            baglanti.CreateParameter("@MusteriTipiAdi", System.Data.SqlDbType.NVarChar, cmbMusteriTipi.Text.Substring(cmbMusteriTipi.Text.IndexOf("|") + 1)),
+                            baglanti.CreateParameter("@MusteriId", System.Data.SqlDbType.NVarChar, kayitId) });
                 }
                 catch (Exception)
                 {

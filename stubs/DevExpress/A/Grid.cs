@@ -121,6 +121,13 @@ namespace DevExpress.XtraGrid
             Controls.Add(Footer);
             Controls.Add(Caption);
             Table.Click += (s, e) => OnClick(e);
+            Table.MouseUp += (s, e) =>
+            {
+                DataGridView.HitTestInfo hit = Table.HitTest(e.X, e.Y);
+                if (e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0
+                    && Table.Columns[hit.ColumnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemHyperLinkEdit link)
+                    link.RaiseClick(this);
+            };
             Table.DoubleClick += (s, e) => OnDoubleClick(e);
             Table.MouseDown += (s, e) => OnMouseDown(e);
             Table.MouseUp += (s, e) => OnMouseUp(e);

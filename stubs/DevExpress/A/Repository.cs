@@ -246,8 +246,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         public Image Image { get; set; }
         public HorzAlignment ImageAlignment { get; set; }
-        /// <summary>Kept only: the stand-in's grid does not edit cells with a hyperlink editor.</summary>
-        public event EventHandler Click { add { } remove { } }
+        /// <summary>Raised by the stand-in's grid when a cell of a column with this editor is clicked (the grid
+        /// does not edit such cells).</summary>
+        public event EventHandler Click;
+        internal void RaiseClick(object sender) { Click?.Invoke(sender, EventArgs.Empty); }
     }
 
     /// <summary>Progress-bar cells: settings kept only, the stand-in's grid shows the value as text.</summary>
