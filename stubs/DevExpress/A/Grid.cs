@@ -121,16 +121,17 @@ namespace DevExpress.XtraGrid
             Controls.Add(Footer);
             Controls.Add(Caption);
             Table.Click += (s, e) => OnClick(e);
+            Table.DoubleClick += (s, e) => OnDoubleClick(e);
+            Table.MouseDown += (s, e) => OnMouseDown(e);
             Table.MouseUp += (s, e) =>
             {
+                // A left click on a cell of a hyperlink column raises the editor's Click.
                 DataGridView.HitTestInfo hit = Table.HitTest(e.X, e.Y);
                 if (e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0
                     && Table.Columns[hit.ColumnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemHyperLinkEdit link)
                     link.RaiseClick(this);
+                OnMouseUp(e);
             };
-            Table.DoubleClick += (s, e) => OnDoubleClick(e);
-            Table.MouseDown += (s, e) => OnMouseDown(e);
-            Table.MouseUp += (s, e) => OnMouseUp(e);
             Table.KeyDown += (s, e) => OnKeyDown(e);
             Table.KeyPress += (s, e) => OnKeyPress(e);
             Table.KeyUp += (s, e) => OnKeyUp(e);
