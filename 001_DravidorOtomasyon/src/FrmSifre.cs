@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -74,7 +75,7 @@ namespace Dravidor.Otomasyon
             string modul = islemTuru == "GT" ? "Tanimlamalar" : "Raporlar";
             try
             {
-                DataTable dtsifre = new DataBaseConnection().SelectSQLCalistir("select ISNULL(Sifre,'') As Sifre from Yetkilendirme where ModulAdi='" + modul + "'");
+                DataTable dtsifre = new DataBaseConnection().GetDataTable("select ISNULL(Sifre,'') As Sifre from Yetkilendirme where ModulAdi=@ModulAdi", new[] { new SqlParameter("@ModulAdi", modul) });
                 if (dtsifre.Rows.Count > 0 && txtSifre.Text == dtsifre.Rows[0]["Sifre"].ToString())
                 {
                     dogrulandi = true;

@@ -11,7 +11,6 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// <summary>The SQL Server instance the new company database is created on.</summary>
         public static string ip;
 
-        // TODO: written by the screen's issue
         public FrmGiris()
         {
         }

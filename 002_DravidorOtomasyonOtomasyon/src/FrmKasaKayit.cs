@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Dravidor.Otomasyon.Otomasyon
 {
-    // TODO: written by the screen's issue
+    /// <summary>The cash-box entry fields that FrmKasa fills and reads; the screen has no designer part.</summary>
     public partial class FrmKasaKayit : UserControl
     {
         public FrmKasaKayit()

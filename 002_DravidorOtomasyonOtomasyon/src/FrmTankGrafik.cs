@@ -1,4 +1,6 @@
 using System;
+using System.Data.SqlClient;
+using Dravidor.Otomasyon.Data;
 using System.Windows.Forms;
 
 namespace Dravidor.Otomasyon.Otomasyon
@@ -13,8 +15,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         public FrmTankGrafik(Guid tankId)
         {
             InitializeComponent();
-            chartControl1.DataSource = ParametreliSql.Sorgu("select Tarih, YakitMiktari, YakitSeviyesi from TankHareketleri where TankID=@TankID and HareketTipi=0 and Tarih>=@Baslangic order by Tarih",
-                ParametreliSql.Parametre("@TankID", tankId), ParametreliSql.Parametre("@Baslangic", DateTime.Now.AddDays(-7)));
+            chartControl1.DataSource = new DataBaseConnection().GetDataTable("select Tarih, YakitMiktari, YakitSeviyesi from TankHareketleri where TankID=@TankID and HareketTipi=0 and Tarih>=@Baslangic order by Tarih", new[] { new SqlParameter("@TankID", tankId), new SqlParameter("@Baslangic", DateTime.Now.AddDays(-7)) });
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Dravidor.Otomasyon.Data;
 
 namespace Dravidor.Otomasyon.Otomasyon
 {
@@ -38,7 +39,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             try
             {
-                object deger = ParametreliSql.Scalar(sql);
+                object deger = new DataBaseConnection().MyScalar(sql);
                 return deger == null || deger == DBNull.Value ? 0 : Convert.ToInt32(deger);
             }
             catch (Exception)

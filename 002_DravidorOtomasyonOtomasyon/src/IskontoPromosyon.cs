@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
+using Dravidor.Otomasyon.Data;
 using Dravidor.Otomasyon.Servis;
 
 namespace Dravidor.Otomasyon.Otomasyon
@@ -50,7 +52,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private static decimal ListeFiyati(int yakitKodu)
         {
-            object fiyat = ParametreliSql.Scalar("SELECT YakitBirimFiyati FROM Yakit WHERE YakitKodu = @YakitKodu", ParametreliSql.Parametre("@YakitKodu", yakitKodu));
+            object fiyat = new DataBaseConnection().MyScalar("SELECT YakitBirimFiyati FROM Yakit WHERE YakitKodu = @YakitKodu", new[] { new SqlParameter("@YakitKodu", yakitKodu) });
             return fiyat == null || fiyat == DBNull.Value ? 0 : Convert.ToDecimal(fiyat);
         }
     }

@@ -1,48 +1,45 @@
 using System;
+using System.Data.SqlClient;
 
 namespace Dravidor.Otomasyon.Otomasyon
 {
     /// <summary>
     /// The query texts of the shift close (FrmVardiyaSec): the recipients of the shift mail and the
-    /// shift's sales lists written to the Excel files. The caller runs the text as it is
-    /// (DataBaseConnection.GetDataTable / SelectSQLCalistir / MyReader), so the values go into it
-    /// as quoted literals.
+    /// shift's sales lists written to the Excel files. A query with values is a command holding them
+    /// as parameters, which DataBaseConnection.GetDataTable / SelectSQLCalistir run.
     /// </summary>
     public static class IslemQrCode
     {
-        static string Metin(object deger)
-        {
-            return Convert.ToString(deger).Replace("'", "''");
-        }
-
         /// <summary>The active mail addresses (column Email) of a category.</summary>
-        public static string MailGonder(string kategori)
+        public static SqlCommand MailGonder(string kategori)
         {
-            return "Select Email from MailBilgileri where Aktif=1 and Kategori='" + Metin(kategori) + "'";
+            SqlCommand komut = new SqlCommand("Select Email from MailBilgileri where Aktif=1 and Kategori=@Kategori");
+            komut.Parameters.AddWithValue("@Kategori", kategori);
+            return komut;
         }
 
         /// <summary>The shift's pump sales one by one, with the pump and nozzle they came from.</summary>
-        public static string PompaTest(string tablo, Guid vardiyaHID, string tarih)
+        public static SqlCommand PompaTest(string tablo, Guid vardiyaHID, string tarih)
         {
-            return "Select S." + tarih + ",Beyin.PompaNo,Tabanca.TabancaNo,Yakit.YakitAdi,S.YakitMiktari,S.YakitBirimFiyati,S.YakitTutar as GenelToplam,S.Plaka from " + tablo + " S left join Tabanca on Tabanca.TabancaID=S.TabancaID left join Beyin on Beyin.BeyinID=Tabanca.BeyinID left join Yakit on Yakit.YakitKodu=S.YakitKodu" + Vardiyada(vardiyaHID) + " order by Beyin.PompaNo,Tabanca.TabancaNo,S." + tarih;
+            return Vardiyada("Select S." + tarih + ",Beyin.PompaNo,Tabanca.TabancaNo,Yakit.YakitAdi,S.YakitMiktari,S.YakitBirimFiyati,S.YakitTutar as GenelToplam,S.Plaka from " + tablo + " S left join Tabanca on Tabanca.TabancaID=S.TabancaID left join Beyin on Beyin.BeyinID=Tabanca.BeyinID left join Yakit on Yakit.YakitKodu=S.YakitKodu", vardiyaHID, " order by Beyin.PompaNo,Tabanca.TabancaNo,S." + tarih);
         }
 
         /// <summary>The shift's sales summed per pump and nozzle, with the first and last sale time.</summary>
-        public static string PompaToplamTablo(string tablo, Guid vardiyaHID, string tarih)
+        public static SqlCommand PompaToplamTablo(string tablo, Guid vardiyaHID, string tarih)
         {
-            return "Select Beyin.PompaNo,Tabanca.TabancaNo,min(S." + tarih + ") as IlkSatis,max(S." + tarih + ") as SonSatis,count(*) as SatisSayisi,sum(S.YakitMiktari) as ToplamLitre,sum(S.YakitTutar) as GenelToplam from " + tablo + " S left join Tabanca on Tabanca.TabancaID=S.TabancaID left join Beyin on Beyin.BeyinID=Tabanca.BeyinID" + Vardiyada(vardiyaHID) + " group by Beyin.PompaNo,Tabanca.TabancaNo order by Beyin.PompaNo,Tabanca.TabancaNo";
+            return Vardiyada("Select Beyin.PompaNo,Tabanca.TabancaNo,min(S." + tarih + ") as IlkSatis,max(S." + tarih + ") as SonSatis,count(*) as SatisSayisi,sum(S.YakitMiktari) as ToplamLitre,sum(S.YakitTutar) as GenelToplam from " + tablo + " S left join Tabanca on Tabanca.TabancaID=S.TabancaID left join Beyin on Beyin.BeyinID=Tabanca.BeyinID", vardiyaHID, " group by Beyin.PompaNo,Tabanca.TabancaNo order by Beyin.PompaNo,Tabanca.TabancaNo");
         }
 
         /// <summary>The shift's sales summed per payment type.</summary>
-        public static string SatisTurleri(string tablo, Guid vardiyaHID, string tarih)
+        public static SqlCommand SatisTurleri(string tablo, Guid vardiyaHID, string tarih)
         {
-            return "Select OdemeTipi.OdemeTipiAdi,min(S." + tarih + ") as IlkSatis,max(S." + tarih + ") as SonSatis,count(*) as SatisSayisi,sum(S.YakitMiktari) as ToplamLitre,sum(S.YakitTutar) as GenelToplam from " + tablo + " S left join OdemeTipi on OdemeTipi.OdemeTipiID=S.OdemeTuru" + Vardiyada(vardiyaHID) + " group by OdemeTipi.OdemeTipiAdi";
+            return Vardiyada("Select OdemeTipi.OdemeTipiAdi,min(S." + tarih + ") as IlkSatis,max(S." + tarih + ") as SonSatis,count(*) as SatisSayisi,sum(S.YakitMiktari) as ToplamLitre,sum(S.YakitTutar) as GenelToplam from " + tablo + " S left join OdemeTipi on OdemeTipi.OdemeTipiID=S.OdemeTuru", vardiyaHID, " group by OdemeTipi.OdemeTipiAdi");
         }
 
         /// <summary>The shift's sales summed per material (fuel), tablo being the material table.</summary>
-        public static string MalzemeTesti(string tablo, Guid vardiyaHID, string tarih)
+        public static SqlCommand MalzemeTesti(string tablo, Guid vardiyaHID, string tarih)
         {
-            return "Select M.YakitKodu,M.YakitAdi,min(S." + tarih + ") as IlkSatis,max(S." + tarih + ") as SonSatis,count(*) as SatisSayisi,sum(S.YakitMiktari) as ToplamLitre,sum(S.YakitTutar) as GenelToplam from " + IslemTablo.VardiyaSatisTablo + " S inner join " + tablo + " M on M.YakitKodu=S.YakitKodu" + Vardiyada(vardiyaHID) + " group by M.YakitKodu,M.YakitAdi order by M.YakitKodu";
+            return Vardiyada("Select M.YakitKodu,M.YakitAdi,min(S." + tarih + ") as IlkSatis,max(S." + tarih + ") as SonSatis,count(*) as SatisSayisi,sum(S.YakitMiktari) as ToplamLitre,sum(S.YakitTutar) as GenelToplam from " + IslemTablo.VardiyaSatisTablo + " S inner join " + tablo + " M on M.YakitKodu=S.YakitKodu", vardiyaHID, " group by M.YakitKodu,M.YakitAdi order by M.YakitKodu");
         }
 
         /// <summary>The number of sales recorded.</summary>
@@ -57,9 +54,12 @@ namespace Dravidor.Otomasyon.Otomasyon
             return "Select count(*) from " + IslemTablo.VardiyaSatisTablo + " S inner join VardiyaHareketi on VardiyaHareketi.VardiyaHID=S.VardiyaHID where S.HareketTipi=1 or S.HareketTipi=14";
         }
 
-        static string Vardiyada(Guid vardiyaHID)
+        /// <summary>The query with its sales limited to the shift's: the text up to the condition, and after it.</summary>
+        static SqlCommand Vardiyada(string bas, Guid vardiyaHID, string son)
         {
-            return " where S.VardiyaHID='" + vardiyaHID + "' and (S.HareketTipi=1 or S.HareketTipi=14)";
+            SqlCommand komut = new SqlCommand(bas + " where S.VardiyaHID=@VardiyaHID and (S.HareketTipi=1 or S.HareketTipi=14)" + son);
+            komut.Parameters.AddWithValue("@VardiyaHID", vardiyaHID);
+            return komut;
         }
     }
 

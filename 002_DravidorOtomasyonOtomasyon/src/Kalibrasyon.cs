@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
+using Dravidor.Otomasyon.Data;
 
 namespace Dravidor.Otomasyon.Otomasyon
 {
@@ -26,8 +28,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public int AktiflikKontrol(string propAdres)
         {
-            object sayi = ParametreliSql.Scalar("SELECT COUNT(*) FROM KalibrasyonTablosu WHERE PropAdres = @PropAdres AND Aktif = 1",
-                ParametreliSql.Parametre("@PropAdres", propAdres));
+            object sayi = new DataBaseConnection().MyScalar("SELECT COUNT(*) FROM KalibrasyonTablosu WHERE PropAdres = @PropAdres AND Aktif = 1", new[] { new SqlParameter("@PropAdres", propAdres) });
             return sayi == null || sayi == DBNull.Value ? 0 : Convert.ToInt32(sayi);
         }
 
@@ -40,8 +41,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// <summary>Volume from the active table rows of the probe address.</summary>
         public decimal ondalikHesaplama(decimal seviye, string propAdres)
         {
-            return Hesapla(ParametreliSql.Sorgu("SELECT Yukseklik, Litre FROM KalibrasyonTablosu WHERE PropAdres = @PropAdres AND Aktif = 1 ORDER BY Yukseklik",
-                ParametreliSql.Parametre("@PropAdres", propAdres)), seviye);
+            return Hesapla(new DataBaseConnection().GetDataTable("SELECT Yukseklik, Litre FROM KalibrasyonTablosu WHERE PropAdres = @PropAdres AND Aktif = 1 ORDER BY Yukseklik", new[] { new SqlParameter("@PropAdres", propAdres) }), seviye);
         }
 
         private static decimal Hesapla(DataTable tablo, decimal seviye)

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
+using Dravidor.Otomasyon.Data;
 using Dravidor.Otomasyon.Servis;
 
 namespace Dravidor.Otomasyon.Otomasyon
@@ -96,8 +98,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
                 }
             }
-            object fiyat = ParametreliSql.Scalar("SELECT YakitBirimFiyati FROM Yakit WHERE YakitKodu = @YakitKodu",
-                ParametreliSql.Parametre("@YakitKodu", tabanca.YakitKodu));
+            object fiyat = new DataBaseConnection().MyScalar("SELECT YakitBirimFiyati FROM Yakit WHERE YakitKodu = @YakitKodu", new[] { new SqlParameter("@YakitKodu", tabanca.YakitKodu) });
             return fiyat == null || fiyat == DBNull.Value ? 0 : Convert.ToDecimal(fiyat);
         }
 
@@ -134,8 +135,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             try
             {
-                object tip = ParametreliSql.Scalar("SELECT KmHesaplama FROM Kartlar WHERE KartSeriNo = @KartSeriNo",
-                    ParametreliSql.Parametre("@KartSeriNo", kartNo ?? ""));
+                object tip = new DataBaseConnection().MyScalar("SELECT KmHesaplama FROM Kartlar WHERE KartSeriNo = @KartSeriNo", new[] { new SqlParameter("@KartSeriNo", kartNo ?? "") });
                 int sonuc;
                 return tip != null && tip != DBNull.Value && int.TryParse(tip.ToString(), out sonuc) ? sonuc : 0;
             }
@@ -151,24 +151,24 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public int SatisKaydet(int yakitKodu, decimal tutar, decimal litre, decimal birimFiyat, string musteriKartNo, string plaka, string personelKartNo, int odemeTipi, Guid tabancaID, string tasitTakip)
         {
-            object vardiyaHID = ParametreliSql.Scalar("SELECT VardiyaHID FROM VardiyaHareketi WHERE VardiyaDurumu = 1");
-            object bayiID = ParametreliSql.Scalar("SELECT BayiID FROM BayiBilgisi");
-            return ParametreliSql.Komut("INSERT INTO YakitHareketleri (HareketID, Tarih, YakitKodu, YakitMiktari, YakitBirimFiyati, YakitTutar, HareketTipi, OdemeTuru, Plaka, MusteriKartNo, PompaciKartNo, TabancaID, VardiyaHID, BayiID, Km, Kontrol) " +
-                "VALUES (@HareketID, @Tarih, @YakitKodu, @YakitMiktari, @YakitBirimFiyati, @YakitTutar, 1, @OdemeTuru, @Plaka, @MusteriKartNo, @PompaciKartNo, @TabancaID, @VardiyaHID, @BayiID, @Km, 0)",
-                ParametreliSql.Parametre("@HareketID", Guid.NewGuid()),
-                ParametreliSql.Parametre("@Tarih", DateTime.Now),
-                ParametreliSql.Parametre("@YakitKodu", yakitKodu),
-                ParametreliSql.Parametre("@YakitMiktari", litre),
-                ParametreliSql.Parametre("@YakitBirimFiyati", birimFiyat),
-                ParametreliSql.Parametre("@YakitTutar", tutar),
-                ParametreliSql.Parametre("@OdemeTuru", odemeTipi),
-                ParametreliSql.Parametre("@Plaka", plaka ?? ""),
-                ParametreliSql.Parametre("@MusteriKartNo", musteriKartNo ?? ""),
-                ParametreliSql.Parametre("@PompaciKartNo", personelKartNo ?? ""),
-                ParametreliSql.Parametre("@TabancaID", tabancaID),
-                ParametreliSql.Parametre("@VardiyaHID", vardiyaHID),
-                ParametreliSql.Parametre("@BayiID", bayiID),
-                ParametreliSql.Parametre("@Km", tasitTakip ?? ""));
+            object vardiyaHID = new DataBaseConnection().MyScalar("SELECT VardiyaHID FROM VardiyaHareketi WHERE VardiyaDurumu = 1");
+            object bayiID = new DataBaseConnection().MyScalar("SELECT BayiID FROM BayiBilgisi");
+            return new DataBaseConnection().SQLCalistir("INSERT INTO YakitHareketleri (HareketID, Tarih, YakitKodu, YakitMiktari, YakitBirimFiyati, YakitTutar, HareketTipi, OdemeTuru, Plaka, MusteriKartNo, PompaciKartNo, TabancaID, VardiyaHID, BayiID, Km, Kontrol) " +
+                "VALUES (@HareketID, @Tarih, @YakitKodu, @YakitMiktari, @YakitBirimFiyati, @YakitTutar, 1, @OdemeTuru, @Plaka, @MusteriKartNo, @PompaciKartNo, @TabancaID, @VardiyaHID, @BayiID, @Km, 0)", new[] {
+                new SqlParameter("@HareketID", Guid.NewGuid()),
+                new SqlParameter("@Tarih", DateTime.Now),
+                new SqlParameter("@YakitKodu", yakitKodu),
+                new SqlParameter("@YakitMiktari", litre),
+                new SqlParameter("@YakitBirimFiyati", birimFiyat),
+                new SqlParameter("@YakitTutar", tutar),
+                new SqlParameter("@OdemeTuru", odemeTipi),
+                new SqlParameter("@Plaka", plaka ?? ""),
+                new SqlParameter("@MusteriKartNo", musteriKartNo ?? ""),
+                new SqlParameter("@PompaciKartNo", personelKartNo ?? ""),
+                new SqlParameter("@TabancaID", tabancaID),
+                new SqlParameter("@VardiyaHID", vardiyaHID ?? DBNull.Value),
+                new SqlParameter("@BayiID", bayiID ?? DBNull.Value),
+                new SqlParameter("@Km", tasitTakip ?? "") });
         }
 
         /// <summary>
@@ -177,14 +177,12 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public int VeresiyeSatisKaydet(string musteriKartNo, string plaka, string personelKartNo, decimal tutar)
         {
-            object cariID = ParametreliSql.Scalar("SELECT CariID FROM Kartlar WHERE KartSeriNo = @KartSeriNo",
-                ParametreliSql.Parametre("@KartSeriNo", musteriKartNo ?? ""));
+            object cariID = new DataBaseConnection().MyScalar("SELECT CariID FROM Kartlar WHERE KartSeriNo = @KartSeriNo", new[] { new SqlParameter("@KartSeriNo", musteriKartNo ?? "") });
             if (cariID == null || cariID == DBNull.Value)
             {
                 return 0;
             }
-            object personelID = ParametreliSql.Scalar("SELECT CariID FROM Kartlar WHERE KartSeriNo = @KartSeriNo",
-                ParametreliSql.Parametre("@KartSeriNo", personelKartNo ?? ""));
+            object personelID = new DataBaseConnection().MyScalar("SELECT CariID FROM Kartlar WHERE KartSeriNo = @KartSeriNo", new[] { new SqlParameter("@KartSeriNo", personelKartNo ?? "") });
             CariHareket ch = new CariHareket();
             ch.CariHareketID = Guid.NewGuid();
             ch.CariID = (Guid)cariID;

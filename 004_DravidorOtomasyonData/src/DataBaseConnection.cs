@@ -151,9 +151,29 @@ namespace Dravidor.Otomasyon.Data
             return Tablo(sql, CommandType.Text, null);
         }
 
+        /// <summary>The first result set of parameterised text.</summary>
+        public DataTable GetDataTable(string sql, SqlParameter[] parametreler)
+        {
+            return Tablo(sql, CommandType.Text, parametreler);
+        }
+
+        /// <summary>The first result set of a prepared command's text, run with its parameters.</summary>
+        public DataTable GetDataTable(SqlCommand komut)
+        {
+            SqlParameter[] parametreler = new SqlParameter[komut.Parameters.Count];
+            komut.Parameters.CopyTo(parametreler, 0);
+            komut.Parameters.Clear();
+            return Tablo(komut.CommandText, CommandType.Text, parametreler);
+        }
+
         public DataTable SelectSQLCalistir(string sql)
         {
             return Tablo(sql, CommandType.Text, null);
+        }
+
+        public DataTable SelectSQLCalistir(SqlCommand komut)
+        {
+            return GetDataTable(komut);
         }
 
         public DataSet DBSelect(string sql)
@@ -170,6 +190,12 @@ namespace Dravidor.Otomasyon.Data
         public object MyScalar(string sql)
         {
             return Calistir(sql, CommandType.Text, null, komut => komut.ExecuteScalar());
+        }
+
+        /// <summary>The first column of the first row of parameterised text, or null when it returns no rows.</summary>
+        public object MyScalar(string sql, SqlParameter[] parametreler)
+        {
+            return Calistir(sql, CommandType.Text, parametreler, komut => komut.ExecuteScalar());
         }
 
         /// <summary>

@@ -18,20 +18,16 @@ namespace Dravidor.Otomasyon.Data
         }
 
         /// <summary>
-        /// Whether the internet can be reached: a TCP connection to the host:port named by the
-        /// DRAVIDOR_INTERNET_HOST setting is tried for two seconds; with no host set, it can't.
+        /// Whether the internet can be reached: a TCP connection to www.google.com on port 80 is tried
+        /// for two seconds.
         /// </summary>
         public static bool IsConnectGoogle()
         {
-            string adres = Environment.GetEnvironmentVariable("DRAVIDOR_INTERNET_HOST");
-            if (string.IsNullOrEmpty(adres) || adres.IndexOf(':') < 0)
-                return false;
             try
             {
                 using (TcpClient client = new TcpClient())
                 {
-                    int i = adres.LastIndexOf(':');
-                    return client.ConnectAsync(adres.Substring(0, i), int.Parse(adres.Substring(i + 1))).Wait(2000) && client.Connected;
+                    return client.ConnectAsync("www.google.com", 80).Wait(2000) && client.Connected;
                 }
             }
             catch (Exception)

@@ -299,18 +299,14 @@ namespace Dravidor.Otomasyon.Tests
             baglanti.Start().Wait();
             using (MesajKutulari m = new MesajKutulari())
             {
-                Environment.SetEnvironmentVariable("DRAVIDOR_INTERNET_HOST", null);
                 FrmSignalRSettings ayar = new FrmSignalRSettings();
                 Cagir(ayar, "btnGoogleConResults_OnClick");
-                Environment.SetEnvironmentVariable("DRAVIDOR_INTERNET_HOST", Environment.GetEnvironmentVariable("DRAVIDOR_HUB_RELAY"));
-                Cagir(ayar, "btnGoogleConResults_OnClick");
-                Environment.SetEnvironmentVariable("DRAVIDOR_INTERNET_HOST", null);
                 Cagir(ayar, "btnOnline_Click");
                 Cagir(ayar, "btnCrmMessage_Click");
 
-                Assert.Equal(new[] { "Bağlantı yok\nİnternet bağlantınızı kontrol ediniz.", "Bağlantı var", "Connected", "Bağlantı Durumu: Connected" },
-                    m.Metinler.GetRange(0, 4));
-                Assert.Equal("Bağlantı Durumu: Connected", m.Metinler[5]);
+                Assert.Equal(new[] { "Bağlantı yok\nİnternet bağlantınızı kontrol ediniz.", "Connected", "Bağlantı Durumu: Connected" },
+                    m.Metinler.GetRange(0, 3));
+                Assert.Equal("Bağlantı Durumu: Connected", m.Metinler[4]);
             }
             Assert.True(Bekle(() => { lock (crm) return crm.Exists(s => s.Contains("Test mesaj")); }));
         }

@@ -14,7 +14,7 @@ using Xunit;
 namespace Dravidor.Otomasyon.Tests
 {
     /// <summary>
-    /// The background services the main form starts (issue 14). A service that waits for a time of day is run
+    /// The background services the main form starts. A service that waits for a time of day is run
     /// through the method that does its work, on rows the test puts in, and the rows it writes are checked.
     /// </summary>
     [Collection("Db")]

@@ -27,7 +27,7 @@ namespace Dravidor.Otomasyon.Tests
     public class TeosisTests : IDisposable
     {
         static readonly string Kok = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(TeosisTests).Assembly.Location), "../../.."));
-        readonly List<string> silinecekler = new List<string>();
+        readonly List<Action> silinecekler = new List<Action>();
         readonly string dizin = Path.Combine(Path.GetTempPath(), "teosis-" + Db.Benzersiz());
         readonly Guid portID = Guid.NewGuid(), pompaID = Guid.NewGuid(), beyinID = Guid.NewGuid(), tabancaID = Guid.NewGuid();
         readonly string pompaNo = Db.Benzersiz(), yakitAdi = "Motorin " + Db.Benzersiz();
@@ -80,7 +80,7 @@ namespace Dravidor.Otomasyon.Tests
             finally
             {
                 for (int i = silinecekler.Count - 1; i >= 0; i--)
-                    Db.Sorgu(silinecekler[i]);
+                    silinecekler[i]();
             }
         }
 
@@ -91,7 +91,7 @@ namespace Dravidor.Otomasyon.Tests
             for (int i = 0; i < p.Length; i++)
                 p[i] = new SqlParameter("@" + (i + 1), degerler[i]);
             Db.Sorgu(sql, p);
-            silinecekler.Add("delete from " + tablo + " where " + anahtar + " = '" + degerler[0] + "'");
+            silinecekler.Add(() => Db.Sorgu("delete from " + tablo + " where " + anahtar + " = @1", new SqlParameter("@1", degerler[0])));
         }
 
         static object Alan(object nesne, string ad)
@@ -200,7 +200,7 @@ namespace Dravidor.Otomasyon.Tests
             Bekle(() => Durum().Contains("volume 12.50"), "the fill to run");
             Bekle(() => ekranList[0].lblToplamTutuar.Text == 532.24m.ToString("N2"), "the running amount on the tile");
             Assert.Equal("ok", Cihaz("hang 0x50 1").Trim());
-            silinecekler.Add("delete from YakitHareketleri where TabancaID = '" + tabancaID + "'");
+            silinecekler.Add(() => Db.Sorgu("delete from YakitHareketleri where TabancaID = @ID", new SqlParameter("@ID", tabancaID)));
             DataTable satislar = null;
             Bekle(() => (satislar = Db.Sorgu("select * from YakitHareketleri where TabancaID = @ID", new SqlParameter("@ID", tabancaID))).Rows.Count > 0, "the sale");
             return satislar.Rows[0];
@@ -326,7 +326,7 @@ namespace Dravidor.Otomasyon.Tests
             Thread.Sleep(1500);
             Assert.Contains("volume 10.00", Durum());
             Cihaz("hang 0x50 1");
-            silinecekler.Add("delete from YakitHareketleri where TabancaID = '" + tabancaID + "'");
+            silinecekler.Add(() => Db.Sorgu("delete from YakitHareketleri where TabancaID = @ID", new SqlParameter("@ID", tabancaID)));
             DataTable satislar = null;
             Bekle(() => (satislar = Db.Sorgu("select * from YakitHareketleri where TabancaID = @ID", new SqlParameter("@ID", tabancaID))).Rows.Count > 0, "the sale");
             Assert.Equal(10m, Convert.ToDecimal(satislar.Rows[0]["YakitMiktari"]));

@@ -19,7 +19,7 @@ using Xunit;
 namespace Dravidor.Otomasyon.Tests
 {
     /// <summary>
-    /// Issue 9: the shift screen (reports, shift close, credit slips, staff movements), the pump sales report and the
+    /// The shift screen (reports, shift close, credit slips, staff movements), the pump sales report and the
     /// staff report, each created as the main form creates it and driven through its own handlers.
     /// </summary>
     [Collection("Db")]
@@ -309,7 +309,7 @@ namespace Dravidor.Otomasyon.Tests
         }
     }
 
-    /// <summary>M13: the main form's shift button, on a station database of its own (the main form opens its devices).</summary>
+    /// <summary>The main form's shift button, on a station database of its own (the main form opens its devices).</summary>
     [Collection("Db")]
     public class VardiyaIslemAnaFormTests : IClassFixture<IstasyonVeritabani>
     {

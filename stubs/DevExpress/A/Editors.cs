@@ -602,13 +602,6 @@ namespace DevExpress.XtraEditors
             return -1;
         }
 
-        /// <summary>The value of a field of the row chosen by EditValue.</summary>
-        public object GetColumnValue(string fieldName)
-        {
-            int i = IndexOfValue(EditValue);
-            return i < 0 ? null : Field(rows[i], fieldName);
-        }
-
         public override string Text
         {
             get { int i = IndexOfValue(EditValue); return i < 0 ? "" : DisplayOf(rows[i]); }

@@ -93,7 +93,7 @@ namespace DevExpress.XtraGrid
     /// <summary>The grid: a DataGridView (Table) that its MainView fills from DataSource, plus a summary footer.</summary>
     public class GridControl : Control, ISupportInitialize, DevExpress.XtraPrinting.IPrintable
     {
-        public const int InvalidRowHandle = int.MinValue;
+        internal const int InvalidRowHandle = int.MinValue;
 
         object dataSource; string dataMember = "";
         BaseView mainView;

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress 10.2 XtraReports (not the real library; a plain renderer stand-in): XtraReport with its
 // bands and controls (XRLabel, XRChart, WinControlContainer) holds what the designer code sets. CreateDocument turns
 // the report into text lines in its PrintingSystem (bands top margin first, controls top to bottom: label texts, a
-// chart's titles and bound values, a hosted grid's rows); ShowPreview/ShowPreviewDialog open a plain Form listing
+// chart's titles and bound values, a hosted grid's rows); ShowPreview opens a plain Form listing
 // those lines, Print does nothing, ExportToPdf writes them as a small valid PDF. Nothing is laid out or drawn.
 // Only the members the project's code uses.
 using System;
@@ -109,8 +109,7 @@ namespace DevExpress.XtraReports.UI
             created = true;
         }
 
-        public void ShowPreview() { if (!created) CreateDocument(); PrintingSystem.ShowPreview(string.IsNullOrEmpty(Name) ? GetType().Name : Name, false); }
-        public void ShowPreviewDialog() { if (!created) CreateDocument(); PrintingSystem.ShowPreview(string.IsNullOrEmpty(Name) ? GetType().Name : Name, true); }
+        public void ShowPreview() { if (!created) CreateDocument(); PrintingSystem.ShowPreview(string.IsNullOrEmpty(Name) ? GetType().Name : Name); }
         /// <summary>Does nothing: the stand-in has no printer output.</summary>
         public void Print() { }
         public void ExportToPdf(Stream stream) { if (!created) CreateDocument(); PrintingSystem.ExportToPdf(stream); }
