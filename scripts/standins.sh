@@ -17,13 +17,10 @@ gcc -shared -fPIC -O2 -o "$_w/ptyshim.so" stubs/devices/ptyshim.c -ldl || return
 export DRAVIDOR_HUB_RELAY=${DRAVIDOR_HUB_RELAY:-127.0.0.1:$((DRAVIDOR_SQL_PORT + 1000))}
 mono stubs/SignalR/Relay/bin/SignalRRelay.exe "$DRAVIDOR_HUB_RELAY" > "$_w/relay.log" 2>&1 &
 for i in $(seq 1 50); do grep -q listening "$_w/relay.log" 2>/dev/null && break; sleep 0.2; done
-# The SMTP stand-in of the shift mail (stubs/Smtp) on DRAVIDOR_SMTP_PORT, 2525 as the mailSettings of the
-# program's and the tests' .config files name it; the messages it takes land in DRAVIDOR_MAIL_DIR, one folder
-# a port, so a run whose stand-in waits for the port of another run's finds its messages there too.
-export DRAVIDOR_SMTP_PORT=${DRAVIDOR_SMTP_PORT:-2525}
-export DRAVIDOR_MAIL_DIR=${DRAVIDOR_MAIL_DIR:-${TMPDIR:-/tmp}/dravidor-smtp-$DRAVIDOR_SMTP_PORT}
-mono stubs/Smtp/bin/SmtpStandIn.exe --port "$DRAVIDOR_SMTP_PORT" --dir "$DRAVIDOR_MAIL_DIR" > "$_w/smtp.log" 2>&1 &
-for i in $(seq 1 50); do grep -q listening "$_w/smtp.log" 2>/dev/null && break; sleep 0.2; done
+# The mail server of the shift mail, smtp.gmail.com:587 in the run's namespace (stubs/Smtp/start.sh); the messages
+# land in DRAVIDOR_MAIL_DIR.
+export DRAVIDOR_MAIL_DIR="$_w/mail"
+. stubs/Smtp/start.sh "$_w/smtp" "$DRAVIDOR_MAIL_DIR"
 # The folder the runner is started in holds the files the program reads in its working folder
 # (scripts/runfolder.sh): the runner goes back to it when the tests end, while the program's threads still log.
 bash scripts/runfolder.sh "$_w/tests" "127.0.0.1,$DRAVIDOR_SQL_PORT" "$DRAVIDOR_SQL_DB" || return 1

@@ -1,10 +1,10 @@
 #!/usr/bin/env bash
 # Starts the program here: builds what changed, starts the stand-ins (the SQL Server stand-in on
 # 127.0.0.1:$DRAVIDOR_SQL_PORT, default 1433, with the station's database made from the database script on first
-# use; the SignalR relay; the SMTP stand-in; the serial device stand-ins of stubs/devices), prepares the run folder
-# ./run (or $DRAVIDOR_RUN) with the files the program reads there (scripts/runfolder.sh), and runs
-# Dravidor.Otomasyon.exe under Mono on $DISPLAY (inside xvfb-run when there is none). The stand-ins end when the
-# program ends.
+# use; the SignalR relay; the SMTP stand-in as smtp.gmail.com:587; the serial device stand-ins of stubs/devices),
+# prepares the run folder ./run (or $DRAVIDOR_RUN) with the files the program reads there (scripts/runfolder.sh),
+# and runs Dravidor.Otomasyon.exe under Mono on $DISPLAY (inside xvfb-run when there is none). The stand-ins end
+# when the program ends.
 #   usage: bash scripts/start.sh
 set -u
 cd "$(dirname "$0")/.."
@@ -18,6 +18,15 @@ EXE=$ROOT/001_DravidorOtomasyon/src/bin/Dravidor.Otomasyon.exe
 if [ ! -f "$EXE" ] || [ -n "$(find 00*/src stubs tests -newer "$EXE" \( -name '*.cs' -o -name '*.csproj' -o -name '*.resx' \) -not -path '*/obj/*' -not -path '*/bin/*' | head -1)" ]; then
   bash scripts/build.sh || { echo "build failed"; exit 1; }
 fi
+# The stand-ins and the program run in a network and mount namespace of their own (as root, else in a user
+# namespace), where the shift mail's server, smtp.gmail.com:587, is the SMTP stand-in (stubs/Smtp/start.sh) and the
+# stand-ins' ports clash with no other run. A display reached over TCP is not reachable from there: then not.
+case "${DISPLAY:-:}" in :*)
+  if [ -z "${DRAVIDOR_NETNS:-}" ]; then
+    for o in -nm -rnm; do unshare $o true 2>/dev/null && DRAVIDOR_NETNS=1 exec unshare $o bash "$ROOT/scripts/start.sh"; done
+  fi
+esac
+[ -z "${DRAVIDOR_NETNS:-}" ] || ip link set lo up
 
 mkdir -p "$RUN"
 trap 'kill $(jobs -p) 2>/dev/null; [ -f "$ROOT/stubs/devices/stop.sh" ] && sh "$ROOT/stubs/devices/stop.sh" "$RUN/dev"; wait 2>/dev/null' EXIT
@@ -40,11 +49,9 @@ fi
 # SignalR hubs (stubs/SignalR/Relay).
 mono stubs/SignalR/Relay/bin/SignalRRelay.exe "$DRAVIDOR_HUB_RELAY" > "$RUN/relay.log" 2>&1 &
 
-# The mail server of the shift mail (stubs/Smtp) on 127.0.0.1:2525, as the program's .config names it; the
-# messages land in run/mail.
-if [ -f stubs/Smtp/bin/SmtpStandIn.exe ]; then
-  mono stubs/Smtp/bin/SmtpStandIn.exe --port 2525 --dir "$RUN/mail" > "$RUN/smtp.log" 2>&1 &
-fi
+# The mail server of the shift mail, smtp.gmail.com:587 in the run's namespace (stubs/Smtp/start.sh); the messages
+# land in run/mail.
+. stubs/Smtp/start.sh "$RUN/smtp" "$RUN/mail"
 
 # The central bank's daily rates (stubs/DovizKurlari) for the currency screen, from run/kurlar.txt (one currency a
 # line: Kod;Isim;CurrencyName;ForexBuying;ForexSelling); Mono reaches it through http_proxy.

@@ -348,8 +348,6 @@ namespace Dravidor.Otomasyon.Otomasyon
                 System.Net.Mail.MailMessage mail;
                 mail = new System.Net.Mail.MailMessage();
                 System.Net.Mail.SmtpClient SmtpServer;
-                // The server (host, port, TLS) is the one the mailSettings of the program's
-                // .config file name; the parameterless constructor reads them.
                 SmtpServer = new System.Net.Mail.SmtpClient();
                 using (mail)
                 {
@@ -370,6 +368,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                         mail.IsBodyHtml = true;
                         mail.Attachments.Add(attachment);
                         mail.Body = "Vardiya Raporu";
+                        // These settings are for submission on port 587 with TLS started on that
+                        // same connection.
+                        SmtpServer.EnableSsl = true;
+                        SmtpServer.Port = 587;
+                        SmtpServer.Host = "smtp.gmail.com";
                         SmtpServer.Send(mail);
                         mail.Dispose();
 

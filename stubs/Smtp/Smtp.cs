@@ -1,15 +1,19 @@
 // Stand-in for the outside SMTP mail server the shift mail goes to (FrmVardiyaSec.VardiyaMailGonder; not a real
 // mail server): an SMTP listener on 127.0.0.1 that accepts messages and stores each one, as received, in a .eml
-// file of a folder. The program reaches it through the mailSettings of its .config file (host 127.0.0.1, this port).
-//   SmtpStandIn [--port N] [--dir DIR]      port: else DRAVIDOR_SMTP_PORT, else 2525; folder: else ./mail
+// file of a folder. The program sends to smtp.gmail.com:587 with STARTTLS; stubs/Smtp/start.sh starts this
+// stand-in there for a run, with a certificate made for it.
+//   SmtpStandIn [--port N] [--dir DIR] [--cert PFX]      port: else 587; folder: else ./mail
 // Prints "listening on 127.0.0.1:N" when ready (after the port is free, if another stand-in holds it). Commands: HELO/EHLO, MAIL FROM, RCPT TO, DATA, RSET, NOOP, QUIT;
-// no AUTH or STARTTLS is offered. The file name is the time of receipt and a counter; its first lines are
-// X-Envelope-From / X-Envelope-To, then the message data with the dot-stuffing undone.
+// with a certificate (PKCS#12, no password) also STARTTLS, and after it AUTH PLAIN and LOGIN, which take any
+// password (the stand-in knows none). The file name is the time of receipt and a counter; its first lines are
+// X-Envelope-From / X-Envelope-To (and X-Auth-User after AUTH), then the message data with the dot-stuffing undone.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 
@@ -19,18 +23,18 @@ namespace SmtpStandIn
     {
         static string folder;
         static int counter;
+        static X509Certificate2 certificate;
 
         static int Main(string[] args)
         {
-            int port = 2525;
-            int envPort;
-            if (int.TryParse(Environment.GetEnvironmentVariable("DRAVIDOR_SMTP_PORT"), out envPort)) port = envPort;
+            int port = 587;
             folder = Path.Combine(Environment.CurrentDirectory, "mail");
             for (int i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--port" && i + 1 < args.Length) port = int.Parse(args[++i]);
                 else if (args[i] == "--dir" && i + 1 < args.Length) folder = args[++i];
-                else { Console.Error.WriteLine("usage: SmtpStandIn [--port N] [--dir DIR]"); return 2; }
+                else if (args[i] == "--cert" && i + 1 < args.Length) certificate = new X509Certificate2(args[++i], "");
+                else { Console.Error.WriteLine("usage: SmtpStandIn [--port N] [--dir DIR] [--cert PFX]"); return 2; }
             }
             Directory.CreateDirectory(folder);
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
@@ -44,25 +48,62 @@ namespace SmtpStandIn
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();
-                new Thread(() => Serve(client)) { IsBackground = true }.Start();
+                // A client that ends the connection or refuses the certificate ends only its own connection.
+                new Thread(() => { try { Serve(client); } catch (Exception e) { Console.WriteLine("connection ended: " + e.Message); } }) { IsBackground = true }.Start();
             }
         }
 
         static void Serve(TcpClient client)
         {
             using (client)
-            using (NetworkStream stream = client.GetStream())
             {
+                Stream stream = client.GetStream();
                 StreamReader reader = new StreamReader(stream, Encoding.ASCII);
                 StreamWriter writer = new StreamWriter(stream, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
-                string from = null;
+                bool tls = false;
+                string user = null, from = null;
                 List<string> to = new List<string>();
                 writer.WriteLine("220 127.0.0.1 SMTP stand-in ready");
                 string line;
                 while ((line = reader.ReadLine()) != null)
                 {
                     string verb = line.Length < 4 ? line.ToUpperInvariant() : line.Substring(0, 4).ToUpperInvariant();
-                    if (verb == "EHLO" || verb == "HELO") writer.WriteLine("250 127.0.0.1");
+                    if (verb == "EHLO" && certificate != null)
+                        writer.WriteLine(tls ? "250-127.0.0.1\r\n250 AUTH PLAIN LOGIN" : "250-127.0.0.1\r\n250 STARTTLS");
+                    else if (verb == "EHLO" || verb == "HELO") writer.WriteLine("250 127.0.0.1");
+                    else if (line.ToUpperInvariant() == "STARTTLS" && certificate != null && !tls)
+                    {
+                        writer.WriteLine("220 Ready to start TLS");
+                        SslStream ssl = new SslStream(stream);
+                        ssl.AuthenticateAsServer(certificate);
+                        stream = ssl;
+                        reader = new StreamReader(stream, Encoding.ASCII);
+                        writer = new StreamWriter(stream, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
+                        tls = true;
+                        from = null;
+                        to.Clear();
+                    }
+                    else if (verb == "AUTH")
+                    {
+                        if (!tls) { writer.WriteLine("530 Must issue a STARTTLS command first"); continue; }
+                        string[] parts = line.Split(' ');
+                        string mech = parts.Length > 1 ? parts[1].ToUpperInvariant() : "";
+                        if (mech == "PLAIN")
+                        {
+                            if (parts.Length < 3) writer.WriteLine("334 ");
+                            string plain = Encoding.UTF8.GetString(Convert.FromBase64String(parts.Length > 2 ? parts[2] : reader.ReadLine()));
+                            user = plain.Split('\0')[1];
+                        }
+                        else if (mech == "LOGIN")
+                        {
+                            writer.WriteLine("334 VXNlcm5hbWU6");
+                            user = Encoding.UTF8.GetString(Convert.FromBase64String(reader.ReadLine()));
+                            writer.WriteLine("334 UGFzc3dvcmQ6");
+                            reader.ReadLine();
+                        }
+                        else { writer.WriteLine("504 Unrecognized authentication type"); continue; }
+                        writer.WriteLine("235 Authentication successful");
+                    }
                     else if (verb == "MAIL") { from = Address(line); to.Clear(); writer.WriteLine("250 OK"); }
                     else if (verb == "RCPT")
                     {
@@ -77,7 +118,8 @@ namespace SmtpStandIn
                         while ((line = reader.ReadLine()) != null && line != ".")
                             data.Append(line.StartsWith(".") ? line.Substring(1) : line).Append("\r\n");
                         string name = Path.Combine(folder, DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + "-" + Interlocked.Increment(ref counter) + ".eml");
-                        File.WriteAllText(name, "X-Envelope-From: " + from + "\r\nX-Envelope-To: " + string.Join(", ", to) + "\r\n" + data, Encoding.ASCII);
+                        File.WriteAllText(name, "X-Envelope-From: " + from + "\r\nX-Envelope-To: " + string.Join(", ", to) + "\r\n"
+                            + (user == null ? "" : "X-Auth-User: " + user + "\r\n") + data, Encoding.ASCII);
                         writer.WriteLine("250 OK stored");
                         from = null;
                         to.Clear();

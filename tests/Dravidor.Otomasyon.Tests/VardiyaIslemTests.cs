@@ -151,10 +151,10 @@ namespace Dravidor.Otomasyon.Tests
                         d.BeginInvoke((MethodInvoker)delegate
                         {
                             Alan<ComboBoxEdit>(sec, "cmbVardiyaSec").SelectedItem = sonraki + " - Vardiya " + sonraki;
-                            Tikla(sec, "vardiyaAc");
+                            Alan<SimpleButton>(sec, "btnOnayla").PerformClick();
                         });
                     };
-                    ekran.BtnKapat_Click(null, EventArgs.Empty);
+                    Alan<Control>(ekran, "pnlButonlar").Controls.OfType<SimpleButton>().Single(b => b.Text == "Vardiya Kapat").PerformClick();
                 }
             }
             finally
