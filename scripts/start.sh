@@ -18,15 +18,11 @@ EXE=$ROOT/001_DravidorOtomasyon/src/bin/Dravidor.Otomasyon.exe
 if [ ! -f "$EXE" ] || [ -n "$(find 00*/src stubs tests -newer "$EXE" \( -name '*.cs' -o -name '*.csproj' -o -name '*.resx' \) -not -path '*/obj/*' -not -path '*/bin/*' | head -1)" ]; then
   bash scripts/build.sh || { echo "build failed"; exit 1; }
 fi
-# The stand-ins and the program run in a network and mount namespace of their own (as root, else in a user
-# namespace), where the shift mail's server, smtp.gmail.com:587, is the SMTP stand-in (stubs/Smtp/start.sh) and the
-# stand-ins' ports clash with no other run. A display reached over TCP is not reachable from there: then not.
-case "${DISPLAY:-:}" in :*)
-  if [ -z "${DRAVIDOR_NETNS:-}" ]; then
-    for o in -nm -rnm; do unshare $o true 2>/dev/null && DRAVIDOR_NETNS=1 exec unshare $o bash "$ROOT/scripts/start.sh"; done
-  fi
-esac
-[ -z "${DRAVIDOR_NETNS:-}" ] || ip link set lo up
+# The stand-ins and the program run in a mount namespace of their own (as root, else in a user namespace), where the
+# shift mail's server, smtp.gmail.com, is named 127.0.0.1 and its port 587 is the SMTP stand-in's (stubs/Smtp/start.sh).
+if [ -z "${DRAVIDOR_NS:-}" ]; then
+  for o in -m -rm; do unshare $o true 2>/dev/null && DRAVIDOR_NS=1 exec unshare $o bash "$ROOT/scripts/start.sh"; done
+fi
 
 mkdir -p "$RUN"
 trap 'kill $(jobs -p) 2>/dev/null; [ -f "$ROOT/stubs/devices/stop.sh" ] && sh "$ROOT/stubs/devices/stop.sh" "$RUN/dev"; wait 2>/dev/null' EXIT

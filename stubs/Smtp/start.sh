@@ -1,12 +1,12 @@
 # Sourced by scripts/start.sh and scripts/standins.sh: starts the SMTP stand-in (stubs/Smtp) as the server the
-# shift mail is sent to, smtp.gmail.com:587 with STARTTLS (FrmVardiyaSec), for a run that has a network and mount
-# namespace of its own (DRAVIDOR_NETNS=1; elsewhere it does nothing). There a hosts file of the run ($1/hosts),
+# shift mail is sent to, smtp.gmail.com:587 with STARTTLS (FrmVardiyaSec), for a run that has a mount namespace of
+# its own (DRAVIDOR_NS=1; elsewhere it does nothing). There a hosts file of the run ($1/hosts),
 # bind-mounted over /etc/hosts, names smtp.gmail.com 127.0.0.1 (Mono resolves names through the C library, which
 # reads /etc/hosts: nsswitch "hosts: files dns"), and a certificate made for that name ($1/smtp.pem) is trusted for
 # this run only: Mono 6.8's TLS provider, btls, takes the user's trusted roots from $XDG_CONFIG_HOME/.mono/new-certs,
 # which cert-sync --user fills; XDG_CONFIG_HOME is exported as $1/config. The messages land in $2.
 #   usage: . stubs/Smtp/start.sh FOLDER MAILDIR
-[ -n "${DRAVIDOR_NETNS:-}" ] || return 0
+[ -n "${DRAVIDOR_NS:-}" ] || return 0
 mkdir -p "$1" "$2"
 { cat /etc/hosts; echo "127.0.0.1 smtp.gmail.com"; } > "$1/hosts" && mount --bind "$1/hosts" /etc/hosts
 openssl req -x509 -newkey rsa:2048 -nodes -days 7 -subj /CN=smtp.gmail.com -addext subjectAltName=DNS:smtp.gmail.com \
