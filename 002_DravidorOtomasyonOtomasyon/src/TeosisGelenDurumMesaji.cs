@@ -116,11 +116,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // Byte 4 holds pump and nozzle as decimal digits: 23 gives pump 2, nozzle 3.
                 BeyinNo = HexToInt32(GelenMesaj[4]);
                 TabancaNo = HexToInt32(GelenMesaj[4]);
-                // Only 14-byte frames carry the amount (15 or 16 when a CRC byte is escaped with
-                // 0x10); otherwise DolumMiktari keeps its earlier value.
-                if (value.Count >= 14)
+                // Only 14-byte frames carry the amount; otherwise DolumMiktari keeps its earlier
+                // value.
+                if (value.Count == 14)
                 {
-                    // Bytes 6..9 = 0,12,3,4 give "0123.4", i.e. 123.4, in any culture.
+                    // Bytes 6..9 = 0,12,3,4 give "0123.4", i.e. 123.4.
                     string tutar = HexToString(GelenMesaj[6]) + HexToString(GelenMesaj[7]) + HexToString(GelenMesaj[8]) + "." + HexToString(GelenMesaj[9]);
                     DolumMiktari = Convert.ToDecimal(tutar, System.Globalization.CultureInfo.InvariantCulture);
                 }

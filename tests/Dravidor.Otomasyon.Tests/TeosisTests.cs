@@ -39,8 +39,12 @@ namespace Dravidor.Otomasyon.Tests
         frmMarket marketEkrani;
         Teosis teosis;
 
+        readonly System.Globalization.CultureInfo kultur = Thread.CurrentThread.CurrentCulture;
+
         public TeosisTests()
         {
+            // The station's culture, as scripts/start.sh runs the program, also on the writer's poll thread that parses.
+            Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("tr-TR");
             // The writer logs to C:\Otomasyon\bin\Hatalar.txt (C:/Otomasyon/bin under MONO_IOMAP) in the working folder:
             // the runner's while the tests run (after them the run folder's, scripts/runfolder.sh).
             Directory.CreateDirectory("C:/Otomasyon/bin");
@@ -81,6 +85,8 @@ namespace Dravidor.Otomasyon.Tests
             {
                 for (int i = silinecekler.Count - 1; i >= 0; i--)
                     Db.Sorgu(silinecekler[i]);
+                Thread.CurrentThread.CurrentCulture = kultur;
+                System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null;
             }
         }
 
@@ -223,7 +229,7 @@ namespace Dravidor.Otomasyon.Tests
             Assert.Equal(yakitAdi, rapor.Rows[0]["Ad"]);
             Bekle(() => ekranList[0].lblToplamTutuar.Text == 532.24m.ToString("N2"), "the amount on the tile");
             Assert.Equal(12.5m.ToString("N2"), ekranList[0].lblToplamLitre.Text);
-            Bekle(() => marketEkranList[0].lblToplamTutuar.Text == "532.24" && marketEkranList[0].lblToplamLitre.Text == "12.50", "the sale on the market screen");
+            Bekle(() => marketEkranList[0].lblToplamTutuar.Text == 532.24m.ToString("#0.00") && marketEkranList[0].lblToplamLitre.Text == 12.5m.ToString("#0.00"), "the sale on the market screen");
         }
 
         [Fact]
