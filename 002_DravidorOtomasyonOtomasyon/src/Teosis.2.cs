@@ -475,14 +475,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                             AktifBeyin.KartOkuyucu.ClearUID();
                                                             // Staff cards are matched through the card record in
                                                             // PListesi. Customer cards of this reader type are
-                                                            // matched on KartNo, while all other reader types
-                                                            // compare KartSeriNo.
+                                                            // matched on CariKodu, while all other reader types
+                                                            // compare Kodu.
                                                             if (PListesi.Contains(KartGetir(AktifBeyin.KartOkuyucu.OkunanKartBilgisi)))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.PersonelKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.DisplayStartFilling();
                                                             }
-                                                            else if (StaticClass.MusteriKartListesi.Any(a => a.KartNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            else if (StaticClass.MusteriKartListesi.Any(a => a.CariKodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.ReadWorkersCard();
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
@@ -550,7 +550,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -601,7 +601,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -668,7 +668,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -708,7 +708,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -747,7 +747,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -785,7 +785,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -827,7 +827,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -1015,7 +1015,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                                 AktifBeyin.KartOkuyucu.PersonelKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.DisplayStartFilling();
                                                             }
-                                                            else if (StaticClass.MusteriKartListesi.Any(a => a.KartNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            else if (StaticClass.MusteriKartListesi.Any(a => a.CariKodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.ReadWorkersCard();
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
@@ -1113,7 +1113,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -1200,7 +1200,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -1279,7 +1279,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -1355,7 +1355,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -1431,7 +1431,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -1506,7 +1506,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";
@@ -1584,7 +1584,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                         }
                                                         else
                                                         {
-                                                            if (StaticClass.MusteriKartListesi.Any(a => a.KartSeriNo == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
+                                                            if (StaticClass.MusteriKartListesi.Any(a => a.Kodu == AktifBeyin.KartOkuyucu.OkunanKartBilgisi))
                                                             {
                                                                 AktifBeyin.KartOkuyucu.MusteriKartNo = AktifBeyin.KartOkuyucu.OkunanKartBilgisi;
                                                                 AktifBeyin.KartOkuyucu.OkunanKartBilgisi = "";

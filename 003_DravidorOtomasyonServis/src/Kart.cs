@@ -72,6 +72,15 @@ namespace Dravidor.Otomasyon.Servis
             set{ _KartNo=value; }
         }
 
+        /// <summary>The card's code, which the pump drivers compare with a card read: its serial number.</summary>
+        public string Kodu
+        {
+            get { return _KartSeriNo; }
+        }
+
+        /// <summary>The code of the holder's account (Cariler.CariKodu); MusteriKartListesi fills it.</summary>
+        public string CariKodu { get; set; }
+
         public int KartTipID
         {
             get { return _KartTipID; }
@@ -430,6 +439,12 @@ namespace Dravidor.Otomasyon.Servis
                 CC.KrediLimit = float.Parse(item.ItemArray[24].ToString());
                 _MKartList.Add(CC);
             }
+            // The holders' account codes, with which the pump drivers match the cards of some readers.
+            DataTable cariler = DBLocal.MyReader("Select CariID,CariKodu from Cariler");
+            foreach (Kart kart in _MKartList)
+                foreach (DataRow cari in cariler.Rows)
+                    if (cari[0] is Guid && (Guid)cari[0] == kart.CariID)
+                        kart.CariKodu = cari[1].ToString();
             return _MKartList;
         }
 
