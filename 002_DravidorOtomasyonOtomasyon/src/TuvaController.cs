@@ -166,8 +166,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     {
                         string hex = Encoding.ASCII.GetString(new byte[] { SeriCevap[3] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[4] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[5] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[6] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[7] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[8] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[9] }) + Encoding.ASCII.GetString(new byte[] { SeriCevap[10] }).ToString();
                         // The eight hex characters become a decimal card number, e.g. "0000A1B2"
-                        // gives "41394".
-                        long i = long.Parse(hex, System.Globalization.NumberStyles.HexNumber);
+                        // gives "41394"; values above 7FFFFFFF give a negative number, e.g.
+                        // "9A1B2C3D" gives "-1709495235".
+                        int i = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                         Card_No = i.ToString();
 
 

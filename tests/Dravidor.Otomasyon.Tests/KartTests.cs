@@ -159,7 +159,7 @@ namespace Dravidor.Otomasyon.Tests
         {
             byte adres = Okuyucu(6);
             string kart1 = "F" + Hex().Substring(1), kart2 = Hex();
-            string no1 = Convert.ToInt64(kart1, 16).ToString(), no2 = Convert.ToInt64(kart2, 16).ToString();
+            string no1 = Convert.ToInt32(kart1, 16).ToString(), no2 = Convert.ToInt32(kart2, 16).ToString();
             Sil("Kartlar", "KartSeriNo", no1);
             Sil("Kartlar", "KartSeriNo", no2);
             using (KartModulu modul = new KartModulu("tuva", adres))
