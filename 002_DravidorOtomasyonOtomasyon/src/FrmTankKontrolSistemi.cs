@@ -132,7 +132,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // Protocol names are compared case-sensitively with ==. A tank whose
                         // Protokol matches none of these strings gets no panel, but it still uses
                         // up a grid slot.
-                        if (tank.Protokol == "MG2011-2")
+                        if (tank.Protokol == "PROP")
                         {
                             foreach (Prop prop in PList)
                             {
@@ -177,7 +177,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #endregion
 
                         #region Protokol Ekleme GreenPowerV3
-                        else if (tank.Protokol == "GREEN POWER V3")
+                        else if (tank.Protokol == "GreenPowerV3")
                         {
                             foreach (GreenPowerV3Probe greenProbe in GList)
                             {
@@ -197,7 +197,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #endregion
 
                         #region Protokol Ekleme VedeerRoot
-                        else if (tank.Protokol == "VEEDER ROOT")
+                        else if (tank.Protokol == "VedeerRoot")
                         {
                             foreach (VedeerRootProbe vedeerProbe in VList)
                             {
@@ -217,7 +217,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #endregion
 
                         #region Protokol Ekleme Mepsan
-                        else if (tank.Protokol == "MEPSAN")
+                        else if (tank.Protokol == "Mepsan")
                         {
                             foreach (MepsanProbe mepsanProbe in MList)
                             {
@@ -236,7 +236,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #endregion
 
                         #region Protokol Ekleme _520S
-                        else if (tank.Protokol == "520-S")
+                        else if (tank.Protokol == "_520S")
                         {
                             foreach (_520SProbe _520SProbe in _520List)
                             {
@@ -275,7 +275,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #endregion
 
                         #region Protokol Ekleme ASIS_V2
-                        else if (tank.Protokol == "ASIS V2")
+                        else if (tank.Protokol == "ASIS_V2")
                         {
                             foreach (AsisV2Probe AsisProb in AList)
                             {
@@ -294,7 +294,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #endregion
 
                         #region Protokol Ekleme Hectronic
-                        else if (tank.Protokol == "HECTRONIC")
+                        else if (tank.Protokol == "Hectronic")
                         {
                             foreach (HectronicProbe HectronicProb in HectronicList)
                             {
@@ -313,7 +313,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #endregion
 
                         #region Protokol Ekleme Fafnir
-                        else if (tank.Protokol == "FAFNIR-S")
+                        else if (tank.Protokol == "Fafnir")
                         {
                             foreach (FafnirProbe FafnirProb in FafnirList)
                             {
@@ -332,7 +332,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #endregion
 
                         #region Protokol Ekleme Fafnir_V2
-                        else if (tank.Protokol == "FAFNIR-S V2")
+                        else if (tank.Protokol == "FafnirV2")
                         {
                             foreach (FafnirV2Probe FafnirV2Prob in FafnirV2List)
                             {

@@ -511,10 +511,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                 prm[4] = myCon.CreateParameter("@hareketTipi", System.Data.SqlDbType.TinyInt, hareketID);
                 prm[5] = myCon.CreateParameter("@pompaID", System.Data.SqlDbType.UniqueIdentifier, Guid.Empty);
                 prm[6] = myCon.CreateParameter("@yakitSeviyesi", System.Data.SqlDbType.Decimal, YakitSev);
-                prm[7] = myCon.CreateParameter("@suSeviyesi", System.Data.SqlDbType.Decimal, SuSev);
-                prm[8] = myCon.CreateParameter("@suMiktar", System.Data.SqlDbType.Decimal, SuMik);
+                prm[7] = myCon.CreateParameter("@suSeviyesi", System.Data.SqlDbType.Decimal, SuMik);
+                prm[8] = myCon.CreateParameter("@suMiktar", System.Data.SqlDbType.Decimal, SuSev);
                 prm[9] = myCon.CreateParameter("@suIsı", System.Data.SqlDbType.Decimal, isi);
-                prm[10] = myCon.CreateParameter("@tarih", System.Data.SqlDbType.DateTime, DateTime.Now);
+                prm[10] = myCon.CreateParameter("@tarih", System.Data.SqlDbType.DateTime, DateTime.Now.ToString("yyyyMMddHHmmss"));
                 myCon.ExecuteStoredPrecodure("TankHareketKaydet", prm);
             }
         }

@@ -188,7 +188,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
                     // Unlike the other numeric settings, this one has no empty check. An empty or
                     // DBNull value makes Convert.ToDecimal throw and stops the constructor.
-                    this.ProbOfset = Convert.ToDecimal(row["Ofset"].ToString());
+                    this.ProbOfset = Convert.ToDecimal(row["ProbOfsetAdjust"].ToString());
 
                     if (!string.IsNullOrEmpty(row["Yukseklik"].ToString()))
                     {
