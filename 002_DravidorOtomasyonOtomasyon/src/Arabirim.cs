@@ -44,4 +44,12 @@ namespace Dravidor.Otomasyon.Otomasyon
         public abstract int TotalSorgula();
         public abstract int TotalSorgula(FrmLoading frm);
     }
+
+    /// <summary>
+    /// The Beko controllers' interface, which the end-of-day totals ask directly. Its protocol files
+    /// (Beko*.cs) are not built, as the class itself is missing; nothing creates one.
+    /// </summary>
+    public abstract class Beko : Arabirim
+    {
+    }
 }

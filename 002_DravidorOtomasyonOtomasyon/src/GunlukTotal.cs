@@ -92,6 +92,10 @@ namespace Dravidor.Otomasyon.Otomasyon
 
 
 
+                                if (item.Arabirim.HaberlesmeDurum == 1 && item.Arabirim is Beko)
+                                {
+                                    item.TotalSorgula();
+                                }
 
 
 
