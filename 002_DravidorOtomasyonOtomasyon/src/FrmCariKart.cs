@@ -226,11 +226,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                 else
                 {
                     cari.ParentID = new Guid(FrmCariKartlar.id);
-                    // A child account's stored code is the parent's code, then ".", then the
-                    // typed code. For example, parent "120" and typed "05" give "120.05". The
+                    // A child account's stored code is the parent's code, then ".NNN", then the
+                    // typed code. For example, parent "120" and typed "05" give "120.NNN05". The
                     // duplicate check above runs only for top-level accounts, so child codes are
                     // not compared against their siblings.
-                    cari.CariKodu = ((Control)TxtUstCariKodu).Text + "." + ((Control)TxtCariKodu).Text;
+                    cari.CariKodu = ((Control)TxtUstCariKodu).Text + ".NNN" + ((Control)TxtCariKodu).Text;
                 }
                 cari.CariYetkili = ((Control)TxtCariYetkili).Text;
                 cari.CariIl = ((Control)CbCariIl).Text;
