@@ -85,7 +85,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
             foreach (DataRow item in Tank.Rows)
             {
-                // Tank items are shown as name plus supplementary name separated by one space.
+                // Tank items are shown as code plus name separated by one space.
                 // TankKodu relies on this exact text.
                 textEdit1.Properties.Items.Add(item["TankKodu"] + " " + item["TankAdi"]);
             }
@@ -308,7 +308,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // After a reload, the values used for odometer entry are reset to the first row.
                 // Until the user moves the focus, they refer to that row.
                 Sicilno = gridViewDolumsuzlukRaporu.GetRowCellValue(0, "CardID").ToString();
-                AracPlaka = gridViewDolumsuzlukRaporu.GetRowCellValue(0, "Plaka").ToString();
+                AracPlaka = gridViewDolumsuzlukRaporu.GetRowCellValue(0, "PompaIndex").ToString();
             }
         }
         private void UpdateTankHareket()
@@ -532,7 +532,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // values.
                 SelectedRowIndex = e.FocusedRowHandle;
                 Sicilno = gridViewDolumsuzlukRaporu.GetRowCellValue(SelectedRowIndex, "CardID").ToString();
-                AracPlaka = gridViewDolumsuzlukRaporu.GetRowCellValue(SelectedRowIndex, "Plaka").ToString();
+                AracPlaka = gridViewDolumsuzlukRaporu.GetRowCellValue(SelectedRowIndex, "PompaIndex").ToString();
             }
             catch (Exception)
             {

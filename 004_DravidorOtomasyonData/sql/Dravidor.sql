@@ -1945,11 +1945,12 @@ BEGIN
 END
 GO
 -- Pump sales report (002/FrmPompaSatislari.cs grid fields). -1, an all-zero GUID or '' means
--- "no filter" (the values the screen passes for an empty choice).
+-- "no filter" (the values the screen passes for an empty choice). PompaIndex is the vehicle's plate,
+-- which the screen hands to the odometer entry.
 CREATE PROCEDURE [dbo].[spSelectPompaSatislariOtomasyon] @Personel uniqueidentifier, @PompaNo nvarchar(50), @IndirimKartID int, @YakitKodu int, @TarihBaslangic datetime, @TarihBitis datetime, @HareketTipi int, @Plaka nvarchar(50), @TankID uniqueidentifier
 AS
 BEGIN
- SELECT Tabanca.TabancaNo AS PompaIndex, Beyin.PompaNo AS PompaAd, YakitHareketleri.Tarih, Yakit.YakitAdi AS Ad, Cariler.CariAdi AS PersonelAdi,
+ SELECT YakitHareketleri.Plaka AS PompaIndex, Beyin.PompaNo AS PompaAd, YakitHareketleri.Tarih, Yakit.YakitAdi AS Ad, Cariler.CariAdi AS PersonelAdi,
   YakitHareketleri.YakitTutar AS ToplamPara, YakitHareketleri.YakitBirimFiyati AS BirimFiyat, YakitHareketleri.YakitMiktari AS ToplamLitre,
   YakitHareketleri.MusteriKartNo AS CardID, YakitHareketleri.HareketTipi, AkaryakitHareketTipleri.HareketAdi AS Aciklama, YakitHareketleri.YakitKodu AS Kodu, YakitHareketleri.Plaka
  FROM YakitHareketleri LEFT JOIN Yakit ON Yakit.YakitKodu = YakitHareketleri.YakitKodu
