@@ -154,11 +154,6 @@ namespace Dravidor.Otomasyon.Otomasyon
             
         }
         /// <summary>
-        /// Recursively clears editors. Only controls whose exact type is TextEdit or ComboBoxEdit
-        /// match, so derived editor types are skipped. Read-only text editors keep their text,
-        /// while combo boxes are always reset to no selection.
-        /// </summary>
-        /// <summary>
         /// Gives the control and everything on it the font the screens are drawn with.
         /// </summary>
         public static void FontChange(Control c)
@@ -169,6 +164,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                 FontChange(control);
             }
         }
+        /// <summary>
+        /// Recursively clears editors. Only controls whose exact type is TextEdit or ComboBoxEdit
+        /// match, so derived editor types are skipped. Read-only text editors keep their text,
+        /// while combo boxes are always reset to no selection.
+        /// </summary>
         public static void TemizleDev(Control c)
         {
             if (c.GetType() == (new DevExpress.XtraEditors.TextEdit().GetType()) &&
