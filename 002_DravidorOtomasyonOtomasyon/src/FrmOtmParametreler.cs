@@ -92,9 +92,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             // Convert.ToByte(bool) gives 1 for checked and 0 for unchecked, which matches the
             // "1"/"0" strings Load compares against. Arguments are positional, so their order must
             // follow InsertUpdateFiyatTazele's parameter order. The seventh argument is a fixed 1
-            // and does not depend on any box. InsertUpdateFiyatTazele takes eleven values, so
-            // checkEdit12-15 are not saved.
-            _prm.InsertUpdateFiyatTazele(Convert.ToByte(chkTahsilatAnliksaHerYenilemedeMusteriFisiYazdir.Checked), Convert.ToByte(chkDieseliEParaBirimiyleGoster.Checked), Convert.ToByte(checkEdit3.Checked), Convert.ToByte(checkEdit4.Checked), Convert.ToByte(checkEdit5.Checked), Convert.ToByte(checkEdit6.Checked), Convert.ToByte(true), Convert.ToByte(checkEdit8.Checked), Convert.ToByte(checkEdit9.Checked), Convert.ToByte(checkEdit10.Checked), Convert.ToByte(checkEdit11.Checked));
+            // and does not depend on any box.
+            _prm.InsertUpdateFiyatTazele(Convert.ToByte(chkTahsilatAnliksaHerYenilemedeMusteriFisiYazdir.Checked), Convert.ToByte(chkDieseliEParaBirimiyleGoster.Checked), Convert.ToByte(checkEdit3.Checked), Convert.ToByte(checkEdit4.Checked), Convert.ToByte(checkEdit5.Checked), Convert.ToByte(checkEdit6.Checked), Convert.ToByte(true), Convert.ToByte(checkEdit8.Checked), Convert.ToByte(checkEdit9.Checked), Convert.ToByte(checkEdit10.Checked), Convert.ToByte(checkEdit11.Checked), Convert.ToByte(checkEdit12.Checked), Convert.ToByte(checkEdit13.Checked), Convert.ToByte(checkEdit14.Checked), Convert.ToByte(checkEdit15.Checked));
             FindForm().Close();
         }
 
