@@ -132,7 +132,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 n.Location = new Point(kalan / bolen + w, q / formBolum + e);
                 panel2.Controls.Add(n);
-                // Each pump control must contain a "lblNumara" and a "lblAdress" label, otherwise
+                // Each pump control must contain a "lblNo" and a "lblNo2" label, otherwise
                 // the [0] index throws.
                 var l1 = n.Controls.Find("lblNo", true);
                 var l2 = n.Controls.Find("lblNo2", true);
