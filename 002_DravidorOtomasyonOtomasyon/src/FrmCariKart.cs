@@ -46,15 +46,27 @@ namespace Dravidor.Otomasyon.Otomasyon
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label14;
+        /// <summary>
+        /// TextEditStyle is HideTextEditor, so the account type can only be picked from the list,
+        /// not typed.
+        /// </summary>
         public DevExpress.XtraEditors.ComboBoxEdit CbCariTip;
         public DevExpress.XtraEditors.TextEdit TxtVergiNo;
         public DevExpress.XtraEditors.TextEdit TxtVergiDaire;
         public DevExpress.XtraEditors.TextEdit TxtTelefon;
         public DevExpress.XtraEditors.ComboBoxEdit CbCariIlce;
+        /// <summary>
+        /// Its SelectedIndexChanged handler is wired in the designer. CbCariIlce is wired to Enter
+        /// instead.
+        /// </summary>
         public DevExpress.XtraEditors.ComboBoxEdit CbCariIl;
         public DevExpress.XtraEditors.TextEdit TxtCariAdi;
         public DevExpress.XtraEditors.TextEdit TxtCariKodu;
         public DevExpress.XtraEditors.TextEdit TxtCariYetkili;
+        /// <summary>
+        /// Read-only, as is TxtUstCariKodu. The parent account is shown here but cannot be typed
+        /// in.
+        /// </summary>
         public DevExpress.XtraEditors.TextEdit TxtUstCariAdi;
         public DevExpress.XtraEditors.TextEdit TxtUstCariKodu;
         public DevExpress.XtraEditors.MemoEdit TxtAdres1;
@@ -69,8 +81,15 @@ namespace Dravidor.Otomasyon.Otomasyon
         public DevExpress.XtraEditors.SimpleButton BtnCariDuzelt;
         public DevExpress.XtraTab.XtraTabPage TabPageGenel;
         private DevExpress.XtraTab.XtraTabPage tabPageKartlar;
+        /// <summary>
+        /// Uses the Office 2007 Blue skin name but does not clear UseDefaultLookAndFeel, unlike the
+        /// other editors on this tab.
+        /// </summary>
         public DevExpress.XtraEditors.CheckEdit chkEdit;
         private DevExpress.XtraEditors.GroupControl groupControl5;
+        /// <summary>
+        /// Read-only, as is TxtCariKod2. They mirror the account chosen on the card tab.
+        /// </summary>
         public DevExpress.XtraEditors.TextEdit TxtCariAd2;
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.Label label16;
@@ -86,6 +105,10 @@ namespace Dravidor.Otomasyon.Otomasyon
         private DevExpress.XtraEditors.GroupControl groupControl6;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label18;
+        /// <summary>
+        /// GrpKartKayit holds this and CmbKartlar. It is added to the form itself, not to a tab
+        /// page, so switching tabs does not hide it.
+        /// </summary>
         public DevExpress.XtraEditors.ComboBoxEdit CmbKartTurleri;
         public DevExpress.XtraEditors.SimpleButton BtnCik2;
         public DevExpress.XtraEditors.SimpleButton BtnKartkayit;
