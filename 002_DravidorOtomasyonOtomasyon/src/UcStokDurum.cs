@@ -8,7 +8,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 {
     /// <summary>
     /// The stock summary that FrmTankOtomasyon places after the last tank tile: per fuel, the total capacity of
-    /// the given tanks and the fuel they hold now, as their probes last wrote it on the tiles (UcTank.yakitMiktar).
+    /// the given tanks and the fuel they hold now, as their probes last wrote it on the tiles' volume label, read
+    /// through the tile's Dispatcher.
     /// Refreshed every two seconds.
     /// </summary>
     public partial class UcStokDurum : UserControl
@@ -48,7 +49,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 if (satir == null)
                     satir = stok.Rows.Add(tank.YakitAdi, 0m, 0m);
                 satir["Kapasite"] = (decimal)satir["Kapasite"] + tank.TankKapasitesi;
-                satir["Miktar"] = (decimal)satir["Miktar"] + Miktar(tank.yakitMiktar);
+                satir["Miktar"] = (decimal)satir["Miktar"] + Miktar(tank.lblYakitMiktar.Dispatcher.Invoke(new Func<string>(() => Convert.ToString(tank.lblYakitMiktar.Content))));
             }
         }
 
