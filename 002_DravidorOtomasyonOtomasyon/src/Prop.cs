@@ -1,13 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Globalization;
+using System.Text;
 using Dravidor.Otomasyon.Data;
 
 namespace Dravidor.Otomasyon.Otomasyon
 {
     /// <summary>
-    /// A tank probe on the MG2011-2 bus (bes.cs Writer/Reader): the reply parsed by bes.Reader is written onto it.
-    /// Levels are turned into volumes through Kalibrasyon, as the other probe classes do, and
+    /// A tank probe on the MG2011-2 bus (bes.cs Writer/Reader): the reply bes.Writer reads for it is parsed into its
+    /// readings, which go on its tile. Levels are turned into volumes through Kalibrasyon, as the other probe classes do, and
     /// TankHareketKaydet books a reading with the TankHareketKaydet procedure.
     /// </summary>
     public class Prop
@@ -16,6 +18,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         private DataBaseConnection myCon;
         private decimal yakitSeviyesi;
         private decimal suSeviyesi;
+        private List<byte> okunanVeri;
         // List<UcTank>, kept as object: a field typed with the WPF tile would keep this class from loading where
         // WPF is missing (Mono), and bes.Reader's parsing onto it needs no tile.
         private object tankEkranListesi;
@@ -45,7 +48,43 @@ namespace Dravidor.Otomasyon.Otomasyon
             get { return HaberlesmeDurum == 1; }
             set { HaberlesmeDurum = value ? 1 : 0; }
         }
-        public List<byte> OkunanVeri { get; set; }
+
+        /// <summary>
+        /// The reply, laid out as bes.Reader reads it: a head longer than the address gives the sign and the temperature
+        /// in tenths, fuel and water levels in fields 1 to 3; the address alone gives them in fields 2 to 4, fuel in
+        /// tenths. The readings then go on the probe's tile, if it has tiles.
+        /// </summary>
+        public List<byte> OkunanVeri
+        {
+            get { return okunanVeri; }
+            set
+            {
+                okunanVeri = value;
+                string[] kayitlar = Encoding.ASCII.GetString(value.ToArray()).Split('=');
+                int i = kayitlar[0].Length > 5 ? 1 : 2;
+                Isaret = kayitlar[i].Substring(0, 1);
+                Sicaklik = decimal.Parse(kayitlar[i], CultureInfo.InvariantCulture) / 10;
+                SuSeviye = decimal.Parse(kayitlar[i + 2], CultureInfo.InvariantCulture);
+                YakitSeviye = decimal.Parse(kayitlar[i + 1], CultureInfo.InvariantCulture) / (i == 1 ? 1 : 10) + ProbOfset;
+                if (tankEkranListesi != null)
+                    TankaYaz();
+            }
+        }
+
+        /// <summary>The readings on the probe's tile, through the tile's Dispatcher, in the texts the other probe classes write.</summary>
+        private void TankaYaz()
+        {
+            UcTank tank = UcTankBul(PropID);
+            if (tank != null)
+                tank.Dispatcher.Invoke(new Action(() =>
+                {
+                    tank.lblSuSeviyesi.Content = tank.suSeviyesi = string.Format("{0}", SuSeviye) + " MM";
+                    tank.lblSicaklik.Content = tank.sicaklik = string.Format("{0}", Sicaklik) + " °C";
+                    tank.lblYakitMiktar.Content = tank.yakitMiktar = "Yakıt Miktarı: " + string.Format("{0}", YakitMiktar) + " LT";
+                    tank.lblDolulukOran.Content = tank.dolulukOran = "." + string.Format("{0}", (YakitMiktar * 100) / tank.TankKapasitesi);
+                    tank.lblYakitSeviyesi.Content = tank.tb_Virtual.Text = tank.yakitSeviyesi = string.Format("{0}", YakitSeviye) + " MM";
+                }));
+        }
         public string Isaret { get; set; }
         public decimal ProbOfset { get; set; }
         public decimal Sicaklik { get; set; }
@@ -102,7 +141,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             List<Prop> liste = new List<Prop>();
             foreach (System.Data.DataRow row in new DataBaseConnection().MyReader("Select Adres,YakitKodu,Ofset from Tank where Protokol='MG2011-2'").Rows)
             {
-                Prop prop = new Prop(T_EkranList);
+                Prop prop = new Prop { tankEkranListesi = tankEkranListesi };
                 prop.PropID = row["Adres"].ToString();
                 prop.yakitKod = row["YakitKodu"] == DBNull.Value ? (byte)0 : (byte)row["YakitKodu"];
                 prop.ProbOfset = row["Ofset"] == DBNull.Value ? 0 : (decimal)row["Ofset"];

@@ -16,7 +16,7 @@ using Xunit;
 namespace Dravidor.Otomasyon.Tests
 {
     /// <summary>
-    /// The tank jobs' parts that need no WPF tile (UcTank): the MG2011-2 reply parsed by bes.Reader onto its Prop,
+    /// The tank jobs' parts that need no WPF tile (UcTank): the MG2011-2 reply bes.Writer reads parsed onto its Prop,
     /// the delivery bookings FrmTankDolum makes through PetrolTank, and the target tank FrmTankListesi hands to a
     /// transfer. They run under the Turkish culture of the station's Windows (the code turns '.' into ',' and
     /// writes dates as short-date text). The rows a test adds are deleted after it.
@@ -57,32 +57,45 @@ namespace Dravidor.Otomasyon.Tests
             Assert.Equal(1, new DataBaseConnection().SQLCalistir(sql, p));
         }
 
-        /// <summary>A port on which nothing arrives: bes.Reader's own read loop waits on it for good.</summary>
-        sealed class SessizPort : PortBase
+        /// <summary>A probe's port: each request the Writer sends is answered with the reply; the second request waits for good.</summary>
+        sealed class ProbPortu : PortBase
         {
+            readonly Queue<byte> gelen = new Queue<byte>();
+            string cevap;
+            public ProbPortu(string cevap) { this.cevap = cevap; }
+            public override long BytesToRead { get { lock (gelen) return gelen.Count; } }
+            public override int ReadByte() { lock (gelen) return gelen.Dequeue(); }
+            public override void Write(byte[] buffer, int offset, int length)
+            {
+                if (cevap == null) Thread.Sleep(Timeout.Infinite);
+                lock (gelen) foreach (byte b in Encoding.ASCII.GetBytes(cevap)) gelen.Enqueue(b);
+                cevap = null;
+            }
             public override void OpenPort() { }
             public override void ClosePort() { }
             public override bool IsOpen() { return true; }
-            public override int ReadByte() { Thread.Sleep(Timeout.Infinite); return -1; }
-            public override void Write(byte[] buffer, int offset, int length) { }
             public override byte[] Read(byte[] buffer, int offset, int length) { return buffer; }
         }
 
         [Theory]
         [InlineData("{0}S=+215=1523.4=12.5\r", 12.5)]   // a head longer than the address: fields 1..3
         [InlineData("{0}=S=+215=15234=125\r", 125)]     // the address alone: fields 2..4, fuel in tenths
-        public void Mg2011_ReplyParsedOntoItsProbe_VolumeFromTheActiveTableWaterFromTheTank(string cerceve, double su)
+        public void Mg2011_ReplyReadByTheWriterParsedOntoItsProbe_VolumeFromTheActiveTableWaterFromTheTank(string cerceve, double su)
         {
             Turkce();
             string adres = Db.Benzersiz().Substring(0, 5);
-            Ekle("delete from Tank where Adres=@Anahtar", adres, "insert into Tank (TankID, TankKodu, Adres, TankKapasitesi, Yukseklik, Protokol) values (@p0, @p1, @p1, 30000, 2500, 'MG2011-2')", Guid.NewGuid(), adres);
+            Ekle("delete from Tank where Adres=@Anahtar", adres, "insert into Tank (TankID, TankKodu, Adres, TankKapasitesi, Yukseklik, Protokol, YakitKodu, Ofset) values (@p0, @p1, @p1, 30000, 2500, 'MG2011-2', 1, 10)", Guid.NewGuid(), adres);
             Ekle("delete from KalibrasyonTablosu where PropAdres=@Anahtar", adres, "insert into KalibrasyonTablosu (PropAdres, Yukseklik, Litre, Aktif) values (@p0, 0, 0, 1)", adres);
             Assert.Equal(1, new DataBaseConnection().SQLCalistir("insert into KalibrasyonTablosu (PropAdres, Yukseklik, Litre, Aktif) values (@p0, 2000, 20000, 1)", new[] { new SqlParameter("@p0", adres) }));
-            Prop prob = new Prop { PropID = adres, ProbOfset = 10 };
-            Reader okuyucu = new Reader(new SessizPort(), new List<Prop> { prob });
+            // As the start makes them (ProblariOlustur): the MG2011-2 probes, one Writer with a command a probe.
+            List<Prop> problar = new Prop().PropListesi().FindAll(p => p.PropID == adres);
+            new Writer(new ProbPortu(string.Format(cerceve, adres)), problar.ConvertAll(p => new Command(p.PropID)), problar);
+            Prop prob = Assert.Single(problar);
 
-            okuyucu.OkunanVeri = new List<byte>(Encoding.ASCII.GetBytes(string.Format(cerceve, adres)));
+            for (int i = 0; i < 100 && !prob.Durum; i++)
+                Thread.Sleep(100);
 
+            Assert.True(prob.Durum);
             Assert.Equal("+", prob.Isaret);
             Assert.Equal(21.5m, prob.Sicaklik);
             Assert.Equal(1533.4m, prob.YakitSeviye);
