@@ -507,7 +507,7 @@ namespace Dravidor.Otomasyon
             try { new TankDolumKontrol(PList, HSMList, GPProbe, VProbeList, MepsanProbeList, _520SProbeList, OpwProbList, AsisV2PropList, FafnirProbeList, FafnirV2ProbeList, HectronicProbeList); }
             catch (Exception ex) { HataYaz("00012", "TankDolumKontrol başlatılamadı: " + ex.Message); }
 
-            try { new TankDolum(PList, HSMList, GPProbe, VProbeList, MepsanProbeList, _520SProbeList, OpwProbList, AsisV2PropList, FafnirProbeList, FafnirV2ProbeList, HectronicProbeList); }
+            try { new TankDolum(PList, HSMList, GPProbe, VProbeList, MepsanProbeList, _520SProbeList, OpwProbList, AsisV2PropList, FafnirProbeList, FafnirV2ProbeList, HectronicProbeList).WatcherStart(); }
             catch (Exception ex) { HataYaz("00012", "TankDolum başlatılamadı: " + ex.Message); }
         }
 
