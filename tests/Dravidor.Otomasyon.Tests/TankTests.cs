@@ -57,7 +57,7 @@ namespace Dravidor.Otomasyon.Tests
             Assert.Equal(1, new DataBaseConnection().SQLCalistir(sql, p));
         }
 
-        /// <summary>A probe's port: each request the Writer sends is answered with the reply; the second request waits for good.</summary>
+        /// <summary>A probe's port: the first request the Writer sends is answered with the reply, the next waits for good.</summary>
         sealed class ProbPortu : PortBase
         {
             readonly Queue<byte> gelen = new Queue<byte>();
