@@ -32,6 +32,8 @@ namespace Dravidor.Otomasyon.Tests
             if (!File.Exists(@"X:\icons_Otomasyon\DRAVIDOR.ico"))
                 using (FileStream f = File.Create(@"X:\icons_Otomasyon\DRAVIDOR.ico"))
                     SystemIcons.Application.Save(f);
+            // The screens' language, as Program sets it from local.elp (the station's tr-TR).
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("tr-TR");
             string hub = Environment.GetEnvironmentVariable("DRAVIDOR_HUB_RELAY");
             Environment.SetEnvironmentVariable("DRAVIDOR_HUB_RELAY", null);
             frmOtomasyon ana = new frmOtomasyon();

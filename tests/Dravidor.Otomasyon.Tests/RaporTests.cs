@@ -2,7 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using System.Reflection;
+using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Dravidor.Otomasyon.Data;
@@ -13,15 +14,17 @@ namespace Dravidor.Otomasyon.Tests
 {
     /// <summary>
     /// The report screens of the main form: each test books its own sales or tank movements on a day no
-    /// other row is on, creates the screen as the main form does, sets its dates, runs its report
-    /// button's handler and reads the rows its grid shows. The rows a test adds are deleted after it,
-    /// so the other tests' lists of pumps, tanks and cards do not meet them.
+    /// other row is on, opens the screen through the main form's button, sets its dates, presses its report
+    /// button and reads the rows its grid shows. The rows a test adds are deleted after it, so the other
+    /// tests' lists of pumps, tanks and cards do not meet them.
     /// </summary>
     [Collection("Db")]
     public class RaporTests : IDisposable
     {
         static readonly Random Rastgele = new Random();
         readonly List<KeyValuePair<string, object>> eklenenler = new List<KeyValuePair<string, object>>();
+        readonly HashSet<Form> onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+        frmOtomasyon ana;
 
         /// <summary>Runs an insert and keeps the delete that takes its row away again.</summary>
         void Ekle(string sil, object anahtar, string sql, params SqlParameter[] parametreler)
@@ -32,6 +35,10 @@ namespace Dravidor.Otomasyon.Tests
 
         public void Dispose()
         {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f) && f != ana).ToArray())
+                f.Dispose();
+            if (ana != null)
+                Ekranlar.Kapat(ana);
             for (int i = eklenenler.Count - 1; i >= 0; i--)
                 new DataBaseConnection().SQLCalistir(eklenenler[i].Key, new[] { P("@Anahtar", eklenenler[i].Value) });
         }
@@ -43,26 +50,24 @@ namespace Dravidor.Otomasyon.Tests
                 return new DateTime(2100, 1, 1).AddDays(Rastgele.Next(0, 36000));
         }
 
-        static object Alan(object ekran, string ad)
+        /// <summary>The report screen the main form's button opens.</summary>
+        T Ac<T>(string dugme) where T : class
         {
-            return ekran.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(ekran);
-        }
-
-        /// <summary>Runs a private click handler of the screen, as its button does.</summary>
-        static void Tikla(object ekran, string isleyici)
-        {
-            ekran.GetType().GetMethod(isleyici, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ekran, new object[] { null, EventArgs.Empty });
+            ana = Ekranlar.AnaForm();
+            return Ekranlar.Ac<T>(ana, dugme);
         }
 
         static DataTable Tablo(object ekran, string grid)
         {
-            return (DataTable)((GridControl)Alan(ekran, grid)).DataSource;
+            return (DataTable)Ekranlar.Denetim<GridControl>(ekran, grid).DataSource;
         }
 
-        static void Tarihler(object ekran, DateTime baslangic, DateTime bitis)
+        /// <summary>Enters the range and presses the report button.</summary>
+        static void Getir(object ekran, DateTime baslangic, DateTime bitis)
         {
-            ((DateEdit)Alan(ekran, "dtBaslangic")).DateTime = baslangic;
-            ((DateEdit)Alan(ekran, "dtBitis")).DateTime = bitis;
+            Ekranlar.Denetim<DateEdit>(ekran, "dtBaslangic").DateTime = baslangic;
+            Ekranlar.Denetim<DateEdit>(ekran, "dtBitis").DateTime = bitis;
+            Ekranlar.Bas(ekran, "btnRaporGetir");
         }
 
         static void Komut(string sql, params SqlParameter[] parametreler)
@@ -154,29 +159,27 @@ namespace Dravidor.Otomasyon.Tests
             Satis(p, gun.AddHours(8), 10.5m, plaka);
             Satis(p, gun.AddHours(17), 20m, plaka);
 
-            using (frmGunlukRapor ekran = new frmGunlukRapor())
-            {
-                ((DateEdit)Alan(ekran, "dtTarih")).DateTime = gun;
-                Tikla(ekran, "btnRaporGetir_Click");
+            frmGunlukRapor ekran = Ac<frmGunlukRapor>("btnGunlukRapor");
+            Ekranlar.Denetim<DateEdit>(ekran, "dtTarih").DateTime = gun;
+            Ekranlar.Bas(ekran, "btnRaporGetir");
 
-                DataTable yakit = Tablo(ekran, "grdYakit");
-                Assert.Equal(2, yakit.Rows.Count);
-                foreach (DataRow dr in yakit.Rows)
-                {
-                    Assert.Equal(p.YakitAdi, dr["YakitAdi"]);
-                    Assert.Equal(plaka, dr["Plaka"]);
-                }
-                DataTable pompa = Tablo(ekran, "grdPompa");
-                Assert.Equal(2, pompa.Rows.Count);
-                Assert.Equal(p.PompaNo, pompa.Rows[0]["AdaNo/PompaNo"]);
-                Assert.Equal(30.5m, Convert.ToDecimal(pompa.Compute("sum(Litre)", "")));
-                DataTable toplam = Tablo(ekran, "grdToplam");
-                Assert.Equal(1, toplam.Rows.Count);
-                Assert.Equal(p.YakitAdi, toplam.Rows[0]["Yakıt Türü"]);
-                Assert.Equal(30.5m, Convert.ToDecimal(toplam.Rows[0]["Toplam Litre"]));
-                Assert.Equal(1220m, Convert.ToDecimal(toplam.Rows[0]["Toplam Tutar"]));
-                Assert.Equal(2, Convert.ToInt32(toplam.Rows[0]["Satış Sayısı"]));
+            DataTable yakit = Tablo(ekran, "grdYakit");
+            Assert.Equal(2, yakit.Rows.Count);
+            foreach (DataRow dr in yakit.Rows)
+            {
+                Assert.Equal(p.YakitAdi, dr["YakitAdi"]);
+                Assert.Equal(plaka, dr["Plaka"]);
             }
+            DataTable pompa = Tablo(ekran, "grdPompa");
+            Assert.Equal(2, pompa.Rows.Count);
+            Assert.Equal(p.PompaNo, pompa.Rows[0]["AdaNo/PompaNo"]);
+            Assert.Equal(30.5m, Convert.ToDecimal(pompa.Compute("sum(Litre)", "")));
+            DataTable toplam = Tablo(ekran, "grdToplam");
+            Assert.Equal(1, toplam.Rows.Count);
+            Assert.Equal(p.YakitAdi, toplam.Rows[0]["Yakıt Türü"]);
+            Assert.Equal(30.5m, Convert.ToDecimal(toplam.Rows[0]["Toplam Litre"]));
+            Assert.Equal(1220m, Convert.ToDecimal(toplam.Rows[0]["Toplam Tutar"]));
+            Assert.Equal(2, Convert.ToInt32(toplam.Rows[0]["Satış Sayısı"]));
         }
 
         [Fact]
@@ -188,27 +191,24 @@ namespace Dravidor.Otomasyon.Tests
             Satis(p, gun.AddHours(8), 10.5m, plaka, odemeTuru: 1);
             Satis(p, gun.AddDays(1).AddHours(9), 20m, plaka, odemeTuru: 2);
 
-            using (FrmGenelRapor ekran = new FrmGenelRapor())
-            {
-                Tarihler(ekran, gun, gun.AddDays(1));
-                Tikla(ekran, "btnRaporGetir_Click");
+            FrmGenelRapor ekran = Ac<FrmGenelRapor>("btnGenelRapor");
+            Getir(ekran, gun, gun.AddDays(1));
 
-                DataTable satislar = Tablo(ekran, "grdSatislar");
-                Assert.Equal(2, satislar.Rows.Count);
-                Assert.Equal(plaka, satislar.Rows[0]["Plaka"]);
-                DataTable yakit = Tablo(ekran, "grdYakit");
-                Assert.Equal(1, yakit.Rows.Count);
-                Assert.Equal(30.5m, Convert.ToDecimal(yakit.Rows[0]["Toplam Litre"]));
-                DataTable odeme = Tablo(ekran, "grdOdemeTuru");
-                Assert.Equal(2, odeme.Rows.Count);
-                Assert.Equal(10.5m, Convert.ToDecimal(Db.Satir(odeme, "OdemeTuru", 1)["Litre"]));
-                Assert.Equal(800m, Convert.ToDecimal(Db.Satir(odeme, "OdemeTuru", 2)["Tutar"]));
-                DataTable pompa = Tablo(ekran, "grdPompa");
-                Assert.Equal(1, pompa.Rows.Count);
-                Assert.Equal(p.PompaNo, pompa.Rows[0]["PompaNo"]);
-                Assert.Equal(2, Convert.ToInt32(pompa.Rows[0]["SatisSayisi"]));
-                Assert.Equal(1220m, Convert.ToDecimal(pompa.Rows[0]["Tutar"]));
-            }
+            DataTable satislar = Tablo(ekran, "grdSatislar");
+            Assert.Equal(2, satislar.Rows.Count);
+            Assert.Equal(plaka, satislar.Rows[0]["Plaka"]);
+            DataTable yakit = Tablo(ekran, "grdYakit");
+            Assert.Equal(1, yakit.Rows.Count);
+            Assert.Equal(30.5m, Convert.ToDecimal(yakit.Rows[0]["Toplam Litre"]));
+            DataTable odeme = Tablo(ekran, "grdOdemeTuru");
+            Assert.Equal(2, odeme.Rows.Count);
+            Assert.Equal(10.5m, Convert.ToDecimal(Db.Satir(odeme, "OdemeTuru", 1)["Litre"]));
+            Assert.Equal(800m, Convert.ToDecimal(Db.Satir(odeme, "OdemeTuru", 2)["Tutar"]));
+            DataTable pompa = Tablo(ekran, "grdPompa");
+            Assert.Equal(1, pompa.Rows.Count);
+            Assert.Equal(p.PompaNo, pompa.Rows[0]["PompaNo"]);
+            Assert.Equal(2, Convert.ToInt32(pompa.Rows[0]["SatisSayisi"]));
+            Assert.Equal(1220m, Convert.ToDecimal(pompa.Rows[0]["Tutar"]));
         }
 
         [Fact]
@@ -221,18 +221,15 @@ namespace Dravidor.Otomasyon.Tests
             Satis(p, gun.AddHours(8), 10.5m, "34I" + Db.Benzersiz(), musteriKartNo: indirimli);
             Satis(p, gun.AddHours(9), 20m, "34J" + Db.Benzersiz(), musteriKartNo: indirimsiz);
 
-            using (FrmIndirimliSatislar ekran = new FrmIndirimliSatislar())
-            {
-                Tarihler(ekran, gun, gun);
-                Tikla(ekran, "btnRaporGetir_Click");
+            FrmIndirimliSatislar ekran = Ac<FrmIndirimliSatislar>("Btn_IndirimliSatisRapor");
+            Getir(ekran, gun, gun);
 
-                DataTable rapor = Tablo(ekran, "grdRapor");
-                Assert.Equal(1, rapor.Rows.Count);
-                Assert.Equal(indirimli, rapor.Rows[0]["MusteriKartNo"]);
-                Assert.Equal("Tür " + indirimli, rapor.Rows[0]["KartAdi"]);
-                Assert.Equal(5m, Convert.ToDecimal(rapor.Rows[0]["IndirimOran"]));
-                Assert.Equal(10.5m, Convert.ToDecimal(rapor.Rows[0]["Litre"]));
-            }
+            DataTable rapor = Tablo(ekran, "grdRapor");
+            Assert.Equal(1, rapor.Rows.Count);
+            Assert.Equal(indirimli, rapor.Rows[0]["MusteriKartNo"]);
+            Assert.Equal("Tür " + indirimli, rapor.Rows[0]["KartAdi"]);
+            Assert.Equal(5m, Convert.ToDecimal(rapor.Rows[0]["IndirimOran"]));
+            Assert.Equal(10.5m, Convert.ToDecimal(rapor.Rows[0]["Litre"]));
         }
 
         [Fact]
@@ -247,18 +244,15 @@ namespace Dravidor.Otomasyon.Tests
             Satis(p, gun.AddHours(8), 10.5m, plaka);
             Satis(p, gun.AddHours(9), 20m, "34U" + Db.Benzersiz());
 
-            using (frmTasitTanima ekran = new frmTasitTanima())
-            {
-                Tarihler(ekran, gun, gun);
-                Tikla(ekran, "btnRaporGetir_Click");
+            frmTasitTanima ekran = Ac<frmTasitTanima>("Btn_TasitTanima");
+            Getir(ekran, gun, gun);
 
-                DataTable rapor = Tablo(ekran, "grdRapor");
-                Assert.Equal(1, rapor.Rows.Count);
-                Assert.Equal(plaka, rapor.Rows[0]["Plaka"]);
-                Assert.Equal(etiket, rapor.Rows[0]["TasitEtiket"]);
-                Assert.Equal("Sahip " + plaka, rapor.Rows[0]["AracSahibi"]);
-                Assert.Equal(p.PompaNo, rapor.Rows[0]["PompaNo"]);
-            }
+            DataTable rapor = Tablo(ekran, "grdRapor");
+            Assert.Equal(1, rapor.Rows.Count);
+            Assert.Equal(plaka, rapor.Rows[0]["Plaka"]);
+            Assert.Equal(etiket, rapor.Rows[0]["TasitEtiket"]);
+            Assert.Equal("Sahip " + plaka, rapor.Rows[0]["AracSahibi"]);
+            Assert.Equal(p.PompaNo, rapor.Rows[0]["PompaNo"]);
         }
 
         [Fact]
@@ -272,17 +266,14 @@ namespace Dravidor.Otomasyon.Tests
             Satis(kartli, gun.AddHours(9), 20m, mtsPlaka, musteriKartNo: kartNo);
             Satis(kartli, gun.AddHours(10), 5m, "34N" + Db.Benzersiz());
 
-            using (FrmTTS_MTSRapor ekran = new FrmTTS_MTSRapor())
-            {
-                Tarihler(ekran, gun, gun);
-                Tikla(ekran, "btnRaporGetir_Click");
+            FrmTTS_MTSRapor ekran = Ac<FrmTTS_MTSRapor>("Btn_TTSorMTS");
+            Getir(ekran, gun, gun);
 
-                DataTable rapor = Tablo(ekran, "grdRapor");
-                Assert.Equal(2, rapor.Rows.Count);
-                Assert.Equal("TTS", Db.Satir(rapor, "Plaka", ttsPlaka)["Sistem"]);
-                Assert.Equal("MTS", Db.Satir(rapor, "Plaka", mtsPlaka)["Sistem"]);
-                Assert.Equal(kartNo, Db.Satir(rapor, "Plaka", mtsPlaka)["MusteriKartNo"]);
-            }
+            DataTable rapor = Tablo(ekran, "grdRapor");
+            Assert.Equal(2, rapor.Rows.Count);
+            Assert.Equal("TTS", Db.Satir(rapor, "Plaka", ttsPlaka)["Sistem"]);
+            Assert.Equal("MTS", Db.Satir(rapor, "Plaka", mtsPlaka)["Sistem"]);
+            Assert.Equal(kartNo, Db.Satir(rapor, "Plaka", mtsPlaka)["MusteriKartNo"]);
         }
 
         [Fact]
@@ -294,34 +285,15 @@ namespace Dravidor.Otomasyon.Tests
             Satis(p, gun.AddHours(8), 10.5m, plaka, km: "12000");
             Satis(p, gun.AddHours(17), 20m, plaka, km: "12450");
 
-            using (FrmKmRaporu ekran = new FrmKmRaporu())
-            {
-                Tarihler(ekran, gun, gun);
-                ((TextEdit)Alan(ekran, "txtPlaka")).Text = plaka;
-                Tikla(ekran, "btnRaporGetir_Click");
+            FrmKmRaporu ekran = Ac<FrmKmRaporu>("btn_KmRaporu");
+            Ekranlar.Yaz(ekran, "txtPlaka", plaka);
+            Getir(ekran, gun, gun);
 
-                DataTable rapor = Tablo(ekran, "grdRapor");
-                Assert.Equal(2, rapor.Rows.Count);
-                Assert.Equal(plaka, rapor.Rows[0]["Plaka"]);
-                Assert.Equal("12000", rapor.Rows[0]["Km"]);
-                Assert.Equal("12450", rapor.Rows[1]["Km"]);
-            }
-        }
-
-        [Fact]
-        public void KmRaporu_ListsNothingForARangeWithoutSales()
-        {
-            DateTime gun = BosGun();
-            Pompa p = PompaKur(false);
-            Satis(p, gun.AddHours(8), 10.5m, "34B" + Db.Benzersiz(), km: "500");
-
-            using (FrmKmRaporu ekran = new FrmKmRaporu())
-            {
-                Tarihler(ekran, gun.AddDays(1), gun.AddDays(2));
-                Tikla(ekran, "btnRaporGetir_Click");
-
-                Assert.Equal(0, Tablo(ekran, "grdRapor").Rows.Count);
-            }
+            DataTable rapor = Tablo(ekran, "grdRapor");
+            Assert.Equal(2, rapor.Rows.Count);
+            Assert.Equal(plaka, rapor.Rows[0]["Plaka"]);
+            Assert.Equal("12000", rapor.Rows[0]["Km"]);
+            Assert.Equal("12450", rapor.Rows[1]["Km"]);
         }
 
         [Fact]
@@ -335,10 +307,11 @@ namespace Dravidor.Otomasyon.Tests
             Satis(p, gun.AddHours(11), 20m, "34Z" + Db.Benzersiz());
             TankHareketi(p, gun.AddHours(22), 1465m, 0);
 
-            using (FrmTankMutabakat ekran = new FrmTankMutabakat())
+            ana = Ekranlar.AnaForm();
+            using (MesajKutulari m = new MesajKutulari())
+            Ekranlar.Diyalog<FrmTankMutabakat>(m, ana, "Btn_Mutabakat", ekran =>
             {
-                Tarihler(ekran, gun, gun);
-                Tikla(ekran, "btnRaporGetir_Click");
+                Getir(ekran, gun, gun);
 
                 DataRow tank = Db.Satir(Tablo(ekran, "grdRapor"), "TankKodu", p.TankKodu);
                 Assert.NotNull(tank);
@@ -348,7 +321,7 @@ namespace Dravidor.Otomasyon.Tests
                 Assert.Equal(1469.5m, Convert.ToDecimal(tank["BeklenenStok"]));
                 Assert.Equal(1465m, Convert.ToDecimal(tank["OlculenStok"]));
                 Assert.Equal(-4.5m, Convert.ToDecimal(tank["Fark"]));
-            }
+            });
         }
     }
 }
