@@ -55,13 +55,19 @@ namespace Dravidor.Otomasyon.Tests
             ana.Dispose();
         }
 
-        /// <summary>The control held in the field of this name (else the child control of this Name).</summary>
+        /// <summary>The control held in the field of this name (else the child control of this Name, else of this caption).</summary>
         public static T Denetim<T>(object sahibi, string ad)
         {
             FieldInfo alan = sahibi.GetType().GetField(ad, Hepsi);
             if (alan != null)
                 return (T)alan.GetValue(sahibi);
-            return (T)(object)((Control)sahibi).Controls.Find(ad, true).Single();
+            Control[] adli = ((Control)sahibi).Controls.Find(ad, true);
+            return (T)(object)(adli.Length > 0 ? adli : Altlari((Control)sahibi).Where(c => c.Text == ad)).Single();
+        }
+
+        static IEnumerable<Control> Altlari(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(a => new[] { a }.Concat(Altlari(a)));
         }
 
         /// <summary>Raises an event through the control (its On&lt;olay&gt; method), as the control does on input.</summary>

@@ -20,7 +20,7 @@ namespace Dravidor.Otomasyon.Tests
 {
     /// <summary>
     /// The shift screen (reports, shift close, credit slips, staff movements), the pump sales report and the
-    /// staff report, each created as the main form creates it and driven through its own handlers.
+    /// staff report, each opened through the main form's button and driven through its controls.
     /// </summary>
     [Collection("Db")]
     public class VardiyaIslemTests : IDisposable
@@ -28,6 +28,7 @@ namespace Dravidor.Otomasyon.Tests
         readonly CultureInfo kultur = Thread.CurrentThread.CurrentCulture;
         readonly HashSet<Form> onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
         static readonly Random rastgele = new Random();
+        frmOtomasyon ana;
 
         public VardiyaIslemTests()
         {
@@ -41,7 +42,8 @@ namespace Dravidor.Otomasyon.Tests
 
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f)).ToArray()) f.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f) && f != ana).ToArray()) f.Dispose();
+            if (ana != null) Ekranlar.Kapat(ana);
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = kultur;
         }
 
@@ -94,12 +96,21 @@ namespace Dravidor.Otomasyon.Tests
             return yakit;
         }
 
-        /// <summary>The shift screen as the main form opens it (no tank tiles, no pump interfaces).</summary>
-        static FrmVardiya VardiyaEkrani()
+        /// <summary>The screen the main form's button opens.</summary>
+        T Ac<T>(string dugme) where T : class
         {
-            FrmVardiya ekran = new FrmVardiya(null, new List<Islem>());
-            General.CreateForm(ekran, "DRAVIDOR : Vardiya İşlemleri", 650, 1100).Show();
-            return ekran;
+            ana = Ekranlar.AnaForm();
+            return Ekranlar.Ac<T>(ana, dugme);
+        }
+
+        FrmVardiya VardiyaEkrani() => Ac<FrmVardiya>("BtnVardiyaIslem");
+
+        /// <summary>Clicks the row of the grid, as the mouse does: focused, then its cell clicked.</summary>
+        static void SatiraBas(GridView v, int satir)
+        {
+            v.FocusedRowHandle = satir;
+            Ekranlar.Olay(v.GridControl.Controls.OfType<DataGridView>().Single(), "CellMouseClick",
+                new DataGridViewCellMouseEventArgs(0, satir, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
         }
 
         [Fact]
@@ -116,13 +127,13 @@ namespace Dravidor.Otomasyon.Tests
                 Assert.Equal(hid.ToString(), agac.FocusedNode.GetValue(11).ToString());
                 Assert.NotNull(Db.Satir(Alan<DataTable>(ekran, "ece"), "Personel", personel));
 
-                Tikla(ekran, "btnRapor_Click_1");
+                Ekranlar.Bas(ekran, "Vardiya Raporu");
                 RaporVardiya rapor = Alan<RaporVardiya>(ekran, "ecl");
                 Assert.Equal(agac.FocusedNode.GetValue(5).ToString(), rapor.xLblVardiyaKoduData.Text);
                 Assert.Equal(1300m, decimal.Parse(rapor.xLblToplamTutar.Text));
-                Tikla(ekran, "btnRaporEnd_Click");
-                Tikla(ekran, "BtnRapor_Click");
-                Tikla(ekran, "BtnIlkVardiyaOzetYazdir_Click");
+                Ekranlar.Bas(ekran, "Endeks Raporu");
+                Ekranlar.Bas(ekran, "ejh");
+                Ekranlar.Bas(Ekranlar.Denetim<Control>(ekran, "Vardiya Özeti"), "Yazdır");
                 Assert.Equal(40m, Convert.ToDecimal(((DataTable)Alan<DevExpress.XtraGrid.GridControl>(ekran, "eia").DataSource).Rows[0]["ToplamLitre"]));
             }
         }
@@ -239,18 +250,16 @@ namespace Dravidor.Otomasyon.Tests
             FrmVardiya ekran = VardiyaEkrani();
             using (var m = new MesajKutulari())
             {
-                Tikla(ekran, "BtnCariHareket_Click");
+                Ekranlar.Bas(ekran, "Cari Hareket");
                 Assert.Equal(new[] { "Personel Seçili Değil" }, m.Metinler);
                 GridView teslimat = Alan<GridView>(ekran, "ViewTeslimat");
-                teslimat.FocusedRowHandle = Satiri(teslimat, "Personel", personel);
-                Tikla(ekran, "ViewTeslimat_RowClick");
-                Tikla(ekran, "BtnCariOde_Click");
-                FrmCariHareket hareket = Application.OpenForms.Cast<Form>().Select(Ekran<FrmCariHareket>).Single(h => h != null);
+                SatiraBas(teslimat, Satiri(teslimat, "Personel", personel));
+                FrmCariHareket hareket = Ekranlar.Ac<FrmCariHareket>(ekran, "Cari Ödeme");
                 Assert.Equal(hid.ToString(), hareket.BelgeID);
                 Alan<DateEdit>(hareket, "GDuzenlenme").DateTime = DateTime.Today;
                 Alan<DateEdit>(hareket, "ValorTarihi").DateTime = DateTime.Today;
-                Alan<TextEdit>(hareket, "cbtutar").Text = "250";
-                Tikla(hareket, "BtnDegisiklikleriKaydet_Click");
+                Ekranlar.Yaz(hareket, "cbtutar", "250");
+                Ekranlar.Bas(hareket, "BtnDegisiklikleriKaydet");
                 Assert.Equal("Hareket Kaydedildi", m.Metinler.Last());
                 DataRow satir = Sql("select * from CariHareketler where BelgeID=@1", hid).Rows[0];
                 Assert.Equal(250m, Convert.ToDecimal(satir["Alacak"]));
@@ -266,25 +275,24 @@ namespace Dravidor.Otomasyon.Tests
             Guid personel = Cari("Personel " + Db.Benzersiz(), 1);
             Satis(hid, personel, plaka, 10m, 300m);
             Satis(hid, personel, plaka, 5m, 150m, 50);
-            FrmPompaSatislari ekran = new FrmPompaSatislari();
-            General.CreateForm(ekran, true, "DRAVIDOR : Pompa Satışları").Show();
+            FrmPompaSatislari ekran = Ac<FrmPompaSatislari>("BtnSatisRapor");
             using (var m = new MesajKutulari())
             {
                 Alan<TimeEdit>(ekran, "BitSaat").Time = DateTime.Today.AddHours(23).AddMinutes(59);
-                Alan<TextEdit>(ekran, "txtAnahtar").Text = plaka;
-                Tikla(ekran, "button1_Click");
+                Ekranlar.Yaz(ekran, "txtAnahtar", plaka);
+                Ekranlar.Bas(ekran, "button1");
                 DataTable rapor = Alan<DataTable>(ekran, "Rapor");
                 Assert.Equal(2, rapor.Rows.Count);
                 Assert.Equal(450m, decimal.Parse(Alan<TextEdit>(ekran, "textEdit21").Text));
                 Assert.All(Sql("select HareketTipi from YakitHareketleri where Plaka=@1", plaka).Rows.Cast<DataRow>(), r => Assert.Equal(1, Convert.ToInt32(r[0])));
-                Tikla(ekran, "button2_Click");
+                Ekranlar.Bas(ekran, "button2");
 
-                Tikla(ekran, "toolStripMenuItem1_Click");
+                Alan<ToolStripMenuItem>(ekran, "toolStripMenuItem1").PerformClick();
                 FrmKilometreGirisi km = Application.OpenForms.Cast<Form>().Select(Ekran<FrmKilometreGirisi>).Single(k => k != null);
-                Alan<TextEdit>(km, "txtKm").Text = "yüz";
-                Tikla(km, "btnKaydet_Click");
-                Alan<TextEdit>(km, "txtKm").Text = "123456";
-                Tikla(km, "btnKaydet_Click");
+                Ekranlar.Yaz(km, "txtKm", "yüz");
+                Ekranlar.Bas(km, "btnKaydet");
+                Ekranlar.Yaz(km, "txtKm", "123456");
+                Ekranlar.Bas(km, "btnKaydet");
                 Assert.Equal(new[] { "Lütfen geçerli bir kilometre giriniz..!", "2 satış kaydına kilometre yazıldı." }, m.Metinler);
                 Assert.All(Sql("select Km from YakitHareketleri where Plaka=@1", plaka).Rows.Cast<DataRow>(), r => Assert.Equal("123456", r[0]));
             }
@@ -298,14 +306,14 @@ namespace Dravidor.Otomasyon.Tests
             Guid id = Cari(personel, 1);
             Satis(hid, id, "", 10m, 300m);
             Satis(hid, id, "", 5m, 150m);
-            frmPersonelRapor ekran = new frmPersonelRapor();
-            General.CreateForm(ekran, "DRAVIDOR : Personel Raporu", 500, 800).Show();
+            frmPersonelRapor ekran = Ac<frmPersonelRapor>("BtnPersonelRapor");
             Alan<TimeEdit>(ekran, "tmeBitisSaat").Time = DateTime.Today.AddHours(23).AddMinutes(59);
-            Tikla(ekran, "smpRaporGetir_Click");
+            // The report button is smpYazdir, the print button smpGetir (their images in the designer).
+            Ekranlar.Bas(ekran, "smpYazdir");
             DataRow satir = Db.Satir((DataTable)Alan<DevExpress.XtraGrid.GridControl>(ekran, "grid").DataSource, "Personel", personel);
             Assert.Equal(2, Convert.ToInt32(satir["Satış Sayısı"]));
             Assert.Equal(450m, Convert.ToDecimal(satir["Toplam Tutar"]));
-            Tikla(ekran, "smpYazdir_Click");
+            Ekranlar.Bas(ekran, "smpGetir");
         }
     }
 
@@ -319,29 +327,27 @@ namespace Dravidor.Otomasyon.Tests
         [Fact]
         public void VardiyaIslem_OpensTheShiftScreenOnlyForTheShiftPassword()
         {
-            Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr-TR");
             using (vt.Kullan())
             using (var m = new MesajKutulari())
             {
                 Db.Sorgu("update Parametreler set SifreliVardiya=1");
                 Db.Sorgu("update Yetkilendirme set Sifre='1234' where ModulAdi='Vardiya'");
-                frmOtomasyon ana = new frmOtomasyon();
+                frmOtomasyon ana = Ekranlar.AnaForm();
                 string sifre = "9999";
                 m.DigerForm = d => d.BeginInvoke((MethodInvoker)delegate
                 {
                     if (!(d is InputBox)) return;
-                    ((Control)d.GetType().GetField("txtDeger", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d)).Text = sifre;
-                    d.DialogResult = DialogResult.OK;
+                    Ekranlar.Yaz(d, "txtDeger", sifre);
+                    Ekranlar.Bas(d, "btnTamam");
                 });
-                MethodInfo dugme = typeof(frmOtomasyon).GetMethod("BtnVardiyaIslem_Click", BindingFlags.Instance | BindingFlags.NonPublic);
-                dugme.Invoke(ana, new object[] { null, EventArgs.Empty });
+                Ekranlar.Bas(ana, "BtnVardiyaIslem");
                 Assert.Equal(new[] { "Hatalı şifre girdiniz" }, m.Metinler);
                 Assert.Null(ana.frmvard);
                 sifre = "1234";
-                dugme.Invoke(ana, new object[] { null, EventArgs.Empty });
+                Ekranlar.Bas(ana, "BtnVardiyaIslem");
                 Assert.True(ana.frmvard.FindForm().Visible);
-                ana.kapansinmi = true;
-                foreach (Form f in new Form[] { ana.frmvard.FindForm(), ana.Ekrn, ana.MarketEkrn, ana }) f?.Dispose();
+                ana.frmvard.FindForm().Dispose();
+                Ekranlar.Kapat(ana);
             }
         }
     }
