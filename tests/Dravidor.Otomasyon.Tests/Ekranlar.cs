@@ -48,9 +48,18 @@ namespace Dravidor.Otomasyon.Tests
             return ana;
         }
 
-        /// <summary>Closes the main form: kapansinmi, as the exit password sets it, lets it close.</summary>
+        /// <summary>
+        /// Closes the main form: kapansinmi, as the exit password sets it, lets it close. Its live and market screens
+        /// do nothing on Dispose and stay in Application.OpenForms under the names the main form's buttons look up:
+        /// they are hidden and unnamed, so that the next main form's buttons show its own.
+        /// </summary>
         public static void Kapat(frmOtomasyon ana)
         {
+            foreach (Form f in new Form[] { ana.Ekrn, ana.MarketEkrn }.Where(f => f != null))
+            {
+                f.Hide();
+                f.Name = "";
+            }
             ana.kapansinmi = true;
             ana.Dispose();
         }

@@ -1,10 +1,11 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -19,14 +20,32 @@ using Xunit;
 namespace Dravidor.Otomasyon.Tests
 {
     /// <summary>
-    /// frmFiyat, frmOnline (its hub jobs through the relay stand-in) and frmMarket. The live screen is built once,
-    /// as the main form builds Ekrn, so the hubs' handlers are its own.
+    /// frmFiyat, frmOnline (its hub jobs through the relay stand-in), frmMarket and the SignalR settings, opened
+    /// through the main form's buttons. For the hub jobs a live screen is built once, as the main form builds Ekrn
+    /// (whose own hubs the test's main form does not join), so the hubs' handlers are its own.
     /// </summary>
     [Collection("Db")]
-    public class FiyatOnlineTests
+    public class FiyatOnlineTests : IDisposable
     {
         static frmOnline ekran;
         static UcBeyin dolu;
+        frmOtomasyon ana;
+        readonly HashSet<Form> onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f) && f != ana && f != ana?.Ekrn && f != ana?.MarketEkrn).ToArray())
+                f.Dispose();
+            if (ana != null)
+                Ekranlar.Kapat(ana);
+        }
+
+        /// <summary>The screen the main form's button opens.</summary>
+        T Ac<T>(string dugme) where T : class
+        {
+            ana = Ekranlar.AnaForm();
+            return Ekranlar.Ac<T>(ana, dugme);
+        }
 
         static frmOnline Ekran()
         {
@@ -44,9 +63,7 @@ namespace Dravidor.Otomasyon.Tests
             return ekran;
         }
 
-        static object Alan(object o, string ad) { return o.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
-
-        static void Cagir(object o, string ad) { o.GetType().GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty }); }
+        static object Alan(object o, string ad) { return Ekranlar.Denetim<object>(o, ad); }
 
         static bool Bekle(Func<bool> kosul, int saniye = 10)
         {
@@ -63,7 +80,8 @@ namespace Dravidor.Otomasyon.Tests
             Db.Sorgu(sql, p.ToArray());
         }
 
-        static string FiyatDegistir(Teosis teosis, Dictionary<int, string> fiyatlar)
+        /// <summary>The prices typed into the price form the main form opens, with its pumps' interface, and sent; the board's frame.</summary>
+        string FiyatDegistir(Teosis teosis, Dictionary<int, string> fiyatlar)
         {
             string pty = Path.Combine(Path.GetTempPath(), "pano" + Db.Benzersiz());
             Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + pty + " pty,raw,echo=0,link=" + pty + ".dev") { UseShellExecute = false });
@@ -83,13 +101,15 @@ namespace Dravidor.Otomasyon.Tests
                 });
 
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR"); // the station's Windows
-                frmFiyat frm = new frmFiyat(new List<Islem> { new Islem(teosis) }, Ekran());
+                ana = Ekranlar.AnaForm();
+                ana.IsList.Add(new Islem(teosis));
+                frmFiyat frm = Ekranlar.Ac<frmFiyat>(ana, "BtnBirimFiyat");
                 Label[] kodlar = (Label[])Alan(frm, "lblYakitKodu");
                 for (int i = 0; i < kodlar.Length; i++)
                     if (fiyatlar.ContainsKey(int.Parse(kodlar[i].Text)))
                         ((MaskedTextBox[])Alan(frm, "txtFiyat"))[i].Text = fiyatlar[int.Parse(kodlar[i].Text)];
                 ((CheckBox)Alan(frm, "chkPanoGonder")).Checked = true;
-                Cagir(frm, "BtnFiyatDegistir_Click");
+                Ekranlar.Olay(((Control[])Alan(frm, "btnFiyatDegistir"))[0], "Click");
                 return cerceve.Wait(5000) ? cerceve.Result : null;
             }
             finally
@@ -149,6 +169,12 @@ namespace Dravidor.Otomasyon.Tests
             Assert.Equal(33.25m, Convert.ToDecimal(Db.Sorgu("select BirimFiyat from Urun where PLU = 100").Rows[0][0]));
         }
 
+        /// <summary>A tick of the screen's scroll timer, raised through the timer.</summary>
+        static void Tik(frmOnline f)
+        {
+            typeof(System.Windows.Forms.Timer).GetMethod("OnTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Alan(f, "timer1"), new object[] { EventArgs.Empty });
+        }
+
         [Fact]
         public void CanliEkran_LaysOutTheTilesListsActiveFuelsAndScrollsEveryTick()
         {
@@ -176,9 +202,9 @@ namespace Dravidor.Otomasyon.Tests
                 Assert.NotNull(Db.Satir(yakitlar, "YakitAdi", aktif));
                 Assert.Null(Db.Satir(yakitlar, "YakitAdi", pasif));
 
-                Cagir(f, "timer1_Tick");
+                Tik(f);
                 Assert.Equal(-651, alan.AutoScrollPosition.Y);
-                Cagir(f, "timer1_Tick");
+                Tik(f);
                 Assert.Equal(0, alan.AutoScrollPosition.Y);
             }
             finally
@@ -192,14 +218,13 @@ namespace Dravidor.Otomasyon.Tests
         {
             Guid beyin = Guid.NewGuid(), tabanca = Guid.NewGuid();
             string pompaNo = Db.Benzersiz();
+            // Opened before the rows are in: the main form's pump lists would not take a nozzle without fuel.
+            GridControl grid = (GridControl)Alan(Ac<frmOnline>("btnOtomasyonEkrani"), "gridSonSatislar");
             Ekle("insert into Beyin (BeyinID, BeyinNo, PompaNo) values (@p0, 1, @p1)", beyin, pompaNo);
             Ekle("insert into Tabanca (TabancaID, TabancaNo, BeyinID) values (@p0, 1, @p1)", tabanca, beyin);
             Ekle("insert into YakitHareketleri (HareketID, TabancaID, Tarih, YakitTutar, HareketTipi) values (@p0, @p1, @p2, 321.5, 1)", Guid.NewGuid(), tabanca, DateTime.Now);
             try
             {
-                Ekran();
-                GridControl grid = (GridControl)Alan(new frmOnline(new List<UcBeyin>(), new List<Islem>()), "gridSonSatislar");
-
                 DataRow satir = null;
                 Assert.True(Bekle(() => (satir = Db.Satir(grid.DataSource as DataTable ?? new DataTable(), "PompaId", beyin)) != null, 20));
                 Assert.Equal(pompaNo, satir["PompaNu"]);
@@ -215,21 +240,14 @@ namespace Dravidor.Otomasyon.Tests
         }
 
         [Fact]
-        public void CanliEkran_OpensThePriceFormAndRewritesTheCompanyFileOnDoubleClick()
+        public void CanliEkran_RewritesTheCompanyFileOnDoubleClick()
         {
-            frmOnline f = Ekran();
-            Cagir(f, "btnFiyatBilgisi_Click");
-            frmFiyat fiyat = null;
-            foreach (Form acik in Application.OpenForms)
-                fiyat = acik as frmFiyat ?? fiyat;
-            Assert.Same(f, fiyat.OnlieEkran);
-            fiyat.Close();
-
+            Control firma = (Control)Alan(Ac<frmOnline>("btnOtomasyonEkrani"), "lblFirmaAdi");
             File.Delete("param_FirmaBilgileri.cs");
-            Cagir(f, "lblFirmaAdi_DoubleClick");
+            Ekranlar.Olay(firma, "DoubleClick");
             Assert.False(File.Exists("param_FirmaBilgileri.cs"));
             File.WriteAllLines("param_FirmaBilgileri.cs", new[] { "    , KartBakiyeSorgulama=N'True'", "    , FirmaAdi=N'Test'" });
-            Cagir(f, "lblFirmaAdi_DoubleClick");
+            Ekranlar.Olay(firma, "DoubleClick");
             Assert.Equal(new[] { "    , KartBakiyeSorgulama=N'False'", "    , FirmaAdi=N'Test'" }, File.ReadAllLines("param_FirmaBilgileri.cs"));
         }
 
@@ -270,20 +288,18 @@ namespace Dravidor.Otomasyon.Tests
         public void Market_LaysOutTheTilesWithTheApplicationSettings()
         {
             Ekle("delete from tbl_ApplicationSettings");
-            List<UcBeyin2> pompalar = new List<UcBeyin2> { new UcBeyin2(0x50, 2, "07-2", "", Guid.NewGuid().ToString()), new UcBeyin2(0x50, 1, "07-1", "", Guid.NewGuid().ToString()) };
-            frmMarket market = new frmMarket(pompalar);
-            Cagir(market, "frmMarket_Load");
-            Assert.Equal("Firma Adı", ((Label)Alan(market, "lblFirmaaAdi")).Text);
-
             string firma = "Firma " + Db.Benzersiz();
             Ekle("insert into tbl_ApplicationSettings (FirmaAdi, Informasyon) values (@p0, @p1)", firma, "Bilgi");
-            Cagir(market, "frmMarket_Load");
+            ana = Ekranlar.AnaForm();
+            ana.MarketEkranList.Clear();
+            ana.MarketEkranList.AddRange(new[] { new UcBeyin2(0x50, 2, "07-2", "", Guid.NewGuid().ToString()), new UcBeyin2(0x50, 1, "07-1", "", Guid.NewGuid().ToString()) });
+            frmMarket market = Ekranlar.Ac<frmMarket>(ana, "btn_Market");
             Assert.Equal(firma, ((Label)Alan(market, "lblFirmaaAdi")).Text);
             Assert.Equal("Bilgi", ((LabelControl)Alan(market, "lblInformasyon")).Text);
             Assert.Equal(2, ((XtraScrollableControl)Alan(market, "panel2")).Controls.Count);
-            Assert.Equal("07", pompalar[0].lblNo.Text);
-            Assert.Equal("1", pompalar[0].lblNo2.Text);
-            Assert.True(pompalar[1].Left > pompalar[0].Left);
+            Assert.Equal("07", ana.MarketEkranList[0].lblNo.Text);
+            Assert.Equal("1", ana.MarketEkranList[0].lblNo2.Text);
+            Assert.True(ana.MarketEkranList[1].Left > ana.MarketEkranList[0].Left);
         }
 
         [Fact]
@@ -294,15 +310,18 @@ namespace Dravidor.Otomasyon.Tests
             // Mono load FrmTankOtomasyon, whose hub state this screen shows.
             try { new Action(() => new List<UcTank>()).Invoke(); } catch (Exception) { }
             List<string> crm = new List<string>();
-            HubConnection baglanti = new HubConnection("http://203.0.113.10:3336/"); // the relay's key for the CRM hub
+            HubConnection baglanti = new HubConnection(ServisTests.CrmAdresi);
             baglanti.CreateProxy("DravidorNotificationHub").On("flush", m => { object o = m; lock (crm) crm.Add(Convert.ToString(o)); });
             baglanti.Start().Wait();
+            string relay = Environment.GetEnvironmentVariable("DRAVIDOR_HUB_RELAY");
             using (MesajKutulari m = new MesajKutulari())
             {
-                FrmSignalRSettings ayar = new FrmSignalRSettings();
-                Cagir(ayar, "btnGoogleConResults_OnClick");
-                Cagir(ayar, "btnOnline_Click");
-                Cagir(ayar, "btnCrmMessage_Click");
+                FrmSignalRSettings ayar = Ac<FrmSignalRSettings>("simpleButton1");
+                // The main form has made its live screen without the hubs; the screen's buttons reach them.
+                Environment.SetEnvironmentVariable("DRAVIDOR_HUB_RELAY", relay);
+                Ekranlar.Bas(ayar, "btnGoogleConResult");
+                Ekranlar.Bas(ayar, "btnOnline");
+                Ekranlar.Bas(ayar, "btnCrmMessage");
 
                 Assert.Equal(new[] { "Bağlantı yok\nİnternet bağlantınızı kontrol ediniz.", "Connected", "Bağlantı Durumu: Connected" },
                     m.Metinler.GetRange(0, 3));

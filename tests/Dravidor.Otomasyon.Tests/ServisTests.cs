@@ -22,6 +22,9 @@ namespace Dravidor.Otomasyon.Tests
     {
         static readonly BayiBilgileri Bayi = new BayiBilgileri(Guid.NewGuid(), Guid.NewGuid(), "", "", "Test");
 
+        /// <summary>The CRM hub's address, as CrmSignalR's connection holds it.</summary>
+        internal static readonly string CrmAdresi = (string)typeof(HubConnection).GetField("url", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(CrmSignalR.hubConnectionCrmMessage);
+
         static void Calistir(string sql, params object[] degerler)
         {
             using (SqlConnection baglanti = new SqlConnection(new DataBaseConnection().SqlConnStringOlustur()))
@@ -129,12 +132,12 @@ namespace Dravidor.Otomasyon.Tests
         public void CrmSignalR_TellsTheNotificationHubThatTheProgramOpened()
         {
             List<string> gelen = new List<string>();
-            HubConnection sayfa = new HubConnection("http://203.0.113.10:3336/");
+            HubConnection sayfa = new HubConnection(CrmAdresi);
             IHubProxy hub = sayfa.CreateProxy("DravidorNotificationHub");
             hub.On("addCrmMessage", m => { object o = m; lock (gelen) gelen.Add(Convert.ToString(o)); });
             sayfa.Start().Wait();
             // A main form of another test may have connected the station already; this run gets a connection of its own.
-            CrmSignalR.hubConnectionCrmMessage = new HubConnection("http://203.0.113.10:3336/");
+            CrmSignalR.hubConnectionCrmMessage = new HubConnection(CrmAdresi);
             string istasyon = Db.Benzersiz();
 
             CrmSignalR.CrmSignalRConnect("7", istasyon, "Test");
