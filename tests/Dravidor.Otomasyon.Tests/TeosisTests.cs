@@ -244,6 +244,7 @@ namespace Dravidor.Otomasyon.Tests
             Ekle("Urun", "PLU", "insert into Urun (PLU, YakitAd, BirimFiyat) values (@1, @2, 42.579)", yakitKodu, yakitAdi);
             Baslat();
             Bekle(() => Durum().Contains("nozzle 1 price 42.579"), "the price sent at start");
+            // The price form as the main form's price button makes it, with the interfaces of this start.
             frmFiyat ekran = new frmFiyat(isList, canliEkran);
             Label[] kodlar = (Label[])Alan(ekran, "lblYakitKodu");
             int satir = Array.FindIndex(kodlar, k => k.Text == yakitKodu.ToString());
@@ -251,7 +252,7 @@ namespace Dravidor.Otomasyon.Tests
             Bekle(() => Durum().Contains("pump 1 authorised"), "the nozzle to be authorised");
 
             ((MaskedTextBox[])Alan(ekran, "txtFiyat"))[satir].Text = "9.875";
-            typeof(frmFiyat).GetMethod("BtnFiyatDegistir_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ekran, new object[] { null, EventArgs.Empty });
+            Ekranlar.Olay(((Control[])Alan(ekran, "btnFiyatDegistir"))[0], "Click");
             ekran.Dispose();
 
             // The controller takes the new price when its pump is idle again.
