@@ -181,6 +181,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.grdIrsaliyeListesi.ShowOnlyPredefinedDetails = true;
             this.grdIrsaliyeListesi.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.Görünüm1});
+            this.grdIrsaliyeListesi.DoubleClick += new System.EventHandler(this.gridControl1_DoubleClick);
             // 
             // Görünüm1
             // 
@@ -208,6 +209,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.Görünüm1.OptionsSelection.EnableAppearanceFocusedCell = false;
             this.Görünüm1.OptionsSelection.MultiSelect = true;
             this.Görünüm1.OptionsView.ShowGroupPanel = false;
+            this.Görünüm1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grvIrsaliyeler_FocusedRowChanged);
             // 
             // colIrsaliyeId
             // 
@@ -373,6 +375,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.RepositoryItemButtonEdit5});
             this.grdStokHareketleri.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.Görünüm9});
+            this.grdStokHareketleri.Load += new System.EventHandler(this.grvYakitlar_Click);
+            this.grdStokHareketleri.Click += new System.EventHandler(this.grvYakitlar_Click);
+            this.grdStokHareketleri.Leave += new System.EventHandler(this.grvYakitlar_Click);
             // 
             // Görünüm9
             // 
@@ -414,6 +419,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.Görünüm9.OptionsView.ShowAutoFilterRow = true;
             this.Görünüm9.OptionsView.ShowFooter = true;
             this.Görünüm9.OptionsView.ShowGroupPanel = false;
+            this.Görünüm9.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grvYakitlar_FocusedRowChanged);
             // 
             // colId1
             // 
@@ -762,6 +768,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.Görünüm22.OptionsSelection.EnableAppearanceFocusedCell = false;
             this.Görünüm22.OptionsSelection.MultiSelect = true;
             this.Görünüm22.OptionsView.ShowGroupPanel = false;
+            this.Görünüm22.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grwIrsaliyeler_FocusedRowChanged);
+            this.Görünüm22.Click += new System.EventHandler(this.btnTamamla_Click);
             // 
             // colIrsaliyeId1
             // 
@@ -941,6 +949,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.Görünüm11.OptionsSelection.EnableAppearanceFocusedCell = false;
             this.Görünüm11.OptionsSelection.MultiSelect = true;
             this.Görünüm11.OptionsView.ShowGroupPanel = false;
+            this.Görünüm11.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grwYakitListesi_FocusedRowChanged);
             // 
             // colIrsaliyeId2
             // 
@@ -1205,6 +1214,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.txtMusteriFirmaAdi.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("txtMusteriFirmaAdi.Properties.Mask.UseMaskAsDisplayFormat")));
             this.txtMusteriFirmaAdi.Properties.NullValuePrompt = resources.GetString("txtMusteriFirmaAdi.Properties.NullValuePrompt");
             this.txtMusteriFirmaAdi.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("txtMusteriFirmaAdi.Properties.NullValuePromptShowForEmptyValue")));
+            this.txtMusteriFirmaAdi.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.txtCariKodu_ButtonClick);
             // 
             // SingleIrsaliyeNo
             // 
@@ -1590,6 +1600,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.cmdKaydet.LookAndFeel.SkinName = "Black";
             this.cmdKaydet.LookAndFeel.UseDefaultLookAndFeel = false;
             this.cmdKaydet.Name = "cmdKaydet";
+            this.cmdKaydet.Click += new System.EventHandler(this.btġKaydetIrshliye_Click);
             // 
             // cmdIptal
             // 
@@ -1605,6 +1616,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.cmdIptal.LookAndFeel.SkinName = "Black";
             this.cmdIptal.LookAndFeel.UseDefaultLookAndFeel = false;
             this.cmdIptal.Name = "cmdIptal";
+            this.cmdIptal.Click += new System.EventHandler(this.btnTemizle_Click);
             // 
             // simpleButton1
             // 
@@ -1635,6 +1647,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.simpleButton2.LookAndFeel.SkinName = "Black";
             this.simpleButton2.LookAndFeel.UseDefaultLookAndFeel = false;
             this.simpleButton2.Name = "simpleButton2";
+            this.simpleButton2.Click += new System.EventHandler(this.btnIrsaliyeEkle_Click);
             // 
             // FrmIrsaliyeListesi
             // 
