@@ -192,7 +192,7 @@ public class FrmKartTanim : UserControl
             {
                 ((TuvaReader)Reader).ReadCardID();
                 l = ((TuvaReader)Reader).Master.Card_No;
-                if (l != "00000000")
+                if (l != "0000000000" && l != "00000000")
                 {
                     Reader.ClearUID();
                 }
@@ -202,7 +202,7 @@ public class FrmKartTanim : UserControl
             {
                 ((TuvaReader2)Reader).ReadCardID();
                 l = ((TuvaReader2)Reader).Master.Card_No;
-                if (l != "00000000")
+                if (l != "0000000000" && l != "00000000")
                 {
                     Reader.ClearUID();
                 }
