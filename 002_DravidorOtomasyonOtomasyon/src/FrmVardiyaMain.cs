@@ -131,17 +131,17 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             if (drSecili != null)
             {
-                // Column order of the Vardiya table: 0 id, 1 code, 2 name, 3 start time, 4 end
-                // time. The list returned by VardiyaListesi must keep this order, or the wrong
-                // values land in the fields.
+                // Column order assumed here: 0 id, 1 code, 3 name, 4 start time, 5 end time. The
+                // list returned by VardiyaListesi must keep this order, or the wrong values land
+                // in the fields.
                 txtVardiyaID.Text = drSecili[0].ToString();
-                txtAdi.Text = drSecili[2].ToString();
+                txtAdi.Text = drSecili[3].ToString();
                 txtKodu.Text = drSecili[1].ToString();
                 // The time is turned into text and parsed back, so it only works if the stored
                 // value's string form parses as a date/time under the current culture; otherwise
                 // this throws.
-                dtpBaslangicSaati.Value = Convert.ToDateTime(drSecili[3].ToString());
-                dtpBitisSaati.Value = Convert.ToDateTime(drSecili[4].ToString());
+                dtpBaslangicSaati.Value = Convert.ToDateTime(drSecili[4].ToString());
+                dtpBitisSaati.Value = Convert.ToDateTime(drSecili[5].ToString());
             }
         }
 

@@ -519,21 +519,21 @@ CREATE TABLE [dbo].[tbl_tSYSPanoAyarloari] (
 GO
 
 -- ===================================================================== shifts
--- Vardiya.VardiyaListesi reads VardiyaID at 0, VardiyaKodu at 1. VardiyaPersonelID/DurumID are the
--- columns 002/Teosis.3.cs filters on.
+-- Read by position (Vardiya.VardiyaListesi, FrmVardiyaMain): 0 VardiyaID, 1 VardiyaKodu, 3 VardiyaAdi,
+-- 4 BaslangicSaati, 5 BitisSaati. VardiyaPersonelID/DurumID are the columns 002/Teosis.3.cs filters on.
 CREATE TABLE [dbo].[Vardiya] (
  VardiyaID uniqueidentifier NOT NULL PRIMARY KEY,
  VardiyaKodu nvarchar(10) NULL,
+ VardiyaSiraNo tinyint NULL,
  VardiyaAdi nvarchar(50) NULL,
  BaslangicSaati time NULL,
  BitisSaati time NULL,
- VardiyaSiraNo tinyint NULL,
  VardiyaPersonelID int NULL,
  DurumID int NULL
 )
 GO
 -- Read by position: 0..7 below, and "select top 20 *, Vardiya.VardiyaAdi" reads VardiyaAdi at 12,
--- so this table has 10 columns (Vardiya's columns start at 10).
+-- so this table has 9 columns (Vardiya's columns start at 9, its VardiyaAdi is at 3).
 CREATE TABLE [dbo].[VardiyaHareketi] (
  VardiyaHID uniqueidentifier NOT NULL PRIMARY KEY,
  VardiyaID uniqueidentifier NULL,
@@ -543,8 +543,7 @@ CREATE TABLE [dbo].[VardiyaHareketi] (
  VardiyaSorumlusu uniqueidentifier NULL,
  VardiyaAcigi decimal(18,3) NULL,
  VardiyaFazlasi decimal(18,3) NULL,
- OnayDurumu tinyint NULL,
- Kontrol bit NULL DEFAULT (0)
+ OnayDurumu tinyint NULL
 )
 GO
 CREATE TABLE [dbo].[VardiyaTabancaEndeks] (VardiyaHID uniqueidentifier NOT NULL, TabancaID uniqueidentifier NOT NULL, IlkEndeks decimal(18,3) NULL, SonEndeks decimal(18,3) NULL)
@@ -1666,8 +1665,8 @@ BEGIN
  END
  ELSE
  BEGIN
-  INSERT INTO VardiyaHareketi (VardiyaHID, VardiyaID, VardiyaHKodu, VardiyaHTarih, VardiyaDurumu, VardiyaSorumlusu, VardiyaAcigi, VardiyaFazlasi, OnayDurumu, Kontrol)
-  VALUES (CASE WHEN @VardiyaHID = '00000000-0000-0000-0000-000000000000' THEN NEWID() ELSE @VardiyaHID END, @VardiyaID, @VardiyaHKodu, @VardiyaHTarih, @VardiyaDurumu, @VardiyaSorumlusu, @VardiyaAcigi, @VardiyaFazlasi, @OnayDurumu, 0)
+  INSERT INTO VardiyaHareketi (VardiyaHID, VardiyaID, VardiyaHKodu, VardiyaHTarih, VardiyaDurumu, VardiyaSorumlusu, VardiyaAcigi, VardiyaFazlasi, OnayDurumu)
+  VALUES (CASE WHEN @VardiyaHID = '00000000-0000-0000-0000-000000000000' THEN NEWID() ELSE @VardiyaHID END, @VardiyaID, @VardiyaHKodu, @VardiyaHTarih, @VardiyaDurumu, @VardiyaSorumlusu, @VardiyaAcigi, @VardiyaFazlasi, @OnayDurumu)
  END
 END
 GO
