@@ -15,7 +15,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         private void FrmVeresiye_Activated(object sender, EventArgs e)
         {
-            gridVeresiyeFis.DataSource = veresiyeSinifi.GunlukSatislar(tarihText.Text);
+            // The day's sales go to the picker's grid (gridVeresiyeFis is the slip's list), and
+            // GunlukSatislar parses the date with the invariant culture.
+            gridSecim.DataSource = veresiyeSinifi.GunlukSatislar(tarihText.DateTime.ToString(System.Globalization.CultureInfo.InvariantCulture));
             lblVeresiyeFis.Text = "Veresiye Fişler / " + tarihText.DateTime.Date + " Tarihli Fişler";
             // Adding to the credit slip is only allowed when the chosen date has at least one
             // sale.
@@ -39,6 +41,33 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             panelControl2.Visible = false;
             layoutControl1.Enabled = true;
+        }
+
+        private void btnSec_Click(object sender, EventArgs e)
+        {
+            if (GridViewVeresiyeFis.SelectedRowsCount != 0)
+            {
+                // The sale copied onto the slip is the focused row, not necessarily every selected
+                // one.
+                DataRow dr = GridViewVeresiyeFis.GetFocusedDataRow();
+                Veresiye veresiye = new Veresiye();
+                // Each cell is parsed from its text form, so an empty or DBNull cell throws
+                // FormatException here. The price, quantity and total are the columns of
+                // GunlukSatislar.
+                veresiye.YakitKodu = Convert.ToByte(dr["YakitKodu"].ToString());
+                veresiye.YakitAdi = dr["YakitAdi"].ToString();
+                veresiye.BirimFiyat = Convert.ToDecimal(dr["YakitBirimFiyati"].ToString());
+                veresiye.Miktar = Convert.ToDecimal(dr["YakitMiktari"].ToString());
+                veresiye.Plaka = dr["Plaka"].ToString();
+                veresiye.Tutar = Convert.ToDecimal(dr["YakitTutar"].ToString());
+                gridVeresiyeFisYukle(veresiye);
+                panelControl2.Visible = false;
+                layoutControl1.Enabled = true;
+            }
+            else
+            {
+                MessageBox.Show("Fiş Seçiniz...", "Veresiye Fiş", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btnVeresiyeEkle_Click(object sender, EventArgs e)

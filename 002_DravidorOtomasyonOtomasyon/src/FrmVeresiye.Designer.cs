@@ -166,7 +166,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnYeni.LookAndFeel.SkinName = "Sharp";
             this.BtnYeni.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnYeni.Name = "BtnYeni";
-            this.BtnYeni.Click += new System.EventHandler(this.btnKaydet_Click);
+            this.BtnYeni.Click += new System.EventHandler(this.btnYeniFis_Click);
             // 
             // labelControl1
             // 
@@ -193,6 +193,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // 
             resources.ApplyResources(this.BtnBul, "BtnBul");
             this.BtnBul.Name = "BtnBul";
+            this.BtnBul.Click += new System.EventHandler(this.FrmVeresiye_Activated);
             // 
             // DtTarih
             // 
@@ -352,6 +353,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnHareketEkle.LookAndFeel.SkinName = "Sharp";
             this.BtnHareketEkle.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnHareketEkle.Name = "BtnHareketEkle";
+            this.BtnHareketEkle.Click += new System.EventHandler(this.btnVeresiyeEkle_Click);
             // 
             // BtnHareketuyarla
             // 
@@ -365,6 +367,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnHareketuyarla.LookAndFeel.SkinName = "Sharp";
             this.BtnHareketuyarla.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnHareketuyarla.Name = "BtnHareketuyarla";
+            this.BtnHareketuyarla.Click += new System.EventHandler(this.barButtonItem11_Click);
             // 
             // btnSil
             // 
@@ -378,6 +381,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnSil.LookAndFeel.SkinName = "Sharp";
             this.btnSil.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnSil.Name = "btnSil";
+            this.btnSil.Click += new System.EventHandler(this.btnSil_Click);
             // 
             // BtnKaydet
             // 
@@ -391,6 +395,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnKaydet.LookAndFeel.SkinName = "Sharp";
             this.BtnKaydet.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnKaydet.Name = "BtnKaydet";
+            this.BtnKaydet.Click += new System.EventHandler(this.btnKaydet_Click);
             // 
             // GrpcHareket
             // 
@@ -522,6 +527,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.CbHareketAra.Properties.LookAndFeel.SkinName = "Sharp";
             this.CbHareketAra.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.CbHareketAra.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btnEditOzelKod_ButtonPressed);
             // 
             // labelControl6
             // 
@@ -718,6 +724,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.gridView2.OptionsView.RowAutoHeight = true;
             this.gridView2.OptionsView.ShowFooter = true;
             this.gridView2.OptionsView.ShowGroupPanel = false;
+            this.gridView2.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridViewVeresiyeFis_CellValueChanged);
+            this.gridView2.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridViewVeresiyeFis_CellValueChanging);
             // 
             // colSil
             // 
@@ -738,6 +746,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.repositoryItemButtonEdit2.LookAndFeel.SkinName = "Sharp";
             this.repositoryItemButtonEdit2.LookAndFeel.UseDefaultLookAndFeel = false;
             this.repositoryItemButtonEdit2.Name = "repositoryItemButtonEdit2";
+            this.repositoryItemButtonEdit2.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.secim_ButtonPressed);
             // 
             // colOzellik
             // 
@@ -773,6 +782,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.repositoryItemButtonEdit1.LookAndFeel.SkinName = "Sharp";
             this.repositoryItemButtonEdit1.LookAndFeel.UseDefaultLookAndFeel = false;
             this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
+            this.repositoryItemButtonEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.yakitSecim_ButtonPressed);
             // 
             // colBirim
             // 
@@ -842,6 +852,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.repositoryItemHyperLinkEdit1.LookAndFeel.UseDefaultLookAndFeel = false;
             this.repositoryItemHyperLinkEdit1.Name = "repositoryItemHyperLinkEdit1";
             this.repositoryItemHyperLinkEdit1.ReadOnly = true;
+            this.repositoryItemHyperLinkEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.barButtonItem11_Click);
             // 
             // groupControl1
             // 
@@ -872,6 +883,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.barButtonItem28.LookAndFeel.SkinName = "Sharp";
             this.barButtonItem28.LookAndFeel.UseDefaultLookAndFeel = false;
             this.barButtonItem28.Name = "barButtonItem28";
+            this.barButtonItem28.Click += new System.EventHandler(this.EmptyHandler2);
             // 
             // BtnCikis
             // 
@@ -1065,6 +1077,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnSilOdeme.LookAndFeel.SkinName = "Sharp";
             this.BtnSilOdeme.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnSilOdeme.Name = "BtnSilOdeme";
+            this.BtnSilOdeme.Click += new System.EventHandler(this.btnCariIptal_Click);
             // 
             // BtnKaydetOdeme
             // 
@@ -1074,6 +1087,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.BtnKaydetOdeme.LookAndFeel.SkinName = "Sharp";
             this.BtnKaydetOdeme.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnKaydetOdeme.Name = "BtnKaydetOdeme";
+            this.BtnKaydetOdeme.Click += new System.EventHandler(this.btnCariSec_Click);
             // 
             // gridControl2
             // 
@@ -1247,6 +1261,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnOdmIptal.LookAndFeel.SkinName = "Sharp";
             this.btnOdmIptal.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnOdmIptal.Name = "btnOdmIptal";
+            this.btnOdmIptal.Click += new System.EventHandler(this.btnYakitIptal_Click);
             // 
             // btnOdmTamam
             // 
@@ -1256,6 +1271,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnOdmTamam.LookAndFeel.SkinName = "Sharp";
             this.btnOdmTamam.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnOdmTamam.Name = "btnOdmTamam";
+            this.btnOdmTamam.Click += new System.EventHandler(this.btnYakitSec_Click);
             // 
             // gridControl4
             // 
@@ -1430,6 +1446,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnvarliklarimIptal.LookAndFeel.SkinName = "Sharp";
             this.btnvarliklarimIptal.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnvarliklarimIptal.Name = "btnvarliklarimIptal";
+            this.btnvarliklarimIptal.Click += new System.EventHandler(this.btnSecimIptal_Click);
             // 
             // btnvarlikLarimTamam
             // 
@@ -1439,6 +1456,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnvarlikLarimTamam.LookAndFeel.SkinName = "Sharp";
             this.btnvarlikLarimTamam.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnvarlikLarimTamam.Name = "btnvarlikLarimTamam";
+            this.btnvarlikLarimTamam.Click += new System.EventHandler(this.btnSec_Click);
             // 
             // gridControl3
             // 

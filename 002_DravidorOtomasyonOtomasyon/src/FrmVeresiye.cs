@@ -210,6 +210,13 @@ public partial class FrmVeresiye:UserControl
 		txtBelgeNo = TxtBelgeNo;
 		lblTutar = label5;
 		lblVeresiyeID = new LabelControl();
+		// The slip panel and its list of picked lines, then the sale, fuel and customer pickers, are
+		// the designer's panel and groups 3, 4 and 2.
+		pnlAna = BtnKapat; gridVeresiyeFis = dataGridView2; gridViewVeresiyeFis = gridView2;
+		grpSecim = groupControl3; gridSecim = gridControl3; gridViewSecim = gridView4; btnSec = btnvarlikLarimTamam;
+		grpYakitSecim = groupControl4; gridYakitlar = gridControl4; gridViewYakitlar = gridView5; btnYakitSec = btnOdmTamam;
+		grpCariSecim = groupControl2; gridCariler = gridControl2; gridViewCariler = gridView3; btnCariSec = BtnKaydetOdeme;
+		btnEditOzelKod = CbHareketAra; txtCariAdi = TxtHareketAciklama; txtCariHID = TxtHareketMiktar;
 		yakitTablosu = servisler.YakitFillCombo();
 		cariTablosu = cari.CariData();
 		foreach (DataRow row in cariTablosu.Rows)
@@ -555,12 +562,20 @@ public partial class FrmVeresiye:UserControl
 	void EmptyHandler2(object sender, EventArgs e)
 	{
 	}
-	void btnSec_Click(object sender, EventArgs e)
+	void btnSil_Click(object sender, EventArgs e)
 	{
-		if (gridViewSecim.SelectedRowsCount == 0)
+		if (dgvVeresiye.CurrentRow != null && !dgvVeresiye.CurrentRow.IsNewRow)
 		{
-			MessageBox.Show("Herhangi bir değer seçmeyiniz.", "Dravidor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			dgvVeresiye.Rows.Remove(dgvVeresiye.CurrentRow);
 		}
+	}
+	/// <summary>
+	/// Takes the focused line off the list that the picked sales and fuels are added to.
+	/// </summary>
+	void barButtonItem11_Click(object sender, EventArgs e)
+	{
+		veresiyeListesi.Remove((Veresiye)gridViewVeresiyeFis.GetFocusedRow());
+		gridVeresiyeFis.RefreshDataSource();
 	}
 	void gridViewVeresiyeFis_CellValueChanging(object sender, CellValueChangedEventArgs e)
 	{

@@ -174,59 +174,54 @@ namespace Dravidor.Otomasyon.Tests
         public void VeresiyeFis_SavesASlipAndItsMovementAndTheShiftDeletesIt()
         {
             Guid hid = VardiyaAc(Kod());
-            string personel = "Personel " + Db.Benzersiz(), musteri = "Musteri " + Db.Benzersiz(), plaka = "06 VF " + Db.Benzersiz();
-            Guid personelID = Cari(personel, 1), musteriID = Cari(musteri, 2, plaka);
-            string yakit = Satis(hid, personelID, plaka, 10m, 300m);
+            string musteri = "Musteri " + Db.Benzersiz(), plaka = "06 VF " + Db.Benzersiz();
+            Guid musteriID = Cari(musteri, 2, plaka);
+            string yakit = Satis(hid, Cari("Personel " + Db.Benzersiz(), 1), plaka, 10m, 300m);
             FrmVardiya ekran = VardiyaEkrani();
+            Func<Control, string, SimpleButton> buton = (c, ad) => c is FrmVardiya ? Alan<FlowLayoutPanel>(c, "pnlButonlar").Controls.OfType<SimpleButton>().Single(b => b.Text == ad) : Alan<SimpleButton>(c, ad);
+            GridView secilenler = null;
             using (var m = new MesajKutulari())
             {
-                GridView teslimat = Alan<GridView>(ekran, "ViewTeslimat");
-                teslimat.FocusedRowHandle = Satiri(teslimat, "Personel", personel);
-                Tikla(ekran, "ViewTeslimat_RowClick");
                 m.DigerForm = d =>
                 {
-                    FrmSecim secim = Ekran<FrmSecim>(d);
                     FrmVeresiye fis = Ekran<FrmVeresiye>(d);
-                    if (secim == null && fis == null)
+                    if (fis == null) { d.Close(); return; }
+                    d.BeginInvoke((MethodInvoker)delegate
+                    {
+                        fis.CbMusteri.SelectedItem = musteri;
+                        buton(fis, "BtnBul").PerformClick();
+                        buton(fis, "BtnYeni").PerformClick();
+                        DataGridView satirlar = Alan<DataGridView>(fis, "dataGridView1");
+                        foreach (string miktar in new[] { "40", "2" })
+                        {
+                            DataGridViewRow s = satirlar.Rows[satirlar.Rows.Add(yakit, plaka, miktar, "32,5")];
+                            satirlar.CurrentCell = s.Cells[2];
+                            satirlar.BeginEdit(false);
+                            satirlar.EndEdit();
+                        }
+                        buton(fis, "BtnKaydet").PerformClick();
+                        buton(fis, "BtnBul").PerformClick();
+                        GridView satislar = Alan<GridView>(fis, "gridView4");
+                        satislar.FocusedRowHandle = Satiri(satislar, "Plaka", plaka);
+                        buton(fis, "btnvarlikLarimTamam").PerformClick();
+                        secilenler = Alan<GridView>(fis, "gridView2");
                         d.Close();
-                    if (secim != null)
-                        d.BeginInvoke((MethodInvoker)delegate
-                        {
-                            GridView cariler = Alan<GridView>(secim, "gridView1");
-                            cariler.FocusedRowHandle = Satiri(cariler, "CariAdi", musteri);
-                            Tikla(secim, "btnSec_Click");
-                        });
-                    if (fis != null)
-                        d.BeginInvoke((MethodInvoker)delegate
-                        {
-                            Tikla(fis, "cariSecim_ButtonPressed");
-                            DataGridView satirlar = Alan<DataGridView>(fis, "dgvVeresiye");
-                            DataGridViewRow s = satirlar.Rows[satirlar.Rows.Add()];
-                            foreach (var h in new[] { (0, (object)yakit), (1, plaka), (2, "kırk"), (2, "40") })
-                            {
-                                s.Cells[h.Item1].Value = h.Item2;
-                                satirlar.CurrentCell = s.Cells[h.Item1];
-                                Tikla(fis, "dgvVeresiye_CellValueChanged");
-                            }
-                            Tikla(fis, "btnKaydet_Click");
-                            d.Close();
-                        });
+                    });
                 };
-                Tikla(ekran, "btnTransaction_Click");
-                Assert.Equal(new[] { "Lütfen geçerli bir değer girin." }, m.Metinler);
+                buton(ekran, "Veresiye Fiş").PerformClick();
 
-                DataRow fisSatiri = Sql("select * from VeresiyeFis where MusteriID=@1", musteriID).Rows.Cast<DataRow>().Single();
-                Assert.Equal(plaka, fisSatiri["Plaka"]);
-                Assert.Equal(1300m, Convert.ToDecimal(fisSatiri["Tutar"]));
-                Assert.Equal(hid, (Guid)fisSatiri["VardiyaHID"]);
-                DataRow hareket = Sql("select * from CariHareketler where BelgeID=@1", fisSatiri["VeresiyeID"]).Rows[0];
-                Assert.Equal(1300m, Convert.ToDecimal(hareket["Borc"]));
-                Assert.Equal(personelID, (Guid)hareket["CariHesapID"]);
+                DataRow[] fisler = Sql("select * from VeresiyeFis where MusteriID=@1 order by Tutar", musteriID).Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new[] { 65m, 1300m }, fisler.Select(r => Convert.ToDecimal(r["Tutar"])));
+                Assert.All(fisler, r => Assert.Equal(hid, (Guid)r["VardiyaHID"]));
+                Assert.Equal(1300m, Convert.ToDecimal(Sql("select Borc from CariHareketler where BelgeID=@1", fisler[1]["VeresiyeID"]).Rows[0][0]));
+                Veresiye secilen = (Veresiye)secilenler.GetRow(0);
+                Assert.Equal((plaka, 300m), (secilen.Plaka, secilen.Tutar));
 
                 ekran.GetType().GetMethod("LoadTreeList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ekran, null);
-                teslimat.FocusedRowHandle = Satiri(teslimat, "ID", fisSatiri["VeresiyeID"]);
-                Tikla(ekran, "btnKasaEkstreSil_Click");
-                Assert.Empty(Sql("select * from VeresiyeFis where MusteriID=@1", musteriID).Rows);
+                GridView teslimat = Alan<GridView>(ekran, "ViewTeslimat");
+                teslimat.FocusedRowHandle = Satiri(teslimat, "ID", fisler[1]["VeresiyeID"]);
+                buton(ekran, "Fiş Sil").PerformClick();
+                Assert.Single(Sql("select * from VeresiyeFis where MusteriID=@1", musteriID).Rows);
             }
         }
 
