@@ -32,7 +32,7 @@ CONTAINERS = {'GroupControl', 'PanelControl', 'GroupBox', 'Panel', 'XtraTabPage'
 TEXTED = {'LabelControl', 'Label', 'SimpleButton', 'Button', 'DropDownButton', 'GroupControl', 'GroupBox',
           'XtraTabPage', 'TabPage', 'CheckBox', 'RadioButton', 'ToolStripMenuItem', 'ToolStripButton', 'LinkLabel',
           'ToolStripLabel', 'DockPanel'}
-PREFIXES = ['labelControl', 'simpleButton', 'groupControl', 'panelControl', 'checkEdit', 'textEdit', 'label', 'lbl',
+PREFIXES = ['labelControl', 'simpleButton', 'smp', 'groupControl', 'panelControl', 'checkEdit', 'textEdit', 'label', 'lbl',
             'lc', 'txt', 'tb', 'te', 'cmb', 'cbx', 'cbo', 'cb', 'lue', 'lkp', 'de', 'dt', 'se', 'ce', 'chk', 'ckb',
             'btn', 'rdg', 'sb', 'grp', 'gc', 'pnl', 'rg', 'me', 'grd', 'xtraTabPage', 'tabPage', 'tp', 'mnu', 'tsmi']
 
@@ -42,8 +42,17 @@ RM = r'(?:resources|componentResourceManager)'
 # FrmAdaPompaList.BtnPortTanim_Click compares the port type's text, btnBSil_TextChanged parses the digit shift
 # ("Kaydırma Yok" is 0, else the number before the first space, the item's index); FrmTcpPortTanim tags a port
 # by the interface type's index (0 "TANKter", 1 "ADApomp"); FrmKartOkuyucuTanim.btnKaydet maps the reader names
-# to Tip 1..8; FrmYakitPanoTanimlari saves the speed (evh) as an int and the active item (evf) as text.
+# to Tip 1..8; FrmYakitPanoTanimlari saves the speed (evh) as an int and the active item (evf) as text;
+# FrmPompaSatislari.HareketTipiBul maps the movement names to their numbers; the points type (PuanTur) is stored as
+# text, and FrmKartTuruTanim names its two types "Cocuk Kart" (index 0) and "Ebeveyn Kart" (1); FrmCariListe's range
+# presets (cmbZamanAraligi_SelectedIndexChanged) go back a day, a week, two weeks, 1, 3 and 6 months, else the year.
+PUAN_TUR = ['Cocuk Kart', 'Ebeveyn Kart']
 ITEMS = {
+    ('FrmPompaSatislari', 'cmbHareketTipi'): ['Satış', 'Kontör Ekliyor', 'Düzeltme', 'Görevlendirme'],
+    ('FrmKartTuruTanim', 'comboBoxEdit1'): PUAN_TUR,
+    ('FrmCariKart', 'CmbKartAlan7'): PUAN_TUR,
+    ('FrmCariListe', 'cmbIslemleri'): ['Bugün', 'Son 1 Gün', 'Son 1 Hafta', 'Son 2 Hafta', 'Son 1 Ay', 'Son 3 Ay',
+                                       'Son 6 Ay', 'Bu Yıl'],
     ('FrmAdaPompaList', 'CbPortTipi'): ['Seri Port', 'Tcp Port'],
     ('FrmAdaPompaList', 'CbAbuTip'): ['TANKter', 'ADApomp', 'Abu Tip 3'],
     ('FrmAdaPompaList', 'cbHaneleriKaydirma'): ['Kaydırma Yok'] + ['%d Hane' % i for i in range(1, 10)],
@@ -60,6 +69,7 @@ ITEMS = {
 # FrmCariKart's card-link panel start hidden (the code shows them); FrmDoviz's tabs are named after their images.
 BOOL, INT = 'System.Boolean, mscorlib', 'System.Int32, mscorlib'
 SIZE, POINT = 'System.Drawing.Size, System.Drawing', 'System.Drawing.Point, System.Drawing'
+DOCK = 'System.Windows.Forms.DockStyle, System.Windows.Forms'
 VALUES = {
     ('FrmCariHareket', 'cbtutar.Properties.Mask.EditMask'): (None, 'n2'),
     ('FrmCariHareket', 'cbtutar.Properties.Mask.MaskType'): (INT, '3'),
@@ -75,6 +85,45 @@ VALUES = {
     ('FrmDoviz', 'xtraTabPage1.Text'): (None, 'Kayıtlı Kurlar'),
     ('FrmDoviz', 'xtraTabPage2.Text'): (None, 'Güncel Kurlar'),
     ('FrmCariKart', 'GrpKartKayit.Visible'): (BOOL, 'False'),
+    # FrmPompaSatislari's button2 prints the list, button1 fetches it (button2_Click, button1_Click).
+    ('FrmPompaSatislari', 'button1.Text'): (None, 'Getir'),
+    ('FrmPompaSatislari', 'button2.Text'): (None, 'Yazdır'),
+    # frmFiyat and frmOnline name their controls in code the layout cannot read: docks, sizes and captions by hand.
+    ('frmFiyat', '$this.ClientSize'): (SIZE, '640, 420'),
+    ('frmFiyat', 'bbr.Dock'): (DOCK, 'Fill'),
+    ('frmFiyat', 'bca.Dock'): (DOCK, 'Bottom'),
+    ('frmFiyat', 'bca.Size'): (SIZE, '640, 50'),
+    ('frmFiyat', 'bby.Dock'): (DOCK, 'Fill'),
+    ('frmFiyat', 'bbs.Text'): (None, 'Fiyatlar'),
+    ('frmFiyat', 'bbt.Text'): (None, 'Sayaçlar'),
+    ('frmFiyat', 'bbu.Text'): (None, 'Kod'),
+    ('frmFiyat', 'bbu.Location'): (POINT, '30, 5'),
+    ('frmFiyat', 'bbv.Text'): (None, 'Yakıt'),
+    ('frmFiyat', 'bbv.Location'): (POINT, '100, 5'),
+    ('frmFiyat', 'bbw.Text'): (None, 'Birim Fiyat'),
+    ('frmFiyat', 'bbw.Location'): (POINT, '340, 5'),
+    ('frmFiyat', 'bbx.Text'): (None, 'Yeni Fiyat'),
+    ('frmFiyat', 'bbx.Location'): (POINT, '470, 5'),
+    ('frmFiyat', 'bck.Text'): (None, 'Panoya Gönder'),
+    ('frmFiyat', 'bck.Location'): (POINT, '10, 15'),
+    ('frmFiyat', 'bck.Size'): (SIZE, '150, 22'),
+    ('frmFiyat', 'bcb.Text'): (None, 'Kapat'),
+    ('frmFiyat', 'bcb.Location'): (POINT, '530, 4'),
+    ('frmFiyat', 'bcb.Size'): (SIZE, '100, 40'),
+    ('frmOnline', '$this.ClientSize'): (SIZE, '1024, 700'),
+    ('frmOnline', 'cli.Dock'): (DOCK, 'Fill'),
+    ('frmOnline', 'cly.Dock'): (DOCK, 'Fill'),
+    ('frmOnline', 'cmf.Dock'): (DOCK, 'Bottom'),
+    ('frmOnline', 'cll.Dock'): (DOCK, 'Top'),
+    ('frmOnline', 'clj.Dock'): (DOCK, 'Top'),
+    ('frmOnline', 'clk.Dock'): (DOCK, 'Fill'),
+    ('frmOnline', 'clr.Dock'): (DOCK, 'Fill'),
+    ('frmOnline', 'cls.Dock'): (DOCK, 'Fill'),
+    ('frmOnline', 'cmf.Size'): (SIZE, '1024, 32'),
+    ('frmOnline', 'cll.Size'): (SIZE, '252, 200'),
+    ('frmOnline', 'clj.Size'): (SIZE, '252, 100'),
+    ('FrmTankListesi', 'colID.Caption'): (None, 'ID'),
+    ('FrmTankListesi', 'colKonum.Caption'): (None, 'Konum'),
     # The first-run screen opens in a 250 x 170 dialog (Parametre): name box, check box and button one under another.
     ('FrmYeniFirmaVeritabanı', '$this.ClientSize'): (SIZE, '240, 130'),
     ('FrmYeniFirmaVeritabanı', 'groupBox1.Location'): (POINT, '5, 5'),
@@ -90,10 +139,11 @@ VALUES = {
     ('FrmYeniFirmaVeritabanı', 'KaydetButton.Text'): (None, 'Kaydet'),
 }
 
-# Screens whose callers open them in a dialog narrower than the default layout (General.CreateForm's width), and
-# blocks laid out before the others, so that a small dialog shows the editors above the list.
-WIDTH = {'FrmKartOkuyucuTanim': 510, 'FrmYakitPanoTanimlari': 340}
+# Blocks laid out before the others, so that a small dialog shows the editors above the list.
 FIRST = {'FrmTcpPortTanim': ['GPort']}
+# Controls whose size the code relies on: FrmCariKartlar_Load puts its 405 x 383 detail panel 317 pixels right of
+# the tree's left edge.
+SIZES = {('FrmCariKartlar', 'treeListCari'): (305, 383)}
 # Grid columns whose FieldName the designer left to the resources (the code reads their rows by position):
 # FrmVardiyaMain hides column 0 (the id) and fills its editors from the Vardiya row.
 FIELDS = {'FrmVardiyaMain': ['VardiyaID', 'VardiyaKodu', 'VardiyaAdi', 'BaslangicSaati', 'BitisSaati', 'VardiyaSiraNo']}
@@ -117,12 +167,32 @@ def humanize(name):
     return re.sub(r'\s+', ' ', n).strip()
 
 
+LABELS = {'LabelControl', 'Label'}
+BUTTONS = {'SimpleButton', 'Button', 'DropDownButton'}
+
+
+def words(name):
+    return [w for w in humanize(name).lower().split() if len(w) > 2 or w.isdigit()]
+
+
+def match(label, editor):
+    """How many words of a label's name the editor's name holds (a word or its start: "Bas" of "Baslangic"; a
+    number itself)."""
+    ew = words(editor)
+    return sum(1 for w in words(label) if any(w == o or not w.isdigit() and not o.isdigit() and
+                                              (w.startswith(o) or o.startswith(w)) for o in ew))
+
+
+def text_width(text):
+    return min(160, 7 * len(text) + 6)
+
+
 def short(t):
     return t.split('.')[-1]
 
 
 class Screen:
-    def __init__(self, path, text, cls, ns):
+    def __init__(self, path, text, cls, ns, code=''):
         self.path, self.cls, self.ns = path, cls, ns
         m = re.search(r'void\s+InitializeComponent\s*\(\s*\)', text)
         body = text[m.end():] if m else text
@@ -133,7 +203,13 @@ class Screen:
         self.strings = re.findall(RM + r'\.GetString\("([^"]+)"\)', body)
         # A control's resource key is its name, but for a decompiled designer's obfuscated ones ("evf").
         self.keys = {n: k for n, k in self.applied if n}
-        self.explicit = set(re.findall(r'this\.(\w+)\.(?:Location|Dock)\s*=', body))
+        self.explicit = set(re.findall(r'this\.(\w+)\.Location\s*=', body))
+        # A docked panel whose size the designer fixes (DockPanel.OriginalSize): its content fits inside it.
+        self.fixed = {n: (int(w), int(h)) for n, w, h in re.findall(
+            r'this\.(\w+)\.OriginalSize\s*=\s*new\s+System\.Drawing\.Size\((\d+),\s*(\d+)\)', body)}
+        self.docked = set(re.findall(r'this\.(\w+)\.Dock\s*=', body))
+        # The handler a button's Click runs: its caption says what it does.
+        self.clicks = dict(re.findall(r'this\.(\w+)\.Click\s*\+=\s*(?:new\s+[\w.]+\()?this\.(\w+)_Click\b', body))
         self.fields = dict(re.findall(r'this\.(\w+)\.FieldName\s*=\s*"([^"]*)"', body))
         self.children = {}
         self.parent = {}
@@ -152,6 +228,12 @@ class Screen:
             for i, col in enumerate(re.findall(r'this\.(\w+)', lst)):
                 self.columns[col] = i
         self.values = {}
+        self.owned = {}
+        self.code = code
+        # The record field each editor shows: "editor.Text = (...).Field.ToString()", also through an alias
+        # ("Type alias => editor;").
+        alias = dict(re.findall(r'\b(\w+)\s*=>\s*(\w+)\s*;', code))
+        self.fills = {alias.get(e, e): f for e, f in re.findall(r'\b(\w+)\.Text\s*=\s*[^;]*?\)\)*\.(\w+)\.ToString\(\)', code)}
 
     def add(self, par, sub, child):
         key = par + ('.' + sub if sub else '')
@@ -163,10 +245,16 @@ class Screen:
     def kind(self, name):
         return short(self.types.get(name, ''))
 
-    def size_of(self, name, width):
+    def size_of(self, name, width, height=None):
         k = self.kind(name)
+        if (self.cls, name) in SIZES:
+            return SIZES[self.cls, name]
+        if name in self.fixed:
+            w, h = self.fixed[name]
+            self.layout(name, width - 20, h - 24)
+            return (width, h)
         if name in self.children or k in CONTAINERS:
-            return self.layout(name, width - 20) if k not in ('SplitContainerControl', 'SplitContainer') else self.split(name, width - 20)
+            return self.layout(name, width - 20, height) if k not in ('SplitContainerControl', 'SplitContainer') else self.split(name, width - 20)
         if k in BIG:
             return (width - 20, BIG[k])
         if k in EDITORS:
@@ -178,36 +266,132 @@ class Screen:
         w2, h2 = self.layout(name + '.Panel2', width // 2 - 10)
         return (max(width, w1 + w2 + 10), max(h1, h2, 100))
 
-    def layout(self, cont, width):
+    def layout(self, cont, width, height=None):
         kids = [c for c in self.children.get(cont, []) if c in self.types]
         k = self.kind(cont)
         if k in ('XtraTabControl', 'TabControl'):
             w, h = width, 60
             for page in kids:
-                pw, ph = self.layout(page, width - 10)
+                pw, ph = self.layout(page, width - 10, height and height - 30)
                 self.place(page, None, (pw, ph))
                 w, h = max(w, pw + 10), max(h, ph + 30)
             return (w, h)
         top = 28 if k in ('GroupControl', 'GroupBox') else 10
-        x, y, rowh, maxw = 10, top, 0, 0
-        small = [c for c in kids if not self.is_block(c)]
         blocks = sorted([c for c in kids if self.is_block(c)], key=lambda c: c not in FIRST.get(self.cls, ()))
-        for c in small:
-            w, h = self.size_of(c, width)
-            if x + w > width and x > 10:
-                x, y, rowh = 10, y + rowh + 6, 0
-            self.place(c, (x, y), (w, h))
-            x += w + 8
-            rowh = max(rowh, h)
-            maxw = max(maxw, x)
-        if small:
-            y += rowh + 8
-        for c in blocks:
-            w, h = self.size_of(c, width)
-            self.place(c, (10, y), (w, h))
-            y += h + 8
-            maxw = max(maxw, w + 20)
+        pairs, rest = self.units([c for c in kids if not self.is_block(c)], width)
+        split = min((width * f // 4 for f in (4, 3, 2)), key=lambda pw: self.region(pairs, rest, pw, width, top, False))
+        right, bottom = self.region(pairs, rest, split, width, top, True)
+        maxw, y = right + 10, bottom + 8 if pairs or rest else top
+        sizes = {c: self.size_of(c, width) for c in blocks}
+        excess = self.stack(blocks, sizes, width, y, False) + 4 - height if height and blocks else 0
+        for c in sorted(blocks, key=lambda c: self.kind(c) not in BIG):  # too tall for the dialog: lists shrink first
+            if excess <= 0:
+                break
+            w, h = sizes[c]
+            nh = h if (self.cls, c) in SIZES else max(60, h - excess) if self.kind(c) in BIG else self.size_of(c, width, h - excess)[1]
+            sizes[c] = (w, nh)
+            excess = self.stack(blocks, sizes, width, y, False) + 4 - height
+        y = self.stack(blocks, sizes, width, y, True)
+        maxw = max([maxw] + [sizes[c][0] + 20 for c in blocks])
         return (max(maxw, 200), max(y + 4, 40))
+
+    def stack(self, blocks, sizes, width, y, place):
+        """Blocks one under another, containers side by side where they fit; gives the bottom edge."""
+        x, rowh = 10, 0
+        for c in blocks:
+            w, h = sizes[c]
+            if x > 10 and (x + w > width + 10 or self.kind(c) in BIG):
+                x, y, rowh = 10, y + rowh + 8, 0
+            if place:
+                self.place(c, (x, y), (w, h))
+            x, rowh = x + w + 8, max(rowh, h)
+            if self.kind(c) in BIG:
+                x = width + 10
+        return y + rowh + 8 if blocks else y
+
+    def region(self, pairs, rest, split, width, top, place):
+        """The labelled editors in rows up to split, the rest beside them where there is room, else below them;
+        gives the right and bottom edges (the lowest bottom first)."""
+        right, bottom = self.flow(pairs, 10, split, top, place)
+        if pairs and rest and width - right - 16 >= 160:
+            r2, b2 = self.flow(rest, right + 16, width, top, place)
+            right, bottom = max(right, r2), max(bottom, b2)
+        elif rest:
+            r2, bottom = self.flow(rest, 10, width, bottom + 6 if pairs else top, place)
+            right = max(right, r2)
+        return (bottom, right) if not place else (right, bottom)
+
+    def flow(self, units, left, width, top, place=True):
+        """Places units in rows from (left, top) up to width; gives the right and bottom edges used."""
+        x, y, rowh, right = left, top, 0, left
+        for unit in units:
+            uw = sum(w for _, (w, h) in unit) + 6 * (len(unit) - 1)
+            if x + uw > width and x > left:
+                x, y, rowh = left, y + rowh + 6, 0
+            for c, (w, h) in unit:
+                if place:
+                    self.place(c, (x, y), (w, h))
+                x += w + 6
+                rowh = max(rowh, h)
+            right, x = max(right, x - 6), x + 4
+        return right, y + rowh
+
+    def units(self, small, width):
+        """The small controls of a container as the units of its rows: each label with the editors it names, then
+        the other controls one by one (buttons last)."""
+        owned = self.pairs(small)
+        lw = max([text_width(self.caption(l)) for l in owned] or [0])
+        out = []
+        for l in [c for c in small if c in owned]:
+            eds = sorted(owned[l], key=lambda e: (self.kind(e) == 'TimeEdit', small.index(e)))
+            ew = [self.size_of(e, width) for e in eds]
+            room = (width - 10 - lw - 6 * len(eds)) // len(eds)
+            out.append([(l, (lw, 20))] + [(e, (min(w, max(60, room)), h)) for e, (w, h) in zip(eds, ew)])
+        taken = set(owned) | {e for eds in owned.values() for e in eds}
+        rest = [c for c in small if c not in taken]
+        rest = []
+        for c in sorted([c for c in small if c not in taken], key=lambda c: self.kind(c) in BUTTONS):
+            w, h = self.size_of(c, width)
+            if self.kind(c) in LABELS:
+                w = text_width(self.caption(c)) if self.caption(c) else 60
+            elif self.kind(c) in BUTTONS:
+                w = min(w, max(75, text_width(self.caption(c)) + 14))
+            rest.append([(c, (min(w, width - 10), h))])
+        return out, rest
+
+    def pairs(self, small):
+        """Which editors each label names: the editors whose names share the most words with the label's name, one
+        each (the nearer in the designer's order first); a label whose name names no editor takes the next free
+        one in order; an editor left over goes beside the label that names it too (a date's time)."""
+        labels = [c for c in small if self.kind(c) in LABELS and not c.endswith('ID') and not self.shown(c)]
+        eds = [c for c in small if self.kind(c) in EDITORS or (self.kind(c) in LABELS and self.shown(c))]
+        score = {(l, e): 0 if self.kind(e) in LABELS else match(l, e) for l in labels for e in eds}
+        owned, free = {}, list(eds)
+        for s, d, l, e in sorted((-score[l, e], abs(small.index(l) - small.index(e)), l, e)
+                                 for l in labels for e in eds if score[l, e]):
+            if l not in owned and e in free:
+                owned[l] = [e]
+                free.remove(e)
+        for e in list(free):  # a date's time goes beside the label that names both
+            best = max(owned, key=lambda l: score[l, e], default=None)
+            if best and score[best, e] and all(self.kind(o) != self.kind(e) for o in owned[best]):
+                owned[best].append(e)
+                free.remove(e)
+        for l in labels:
+            near = [e for e in free if not words(l) or abs(small.index(l) - small.index(e)) <= 2]
+            if l not in owned and near:
+                owned[l] = [near[0]]
+                free.remove(near[0])
+        for e in list(free):
+            best = max(owned, key=lambda l: score[l, e], default=None)
+            if best and score[best, e]:
+                owned[best].append(e)
+        self.owned.update(owned)
+        return owned
+
+    def shown(self, name):
+        """A label whose text the code writes: it shows a value, as an editor does."""
+        return re.search(r'\b%s\.Text\s*=[^=]' % name, self.code) is not None
 
     def is_block(self, name):
         k = self.kind(name)
@@ -217,14 +401,22 @@ class Screen:
         if name in self.explicit:
             return
         key = self.keys.get(name, name)
-        if loc is not None:
+        if loc is not None and name not in self.docked:
             self.values[key + '.Location'] = ('System.Drawing.Point, System.Drawing', '%d, %d' % loc)
         self.values[key + '.Size'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % size)
 
     def caption(self, name):
         text = humanize(name)
+        if self.kind(name) in BUTTONS and re.match(r'(?i)(btn|smp|sb|simpleButton)', self.clicks.get(name, '')) \
+                and humanize(self.clicks[name]):
+            return humanize(self.clicks[name])  # a button says what its handler does
+        field = self.fills.get((self.owned.get(name) or [''])[0])
+        if field and text[-1:].isdigit():  # a numbered label ("Kart Alan 1"): the field its editor shows
+            return humanize(field)
         if text or self.kind(name) in CONTAINERS:
             return text
+        if self.owned.get(name) and humanize(self.owned[name][0]):  # a label named after nothing: its editor's name
+            return humanize(self.owned[name][0])
         par = self.parent.get(name)
         sibs = self.children.get(par, [])
         if name in sibs:
@@ -234,8 +426,9 @@ class Screen:
                     return humanize(other)
         return name
 
-    def build(self):
-        w, h = self.layout('$this', WIDTH.get(self.cls, 780))
+    def build(self, dialog=None):
+        # In the dialog its caller opens (General.CreateForm's height and width, less the frame), else 780 wide.
+        w, h = self.layout('$this', dialog[1] - 22, dialog[0] - 40) if dialog else self.layout('$this', 780)
         self.values['$this.ClientSize'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % (w + 10, h + 10))
         self.values.pop('$this.Size', None)
         for name, key in self.applied:
@@ -301,7 +494,28 @@ class Screen:
         return '\n'.join(out) + '\n'
 
 
+def dialogs(texts):
+    """The smallest dialog (height, width) each screen is opened in: General.CreateForm(new X(..), text, h, w), or
+    CreateForm(v, text, h, w) of a variable v = new X(..)."""
+    out = {}
+    for text in texts:
+        made = dict(re.findall(r'\b(\w+)\s*=\s*new\s+(?:[\w.]+\.)?(\w+)\s*\(', text))
+        for what, h, w in re.findall(r'CreateForm\(\s*(new\s+[\w.]+|\w+)\s*(?:\([^;]*?\))?\s*,\s*[^,;]+,\s*(\d+)\s*,\s*(\d+)\s*\)', text):
+            cls = what.split('.')[-1].split()[-1] if what.startswith('new') else made.get(what)
+            if cls:
+                old = out.get(cls, (10 ** 4, 10 ** 4))
+                out[cls] = (min(old[0], int(h)), min(old[1], int(w)))
+    return out
+
+
 def main():
+    texts = {}
+    for proj in ('001_DravidorOtomasyon/src', '002_DravidorOtomasyonOtomasyon/src'):
+        for root, _, files in os.walk(proj):
+            for f in files:
+                if f.endswith('.cs'):
+                    texts[os.path.join(root, f)] = open(os.path.join(root, f), encoding='utf-8-sig').read()
+    sizes = dialogs(texts.values())
     for proj in ('001_DravidorOtomasyon/src', '002_DravidorOtomasyonOtomasyon/src'):
         for root, _, files in os.walk(proj):
             for f in sorted(files):
@@ -314,8 +528,9 @@ def main():
                     continue
                 cls = m.group(1).split('.')[-1]
                 ns = re.search(r'namespace\s+([\w.]+)', text).group(1)
-                s = Screen(p, text, cls, ns)
-                s.build()
+                code = ''.join(t for t in texts.values() if re.search(r'\bclass\s+%s\b' % re.escape(cls), t))
+                s = Screen(p, text, cls, ns, code)
+                s.build(sizes.get(cls))
                 os.makedirs(os.path.join(proj, 'resx'), exist_ok=True)
                 with open(os.path.join(proj, 'resx', '%s.%s.resx' % (ns, cls)), 'w', encoding='utf-8') as o:
                     o.write(s.resx())
