@@ -246,6 +246,7 @@ namespace DevExpress.XtraEditors
     public class ComboBoxEdit : ButtonEdit
     {
         int lastIndex = -1;
+        string selected = "";
         public ComboBoxEdit()
         {
             Combo.SelectedIndexChanged += (s, e) =>
@@ -279,8 +280,9 @@ namespace DevExpress.XtraEditors
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         }
         public object SelectedItem { get { return EditValue; } set { EditValue = value; } }
-        /// <summary>The selected (highlighted) part of the text, as in a text box.</summary>
-        public string SelectedText { get { return Combo.SelectedText; } set { Combo.SelectedText = value; } }
+        /// <summary>The selected (highlighted) part of the text: the whole text once an item is chosen, and it stays
+        /// selected when focus moves on, as in DevExpress; setting it replaces the selection.</summary>
+        public string SelectedText { get { return selected; } set { Combo.SelectedText = value; selected = ""; } }
 
         int IndexOfValue(object v)
         {
@@ -324,6 +326,8 @@ namespace DevExpress.XtraEditors
         {
             base.OnEditValueChanged();
             int i = SelectedIndex;
+            selected = i >= 0 ? ToText(EditValue) : "";
+            if (i >= 0) Combo.SelectAll();
             if (i != lastIndex) { lastIndex = i; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); }
         }
 
