@@ -32,7 +32,7 @@ CONTAINERS = {'GroupControl', 'PanelControl', 'GroupBox', 'Panel', 'XtraTabPage'
 TEXTED = {'LabelControl', 'Label', 'SimpleButton', 'Button', 'DropDownButton', 'GroupControl', 'GroupBox',
           'XtraTabPage', 'TabPage', 'CheckBox', 'RadioButton', 'ToolStripMenuItem', 'ToolStripButton', 'LinkLabel',
           'ToolStripLabel', 'DockPanel'}
-PREFIXES = ['labelControl', 'simpleButton', 'smp', 'groupControl', 'panelControl', 'checkEdit', 'textEdit', 'label', 'lbl',
+PREFIXES = ['labelControl', 'simpleButton', 'smp', 'comboBoxEdit', 'groupBox', 'dtp', 'groupControl', 'panelControl', 'checkEdit', 'textEdit', 'label', 'lbl',
             'lc', 'txt', 'tb', 'te', 'cmb', 'cbx', 'cbo', 'cb', 'lue', 'lkp', 'de', 'dt', 'se', 'ce', 'chk', 'ckb',
             'btn', 'rdg', 'sb', 'grp', 'gc', 'pnl', 'rg', 'me', 'grd', 'xtraTabPage', 'tabPage', 'tp', 'mnu', 'tsmi']
 
@@ -350,10 +350,10 @@ class Screen:
         taken = set(owned) | {e for eds in owned.values() for e in eds}
         rest = [c for c in small if c not in taken]
         rest = []
-        for c in sorted([c for c in small if c not in taken], key=lambda c: self.kind(c) in BUTTONS):
+        for c in sorted([c for c in small if c not in taken], key=lambda c: (c.endswith('ID'), self.kind(c) in BUTTONS)):
             w, h = self.size_of(c, width)
-            if self.kind(c) in LABELS:
-                w = text_width(self.caption(c)) if self.caption(c) else 60
+            if self.kind(c) in LABELS:  # a label the code writes holds a date or an id
+                w = 260 if c.endswith('ID') else 160 if self.shown(c) else text_width(self.caption(c)) if self.caption(c) else 60
             elif self.kind(c) in BUTTONS:
                 w = min(w, max(75, text_width(self.caption(c)) + 14))
             rest.append([(c, (min(w, width - 10), h))])
@@ -364,7 +364,7 @@ class Screen:
         each (the nearer in the designer's order first); a label whose name names no editor takes the next free
         one in order; an editor left over goes beside the label that names it too (a date's time)."""
         labels = [c for c in small if self.kind(c) in LABELS and not c.endswith('ID') and not self.shown(c)]
-        eds = [c for c in small if self.kind(c) in EDITORS or (self.kind(c) in LABELS and self.shown(c))]
+        eds = [c for c in small if self.kind(c) in EDITORS or (self.kind(c) in LABELS and self.shown(c) and not c.endswith('ID'))]
         score = {(l, e): 0 if self.kind(e) in LABELS else match(l, e) for l in labels for e in eds}
         owned, free = {}, list(eds)
         for s, d, l, e in sorted((-score[l, e], abs(small.index(l) - small.index(e)), l, e)
@@ -411,12 +411,14 @@ class Screen:
                 and humanize(self.clicks[name]):
             return humanize(self.clicks[name])  # a button says what its handler does
         field = self.fills.get((self.owned.get(name) or [''])[0])
-        if field and text[-1:].isdigit():  # a numbered label ("Kart Alan 1"): the field its editor shows
+        if field and (not text or text[-1].isdigit()):  # an unnamed or numbered label: the field its editor shows
             return humanize(field)
         if text or self.kind(name) in CONTAINERS:
             return text
         if self.owned.get(name) and humanize(self.owned[name][0]):  # a label named after nothing: its editor's name
             return humanize(self.owned[name][0])
+        if self.kind(name) in LABELS and self.owned:  # an unnamed label that names no editor says nothing
+            return ''
         par = self.parent.get(name)
         sibs = self.children.get(par, [])
         if name in sibs:

@@ -129,7 +129,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // 
             this.lblCariBakiye.Appearance.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold);
             this.lblCariBakiye.Appearance.ForeColor = System.Drawing.Color.White;
-            this.lblCariBakiye.Location = new System.Drawing.Point(880, 5);
+            this.lblCariBakiye.Location = new System.Drawing.Point(900, 5);
             this.lblCariBakiye.Name = "lblCariBakiye";
             this.lblCariBakiye.Size = new System.Drawing.Size(15, 18);
             this.lblCariBakiye.TabIndex = 79;
@@ -245,7 +245,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // 
             this.lblBaslangic.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.lblBaslangic.Appearance.ForeColor = System.Drawing.Color.Black;
-            this.lblBaslangic.Location = new System.Drawing.Point(745, 7);
+            this.lblBaslangic.Location = new System.Drawing.Point(765, 7);
             this.lblBaslangic.Name = "lblBaslangic";
             this.lblBaslangic.Size = new System.Drawing.Size(93, 16);
             this.lblBaslangic.TabIndex = 71;
@@ -259,7 +259,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnYazdir.Appearance.Options.UseForeColor = true;
             this.btnYazdir.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.print1;
             this.btnYazdir.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            this.btnYazdir.Location = new System.Drawing.Point(623, 3);
+            this.btnYazdir.Location = new System.Drawing.Point(645, 3);
             this.btnYazdir.LookAndFeel.SkinName = "Money Twins";
             this.btnYazdir.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnYazdir.Name = "btnYazdir";
@@ -276,7 +276,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.btnRaporGetir.Appearance.Options.UseForeColor = true;
             this.btnRaporGetir.Image = global::Dravidor.Otomasyon.Otomasyon.Properties.Resources.Parameter40;
             this.btnRaporGetir.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            this.btnRaporGetir.Location = new System.Drawing.Point(495, 3);
+            this.btnRaporGetir.Location = new System.Drawing.Point(517, 3);
             this.btnRaporGetir.LookAndFeel.SkinName = "Money Twins";
             this.btnRaporGetir.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnRaporGetir.Name = "btnRaporGetir";
@@ -332,13 +332,13 @@ namespace Dravidor.Otomasyon.Otomasyon
             // tmeSon
             // 
             this.tmeSon.EditValue = new System.DateTime(2009, 4, 13, 11, 57, 0, 0);
-            this.tmeSon.Location = new System.Drawing.Point(417, 5);
+            this.tmeSon.Location = new System.Drawing.Point(427, 5);
             this.tmeSon.Name = "tmeSon";
             this.tmeSon.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.tmeSon.Properties.Appearance.Options.UseFont = true;
             this.tmeSon.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.tmeSon.Size = new System.Drawing.Size(70, 20);
+            this.tmeSon.Size = new System.Drawing.Size(80, 20);
             this.tmeSon.TabIndex = 78;
             this.tmeSon.EditValueChanged += new EventHandler(tmeSon_EditValueChanged);
             // 
@@ -351,14 +351,14 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.tmeIlk.Properties.Appearance.Options.UseFont = true;
             this.tmeIlk.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.tmeIlk.Size = new System.Drawing.Size(70, 20);
+            this.tmeIlk.Size = new System.Drawing.Size(80, 20);
             this.tmeIlk.TabIndex = 77;
             this.tmeIlk.EditValueChanged += new EventHandler(tmeIlk_EditValueChanged);
             // 
             // dttSon
             // 
             this.dttSon.EditValue = null;
-            this.dttSon.Location = new System.Drawing.Point(312, 5);
+            this.dttSon.Location = new System.Drawing.Point(322, 5);
             this.dttSon.Name = "dttSon";
             this.dttSon.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dttSon.Properties.Appearance.Options.UseFont = true;
@@ -391,7 +391,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.lblBaslangic2.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
             this.lblBaslangic2.LookAndFeel.SkinName = "Money Twins";
             this.lblBaslangic2.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.lblBaslangic2.Location = new System.Drawing.Point(272, 7);
+            this.lblBaslangic2.Location = new System.Drawing.Point(282, 7);
             this.lblBaslangic2.Name = "lblBaslangic2";
             this.lblBaslangic2.Size = new System.Drawing.Size(34, 20);
             this.lblBaslangic2.TabIndex = 61;
