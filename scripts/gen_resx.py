@@ -32,7 +32,7 @@ CONTAINERS = {'GroupControl', 'PanelControl', 'GroupBox', 'Panel', 'XtraTabPage'
 TEXTED = {'LabelControl', 'Label', 'SimpleButton', 'Button', 'DropDownButton', 'GroupControl', 'GroupBox',
           'XtraTabPage', 'TabPage', 'CheckBox', 'RadioButton', 'ToolStripMenuItem', 'ToolStripButton', 'LinkLabel',
           'ToolStripLabel', 'DockPanel'}
-PREFIXES = ['labelControl', 'simpleButton', 'smp', 'comboBoxEdit', 'groupBox', 'dtp', 'groupControl', 'panelControl', 'checkEdit', 'textEdit', 'label', 'lbl',
+PREFIXES = ['labelControl', 'simpleButton', 'spBtn', 'smp', 'comboBoxEdit', 'groupBox', 'dtp', 'groupControl', 'panelControl', 'checkEdit', 'textEdit', 'label', 'lbl',
             'lc', 'txt', 'tb', 'te', 'cmb', 'cbx', 'cbo', 'cb', 'lue', 'lkp', 'de', 'dt', 'se', 'ce', 'chk', 'ckb',
             'btn', 'rdg', 'sb', 'grp', 'gc', 'pnl', 'rg', 'me', 'grd', 'xtraTabPage', 'tabPage', 'tp', 'mnu', 'tsmi']
 
@@ -412,7 +412,7 @@ class Screen:
             return humanize(self.clicks[name])  # a button says what its handler does
         field = self.fills.get((self.owned.get(name) or [''])[0])
         if field and (not text or text[-1].isdigit()):  # an unnamed or numbered label: the field its editor shows
-            return humanize(field)
+            return humanize(field)[:1].upper() + humanize(field)[1:]
         if text or self.kind(name) in CONTAINERS:
             return text
         if self.owned.get(name) and humanize(self.owned[name][0]):  # a label named after nothing: its editor's name
