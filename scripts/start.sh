@@ -63,6 +63,8 @@ python3 stubs/DovizKurlari/doviz_kurlari.py --kurlar "$RUN/kurlar.txt" --port 14
 export http_proxy=http://127.0.0.1:14341/
 # The station's Windows runs in Turkish: prices and dates are read and written in that culture.
 export LANG=tr_TR.UTF-8
+# The screens' fonts with Windows' metrics (scripts/fonts.conf; Debian's fonts-liberation).
+export FONTCONFIG_FILE="$ROOT/scripts/fonts.conf"
 
 # Serial devices (stubs/devices): the Teosis controller on run/dev/ttyTEOSIS, a card module on run/dev/ttyCARD.
 PRELOAD=""
