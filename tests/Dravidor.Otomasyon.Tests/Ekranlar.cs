@@ -108,6 +108,12 @@ namespace Dravidor.Otomasyon.Tests
         /// </summary>
         public static void Diyalog<T>(MesajKutulari m, object sahibi, string ad, Action<T> is_) where T : class
         {
+            Diyalog(m, () => Bas(sahibi, ad), ad, is_);
+        }
+
+        /// <summary>As above, for a dialog that another input opens (ac: an event raised through its control).</summary>
+        public static void Diyalog<T>(MesajKutulari m, Action ac, string ad, Action<T> is_) where T : class
+        {
             Exception hata = null;
             bool acildi = false;
             Action<Form> onceki = m.DigerForm;
@@ -127,7 +133,7 @@ namespace Dravidor.Otomasyon.Tests
                     if (!f.IsDisposed) f.Close();
                 });
             };
-            try { Bas(sahibi, ad); }
+            try { ac(); Application.DoEvents(); }
             finally { m.DigerForm = onceki; }
             if (hata != null)
                 ExceptionDispatchInfo.Capture(hata).Throw();
