@@ -68,11 +68,17 @@ namespace Dravidor.Otomasyon.Tests
             c.GetType().GetMethods(Hepsi).First(m => m.Name == "On" + olay && m.GetParameters().Length == 1).Invoke(c, new object[] { e ?? EventArgs.Empty });
         }
 
-        /// <summary>Presses the control: PerformClick when it can be pressed now, else its Click through the control.</summary>
+        /// <summary>
+        /// Presses the control (or menu item): PerformClick when it can be pressed now, else its Click through the
+        /// control.
+        /// </summary>
         public static void Bas(object sahibi, string ad)
         {
-            Control c = Denetim<Control>(sahibi, ad);
-            if (c is IButtonControl && c.CanSelect)
+            object o = Denetim<object>(sahibi, ad);
+            Control c = o as Control;
+            if (o is ToolStripItem)
+                ((ToolStripItem)o).PerformClick();
+            else if (c is IButtonControl && c.CanSelect)
                 ((IButtonControl)c).PerformClick();
             else
                 Olay(c, "Click");
