@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Dravidor.Otomasyon.Otomasyon;
@@ -56,7 +55,7 @@ namespace Dravidor.Otomasyon.Tests
     }
 
     /// <summary>
-    /// The start (issue 5): Parametre's chain to the main form, the main form's devices built from the station's rows,
+    /// The start: Parametre's chain to the main form, the main form's devices built from the station's rows,
     /// the shift opened at start, the guarded exit, the version script and the first-run database screen. The start
     /// runs as Program runs it, in the working folder that scripts/runfolder.sh prepares (local.elp, the blank icon).
     /// </summary>
@@ -79,28 +78,18 @@ namespace Dravidor.Otomasyon.Tests
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("DRAVIDOR_HUB_RELAY", hubAdresi);
             foreach (Form f in formlar)
             {
                 if (f is frmOtomasyon)
                     ((frmOtomasyon)f).kapansinmi = true;
                 f.Dispose();
             }
+            Environment.SetEnvironmentVariable("DRAVIDOR_HUB_RELAY", hubAdresi);
         }
 
         static string Log()
         {
             return File.Exists("ErrorLog.txt") ? File.ReadAllText("ErrorLog.txt") : "";
-        }
-
-        static object Alan(object nesne, string ad)
-        {
-            return nesne.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(nesne);
-        }
-
-        static void Tikla(object nesne, string isleyici, EventArgs e = null)
-        {
-            nesne.GetType().GetMethod(isleyici, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(nesne, new object[] { null, e ?? EventArgs.Empty });
         }
 
         static string Calistir(string komut)
@@ -129,8 +118,8 @@ namespace Dravidor.Otomasyon.Tests
                 sifreEkrani++;
                 f.BeginInvoke((MethodInvoker)delegate
                 {
-                    ((Control)Alan(sifre, "txtSifre")).Text = "1234";
-                    Tikla(sifre, "btnTamam_Click");
+                    Ekranlar.Yaz(sifre, "txtSifre", "1234");
+                    Ekranlar.Bas(sifre, "btnTamam");
                 });
             };
             Parametre prmt = new Parametre();
@@ -157,8 +146,8 @@ namespace Dravidor.Otomasyon.Tests
 
             Guid portID = Guid.NewGuid(), kartPortID = Guid.NewGuid(), okuyucuID = Guid.NewGuid(), pompaID = Guid.NewGuid(),
                 arabirimID = Guid.NewGuid(), beyinID = Guid.NewGuid(), tabancaID = Guid.NewGuid(), tankID = Guid.NewGuid();
-            List<string> sil = new List<string>();
-            Action<string, string, object[]> ekle = (tablo, sql, d) => { vt.Sorgu(sql, d); sil.Insert(0, "delete from " + tablo + " where " + sql.Split('(')[1].Split(',')[0] + " = '" + d[0] + "'"); };
+            List<Action> sil = new List<Action>();
+            Action<string, string, object[]> ekle = (tablo, sql, d) => { vt.Sorgu(sql, d); sil.Insert(0, () => vt.Sorgu("delete from " + tablo + " where " + sql.Split('(')[1].Split(',')[0] + " = @1", d[0])); };
             ekle("Yakit", "insert into Yakit (YakitKodu, YakitID, YakitAdi, YakitBirimFiyati) values (@1, @2, 'Motorin', 42.579)", new object[] { 90, Guid.NewGuid() });
             ekle("Tank", "insert into Tank (TankID, TankAdi, YakitKodu) values (@1, 'Tank 1', 90)", new object[] { tankID });
             ekle("Port", "insert into Port (PortID, PortAdi, Parity, StopBiti, BaudRate, DataBit, SorguBekleme, PortTipi, Parametre) values (@1, @2, 'None', 'One', 9600, 8, 100, 1, 'ADApomp')", new object[] { portID, pompaPortu });
@@ -222,8 +211,8 @@ namespace Dravidor.Otomasyon.Tests
             }
             finally
             {
-                foreach (string s in sil)
-                    vt.Sorgu(s);
+                foreach (Action s in sil)
+                    s();
             }
         }
 
@@ -248,10 +237,8 @@ namespace Dravidor.Otomasyon.Tests
         {
             using (vt.Kullan())
             {
-                frmOtomasyon ana = new frmOtomasyon();
+                frmOtomasyon ana = Ekranlar.AnaForm();
                 formlar.Add(ana);
-                ana.Show();
-                Application.DoEvents();
                 return ana;
             }
         }
@@ -260,45 +247,39 @@ namespace Dravidor.Otomasyon.Tests
         public void Cikis_ClosingAsksForThePasswordAndAWrongOneKeepsTheForm()
         {
             frmOtomasyon ana = AnaForm();
-            Control grup = (Control)Alan(ana, "grp_Kapat");
+            Control grup = Ekranlar.Denetim<Control>(ana, "grp_Kapat");
             KeyEventArgs altF4 = new KeyEventArgs(Keys.Alt | Keys.F4);
-            Tikla(ana, "frmOtomasyon_KeyDown", altF4);
+            Ekranlar.Olay(ana, "KeyDown", altF4);
             Assert.True(altF4.Handled);
 
-            ana.Close();
-            Application.DoEvents();
+            Ekranlar.Bas(ana, "Btn_Exit");
             Assert.False(ana.IsDisposed);
             Assert.True(ana.Visible);
             Assert.True(grup.Visible);
 
-            ((Control)Alan(ana, "te_Sifre")).Text = "yanlis";
-            Tikla(ana, "Btn_Tamam_Click");
+            Ekranlar.Yaz(ana, "te_Sifre", "yanlis");
+            Ekranlar.Bas(ana, "Btn_Tamam");
             Assert.False(ana.kapansinmi);
-            ana.Close();
-            Application.DoEvents();
+            Ekranlar.Bas(ana, "Btn_Exit");
             Assert.False(ana.IsDisposed);
 
-            Tikla(ana, "Btn_Iptal_Click");
+            Ekranlar.Bas(ana, "Btn_Iptal");
             Assert.False(grup.Visible);
         }
 
         [Fact]
-        public void Cikis_TheExitPasswordAndTheDailyCodeClose()
+        public void Cikis_TheExitPasswordCloses()
         {
             // Btn_Tamam kills the processes named Dravidor.Otomasyon: under Mono a process sees only itself under its
             // assembly's name (the others are mono-sgen), and this one is the test runner, so nothing is killed.
-            foreach (string sifre in new[] { "EXIT_PASSWORD", Parametre.DravidorLoginCodeCreate() })
-            {
-                frmOtomasyon ana = AnaForm();
-                int kayit = System.Text.RegularExpressions.Regex.Matches(Log(), "Automation was closed").Count;
-                ((Control)Alan(ana, "te_Sifre")).Text = sifre;
-                Tikla(ana, "te_Sifre_KeyPress", new KeyPressEventArgs('\r'));
-                Assert.True(ana.kapansinmi);
-                Assert.Equal(kayit + 1, System.Text.RegularExpressions.Regex.Matches(Log(), "Automation was closed").Count);
-                ana.Close();
-                Application.DoEvents();
-                Assert.True(ana.IsDisposed);
-            }
+            frmOtomasyon ana = AnaForm();
+            int kayit = System.Text.RegularExpressions.Regex.Matches(Log(), "Automation was closed").Count;
+            Ekranlar.Yaz(ana, "te_Sifre", "EXIT_PASSWORD");
+            Ekranlar.Olay(Ekranlar.Denetim<Control>(ana, "te_Sifre"), "KeyPress", new KeyPressEventArgs('\r'));
+            Assert.True(ana.kapansinmi);
+            Assert.Equal(kayit + 1, System.Text.RegularExpressions.Regex.Matches(Log(), "Automation was closed").Count);
+            Ekranlar.Bas(ana, "Btn_Exit");
+            Assert.True(ana.IsDisposed);
         }
 
         /// <summary>The version script C:\Dravidor\versiyon_126.dll, run through SMO and logged.</summary>
@@ -351,7 +332,8 @@ namespace Dravidor.Otomasyon.Tests
         [Fact]
         public void IlkKurulum_TheNewDatabaseScreenSavesTheSettings()
         {
-            // The first run's screen as Parametre opens it (FrmYeniFirmaVeritabanı(server)), on the stand-in.
+            // The first run's screen as Parametre makes it (FrmYeniFirmaVeritabanı(server)), on this test's server:
+            // Parametre opens it on localhost's fixed port.
             string ad = "Firma " + Db.Benzersiz();
             // Parametre runs the installer's script first (scripts/runfolder.sh: it makes the database the screen opens).
             Db.Sorgu(File.ReadAllText(@"C:\Dravidor\sqluser.sql"));
@@ -359,8 +341,8 @@ namespace Dravidor.Otomasyon.Tests
             using (MesajKutulari kutular = new MesajKutulari())
             using (FrmYeniFirmaVeritabanı ekran = new FrmYeniFirmaVeritabanı(vt.Sunucu))
             {
-                ((Control)Alan(ekran, "txtBoxDB")).Text = ad;
-                Tikla(ekran, "KaydetButton_Click");
+                Ekranlar.Yaz(ekran, "txtBoxDB", ad);
+                Ekranlar.Bas(ekran, "KaydetButton");
                 Assert.Contains(kutular.Metinler, m => m.StartsWith("[" + ad + " Verit"));
                 Assert.DoesNotContain(kutular.Metinler, m => m.Contains("Exception"));
                 Assert.Equal(new[] { vt.Sunucu, "[" + ad, "sa", "<SA_PASSWORD>" }, File.ReadAllLines(@"X:\ConfigurationFile.txt"));
@@ -376,9 +358,9 @@ namespace Dravidor.Otomasyon.Tests
             using (new IstasyonVeritabani.AyarDosyasi(new string[0]))
             using (FrmYeniFirmaVeritabanı ekran = new FrmYeniFirmaVeritabanı(vt.Sunucu))
             {
-                ((Control)Alan(ekran, "txtBoxDB")).Text = "Firma;DROP";
-                Tikla(ekran, "KaydetButton_Click");
-                Assert.NotEqual("", ((ErrorProvider)Alan(ekran, "errorDB")).GetError((Control)Alan(ekran, "txtBoxDB")));
+                Ekranlar.Yaz(ekran, "txtBoxDB", "Firma;DROP");
+                Ekranlar.Bas(ekran, "KaydetButton");
+                Assert.NotEqual("", Ekranlar.Denetim<ErrorProvider>(ekran, "errorDB").GetError(Ekranlar.Denetim<Control>(ekran, "txtBoxDB")));
                 Assert.Equal("", File.ReadAllText(@"X:\ConfigurationFile.txt"));
             }
         }

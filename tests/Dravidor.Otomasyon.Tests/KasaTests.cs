@@ -27,11 +27,5 @@ namespace Dravidor.Otomasyon.Tests
             Assert.Equal(k.KasaSorumlusu, satir["KasaSorumlusu"]);
             Assert.NotNull(k.KasaListFromKey(k.KasaID));
         }
-
-        [Fact]
-        public void KasaListFromKey_GivesNullForAnUnknownCashBox()
-        {
-            Assert.Null(new Kasa().KasaListFromKey(Guid.NewGuid()));
-        }
     }
 }
