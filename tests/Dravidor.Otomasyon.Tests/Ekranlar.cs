@@ -110,7 +110,7 @@ namespace Dravidor.Otomasyon.Tests
         /// <summary>
         /// Presses the control that opens a dialog (ShowDialog) with the screen T: is_ runs on the dialog's screen
         /// while the dialog is open (on its message loop, through the answering boxes m), then the dialog closes.
-        /// A failure inside is_ is thrown here; a dialog that does not open fails.
+        /// A failure inside is_ is thrown here; a dialog that does not open fails, and another dialog is closed.
         /// </summary>
         public static void Diyalog<T>(MesajKutulari m, object sahibi, string ad, Action<T> is_) where T : class
         {
@@ -126,18 +126,20 @@ namespace Dravidor.Otomasyon.Tests
             m.DigerForm = f =>
             {
                 T ekran = Ekrani<T>(f);
-                if (ekran == null || acildi)
+                if (ekran != null && !acildi)
                 {
-                    onceki?.Invoke(f);
-                    return;
+                    acildi = true;
+                    f.BeginInvoke((MethodInvoker)delegate
+                    {
+                        try { is_(ekran); }
+                        catch (Exception e) { hata = e; }
+                        if (!f.IsDisposed) f.Close();
+                    });
                 }
-                acildi = true;
-                f.BeginInvoke((MethodInvoker)delegate
-                {
-                    try { is_(ekran); }
-                    catch (Exception e) { hata = e; }
-                    if (!f.IsDisposed) f.Close();
-                });
+                else if (onceki != null)
+                    onceki(f);
+                else if (f.Modal)
+                    f.BeginInvoke((MethodInvoker)f.Close); // a dialog no one waits for (another screen): closed, the test fails
             };
             try { ac(); Application.DoEvents(); }
             finally { m.DigerForm = onceki; }
