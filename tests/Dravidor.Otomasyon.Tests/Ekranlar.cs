@@ -85,11 +85,17 @@ namespace Dravidor.Otomasyon.Tests
             c.GetType().GetMethods(Hepsi).First(m => m.Name == "On" + olay && m.GetParameters().Length == 1).Invoke(c, new object[] { e ?? EventArgs.Empty });
         }
 
-        /// <summary>Presses the control: PerformClick when it can be pressed now, else its Click through the control.</summary>
+        /// <summary>
+        /// Presses the control (or menu item): PerformClick when it can be pressed now, else its Click through the
+        /// control.
+        /// </summary>
         public static void Bas(object sahibi, string ad)
         {
-            Control c = Denetim<Control>(sahibi, ad);
-            if (c is IButtonControl && c.CanSelect)
+            object o = Denetim<object>(sahibi, ad);
+            Control c = o as Control;
+            if (o is ToolStripItem)
+                ((ToolStripItem)o).PerformClick();
+            else if (c is IButtonControl && c.CanSelect)
                 ((IButtonControl)c).PerformClick();
             else
                 Olay(c, "Click");
@@ -121,9 +127,15 @@ namespace Dravidor.Otomasyon.Tests
         /// <summary>
         /// Presses the control that opens a dialog (ShowDialog) with the screen T: is_ runs on the dialog's screen
         /// while the dialog is open (on its message loop, through the answering boxes m), then the dialog closes.
-        /// A failure inside is_ is thrown here; a dialog that does not open fails.
+        /// A failure inside is_ is thrown here; a dialog that does not open fails, and another dialog is closed.
         /// </summary>
         public static void Diyalog<T>(MesajKutulari m, object sahibi, string ad, Action<T> is_) where T : class
+        {
+            Diyalog(m, () => Bas(sahibi, ad), ad, is_);
+        }
+
+        /// <summary>As above, for a dialog that another input opens (ac: an event raised through its control).</summary>
+        public static void Diyalog<T>(MesajKutulari m, Action ac, string ad, Action<T> is_) where T : class
         {
             Exception hata = null;
             bool acildi = false;
@@ -131,20 +143,22 @@ namespace Dravidor.Otomasyon.Tests
             m.DigerForm = f =>
             {
                 T ekran = Ekrani<T>(f);
-                if (ekran == null || acildi)
+                if (ekran != null && !acildi)
                 {
-                    onceki?.Invoke(f);
-                    return;
+                    acildi = true;
+                    f.BeginInvoke((MethodInvoker)delegate
+                    {
+                        try { is_(ekran); }
+                        catch (Exception e) { hata = e; }
+                        if (!f.IsDisposed) f.Close();
+                    });
                 }
-                acildi = true;
-                f.BeginInvoke((MethodInvoker)delegate
-                {
-                    try { is_(ekran); }
-                    catch (Exception e) { hata = e; }
-                    if (!f.IsDisposed) f.Close();
-                });
+                else if (onceki != null)
+                    onceki(f);
+                else if (f.Modal)
+                    f.BeginInvoke((MethodInvoker)f.Close); // a dialog no one waits for (another screen): closed, the test fails
             };
-            try { Bas(sahibi, ad); }
+            try { ac(); Application.DoEvents(); }
             finally { m.DigerForm = onceki; }
             if (hata != null)
                 ExceptionDispatchInfo.Capture(hata).Throw();
