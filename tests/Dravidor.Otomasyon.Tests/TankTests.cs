@@ -152,13 +152,12 @@ namespace Dravidor.Otomasyon.Tests
 
             using (FrmTankListesi liste = new FrmTankListesi())
             {
-                typeof(FrmTankListesi).GetMethod("hosgeldinizToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(liste, new object[] { null, EventArgs.Empty });
                 liste.Show();
                 GridView gorunum = (GridView)typeof(FrmTankListesi).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(liste);
                 for (int i = 0; i < gorunum.RowCount; i++)
                     if (gorunum.GetDataRow(i)["TankID"].Equals(tankID))
                         gorunum.FocusedRowHandle = i;
-                typeof(FrmTankListesi).GetMethod("Button5Frm_Tertibi_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(liste, new object[] { null, EventArgs.Empty });
+                Ekranlar.Bas(liste, "Button5Frm_Tertibi");
 
                 Assert.Equal(DialogResult.OK, liste.DialogResult);
                 Assert.Equal(tankID, liste.__TankID);

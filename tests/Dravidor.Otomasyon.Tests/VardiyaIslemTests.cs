@@ -48,7 +48,6 @@ namespace Dravidor.Otomasyon.Tests
         }
 
         static T Alan<T>(object o, string ad) => (T)o.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        static void Tikla(object o, string ad) => o.GetType().GetMethod(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, new object[] { null, null });
         static T Ekran<T>(Form f) where T : Control => f.Controls.OfType<T>().FirstOrDefault();
         static DataTable Sql(string sql, params object[] d) => Db.Sorgu(sql, d.Select((v, i) => new SqlParameter("@" + (i + 1), v)).ToArray());
         static int Satiri(GridView v, string kolon, object deger) => Enumerable.Range(0, v.RowCount).First(i => Convert.ToString(v.GetRowCellValue(i, kolon)) == deger.ToString());
