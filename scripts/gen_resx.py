@@ -65,8 +65,7 @@ ITEMS = {
 # Values the code shows it needs beyond the generic layout, by class and key. FrmCariHareket formats its amounts
 # as currency and reads them back as numbers (CbUcretigiri_EditValueChanged, BtnDovizSeci_Click): numeric masks.
 # The main form makes FrmCariKartlar's form AutoSize/GrowAndShrink, which Mono sizes from AutoSize children only.
-# Screens taller or wider than the dialog their caller opens scroll. FrmDoviz's entry and wait panels and
-# FrmCariKart's card-link panel start hidden (the code shows them); FrmDoviz's tabs are named after their images.
+# Screens taller or wider than the dialog their caller opens scroll. FrmDoviz's tabs are named after their images.
 BOOL, INT = 'System.Boolean, mscorlib', 'System.Int32, mscorlib'
 SIZE, POINT = 'System.Drawing.Size, System.Drawing', 'System.Drawing.Point, System.Drawing'
 DOCK = 'System.Windows.Forms.DockStyle, System.Windows.Forms'
@@ -80,11 +79,8 @@ VALUES = {
     ('FrmCariHareket', '$this.AutoScroll'): (BOOL, 'True'),
     ('FrmCariListe', '$this.AutoScroll'): (BOOL, 'True'),
     ('FrmDoviz', '$this.AutoScroll'): (BOOL, 'True'),
-    ('FrmDoviz', 'panelControl1.Visible'): (BOOL, 'False'),
-    ('FrmDoviz', 'panelControl2.Visible'): (BOOL, 'False'),
     ('FrmDoviz', 'xtraTabPage1.Text'): (None, 'Kayıtlı Kurlar'),
     ('FrmDoviz', 'xtraTabPage2.Text'): (None, 'Güncel Kurlar'),
-    ('FrmCariKart', 'GrpKartKayit.Visible'): (BOOL, 'False'),
     # FrmPompaSatislari's button2 prints the list, button1 fetches it (button2_Click, button1_Click).
     ('FrmPompaSatislari', 'button1.Text'): (None, 'Getir'),
     ('FrmPompaSatislari', 'button2.Text'): (None, 'Yazdır'),
@@ -148,6 +144,8 @@ SIZES = {('FrmCariKartlar', 'treeListCari'): (305, 383)}
 # FrmVardiyaMain hides column 0 (the id) and fills its editors from the Vardiya row.
 FIELDS = {'FrmVardiyaMain': ['VardiyaID', 'VardiyaKodu', 'VardiyaAdi', 'BaslangicSaati', 'BitisSaati', 'VardiyaSiraNo']}
 
+# The dialog (height, width) a screen that sizes its own dialog is laid out for: well inside a 1280 x 800 screen.
+SCREEN = (640, 800)
 BOOL_TRUE = ('AutoHeight', 'IgnoreMaskBlank', 'SaveLiteral', 'ShowPlaceHolders', 'Visible')
 ENUM_DEFAULTS = {'AnchorStyles': 5, 'ImageLayout': 1, 'ErrorIconAlignment': 3}
 VALUE_TYPES = {'bool', 'char', 'int', 'System.Drawing.Color', 'Color', 'System.Drawing.Size', 'Size',
@@ -234,6 +232,27 @@ class Screen:
         # ("Type alias => editor;").
         alias = dict(re.findall(r'\b(\w+)\s*=>\s*(\w+)\s*;', code))
         self.fills = {alias.get(e, e): f for e, f in re.findall(r'\b(\w+)\.Text\s*=\s*[^;]*?\)\)*\.(\w+)\.ToString\(\)', code)}
+        # The code's other names for a control: aliases and fields set to it ("grpSecim = groupControl3;"), in chains.
+        alias.update((a, c) for a, c in re.findall(r'\b(\w+)\s*=\s*(\w+)\s*;', code) if c in self.types and a not in self.types)
+        self.names, real = {}, {}
+        for a in alias:
+            c = a
+            for _ in range(3):
+                c = alias.get(c, c)
+            self.names.setdefault(c, [c]).append(a)
+            real[a] = c
+        # A container the code places itself (its Left and Top) and shows and hides again lies over the screen while
+        # shown: it starts hidden, takes no room in the rows, and fits inside the screen from where the code puts it,
+        # inside the container the code disables as it shows it (the part it stands over), which comes first.
+        self.overlays, self.rects = {}, {}
+        for c in [c for c in self.types if self.kind(c) in CONTAINERS]:
+            n = '(?:%s)' % '|'.join(self.names.get(c, [c]))
+            at = [re.findall(r'\b%s\.%s\s*=\s*(\d+)\s*;' % (n, p), code) for p in ('Left', 'Top')]
+            if all(at) and all(re.search(r'\b%s\.Visible\s*=\s*%s\s*;' % (n, v), code) for v in ('true', 'false')):
+                shown = [code[code.rfind('void ', 0, m.start()):m.start()] for m in re.finditer(r'\b%s\.Visible\s*=\s*true' % n, code)]
+                off = [real.get(d, d) for d in re.findall(r'\b(\w+)\.Enabled\s*=\s*false', ''.join(shown))]
+                under = [d for d in off if d != c and self.kind(d) in CONTAINERS]
+                self.overlays[c] = tuple(max(map(int, p)) for p in at) + (under[0] if under else None,)
 
     def add(self, par, sub, child):
         key = par + ('.' + sub if sub else '')
@@ -267,7 +286,7 @@ class Screen:
         return (max(width, w1 + w2 + 10), max(h1, h2, 100))
 
     def layout(self, cont, width, height=None):
-        kids = [c for c in self.children.get(cont, []) if c in self.types]
+        kids = [c for c in self.children.get(cont, []) if c in self.types and c not in self.overlays]
         k = self.kind(cont)
         if k in ('XtraTabControl', 'TabControl'):
             w, h = width, 60
@@ -277,7 +296,8 @@ class Screen:
                 w, h = max(w, pw + 10), max(h, ph + 30)
             return (w, h)
         top = 28 if k in ('GroupControl', 'GroupBox') else 10
-        blocks = sorted([c for c in kids if self.is_block(c)], key=lambda c: c not in FIRST.get(self.cls, ()))
+        under = [o[2] for o in self.overlays.values()]
+        blocks = sorted([c for c in kids if self.is_block(c)], key=lambda c: (c not in FIRST.get(self.cls, ()), c not in under))
         pairs, rest = self.units([c for c in kids if not self.is_block(c)], width)
         split = min((width * f // 4 for f in (4, 3, 2)), key=lambda pw: self.region(pairs, rest, pw, width, top, False))
         right, bottom = self.region(pairs, rest, split, width, top, True)
@@ -293,7 +313,15 @@ class Screen:
             excess = self.stack(blocks, sizes, width, y, False) + 4 - height
         y = self.stack(blocks, sizes, width, y, True)
         maxw = max([maxw] + [sizes[c][0] + 20 for c in blocks])
-        return (max(maxw, 200), max(y + 4, 40))
+        w, h = max(maxw, 200), max(y + 4, 40)
+        for o in [c for c in self.children.get(cont, []) if c in self.overlays]:
+            left, top, under = self.overlays[o]
+            ux, uy, uw, uh = self.rects.get(under, (0, 0, w - 10, h - 10))
+            ow, oh = self.size_of(o, ux + uw - left + 10, uy + uh - top)
+            self.place(o, (left, top), (min(ow, ux + uw - left), oh))
+            self.values[self.keys.get(o, o) + '.Visible'] = (BOOL, 'False')
+            h = max(h, top + oh + 10)
+        return (w, h)
 
     def stack(self, blocks, sizes, width, y, place):
         """Blocks one under another, containers side by side where they fit; gives the bottom edge."""
@@ -391,7 +419,7 @@ class Screen:
 
     def shown(self, name):
         """A label whose text the code writes: it shows a value, as an editor does."""
-        return re.search(r'\b%s\.Text\s*=[^=]' % name, self.code) is not None
+        return re.search(r'\b(?:%s)\.Text\s*=[^=]' % '|'.join(self.names.get(name, [name])), self.code) is not None
 
     def is_block(self, name):
         k = self.kind(name)
@@ -402,6 +430,7 @@ class Screen:
             return
         key = self.keys.get(name, name)
         if loc is not None and name not in self.docked:
+            self.rects[name] = loc + size
             self.values[key + '.Location'] = ('System.Drawing.Point, System.Drawing', '%d, %d' % loc)
         self.values[key + '.Size'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % size)
 
@@ -415,8 +444,10 @@ class Screen:
             return humanize(field)[:1].upper() + humanize(field)[1:]
         if text or self.kind(name) in CONTAINERS:
             return text
-        if self.owned.get(name) and humanize(self.owned[name][0]):  # a label named after nothing: its editor's name
-            return humanize(self.owned[name][0])
+        ed = (self.owned.get(name) or [None])[0]
+        said = [humanize(n) for n in self.names.get(ed, [ed]) if ed and humanize(n)]
+        if said:  # a label named after nothing: its editor's name, or the code's name for it
+            return said[0]
         if self.kind(name) in LABELS and self.owned:  # an unnamed label that names no editor says nothing
             return ''
         par = self.parent.get(name)
@@ -498,12 +529,15 @@ class Screen:
 
 def dialogs(texts):
     """The smallest dialog (height, width) each screen is opened in: General.CreateForm(new X(..), text, h, w), or
-    CreateForm(v, text, h, w) of a variable v = new X(..)."""
+    CreateForm(v, text, h, w) of a variable v = new X(..). A dialog its caller makes AutoSize takes the screen's
+    own size, whatever CreateForm was given: such a screen is laid out to fit SCREEN."""
     out = {}
     for text in texts:
         made = dict(re.findall(r'\b(\w+)\s*=\s*new\s+(?:[\w.]+\.)?(\w+)\s*\(', text))
-        for what, h, w in re.findall(r'CreateForm\(\s*(new\s+[\w.]+|\w+)\s*(?:\([^;]*?\))?\s*,\s*[^,;]+,\s*(\d+)\s*,\s*(\d+)\s*\)', text):
+        for form, what, h, w in re.findall(r'(?:\b(\w+)\s*=\s*[\w.]*?)?CreateForm\(\s*(new\s+[\w.]+|\w+)\s*(?:\([^;]*?\))?\s*,\s*[^,;]+,\s*(\d+)\s*,\s*(\d+)\s*\)', text):
             cls = what.split('.')[-1].split()[-1] if what.startswith('new') else made.get(what)
+            if form and re.search(r'\b%s\.AutoSize\s*=\s*true' % form, text):
+                h, w = SCREEN
             if cls:
                 old = out.get(cls, (10 ** 4, 10 ** 4))
                 out[cls] = (min(old[0], int(h)), min(old[1], int(w)))
