@@ -21,7 +21,8 @@ SMALL = {
 EDITOR = (170, 22)
 EDITORS = {'TextEdit', 'ButtonEdit', 'SpinEdit', 'CalcEdit', 'ComboBoxEdit', 'LookUpEdit', 'DateEdit', 'TimeEdit',
            'ImageComboBoxEdit', 'TextBox', 'ComboBox', 'DateTimePicker', 'MaskedTextBox', 'GridLookUpEdit',
-           'CheckedComboBoxEdit', 'PopupContainerEdit', 'MRUEdit', 'ColorEdit', 'NumericUpDown', 'FontEdit'}
+           'CheckedComboBoxEdit', 'PopupContainerEdit', 'MRUEdit', 'ColorEdit', 'NumericUpDown', 'FontEdit', 'MemoEdit',
+           'RichTextBox'}
 BIG = {'GridControl': 250, 'TreeList': 260, 'ChartControl': 260, 'DataGridView': 250, 'ListView': 250,
        'WebBrowser': 300, 'ElementHost': 200, 'TreeView': 250, 'VGridControl': 250, 'PivotGridControl': 250,
        'SchedulerControl': 250, 'PrintControl': 300, 'DocumentViewer': 300, 'RichEditControl': 250}
@@ -276,9 +277,7 @@ class Screen:
             return self.layout(name, width - 20, height) if k not in ('SplitContainerControl', 'SplitContainer') else self.split(name, width - 20)
         if k in BIG:
             return (width - 20, BIG[k])
-        if k in EDITORS:
-            return EDITOR
-        return SMALL.get(k, (170, 22) if k else (0, 0))
+        return SMALL.get(k, EDITOR if k in EDITORS else (170, 22) if k else (0, 0))
 
     def split(self, name, width):
         w1, h1 = self.layout(name + '.Panel1', width // 2 - 10)
