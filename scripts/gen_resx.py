@@ -140,7 +140,8 @@ VALUES = {
 FIRST = {'FrmTcpPortTanim': ['GPort']}
 # Controls whose size the code relies on: FrmCariKartlar_Load puts its 405 x 383 detail panel 317 pixels right of
 # the tree's left edge.
-SIZES = {('FrmCariKartlar', 'treeListCari'): (305, 383)}
+# FrmVeresiye: the slip's lines are typed into dataGridView1, row by row, so it keeps room for a few rows.
+SIZES = {('FrmCariKartlar', 'treeListCari'): (305, 383), ('FrmVeresiye', 'dataGridView1'): (758, 130)}
 # Grid columns whose FieldName the designer left to the resources (the code reads their rows by position):
 # FrmVardiyaMain hides column 0 (the id) and fills its editors from the Vardiya row.
 FIELDS = {'FrmVardiyaMain': ['VardiyaID', 'VardiyaKodu', 'VardiyaAdi', 'BaslangicSaati', 'BitisSaati', 'VardiyaSiraNo']}
