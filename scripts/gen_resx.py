@@ -35,7 +35,15 @@ TEXTED = {'LabelControl', 'Label', 'SimpleButton', 'Button', 'DropDownButton', '
           'ToolStripLabel', 'DockPanel'}
 PREFIXES = ['labelControl', 'simpleButton', 'spBtn', 'smp', 'comboBoxEdit', 'groupBox', 'dtp', 'groupControl', 'panelControl', 'checkEdit', 'textEdit', 'label', 'lbl',
             'lc', 'txt', 'tb', 'te', 'cmb', 'cbx', 'cbo', 'cb', 'lue', 'lkp', 'de', 'dt', 'se', 'ce', 'chk', 'ckb',
-            'btn', 'rdg', 'sb', 'grp', 'gc', 'pnl', 'rg', 'me', 'grd', 'xtraTabPage', 'tabPage', 'tp', 'mnu', 'tsmi']
+            'btn', 'rdg', 'sb', 'grp', 'gc', 'pnl', 'rg', 'me', 'grd', 'xtraTabPage', 'tabPage', 'tp', 'mnu', 'tsmi',
+            'gridColumn', 'gridControl', 'toolStripMenuItem', 'txm', 'tsm', 'DGW', 'col', 'cmd', 'barButtonItem', 'bar',
+            'dockPanel', 'group', 'grpc', 'cmblbl', 'dtt', 'tm', 'buttonEdit', 'ck']
+# The control-type word a name may end with ("loadToolStripMenuItem").
+SUFFIXES = ['ToolStripMenuItem']
+# Words a handler's name says what it does with: a button is captioned with such a name.
+VERBS = {'kaydet', 'sil', 'ekle', 'sec', 'iptal', 'kapat', 'getir', 'yazdir', 'temizle', 'guncelle', 'bagla', 'ara',
+         'yeni', 'duzenle', 'tamam', 'oku', 'ac', 'gonder', 'rapor', 'onayla', 'listele', 'bul', 'cik', 'degistir',
+         'hesapla', 'baslat', 'durdur', 'yukle', 'aktar'}
 
 # The resource manager's variable: "resources" as the designer names it, "componentResourceManager" in a decompiled one.
 RM = r'(?:resources|componentResourceManager)'
@@ -84,6 +92,8 @@ VALUES = {
     ('FrmDoviz', 'xtraTabPage2.Text'): (None, 'Güncel Kurlar'),
     # FrmPompaSatislari's button2 prints the list, button1 fetches it (button2_Click, button1_Click).
     ('FrmPompaSatislari', 'button1.Text'): (None, 'Getir'),
+    # FrmVeresiye.btnKaydet_Click reads the slip line's first column as the fuel's name (looked up in the fuel table).
+    ('FrmVeresiye', 'DGWAra.HeaderText'): (None, 'Yakıt'),
     ('FrmPompaSatislari', 'button2.Text'): (None, 'Yazdır'),
     # frmFiyat and frmOnline name their controls in code the layout cannot read: docks, sizes and captions by hand.
     ('frmFiyat', '$this.ClientSize'): (SIZE, '640, 420'),
@@ -155,15 +165,21 @@ VALUE_TYPES = {'bool', 'char', 'int', 'System.Drawing.Color', 'Color', 'System.D
 
 
 def humanize(name):
+    """The words of a name without its control-type prefix or suffix. A two-letter prefix goes only where a word
+    starts after it ("seNo", not "seriNo"), or in a name all in lower case ("cbtutar"); no prefix ends inside a word."""
     n = name.lstrip('_')
     for p in sorted(PREFIXES, key=len, reverse=True):
-        if n.lower().startswith(p.lower()) and len(n) > len(p):
+        if n.lower().startswith(p.lower()) and len(n) > len(p) and \
+                (len(p) > 2 or not n[len(p)].islower() or n.islower()) and \
+                not (n[len(p) - 1].isupper() and n[len(p)].islower()):  # "GrpCari" is no "grpc" prefix
             n = n[len(p):]
             break
+    for x in SUFFIXES:
+        n = re.sub(x + r'(?=\d*$)', '', n)
     n = n.strip('_')
     if not n or n.isdigit():
         return ''
-    n = re.sub(r'(?<=[a-zçğıöşü])(?=[A-ZÇĞİÖŞÜ0-9])', ' ', n.replace('_', ' '))
+    n = re.sub(r'(?<=[a-zçğıöşü])(?=[A-ZÇĞİÖŞÜ0-9])|(?<=[A-Z])(?=[A-Z][a-z])', ' ', n.replace('_', ' '))
     return re.sub(r'\s+', ' ', n).strip()
 
 
@@ -223,10 +239,10 @@ class Screen:
                 self.add(par, '', child)
         for par, child in re.findall(r'this\.(\w+)\.TabPages\.Add\(this\.(\w+)\)', body):
             self.add(par, '', child)
-        self.columns = {}
+        self.columns, self.view = {}, {}
         for view, lst in re.findall(r'this\.(\w+)\.Columns\.AddRange\(new [\w.]+\[\]\s*\{([^}]*)\}', body):
             for i, col in enumerate(re.findall(r'this\.(\w+)', lst)):
-                self.columns[col] = i
+                self.columns[col], self.view[col] = i, view
         self.values = {}
         self.owned = {}
         self.code = code
@@ -234,6 +250,11 @@ class Screen:
         # ("Type alias => editor;").
         alias = dict(re.findall(r'\b(\w+)\s*=>\s*(\w+)\s*;', code))
         self.fills = {alias.get(e, e): f for e, f in re.findall(r'\b(\w+)\.Text\s*=\s*[^;]*?\)\)*\.(\w+)\.ToString\(\)', code)}
+        # ... also a row's column ("editor.Text = row["Field"].ToString()"), and the flag a check box sets
+        # ("if (box.Checked) { record.Field = true; ...").
+        for e, f in re.findall(r'\b(\w+)\.Text\s*=\s*[^;]*?\["(\w+)"\]\.ToString\(\)', code) + \
+                re.findall(r'if\s*\(\s*(\w+)\.Checked\s*\)\s*\{\s*\w+\.(\w+)\s*=\s*true\s*;', code):
+            self.fills.setdefault(alias.get(e, e), f)
         # The code's other names for a control: aliases and fields set to it ("grpSecim = groupControl3;"), in chains.
         alias.update((a, c) for a, c in re.findall(r'\b(\w+)\s*=\s*(\w+)\s*;', code) if c in self.types and a not in self.types)
         self.names, real = {}, {}
@@ -243,6 +264,7 @@ class Screen:
                 c = alias.get(c, c)
             self.names.setdefault(c, [c]).append(a)
             real[a] = c
+        self.real = real
         # A container the code places itself (its Left and Top) and shows and hides again lies over the screen while
         # shown: it starts hidden, takes no room in the rows, and fits inside the screen from where the code puts it,
         # inside the container the code disables as it shows it (the part it stands over), which comes first.
@@ -298,10 +320,16 @@ class Screen:
         top = 28 if k in ('GroupControl', 'GroupBox') else 10
         under = [o[2] for o in self.overlays.values()]
         blocks = sorted([c for c in kids if self.is_block(c)], key=lambda c: (c not in FIRST.get(self.cls, ()), c not in under))
-        pairs, rest = self.units([c for c in kids if not self.is_block(c)], width)
+        small = [c for c in kids if not self.is_block(c)]
+        grid = self.numbered(small)
+        gright = 0
+        if grid:  # the numbered rows come first; the other small controls below them
+            gright, top = self.place_numbered(grid, width, top)
+            small = [c for c in small if c not in grid[3]]
+        pairs, rest = self.units(small, width)
         split = min((width * f // 4 for f in (4, 3, 2)), key=lambda pw: self.region(pairs, rest, pw, width, top, False))
         right, bottom = self.region(pairs, rest, split, width, top, True)
-        maxw, y = right + 10, bottom + 8 if pairs or rest else top
+        maxw, y = max(right, gright) + 10, bottom + 8 if pairs or rest else top
         sizes = {c: self.size_of(c, width) for c in blocks}
         excess = self.stack(blocks, sizes, width, y, False) + 4 - height if height and blocks else 0
         for c in sorted(blocks, key=lambda c: self.kind(c) not in BIG):  # too tall for the dialog: lists shrink first
@@ -353,16 +381,106 @@ class Screen:
         """Places units in rows from (left, top) up to width; gives the right and bottom edges used."""
         x, y, rowh, right = left, top, 0, left
         for unit in units:
-            uw = sum(w for _, (w, h) in unit) + 6 * (len(unit) - 1)
+            above = unit[0][0] is None  # a label above its editor
+            unit = unit[1:] if above else unit
+            uw = max(w for _, (w, h) in unit) if above else sum(w for _, (w, h) in unit) + 6 * (len(unit) - 1)
             if x + uw > width and x > left:
                 x, y, rowh = left, y + rowh + 6, 0
-            for c, (w, h) in unit:
+            if above:
+                (l, (lw, lh)), (e, (ew, eh)) = unit
+                if place:
+                    self.place(l, (x, y), (lw, lh))
+                    self.place(e, (x, y + lh), (ew, eh))
+                x, rowh = x + uw + 6, max(rowh, lh + eh)
+            for c, (w, h) in [] if above else unit:
                 if place:
                     self.place(c, (x, y), (w, h))
                 x += w + 6
                 rowh = max(rowh, h)
             right, x = max(right, x - 6), x + 4
         return right, y + rowh
+
+    def numbered(self, small):
+        """Controls numbered as one row a number (the nozzle rows: LblT1 LblY1 CbYTuru1 CbTank1 TeTasit1 CeTTS1 BtnTSil1):
+        at least two series of editors and a series of labels, each of three numbers or more. Gives the columns (a
+        series' controls by number; a label series whose letter starts one editor series' name stands before it and that
+        series comes first, other label series lead the row, buttons go last), the numbers, the header label of each column (the label naming the
+        series), and the controls taken."""
+        series = {}
+        for c in small:
+            m = re.fullmatch(r'(.*?[A-Za-z])(\d)', c)
+            if m:
+                series.setdefault(m.group(1), {})[int(m.group(2))] = c
+        series = {st: d for st, d in series.items() if len(d) >= 3}
+        kinds = {st: self.kind(next(iter(d.values()))) for st, d in series.items()}
+        labels = [st for st in series if kinds[st] in LABELS]
+        eds = [st for st in series if kinds[st] not in LABELS | BUTTONS]
+        if len([st for st in eds if kinds[st] in EDITORS]) < 2 or not labels:
+            return None
+        before = {}
+        for l in labels:
+            starts = [e for e in eds if humanize(e).lower().startswith(humanize(l).lower())]
+            if len(starts) == 1:
+                before[starts[0]] = l
+        # the labelled series first, the others as the designer made them (the reverse of the order they are added in)
+        eds.sort(key=lambda st: (st not in before, -min(small.index(c) for c in series[st].values())))
+        cols = [l for l in labels if l not in before.values()]
+        for e in eds:
+            cols += [before[e], e] if e in before else [e]
+        cols += [st for st in series if kinds[st] in BUTTONS]
+        numbers = sorted(set().union(*[series[st].keys() for st in cols]))
+        taken = {c for st in cols for c in series[st].values()}
+        heads = {}
+        for l in [c for c in small if self.kind(c) in LABELS and c not in taken]:
+            score = {st: match(l, st) for st in eds}
+            best = max(score.values(), default=0)
+            top = [st for st in eds if score[st] == best]
+            if best and len(top) == 1 and top[0] not in heads:
+                heads[top[0]] = l
+        for st in cols:  # a row's labels name the row's editors
+            for n, c in series[st].items():
+                if kinds[st] in LABELS:
+                    nxt = cols[cols.index(st) + 1:]
+                    self.owned[c] = [series[e][n] for e in nxt if kinds[e] not in LABELS and n in series[e]][:1]
+        for st, l in heads.items():
+            self.owned[l] = [series[st][numbers[0]]] if numbers[0] in series[st] else []
+        return [series[st] for st in cols], numbers, [heads.get(st) for st in cols], taken | set(heads.values())
+
+    def place_numbered(self, grid, width, top):
+        """Lays the numbered rows out from top, their header labels above them; gives the right and bottom edges."""
+        cols, numbers, heads, _ = grid
+        widths = []
+        for col in cols:
+            k = self.kind(next(iter(col.values())))
+            if k in LABELS:
+                widths.append(max(text_width(self.caption(c)) for c in col.values()))
+            elif k in BUTTONS:
+                widths.append(max(75, max(text_width(self.caption(c)) + 14 for c in col.values())))
+            elif k not in EDITORS:  # a check box: as wide as its caption
+                widths.append(max(text_width(self.caption(c)) + 24 for c in col.values()))
+            else:
+                widths.append(self.size_of(next(iter(col.values())), width)[0])
+        eds = [i for i, col in enumerate(cols) if self.kind(next(iter(col.values()))) in EDITORS]
+        room = width - 10 - sum(w for i, w in enumerate(widths) if i not in eds) - 6 * (len(cols) - 1)
+        if sum(widths[i] for i in eds) > room:
+            for i in eds:
+                widths[i] = max(60, room // len(eds))
+        xs = [10 + sum(widths[:i]) + 6 * i for i in range(len(cols))]
+        y = top
+        if any(heads):
+            for x, w, h in zip(xs, widths, heads):
+                if h:
+                    self.place(h, (x, y), (min(w, text_width(self.caption(h))), 20))
+            y += 24
+        for n in numbers:
+            rowh = 0
+            for x, w, col in zip(xs, widths, cols):
+                if n in col:
+                    h = self.size_of(col[n], width)[1]
+                    self.place(col[n], (x, y), (w, h))
+                    rowh = max(rowh, h)
+            y += rowh + 6
+        return xs[-1] + widths[-1], y + 2
 
     def units(self, small, width):
         """The small controls of a container as the units of its rows: each label with the editors it names, then
@@ -374,6 +492,10 @@ class Screen:
             eds = sorted(owned[l], key=lambda e: (self.kind(e) == 'TimeEdit', small.index(e)))
             ew = [self.size_of(e, width) for e in eds]
             room = (width - 10 - lw - 6 * len(eds)) // len(eds)
+            if len(eds) == 1 and self.kind(eds[0]) in ('ComboBoxEdit', 'ComboBox') and room < 150:
+                # a list too narrow beside its label (its items run longer than its name): the label above it
+                out.append([(None, None), (l, (text_width(self.caption(l)), 18)), (eds[0], (width - 10, ew[0][1]))])
+                continue
             out.append([(l, (lw, 20))] + [(e, (min(w, max(60, room)), h)) for e, (w, h) in zip(eds, ew)])
         taken = set(owned) | {e for eds in owned.values() for e in eds}
         rest = [c for c in small if c not in taken]
@@ -383,7 +505,7 @@ class Screen:
             if self.kind(c) in LABELS:  # a label the code writes holds a date or an id
                 w = 260 if c.endswith('ID') else 160 if self.shown(c) else text_width(self.caption(c)) if self.caption(c) else 60
             elif self.kind(c) in BUTTONS:
-                w = min(w, max(75, text_width(self.caption(c)) + 14))
+                w = max(75, text_width(self.caption(c)) + 14)
             rest.append([(c, (min(w, width - 10), h))])
         return out, rest
 
@@ -400,6 +522,14 @@ class Screen:
             if l not in owned and e in free:
                 owned[l] = [e]
                 free.remove(e)
+        swapped = True
+        while swapped:  # two labels swap editors where both then name theirs better ("Abu Tipi", "Abu Port Tipi")
+            swapped = False
+            for a in owned:
+                for b in owned:
+                    ea, eb = owned[a][0], owned[b][0]
+                    if score[a, eb] + score[b, ea] > score[a, ea] + score[b, eb]:
+                        owned[a], owned[b], swapped = [eb], [ea], True
         for e in list(free):  # a date's time goes beside the label that names both
             best = max(owned, key=lambda l: score[l, e], default=None)
             if best and score[best, e] and all(self.kind(o) != self.kind(e) for o in owned[best]):
@@ -407,6 +537,8 @@ class Screen:
                 free.remove(e)
         for l in labels:
             near = [e for e in free if not words(l) or abs(small.index(l) - small.index(e)) <= 2]
+            if self.written(l) and not self.shown(l):  # a label the code captions: not over an editor of a known field
+                near = [e for e in near if e not in self.fills]
             if l not in owned and near:
                 owned[l] = [near[0]]
                 free.remove(near[0])
@@ -417,9 +549,59 @@ class Screen:
         self.owned.update(owned)
         return owned
 
+    def written(self, name):
+        """What the code writes into the control's text."""
+        return re.findall(r'\b(?:%s)\.Text\s*=(?!=)\s*([^;]*);' % '|'.join(self.names.get(name, [name])), self.code)
+
     def shown(self, name):
-        """A label whose text the code writes: it shows a value, as an editor does."""
-        return re.search(r'\b(?:%s)\.Text\s*=[^=]' % '|'.join(self.names.get(name, [name])), self.code) is not None
+        """A label whose text the code writes: it shows a value, as an editor does (a label the code gives only
+        captions, string literals, is a caption)."""
+        return any(not re.fullmatch(r'"[^"]*"', v.strip()) for v in self.written(name))
+
+    def body(self, handler):
+        """The body of the handler's method, without comments."""
+        m = re.search(r'void\s+%s\s*\([^)]*\)\s*\{' % re.escape(handler), self.code)
+        if not m:
+            return ''
+        depth, i = 1, m.end()
+        while depth and i < len(self.code):
+            depth, i = depth + {'{': 1, '}': -1}.get(self.code[i], 0), i + 1
+        return re.sub(r'//[^\n]*', '', self.code[m.end():i - 1])
+
+    def closes(self, name, body):
+        """Whether the handler only closes its form or hides the group the control lies in (enabling or disabling
+        others on the way)."""
+        up, c = set(), name
+        while c in self.parent:
+            c = self.parent[c].split('.')[0]
+            up.add(c)
+        said = [x.strip() for x in body.split(';') if x.strip()]
+        hides = [x for x in said if re.fullmatch(r'(this\.)?((FindForm\(\)|ParentForm)\.)?(Close|Hide)\(\)', x)
+                 or re.fullmatch(r'(\w+)\.Visible\s*=\s*false', x) and self.real.get(x.split('.')[0], x.split('.')[0]) in up]
+        return bool(hides) and all(x in hides or re.fullmatch(r'\w+\.(Enabled|Visible)\s*=\s*(true|false)', x) for x in said)
+
+    def does(self, name, text):
+        """A button's or menu item's caption, what it does: "Kapat" where its handler only closes the form or hides the
+        group it lies in, the handler's name where that says it with a verb ("btnYeniFis"), else the control's name;
+        for an unnamed one the title of the dialog its handler opens, the method with a verb it calls, or "Tamam" where
+        it answers OK."""
+        h = self.clicks.get(name)
+        body = self.body(h + '_Click') if h else ''
+        said = humanize(h) if h and re.match(r'(?i)(btn|smp|sb|simpleButton|tsm|txm)', h) else ''
+        verbs = set(said.lower().split()) & VERBS
+        if body and self.closes(name, body) and not verbs & {'kapat', 'iptal', 'cik', 'tamam'}:
+            return 'Kapat'
+        if verbs:
+            return said
+        if text:
+            return text
+        m = re.search(r'CreateForm\([^;]*?,\s*"([^"]+)"', body)
+        if m:
+            return m.group(1)
+        for call in re.findall(r'\.([A-Z]\w*)\s*\(', body):
+            if set(humanize(call).lower().split()) & VERBS and call not in ('Show', 'ShowDialog', 'Close', 'Hide'):
+                return humanize(call)
+        return 'Tamam' if re.search(r'DialogResult\s*=\s*DialogResult\.OK', body) else ''
 
     def is_block(self, name):
         k = self.kind(name)
@@ -435,29 +617,27 @@ class Screen:
         self.values[key + '.Size'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % size)
 
     def caption(self, name):
-        text = humanize(name)
-        if self.kind(name) in BUTTONS and re.match(r'(?i)(btn|smp|sb|simpleButton)', self.clicks.get(name, '')) \
-                and humanize(self.clicks[name]):
-            return humanize(self.clicks[name])  # a button says what its handler does
-        field = self.fills.get((self.owned.get(name) or [''])[0])
-        if field and (not text or text[-1].isdigit()):  # an unnamed or numbered label: the field its editor shows
-            return humanize(field)[:1].upper() + humanize(field)[1:]
-        if text or self.kind(name) in CONTAINERS:
+        text = self.captioned(name)
+        return text[:1].upper() + text[1:]
+
+    def captioned(self, name):
+        text, k = humanize(name), self.kind(name)
+        written = self.written(name) if k in LABELS else []
+        if written and not self.shown(name):  # a label the code captions: its first caption
+            return written[0].strip().strip('"')
+        if k in BUTTONS or k == 'ToolStripMenuItem':
+            return self.does(name, text)
+        field = self.fills.get(name) or self.fills.get((self.owned.get(name) or [''])[0])
+        if field and (not text or text[-1].isdigit()):  # an unnamed or numbered one: the field it or its editor shows
+            return re.sub(r' I[Dd]$', '', humanize(field))
+        if k in LABELS and text[-1:].isdigit() and not self.owned.get(name):  # a numbered label that names no editor
+            return ''
+        if text or k in CONTAINERS:
             return text
         ed = (self.owned.get(name) or [None])[0]
         said = [humanize(n) for n in self.names.get(ed, [ed]) if ed and humanize(n)]
-        if said:  # a label named after nothing: its editor's name, or the code's name for it
-            return said[0]
-        if self.kind(name) in LABELS and self.owned:  # an unnamed label that names no editor says nothing
-            return ''
-        par = self.parent.get(name)
-        sibs = self.children.get(par, [])
-        if name in sibs:
-            i = sibs.index(name)
-            for other in sibs[i + 1:] + sibs[:i][::-1]:
-                if self.kind(other) not in ('LabelControl', 'Label') and humanize(other):
-                    return humanize(other)
-        return name
+        # a label named after nothing: its editor's name, or the code's name for it; else it says nothing
+        return said[0] if said else ''
 
     def build(self, dialog=None):
         # In the dialog its caller opens (General.CreateForm's height and width, less the frame), else 780 wide.
@@ -471,14 +651,27 @@ class Screen:
                 self.values['$this.Text'] = (None, humanize(self.cls) or self.cls)
             elif k in ('LabelControl', 'Label') and name.endswith('ID'):
                 self.values[key + '.Text'] = (None, '')  # holds the shown record's id, which the code reads back
+            elif k in ('XtraTabPage', 'TabPage') and not self.caption(name) and dialog and dialog[2] and \
+                    self.children.get(self.parent.get(name), [None])[0] == name:
+                self.values[key + '.Text'] = (None, dialog[2])  # an unnamed first page: the title of its dialog
             elif k in TEXTED:
                 self.values[key + '.Text'] = (None, self.caption(name))
+            if k.startswith('DataGridView') and k.endswith('Column'):  # the field the code reads from its cells
+                i = self.columns.get(name)
+                read = {}
+                for f, c in re.findall(r'\b\w+\.(\w+)\s*=(?!=)[^;]*?\.Cells\[(\d+)\]', self.code):
+                    if f not in ('Value', 'Text', 'Tag'):
+                        read.setdefault(int(c), f)
+                self.values[key + '.HeaderText'] = (None, humanize(read.get(i, '')) or self.caption(name))
             if k in ('GridColumn', 'TreeListColumn', 'BandedGridColumn'):
                 alan = FIELDS.get(self.cls, [])
                 if name not in self.fields and self.columns.get(name, len(alan)) < len(alan):
                     self.fields[name] = alan[self.columns[name]]
                     self.values[key + '.FieldName'] = (None, self.fields[name])
-                self.values[key + '.Caption'] = (None, self.fields.get(name) or humanize(name) or name)
+                said = (self.fields.get(name) or humanize(name) or name).split(' ')
+                while len(said) > 1 and said[0].lower() in words(self.view.get(name, '')):
+                    said = said[1:]  # the word the view is named by ("Kayitli" of gridViewKayitliDoviz)
+                self.values[key + '.Caption'] = (None, ' '.join(said))
                 self.values[key + '.Visible'] = ('System.Boolean, mscorlib', 'True')
                 self.values[key + '.VisibleIndex'] = ('System.Int32, mscorlib', str(self.columns.get(name, 0)))
         for key in self.strings:
@@ -528,19 +721,20 @@ class Screen:
 
 
 def dialogs(texts):
-    """The smallest dialog (height, width) each screen is opened in: General.CreateForm(new X(..), text, h, w), or
-    CreateForm(v, text, h, w) of a variable v = new X(..). A dialog its caller makes AutoSize takes the screen's
+    """The smallest dialog (height, width, title) each screen is opened in: General.CreateForm(new X(..), text, h, w),
+    or CreateForm(v, text, h, w) of a variable v = new X(..). A dialog its caller makes AutoSize takes the screen's
     own size, whatever CreateForm was given: such a screen is laid out to fit SCREEN."""
     out = {}
     for text in texts:
         made = dict(re.findall(r'\b(\w+)\s*=\s*new\s+(?:[\w.]+\.)?(\w+)\s*\(', text))
-        for form, what, h, w in re.findall(r'(?:\b(\w+)\s*=\s*[\w.]*?)?CreateForm\(\s*(new\s+[\w.]+|\w+)\s*(?:\([^;]*?\))?\s*,\s*[^,;]+,\s*(\d+)\s*,\s*(\d+)\s*\)', text):
+        for form, what, title, h, w in re.findall(r'(?:\b(\w+)\s*=\s*[\w.]*?)?CreateForm\(\s*(new\s+[\w.]+|\w+)\s*(?:\([^;]*?\))?\s*,\s*([^,;]+),\s*(\d+)\s*,\s*(\d+)\s*\)', text):
             cls = what.split('.')[-1].split()[-1] if what.startswith('new') else made.get(what)
             if form and re.search(r'\b%s\.AutoSize\s*=\s*true' % form, text):
                 h, w = SCREEN
             if cls:
-                old = out.get(cls, (10 ** 4, 10 ** 4))
-                out[cls] = (min(old[0], int(h)), min(old[1], int(w)))
+                old = out.get(cls, (10 ** 4, 10 ** 4, None))
+                title = title.strip().strip('"').split(' : ')[-1] if title.strip().startswith('"') else None
+                out[cls] = (min(old[0], int(h)), min(old[1], int(w)), old[2] or title)
     return out
 
 

@@ -495,7 +495,7 @@ namespace Dravidor.Otomasyon
             }
         }
 
-        /// <summary>The services that follow the probes (B22, B23, B26, B27 of the start's background jobs).</summary>
+        /// <summary>The services that follow the probes: service notices, EPDK tables 1 and 3, the tank-fill check and the tank fill with its TF5000 watcher.</summary>
         void ProbServisleriniBaslat()
         {
             try { new ServisBildirim(ArabirimListesi, BayiBilgileri, ReaderList, PList, HSMList, VProbeList, GPProbe, MepsanProbeList, _520SProbeList, OpwProbList, AsisV2PropList, FafnirProbeList); }
@@ -512,9 +512,9 @@ namespace Dravidor.Otomasyon
         }
 
         /// <summary>
-        /// The services that need no probes: the end-of-day pump totals (B21, GunlukTotal), the EPDK price table
-        /// (B24) and tank-fill table (B25), and the maker's notification hub, which is told that the program
-        /// opened (B7, CrmSignalR).
+        /// The services that need no probes: the end-of-day pump totals (GunlukTotal), the EPDK daily average price
+        /// (EPDKTablo9) and tank-fill table (EPDKTablo18), and the maker's notification hub, which is told that the
+        /// program opened (CrmSignalR).
         /// </summary>
         void ServisleriBaslat()
         {

@@ -335,7 +335,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     KartTuruServis.Aktif = 0;
                     KartTuruServis.KartTipi = "Sayaçsız";
                     KartTuruServis.Filo = cmbFilo.Text;
-                    KartTuruServis.KmHesaplama = cmbKmHesabi.Text;
+                    KartTuruServis.KmHesaplama = cmbKmHesabi.SelectedText;
                     if (KartTuruServis.KartKaydet(KartTuruServis) > 0)
                     {
                         MessageBox.Show("Cari Başarı ile Kaydedildi.");

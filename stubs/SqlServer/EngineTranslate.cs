@@ -365,6 +365,17 @@ sealed class Translator
             }
             k = b;
         }
+        // a division with a decimal, numeric or money operand in its chain of * / % divides exactly, as SQL Server does;
+        // SQLite keeps integral decimals as integers and would divide those as integers
+        for (int k = 0; k < us.Count; k++)
+        {
+            if (us[k].Kind != 'p' || us[k].Sql != "/" || !Opd(k - 1) || !Opd(k + 1)) continue;
+            int a = k - 1;
+            while (a >= 2 && us[a - 1].Kind == 'p' && us[a - 1].Sql is "*" or "/" or "%" && Opd(a - 2)) a -= 2;
+            bool exact = us[k + 1].Type?.IsExact == true;
+            for (int x = a; x < k; x += 2) exact |= us[x].Type?.IsExact == true;
+            if (exact && !us[a].Sql.StartsWith("1.0 * ")) us[a].Sql = "1.0 * " + us[a].Sql;
+        }
         for (int k = 0; k < us.Count; k++)
         {
             if (us[k].Kind == 'p' && Cmp.Contains(us[k].Sql) && Opd(k - 1) && Opd(k + 1))

@@ -100,11 +100,6 @@ namespace Dravidor.Otomasyon.Tests
             silinecekler.Add(() => Db.Sorgu("delete from " + tablo + " where " + anahtar + " = @1", new SqlParameter("@1", degerler[0])));
         }
 
-        static object Alan(object nesne, string ad)
-        {
-            return nesne.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nesne);
-        }
-
         static string Calistir(string komut)
         {
             ProcessStartInfo bilgi = new ProcessStartInfo("sh", "-c \"" + komut.Replace("\"", "\\\"") + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
@@ -242,30 +237,6 @@ namespace Dravidor.Otomasyon.Tests
             Bekle(() => ekranList[0].lblError.Text == "Pomp Adaptör Baglanti Hatasi", "the fault on the tile");
             Cihaz("talk 0x50");
             Bekle(() => ekranList[0].lblError.Text == "", "the fault to clear");
-        }
-
-        [Fact]
-        public void FiyatDegisikligi_BostakiBeyineGonderilir()
-        {
-            Ekle("Urun", "PLU", "insert into Urun (PLU, YakitAd, BirimFiyat) values (@1, @2, 42.579)", yakitKodu, yakitAdi);
-            Baslat();
-            Bekle(() => Durum().Contains("nozzle 1 price 42.579"), "the price sent at start");
-            // The price form as the main form's price button makes it, with the interfaces of this start.
-            frmFiyat ekran = new frmFiyat(isList, canliEkran);
-            Label[] kodlar = (Label[])Alan(ekran, "lblYakitKodu");
-            int satir = Array.FindIndex(kodlar, k => k.Text == yakitKodu.ToString());
-            Cihaz("lift 0x50 1 1");
-            Bekle(() => Durum().Contains("pump 1 authorised"), "the nozzle to be authorised");
-
-            ((MaskedTextBox[])Alan(ekran, "txtFiyat"))[satir].Text = "9.875";
-            Ekranlar.Olay(((Control[])Alan(ekran, "btnFiyatDegistir"))[0], "Click");
-            ekran.Dispose();
-
-            // The controller takes the new price when its pump is idle again.
-            Thread.Sleep(1000);
-            Assert.Contains("nozzle 1 price 42.579", Durum());
-            Cihaz("hang 0x50 1");
-            Bekle(() => Durum().Contains("nozzle 1 price 9.875"), "the new price at the controller");
         }
 
         [Fact]

@@ -130,6 +130,8 @@ namespace Dravidor.Otomasyon.Tests
                 RaporVardiya rapor = Alan<RaporVardiya>(ekran, "ecl");
                 Assert.Equal(agac.FocusedNode.GetValue(5).ToString(), rapor.xLblVardiyaKoduData.Text);
                 Assert.Equal(1300m, decimal.Parse(rapor.xLblToplamTutar.Text));
+                // the average unit price of the fuel: 1300 over 40 litres, divided exactly
+                Assert.Equal(32.5m, Convert.ToDecimal(((DataTable)rapor.gridControl5.DataSource).Rows[0]["OrtBirimFiyat"]));
                 Ekranlar.Bas(ekran, "Endeks Raporu");
                 Ekranlar.Bas(ekran, "ejh");
                 Ekranlar.Bas(Ekranlar.Denetim<Control>(ekran, "Vardiya Özeti"), "Yazdır");
@@ -227,7 +229,10 @@ namespace Dravidor.Otomasyon.Tests
                 Veresiye secilen = (Veresiye)secilenler.GetRow(0);
                 Assert.Equal((plaka, 300m), (secilen.Plaka, secilen.Tutar));
 
-                ekran.GetType().GetMethod("LoadTreeList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ekran, null);
+                // the shift screen opened again, as the main form's button opens it, lists the saved slips
+                m.DigerForm = null;
+                ekran.FindForm().Close();
+                ekran = Ekranlar.Ac<FrmVardiya>(ana, "BtnVardiyaIslem");
                 GridView teslimat = Alan<GridView>(ekran, "ViewTeslimat");
                 teslimat.FocusedRowHandle = Satiri(teslimat, "ID", fisler[1]["VeresiyeID"]);
                 buton(ekran, "Fiş Sil").PerformClick();

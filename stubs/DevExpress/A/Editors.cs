@@ -256,11 +256,11 @@ namespace DevExpress.XtraEditors
                 if (i >= 0 && i < Properties.Items.Count) ChangeEditValue(Properties.Items[i], true);
             };
             // The editor's first button is the one that drops the list down (DevExpress raises ButtonClick for it):
-            // the hosted combo box's own arrow stands for it, so a handler on Properties.ButtonClick runs (after the
-            // list is closed again, so that a dialog it opens gets the input).
+            // the hosted combo box's own arrow stands for it. With no ButtonClick handler the list opens; with one the
+            // handler runs (after the list is closed again, so that a dialog it opens gets the input).
             Combo.DropDown += (s, e) =>
             {
-                if (Properties.Buttons.Count == 0 || !IsHandleCreated) return;
+                if (Properties.Buttons.Count == 0 || !Properties.HasButtonClick || !IsHandleCreated) return;
                 BeginInvoke((MethodInvoker)delegate { Combo.DroppedDown = false; Properties.RaiseButtonClick(this, Properties.Buttons[0]); });
             };
             FillItems();

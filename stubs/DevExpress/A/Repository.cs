@@ -171,6 +171,7 @@ namespace DevExpress.XtraEditors.Repository
         public event ButtonPressedEventHandler ButtonClick;
         /// <summary>Raises ButtonClick for the editor that owns these settings.</summary>
         protected internal void RaiseButtonClick(object editor, EditorButton button) { ButtonClick?.Invoke(editor, new ButtonPressedEventArgs(button)); }
+        internal bool HasButtonClick => ButtonClick != null;
     }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
