@@ -486,7 +486,9 @@ class Screen:
         """The small controls of a container as the units of its rows: each label with the editors it names, then
         the other controls one by one (buttons last)."""
         owned = self.pairs(small)
-        lw = max([text_width(self.caption(l)) for l in owned] or [0])
+        # as wide as the longest caption, also of those the code gives it later
+        lw = max([text_width(t) for l in owned for t in [self.caption(l)] + (
+            [] if self.shown(l) else [v.strip().strip('"') for v in self.written(l)])] or [0])
         out = []
         for l in [c for c in small if c in owned]:
             eds = sorted(owned[l], key=lambda e: (self.kind(e) == 'TimeEdit', small.index(e)))
