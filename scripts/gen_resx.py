@@ -55,6 +55,8 @@ RM = r'(?:resources|componentResourceManager)'
 # FrmPompaSatislari.HareketTipiBul maps the movement names to their numbers; the points type (PuanTur) is stored as
 # text, and FrmKartTuruTanim names its two types "Cocuk Kart" (index 0) and "Ebeveyn Kart" (1); FrmCariListe's range
 # presets (cmbZamanAraligi_SelectedIndexChanged) go back a day, a week, two weeks, 1, 3 and 6 months, else the year.
+# FrmSantiye stores the chosen km item as the card's KmHesaplama, which the pump reads by its number (1 asks the km,
+# 2 the working hours: Teosis.PersonelKartTipKontrol).
 PUAN_TUR = ['Cocuk Kart', 'Ebeveyn Kart']
 ITEMS = {
     ('FrmPompaSatislari', 'cmbHareketTipi'): ['Satış', 'Kontör Ekliyor', 'Düzeltme', 'Görevlendirme'],
@@ -67,6 +69,7 @@ ITEMS = {
     ('FrmAdaPompaList', 'cbHaneleriKaydirma'): ['Kaydırma Yok'] + ['%d Hane' % i for i in range(1, 10)],
     ('FrmKartOkuyucuTanim', 'CbKartOkuyucuTip'): ['TOMS-ANKA', 'TOMS-RASKERD', 'TOMS-ELITE', 'DRAVIDOR-CWM', 'TOMS-MARM',
                                                   'BT-RFID', 'SCHLUMBERGER', 'AVTOMAT'],
+    ('FrmSantiye', 'cmbKmHesabi'): ['1 Km', '2 Çalışma Saati'],
     ('FrmYakitPanoTanimlari', 'evh'): ['9600'],
     ('FrmYakitPanoTanimlari', 'evf'): ['Aktif', 'Pasif', 'Test'],
 }
@@ -92,9 +95,9 @@ VALUES = {
     ('FrmDoviz', 'xtraTabPage2.Text'): (None, 'Güncel Kurlar'),
     # FrmPompaSatislari's button2 prints the list, button1 fetches it (button2_Click, button1_Click).
     ('FrmPompaSatislari', 'button1.Text'): (None, 'Getir'),
+    ('FrmPompaSatislari', 'button2.Text'): (None, 'Yazdır'),
     # FrmVeresiye.btnKaydet_Click reads the slip line's first column as the fuel's name (looked up in the fuel table).
     ('FrmVeresiye', 'DGWAra.HeaderText'): (None, 'Yakıt'),
-    ('FrmPompaSatislari', 'button2.Text'): (None, 'Yazdır'),
     # frmFiyat and frmOnline name their controls in code the layout cannot read: docks, sizes and captions by hand.
     ('frmFiyat', '$this.ClientSize'): (SIZE, '640, 420'),
     ('frmFiyat', 'bbr.Dock'): (DOCK, 'Fill'),
@@ -401,11 +404,11 @@ class Screen:
         return right, y + rowh
 
     def numbered(self, small):
-        """Controls numbered as one row a number (the nozzle rows: LblT1 LblY1 CbYTuru1 CbTank1 TeTasit1 CeTTS1 BtnTSil1):
-        at least two series of editors and a series of labels, each of three numbers or more. Gives the columns (a
-        series' controls by number; a label series whose letter starts one editor series' name stands before it and that
-        series comes first, other label series lead the row, buttons go last), the numbers, the header label of each column (the label naming the
-        series), and the controls taken."""
+        """Controls numbered as one row a number (the nozzle rows: LblT1 LblY1 CbYTuru1 CbTank1 TeTasit1 CeTTS1
+        BtnTSil1): at least two series of editors and a series of labels, each of three numbers or more. Gives the
+        columns (a series' controls by number; a label series whose letter starts one editor series' name stands before
+        it and that series comes first, other label series lead the row, buttons go last), the numbers, the header
+        label of each column (the label naming the series), and the controls taken."""
         series = {}
         for c in small:
             m = re.fullmatch(r'(.*?[A-Za-z])(\d)', c)
@@ -601,7 +604,7 @@ class Screen:
         if m:
             return m.group(1)
         for call in re.findall(r'\.([A-Z]\w*)\s*\(', body):
-            if set(humanize(call).lower().split()) & VERBS and call not in ('Show', 'ShowDialog', 'Close', 'Hide'):
+            if set(humanize(call).lower().split()) & VERBS:
                 return humanize(call)
         return 'Tamam' if re.search(r'DialogResult\s*=\s*DialogResult\.OK', body) else ''
 
@@ -646,6 +649,10 @@ class Screen:
         w, h = self.layout('$this', dialog[1] - 22, dialog[0] - 40) if dialog else self.layout('$this', 780)
         self.values['$this.ClientSize'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % (w + 10, h + 10))
         self.values.pop('$this.Size', None)
+        read = {}  # the record field the code reads from each DataGridView column's cells
+        for f, c in re.findall(r'\b\w+\.(\w+)\s*=(?!=)[^;]*?\.Cells\[(\d+)\]', self.code):
+            if f not in ('Value', 'Text', 'Tag'):
+                read.setdefault(int(c), f)
         for name, key in self.applied:
             name = name or '$this'
             k = 'Form' if name == '$this' else self.kind(name)
@@ -658,13 +665,8 @@ class Screen:
                 self.values[key + '.Text'] = (None, dialog[2])  # an unnamed first page: the title of its dialog
             elif k in TEXTED:
                 self.values[key + '.Text'] = (None, self.caption(name))
-            if k.startswith('DataGridView') and k.endswith('Column'):  # the field the code reads from its cells
-                i = self.columns.get(name)
-                read = {}
-                for f, c in re.findall(r'\b\w+\.(\w+)\s*=(?!=)[^;]*?\.Cells\[(\d+)\]', self.code):
-                    if f not in ('Value', 'Text', 'Tag'):
-                        read.setdefault(int(c), f)
-                self.values[key + '.HeaderText'] = (None, humanize(read.get(i, '')) or self.caption(name))
+            if k.startswith('DataGridView') and k.endswith('Column'):
+                self.values[key + '.HeaderText'] = (None, humanize(read.get(self.columns.get(name), '')) or self.caption(name))
             if k in ('GridColumn', 'TreeListColumn', 'BandedGridColumn'):
                 alan = FIELDS.get(self.cls, [])
                 if name not in self.fields and self.columns.get(name, len(alan)) < len(alan):

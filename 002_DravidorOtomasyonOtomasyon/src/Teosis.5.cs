@@ -128,8 +128,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// What a staff card records with each sale (Kartlar.KmHesaplama): 1 the vehicle's km,
-        /// 2 its working hours, 0 nothing.
+        /// What a staff card records with each sale (Kartlar.KmHesaplama, the fleet screen's item
+        /// "1 Km" or "2 Çalışma Saati", read by its number): 1 the vehicle's km, 2 its working hours,
+        /// 0 nothing.
         /// </summary>
         public int PersonelKartTipKontrol(string kartNo)
         {
@@ -137,7 +138,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 object tip = new DataBaseConnection().MyScalar("SELECT KmHesaplama FROM Kartlar WHERE KartSeriNo = @KartSeriNo", new[] { new SqlParameter("@KartSeriNo", kartNo ?? "") });
                 int sonuc;
-                return tip != null && tip != DBNull.Value && int.TryParse(tip.ToString(), out sonuc) ? sonuc : 0;
+                return tip != null && tip != DBNull.Value && int.TryParse(tip.ToString().Split(' ')[0], out sonuc) ? sonuc : 0;
             }
             catch (Exception)
             {

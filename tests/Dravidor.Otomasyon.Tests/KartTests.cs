@@ -300,6 +300,8 @@ namespace Dravidor.Otomasyon.Tests
                 Assert.Equal(1, Convert.ToInt32(Db.Sorgu("select CariTipID from Cariler where CariAdi=@Ad", P("@Ad", cari)).Rows[0][0]));
                 Assert.Equal(new object[] { kartNo, 1, "Sayaçsız", filo, Alan<ComboBoxEdit>(ekran, "cmbKmHesabi").Properties.Items[0] },
                     Db.Sorgu("select KartNo, KartTurID, KartTipi, Filo, KmHesaplama from Kartlar where KartSeriNo=@K", P("@K", kart)).Rows[0].ItemArray);
+                // the pump asks this card for the vehicle's km (the first item)
+                Assert.Equal(1, new Teosis(0x50, new List<Beyin>(), null).PersonelKartTipKontrol(kart));
             }
         }
 
