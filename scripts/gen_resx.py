@@ -37,13 +37,13 @@ PREFIXES = ['labelControl', 'simpleButton', 'spBtn', 'smp', 'comboBoxEdit', 'gro
             'lc', 'txt', 'tb', 'te', 'cmb', 'cbx', 'cbo', 'cb', 'lue', 'lkp', 'de', 'dt', 'se', 'ce', 'chk', 'ckb',
             'btn', 'rdg', 'sb', 'grp', 'gc', 'pnl', 'rg', 'me', 'grd', 'xtraTabPage', 'tabPage', 'tp', 'mnu', 'tsmi',
             'gridColumn', 'gridControl', 'toolStripMenuItem', 'txm', 'tsm', 'DGW', 'col', 'cmd', 'barButtonItem', 'bar',
-            'dockPanel', 'group', 'grpc', 'cmblbl', 'dtt', 'tm', 'buttonEdit', 'ck']
+            'dockPanel', 'group', 'grpc', 'cmblbl', 'dtt', 'tm', 'buttonEdit', 'ck', 'ch', 'frm']
 # The control-type word a name may end with ("loadToolStripMenuItem").
-SUFFIXES = ['ToolStripMenuItem']
+SUFFIXES = ['ToolStripMenuItem', 'Buton']
 # Words a handler's name says what it does with: a button is captioned with such a name.
 VERBS = {'kaydet', 'sil', 'ekle', 'sec', 'iptal', 'kapat', 'getir', 'yazdir', 'temizle', 'guncelle', 'bagla', 'ara',
          'yeni', 'duzenle', 'tamam', 'oku', 'ac', 'gonder', 'rapor', 'onayla', 'listele', 'bul', 'cik', 'degistir',
-         'hesapla', 'baslat', 'durdur', 'yukle', 'aktar'}
+         'hesapla', 'baslat', 'durdur', 'yukle', 'aktar', 'duzelt'}
 
 # The resource manager's variable: "resources" as the designer names it, "componentResourceManager" in a decompiled one.
 RM = r'(?:resources|componentResourceManager)'
@@ -170,13 +170,17 @@ VALUE_TYPES = {'bool', 'char', 'int', 'System.Drawing.Color', 'Color', 'System.D
 def humanize(name):
     """The words of a name without its control-type prefix or suffix. A two-letter prefix goes only where a word
     starts after it ("seNo", not "seriNo"), or in a name all in lower case ("cbtutar"); no prefix ends inside a word."""
-    n = name.lstrip('_')
-    for p in sorted(PREFIXES, key=len, reverse=True):
-        if n.lower().startswith(p.lower()) and len(n) > len(p) and \
-                (len(p) > 2 or not n[len(p)].islower() or n.islower()) and \
-                not (n[len(p) - 1].isupper() and n[len(p)].islower()):  # "GrpCari" is no "grpc" prefix
-            n = n[len(p):]
-            break
+    n, again = name.lstrip('_'), True
+    while again:  # a prefix after a prefix ("barLblmusteri") only in capitals and longer than two letters
+        again = False
+        for p in sorted(PREFIXES, key=len, reverse=True):
+            if n.lower().startswith(p.lower()) and len(n) > len(p) and \
+                    (len(p) > 2 or not n[len(p)].islower() or n.islower()) and not (len(p) == 2 and n[:2].isupper()) and \
+                    (len(p) > 2 and n[:len(p)].isupper() and n[len(p)].islower() or  # "DGWtutar"
+                     not (n[len(p) - 1].isupper() and n[len(p)].islower())) and \
+                    (n == name.lstrip('_') or len(p) > 2 and n[0].isupper()):  # "GrpCari" is no "grpc" prefix
+                n, again = n[len(p):], n[len(p):][:1].isupper()
+                break
     for x in SUFFIXES:
         n = re.sub(x + r'(?=\d*$)', '', n)
     n = n.strip('_')
@@ -188,6 +192,11 @@ def humanize(name):
 
 LABELS = {'LabelControl', 'Label'}
 BUTTONS = {'SimpleButton', 'Button', 'DropDownButton'}
+
+
+def fold(text):
+    """Text in small letters without the Turkish ones ("Kayıt güncellendi" is "kayit guncellendi")."""
+    return text.translate(str.maketrans('çğıöşüÇĞİÖŞÜ', 'cgiosuCGIOSU')).lower()
 
 
 def words(name):
@@ -229,6 +238,9 @@ class Screen:
         self.docked = set(re.findall(r'this\.(\w+)\.Dock\s*=', body))
         # The handler a button's Click runs: its caption says what it does.
         self.clicks = dict(re.findall(r'this\.(\w+)\.Click\s*\+=\s*(?:new\s+[\w.]+\()?this\.(\w+)_Click\b', body))
+        self.events, self.row_captions = {}, {}
+        for c, h in re.findall(r'this\.(\w+)\.\w+\s*\+=\s*(?:new\s+[\w.]+\()?this\.(\w+)\b', body):
+            self.events.setdefault(c, []).append(h)
         self.fields = dict(re.findall(r'this\.(\w+)\.FieldName\s*=\s*"([^"]*)"', body))
         self.children = {}
         self.parent = {}
@@ -415,6 +427,12 @@ class Screen:
             if m:
                 series.setdefault(m.group(1), {})[int(m.group(2))] = c
         series = {st: d for st, d in series.items() if len(d) >= 3}
+        # The rows as the code numbers them: a control put at index i of an array ("LblTDizi[0] = LblT5;") is on row
+        # i + 1 (FrmAdaPompaList_Load maps the fives to the first nozzle, and BtnTSil1 too).
+        slot = {c: int(i) for i, c in re.findall(r'\w+\[(\d+)\]\s*=\s*(\w+)\s*;', self.code)}
+        for st, d in series.items():
+            if all(c in slot for c in d.values()):
+                series[st] = {slot[c] + 1: c for c in d.values()}
         kinds = {st: self.kind(next(iter(d.values()))) for st, d in series.items()}
         labels = [st for st in series if kinds[st] in LABELS]
         eds = [st for st in series if kinds[st] not in LABELS | BUTTONS]
@@ -440,14 +458,29 @@ class Screen:
             top = [st for st in eds if score[st] == best]
             if best and len(top) == 1 and top[0] not in heads:
                 heads[top[0]] = l
+        box = self.parent.get(next(iter(series[cols[0]].values())), '').split('.')[0]
         for st in cols:  # a row's labels name the row's editors
             for n, c in series[st].items():
                 if kinds[st] in LABELS:
-                    nxt = cols[cols.index(st) + 1:]
-                    self.owned[c] = [series[e][n] for e in nxt if kinds[e] not in LABELS and n in series[e]][:1]
+                    nxt = [e for e in cols[cols.index(st) + 1:] if kinds[e] not in LABELS]
+                    self.owned[c] = [series[e][n] for e in nxt if n in series[e]][:1]
+                    # the word its letter starts in the container's name ("Tabanca" of grpTabanca), else in the next
+                    # editors' names or their handlers' ("Yakit" of cbyakitTuru_Enter); the first column's numbered
+                    said = self.initial(humanize(st).lower(), [box] + nxt[:1] + self.events.get(series[nxt[0]][n], []))
+                    self.row_captions[c] = '%s %d' % (said, n) if st == cols[0] and said else said
+                else:  # the row's other controls without the number
+                    self.row_captions[c] = re.sub(r'\s*\d+$', '', self.captioned(c))
         for st, l in heads.items():
             self.owned[l] = [series[st][numbers[0]]] if numbers[0] in series[st] else []
         return [series[st] for st in cols], numbers, [heads.get(st) for st in cols], taken | set(heads.values())
+
+    def initial(self, letter, names):
+        """The first word of the names, or of one without its prefix ("yakit" of "cbyakit"), that starts with the letter."""
+        for w in [w for n in names for w in humanize(n).split()]:
+            for x in [w] + [w[len(p):] for p in PREFIXES if w.lower().startswith(p.lower())]:
+                if len(x) > 1 and x[0].lower() == letter:
+                    return x[:1].upper() + x[1:]
+        return ''
 
     def place_numbered(self, grid, width, top):
         """Lays the numbered rows out from top, their header labels above them; gives the right and bottom edges."""
@@ -587,17 +620,24 @@ class Screen:
 
     def does(self, name, text):
         """A button's or menu item's caption, what it does: "Kapat" where its handler only closes the form or hides the
-        group it lies in, the handler's name where that says it with a verb ("btnYeniFis"), else the control's name;
-        for an unnamed one the title of the dialog its handler opens, the method with a verb it calls, or "Tamam" where
-        it answers OK."""
+        group it lies in, the verb of the message it shows when done where its name says no saving ("Kayıt
+        güncellendi." of btnYeni_Click), the handler's name where that says it with a verb ("btnYeniFis"), "Satırı Sil"
+        where it takes the focused row off a list, else the control's name; for an unnamed one the title of the dialog
+        its handler opens, the method with a verb it calls, or "Tamam" where it answers OK."""
         h = self.clicks.get(name)
         body = self.body(h + '_Click') if h else ''
         said = humanize(h) if h and re.match(r'(?i)(btn|smp|sb|simpleButton|tsm|txm)', h) else ''
         verbs = set(said.lower().split()) & VERBS
         if body and self.closes(name, body) and not verbs & {'kapat', 'iptal', 'cik', 'tamam'}:
             return 'Kapat'
+        told = {v for m in re.findall(r'MessageBox\.Show\("([^"]*)"', body) for w in fold(m).split() for v in VERBS
+                if w.strip('.!') in (v + 'ndi', v + 'indi')}  # the message it shows when done: "Kayit guncellendi."
+        if told and not verbs & {'kaydet', 'ekle', 'guncelle', 'duzenle', 'duzelt'}:  # a name that says no saving
+            return min(told).capitalize()
         if verbs:
             return said
+        if re.search(r'\.Remove\([^;]*(GetFocusedRow|CurrentRow)', body) and not set(text.lower().split()) & VERBS:
+            return 'Satırı Sil'  # it takes the focused row off a list
         if text:
             return text
         m = re.search(r'CreateForm\([^;]*?,\s*"([^"]+)"', body)
@@ -622,7 +662,7 @@ class Screen:
         self.values[key + '.Size'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % size)
 
     def caption(self, name):
-        text = self.captioned(name)
+        text = self.row_captions.get(name) if name in self.row_captions else self.captioned(name)
         return text[:1].upper() + text[1:]
 
     def captioned(self, name):
@@ -672,10 +712,15 @@ class Screen:
                 if name not in self.fields and self.columns.get(name, len(alan)) < len(alan):
                     self.fields[name] = alan[self.columns[name]]
                     self.values[key + '.FieldName'] = (None, self.fields[name])
-                said = (self.fields.get(name) or humanize(name) or name).split(' ')
+                field = humanize(self.fields.get(name, '')).split(' ')
+                said = (humanize(name) or name).split(' ')
                 while len(said) > 1 and said[0].lower() in words(self.view.get(name, '')):
                     said = said[1:]  # the word the view is named by ("Kayitli" of gridViewKayitliDoviz)
-                self.values[key + '.Caption'] = (None, ' '.join(said))
+                if len(field) > 1 and field[0].islower() and \
+                        sum(self.view.get(c) == self.view.get(name) and f.startswith(field[0]) for c, f in self.fields.items()) > 1:
+                    field = field[1:]  # a word in small letters the view's fields begin with ("varliklarim" of varliklarimKodu)
+                said = ' '.join(field if field[0] else said)
+                self.values[key + '.Caption'] = (None, said[:1].upper() + said[1:])
                 self.values[key + '.Visible'] = ('System.Boolean, mscorlib', 'True')
                 self.values[key + '.VisibleIndex'] = ('System.Int32, mscorlib', str(self.columns.get(name, 0)))
         for key in self.strings:

@@ -15,6 +15,9 @@ openssl req -x509 -newkey rsa:2048 -nodes -days 7 -subj /CN=smtp.gmail.com -adde
 openssl pkcs12 -export -in "$1/smtp.pem" -inkey "$1/smtp.key" -out "$1/smtp.pfx" -passout pass: \
   -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1
 export XDG_CONFIG_HOME="$1/config"
+# The store of an earlier start goes: btls files a root under its subject's hash, the same for each start's new
+# certificate, and cert-sync, after adding the new one, removes the old one under that same file name.
+rm -rf "$1/config/.mono"
 cert-sync --quiet --user "$1/smtp.pem"
 mono stubs/Smtp/bin/SmtpStandIn.exe --port 587 --dir "$2" --cert "$1/smtp.pfx" > "$1/smtp.log" 2>&1 &
 for i in $(seq 1 50); do grep -q listening "$1/smtp.log" 2>/dev/null && break; sleep 0.2; done

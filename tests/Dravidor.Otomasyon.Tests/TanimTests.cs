@@ -114,6 +114,13 @@ namespace Dravidor.Otomasyon.Tests
                 Guid beyinID = (Guid)Sorgu("select BeyinID from Beyin where BeyinArabirimID=@D and TabancaSayisi=2", a.Rows[0]["ArabirimID"]).Rows[0][0];
 
                 ekran.ViewBeyinTabanca.FocusedRowHandle = 0;
+                // Nozzle i+1 on row i, named by its number, beside its own delete button (FrmAdaPompaList_Load's arrays).
+                for (int i = 0; i < 5; i++)
+                {
+                    Assert.Equal(ekran.CbYTuruDizi[i].Top, ekran.BtnTSilDizi[i].Top);
+                    Assert.Equal("Tabanca " + (i + 1), ekran.LblTDizi[i].Text);
+                    Assert.True(i == 0 || ekran.CbYTuruDizi[i - 1].Top < ekran.CbYTuruDizi[i].Top);
+                }
                 ekran.CbPompaNo.SelectedIndex = 0;
                 ekran.cbHaneleriKaydirma.SelectedIndex = 2;
                 for (int i = 0; i < 2; i++)
