@@ -171,14 +171,17 @@ def humanize(name):
     """The words of a name without its control-type prefix or suffix. A two-letter prefix goes only where a word
     starts after it ("seNo", not "seriNo"), or in a name all in lower case ("cbtutar"); no prefix ends inside a word."""
     n, again = name.lstrip('_'), True
-    while again:  # a prefix after a prefix ("barLblmusteri") only in capitals and longer than two letters
+    while again:
         again = False
         for p in sorted(PREFIXES, key=len, reverse=True):
             if n.lower().startswith(p.lower()) and len(n) > len(p) and \
-                    (len(p) > 2 or not n[len(p)].islower() or n.islower()) and not (len(p) == 2 and n[:2].isupper()) and \
+                    (len(p) > 2 or not n[len(p)].islower() or n.islower()) and \
+                    not (len(p) == 2 and n[:2].isupper()) and \
                     (len(p) > 2 and n[:len(p)].isupper() and n[len(p)].islower() or  # "DGWtutar"
                      not (n[len(p) - 1].isupper() and n[len(p)].islower())) and \
-                    (n == name.lstrip('_') or len(p) > 2 and n[0].isupper()):  # "GrpCari" is no "grpc" prefix
+                    (n == name.lstrip('_') or len(p) > 2 and n[0].isupper()):
+                # "TEMPERATURE" has no "te" prefix, "GrpCari" no "grpc"; a prefix after a prefix ("barLblmusteri")
+                # goes only where it starts with a capital and is longer than two letters
                 n, again = n[len(p):], n[len(p):][:1].isupper()
                 break
     for x in SUFFIXES:
@@ -466,7 +469,7 @@ class Screen:
                     self.owned[c] = [series[e][n] for e in nxt if n in series[e]][:1]
                     # the word its letter starts in the container's name ("Tabanca" of grpTabanca), else in the next
                     # editors' names or their handlers' ("Yakit" of cbyakitTuru_Enter); the first column's numbered
-                    said = self.initial(humanize(st).lower(), [box] + nxt[:1] + self.events.get(series[nxt[0]][n], []))
+                    said = self.initial(humanize(st).lower(), [box] + nxt[:1] + self.events.get(self.owned[c][0] if self.owned[c] else '', []))
                     self.row_captions[c] = '%s %d' % (said, n) if st == cols[0] and said else said
                 else:  # the row's other controls without the number
                     self.row_captions[c] = re.sub(r'\s*\d+$', '', self.captioned(c))
