@@ -1671,17 +1671,17 @@ BEGIN
 END
 GO
 -- One row per tank: name, fuel, opening stock, pump sales, tank fills, closing stock, village pump
--- fill (read by position). Opening is the tank's last level reading (movement type 0) in
--- @VardiyaHID1, closing its last level reading in @VardiyaHID2; sales and fills are those of
--- @VardiyaHID2.
+-- fill (read by position), for the report's shift @VardiyaHID1: its sales and fills, its first
+-- level reading (movement type 0) as opening; the closing reading is the first one of
+-- @VardiyaHID2, the shift the callers take the closing time from (0 where there is none).
 CREATE PROCEDURE [dbo].[VardiyaStokDurumu] @VardiyaHID1 uniqueidentifier, @TankID uniqueidentifier, @VardiyaHID2 uniqueidentifier
 AS
 BEGIN
  SELECT Tank.TankAdi AS [TankAdı], Yakit.YakitAdi AS [YakıtAdı],
-  ISNULL((SELECT TOP 1 TH.YakitMiktari FROM TankHareketleri TH WHERE TH.TankID = @TankID AND TH.VardiyaHID = @VardiyaHID1 AND TH.HareketTipi = 0 ORDER BY TH.Tarih DESC), 0) AS [TankAçılış],
-  ISNULL((SELECT SUM(YH.YakitMiktari) FROM YakitHareketleri YH INNER JOIN Tabanca TB ON TB.TabancaID = YH.TabancaID WHERE TB.TankID = @TankID AND YH.VardiyaHID = @VardiyaHID2 AND (YH.HareketTipi = 1 OR YH.HareketTipi = 14)), 0) AS [PompaSatış],
-  ISNULL((SELECT SUM(TH.YakitMiktari) FROM TankHareketleri TH WHERE TH.TankID = @TankID AND TH.VardiyaHID = @VardiyaHID2 AND TH.HareketTipi = 5), 0) AS [TankDolum],
-  ISNULL((SELECT TOP 1 TH.YakitMiktari FROM TankHareketleri TH WHERE TH.TankID = @TankID AND TH.VardiyaHID = @VardiyaHID2 AND TH.HareketTipi = 0 ORDER BY TH.Tarih DESC), 0) AS [TankKapanış],
+  ISNULL((SELECT TOP 1 TH.YakitMiktari FROM TankHareketleri TH WHERE TH.TankID = @TankID AND TH.VardiyaHID = @VardiyaHID1 AND TH.HareketTipi = 0 ORDER BY TH.Tarih), 0) AS [TankAçılış],
+  ISNULL((SELECT SUM(YH.YakitMiktari) FROM YakitHareketleri YH INNER JOIN Tabanca TB ON TB.TabancaID = YH.TabancaID WHERE TB.TankID = @TankID AND YH.VardiyaHID = @VardiyaHID1 AND (YH.HareketTipi = 1 OR YH.HareketTipi = 14)), 0) AS [PompaSatış],
+  ISNULL((SELECT SUM(TH.YakitMiktari) FROM TankHareketleri TH WHERE TH.TankID = @TankID AND TH.VardiyaHID = @VardiyaHID1 AND TH.HareketTipi = 5), 0) AS [TankDolum],
+  ISNULL((SELECT TOP 1 TH.YakitMiktari FROM TankHareketleri TH WHERE TH.TankID = @TankID AND TH.VardiyaHID = @VardiyaHID2 AND TH.HareketTipi = 0 ORDER BY TH.Tarih), 0) AS [TankKapanış],
   CAST(0 AS decimal(18,3)) AS [KöyPompaDolum]
  FROM Tank LEFT JOIN Yakit ON Yakit.YakitKodu = Tank.YakitKodu
  WHERE Tank.TankID = @TankID
@@ -1693,11 +1693,11 @@ AS
 BEGIN
  SELECT Yakit.YakitAdi AS [StokAdı],
   ISNULL((SELECT SUM(TH.YakitMiktari) FROM TankHareketleri TH WHERE TH.YakitKodu = @YakitKodu AND TH.VardiyaHID = @VardiyaHID1 AND TH.HareketTipi = 0
-   AND TH.Tarih = (SELECT MAX(T2.Tarih) FROM TankHareketleri T2 WHERE T2.TankID = TH.TankID AND T2.VardiyaHID = @VardiyaHID1 AND T2.HareketTipi = 0)), 0) AS [TankAçılış],
-  ISNULL((SELECT SUM(YH.YakitMiktari) FROM YakitHareketleri YH WHERE YH.YakitKodu = @YakitKodu AND YH.VardiyaHID = @VardiyaHID2 AND (YH.HareketTipi = 1 OR YH.HareketTipi = 14)), 0) AS [PompaSatış],
-  ISNULL((SELECT SUM(TH.YakitMiktari) FROM TankHareketleri TH WHERE TH.YakitKodu = @YakitKodu AND TH.VardiyaHID = @VardiyaHID2 AND TH.HareketTipi = 5), 0) AS [TankDolum],
+   AND TH.Tarih = (SELECT MIN(T2.Tarih) FROM TankHareketleri T2 WHERE T2.TankID = TH.TankID AND T2.VardiyaHID = @VardiyaHID1 AND T2.HareketTipi = 0)), 0) AS [TankAçılış],
+  ISNULL((SELECT SUM(YH.YakitMiktari) FROM YakitHareketleri YH WHERE YH.YakitKodu = @YakitKodu AND YH.VardiyaHID = @VardiyaHID1 AND (YH.HareketTipi = 1 OR YH.HareketTipi = 14)), 0) AS [PompaSatış],
+  ISNULL((SELECT SUM(TH.YakitMiktari) FROM TankHareketleri TH WHERE TH.YakitKodu = @YakitKodu AND TH.VardiyaHID = @VardiyaHID1 AND TH.HareketTipi = 5), 0) AS [TankDolum],
   ISNULL((SELECT SUM(TH.YakitMiktari) FROM TankHareketleri TH WHERE TH.YakitKodu = @YakitKodu AND TH.VardiyaHID = @VardiyaHID2 AND TH.HareketTipi = 0
-   AND TH.Tarih = (SELECT MAX(T2.Tarih) FROM TankHareketleri T2 WHERE T2.TankID = TH.TankID AND T2.VardiyaHID = @VardiyaHID2 AND T2.HareketTipi = 0)), 0) AS [TankKapanış],
+   AND TH.Tarih = (SELECT MIN(T2.Tarih) FROM TankHareketleri T2 WHERE T2.TankID = TH.TankID AND T2.VardiyaHID = @VardiyaHID2 AND T2.HareketTipi = 0)), 0) AS [TankKapanış],
   CAST(0 AS decimal(18,3)) AS [KöyPompaDolum]
  FROM Yakit WHERE Yakit.YakitKodu = @YakitKodu
 END
