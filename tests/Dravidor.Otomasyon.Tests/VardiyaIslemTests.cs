@@ -126,35 +126,27 @@ namespace Dravidor.Otomasyon.Tests
             Sql("update YakitHareketleri set TabancaID=@1 where VardiyaHID=@2", tabanca, hid);
             foreach (int okuma in new[] { 1000, 960 })
                 Sql("insert into TankHareketleri (HareketID,TankID,VardiyaHID,Tarih,YakitKodu,YakitMiktari,HareketTipi) values (@1,@2,@3,@4,@5,@6,0)", Guid.NewGuid(), tank, hid, DateTime.Now.AddMinutes(1000 - okuma), yakitKodu, okuma);
-            try
+            FrmVardiya ekran = VardiyaEkrani();
+            using (var m = new MesajKutulari())
             {
-                FrmVardiya ekran = VardiyaEkrani();
-                using (var m = new MesajKutulari())
-                {
-                    m.DigerForm = d => d.Close();
-                    TreeList agac = Alan<TreeList>(ekran, "treeListVardiya");
-                    Assert.Equal(hid.ToString(), agac.FocusedNode.GetValue(11).ToString());
-                    Assert.NotNull(Db.Satir(Alan<DataTable>(ekran, "ece"), "Personel", personel));
+                m.DigerForm = d => d.Close();
+                TreeList agac = Alan<TreeList>(ekran, "treeListVardiya");
+                Assert.Equal(hid.ToString(), agac.FocusedNode.GetValue(11).ToString());
+                Assert.NotNull(Db.Satir(Alan<DataTable>(ekran, "ece"), "Personel", personel));
 
-                    Ekranlar.Bas(ekran, "Vardiya Raporu");
-                    RaporVardiya rapor = Alan<RaporVardiya>(ekran, "ecl");
-                    Assert.Equal(agac.FocusedNode.GetValue(5).ToString(), rapor.xLblVardiyaKoduData.Text);
-                    Assert.Equal(1300m, decimal.Parse(rapor.xLblToplamTutar.Text));
-                    // the average unit price of the fuel: 1300 over 40 litres, divided exactly
-                    Assert.Equal(32.5m, Convert.ToDecimal(((DataTable)rapor.gridControl5.DataSource).Rows[0]["OrtBirimFiyat"]));
-                    // the tank's line: the shift's own sale, and its first reading as the opening stock
-                    DataRow tankSatiri = Db.Satir((DataTable)rapor.gridControl4.DataSource, "TankAdı", tankAdi);
-                    Assert.Equal((40m, 1000m), (decimal.Parse(tankSatiri["PompaSatış"].ToString()), decimal.Parse(tankSatiri["TankAçılış"].ToString())));
-                    Ekranlar.Bas(ekran, "Endeks Raporu");
-                    Ekranlar.Bas(ekran, "ejh");
-                    Ekranlar.Bas(Ekranlar.Denetim<Control>(ekran, "Vardiya Özeti"), "Yazdır");
-                    Assert.Equal(40m, Convert.ToDecimal(((DataTable)Alan<DevExpress.XtraGrid.GridControl>(ekran, "eia").DataSource).Rows[0]["ToplamLitre"]));
-                }
-            }
-            finally
-            {
-                Sql("delete from Tabanca where TabancaID=@1", tabanca);
-                Sql("delete from Tank where TankID=@1", tank);
+                Ekranlar.Bas(ekran, "Vardiya Raporu");
+                RaporVardiya rapor = Alan<RaporVardiya>(ekran, "ecl");
+                Assert.Equal(agac.FocusedNode.GetValue(5).ToString(), rapor.xLblVardiyaKoduData.Text);
+                Assert.Equal(1300m, decimal.Parse(rapor.xLblToplamTutar.Text));
+                // the average unit price of the fuel: 1300 over 40 litres, divided exactly
+                Assert.Equal(32.5m, Convert.ToDecimal(((DataTable)rapor.gridControl5.DataSource).Rows[0]["OrtBirimFiyat"]));
+                // the tank's line: the shift's own sale, and its first reading as the opening stock
+                DataRow tankSatiri = Db.Satir((DataTable)rapor.gridControl4.DataSource, "TankAdı", tankAdi);
+                Assert.Equal((40m, 1000m), (decimal.Parse(tankSatiri["PompaSatış"].ToString()), decimal.Parse(tankSatiri["TankAçılış"].ToString())));
+                Ekranlar.Bas(ekran, "Endeks Raporu");
+                Ekranlar.Bas(ekran, "ejh");
+                Ekranlar.Bas(Ekranlar.Denetim<Control>(ekran, "Vardiya Özeti"), "Yazdır");
+                Assert.Equal(40m, Convert.ToDecimal(((DataTable)Alan<DevExpress.XtraGrid.GridControl>(ekran, "eia").DataSource).Rows[0]["ToplamLitre"]));
             }
         }
 
