@@ -67,16 +67,22 @@ namespace Dravidor.Otomasyon
                     System.IO.File.AppendAllText("ErrorLog.txt", bilgi);
 
                     string EventLogSource = "DravidorOtomasyon.ExceptionLog";
-                    // Creating an event source needs administrative rights, so this call can throw
-                    // inside the handler.
-                    if (!EventLog.SourceExists(EventLogSource))
+                    // Creating an event source needs administrative rights; without them the
+                    // event-log entry is skipped and the error stays only in ErrorLog.txt above.
+                    try
                     {
-                        EventLog.CreateEventSource(EventLogSource, "Application");
+                        if (!EventLog.SourceExists(EventLogSource))
+                        {
+                            EventLog.CreateEventSource(EventLogSource, "Application");
+                        }
+                        EventLog evt = new EventLog();
+                        evt.Source = EventLogSource;
+                        String message = String.Format("Exception: {0} \n\nStack: {1} \n\nInnerEx: {2}", ex.Message, ex.StackTrace, ex.InnerException);
+                        evt.WriteEntry(message, EventLogEntryType.Error);
                     }
-                    EventLog evt = new EventLog();
-                    evt.Source = EventLogSource;
-                    String message = String.Format("Exception: {0} \n\nStack: {1} \n\nInnerEx: {2}", ex.Message, ex.StackTrace, ex.InnerException);
-                    evt.WriteEntry(message, EventLogEntryType.Error);
+                    catch (System.Security.SecurityException)
+                    {
+                    }
                 }
             }
         }
