@@ -23,7 +23,7 @@ namespace Dravidor.Otomasyon
         {
             try
             {
-                if (DialogResult.OK == MessageBox.Show("Otomasyonun dili değişecek ve program yeniden başlatılacaktır.\nDevam etmek istiyormusunuz", "Dil Seçimi"))
+                if (DialogResult.OK == MessageBox.Show("Otomasyonun dili değişecek ve program yeniden başlatılacaktır.\nDevam etmek istiyormusunuz", "Dil Seçimi", MessageBoxButtons.OKCancel))
                 {
                     DosyaIslemleri fi = new DosyaIslemleri(@"C:\Dravidor\local.elp");
                     ArrayList lo = new ArrayList();
