@@ -505,7 +505,7 @@ namespace Dravidor.Otomasyon
         /// </param>
         private void BtnCariKartTnm_Click(object sender, EventArgs e)
         {
-            // The form stays null when the culture matches no branch.
+            // The form stays null when the culture matches no branch; the click then opens nothing.
             Form form = null;
             if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name == "tr-TR")
             {
@@ -521,6 +521,8 @@ namespace Dravidor.Otomasyon
             }
             // AutoSize with GrowAndShrink lets the content decide the final size over the size
             // given to CreateForm.
+            if (form == null)
+                return;
             form.AutoSize = true;
             form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             form.ShowDialog();
