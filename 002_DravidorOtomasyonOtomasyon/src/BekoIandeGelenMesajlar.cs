@@ -546,11 +546,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                                char.ConvertFromUtf32(value[31]) +
                                char.ConvertFromUtf32(value[32]));
 
-                    // The unit price is built as digit 33 + ",000" + digits 35..37. For example
-                    // '2', '5', '0', '0' gives "2,000500", which is 2.0005. Byte 34 is skipped,
-                    // and the price assumes a comma decimal separator under the current culture.
+                    // The unit price is read from bytes 33..37, with a '.' at byte 34 turned into
+                    // ','. For example "2.500" gives "2,500", which is 2.5. The price assumes a
+                    // comma decimal separator under the current culture.
                     BirimFiyat = Convert.ToDecimal(char.ConvertFromUtf32(value[33]) +
-                                                    ",000" +
+                                                    (value[34] == 46 ? "," : char.ConvertFromUtf32(value[34])) +
                                                   char.ConvertFromUtf32(value[35]) +
                                                   char.ConvertFromUtf32(value[36]) +
                                                   char.ConvertFromUtf32(value[37]));
