@@ -29,12 +29,11 @@ namespace Dravidor.Otomasyon.Otomasyon
             Mesaj[7] = 6;
             Mesaj[8] = requestID[0];
             Mesaj[9] = requestID[1];
-            // The high digit of the brain number is always '0', so only brain numbers 0 to 9 can
-            // be sent correctly.
-            Mesaj[10] = (byte)Char.ConvertToUtf32("0", 0);
-            // Only the first character of the number's text is taken, so 12 would go out as '1'.
-            Mesaj[11] = (byte)Char.ConvertToUtf32(beyin.BeyinNo.ToString(), 0);
-            // The nozzle number is likewise reduced to its first decimal digit, sent as ASCII.
+            // The brain number is sent as two ASCII digits, padded with a leading '0'.
+            string beyinNoMetin = beyin.BeyinNo.ToString().PadLeft(2, '0');
+            Mesaj[10] = (byte)Char.ConvertToUtf32(beyinNoMetin, beyinNoMetin.Length - 2);
+            Mesaj[11] = (byte)Char.ConvertToUtf32(beyinNoMetin, beyinNoMetin.Length - 1);
+            // The nozzle number is reduced to its first decimal digit, sent as ASCII.
             Mesaj[12] = (byte)Char.ConvertToUtf32(tabanca.TabancaNo.ToString(), 0);
             // Byte 48 is ASCII '0', the constant last payload byte.
             Mesaj[13] = (byte)48;
@@ -69,8 +68,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             Mesaj[7] = 6;
             Mesaj[8] = requestID[0];
             Mesaj[9] = requestID[1];
-            Mesaj[10] = (byte)Char.ConvertToUtf32("0", 0);
-            Mesaj[11] = (byte)Char.ConvertToUtf32(BeyinNo.ToString(), 0);
+            string beyinNoMetin = BeyinNo.ToString().PadLeft(2, '0');
+            Mesaj[10] = (byte)Char.ConvertToUtf32(beyinNoMetin, beyinNoMetin.Length - 2);
+            Mesaj[11] = (byte)Char.ConvertToUtf32(beyinNoMetin, beyinNoMetin.Length - 1);
             Mesaj[12] = (byte)Char.ConvertToUtf32(tabanca.TabancaNo.ToString(), 0);
             Mesaj[13] = (byte)48;
             byte[] mesaj1 = new byte[Mesaj.Length - 4];
