@@ -109,18 +109,19 @@ namespace Dravidor.Otomasyon.Otomasyon
             try
             {
                 DateTime dtnow = DateTime.Now;
-                // Matches only when the short time text is exactly "23:58", so this depends on a
-                // culture that gives 24-hour "HH:mm" output; otherwise nothing is ever written.
-                if (dtnow.ToShortTimeString() == "23:58")
+                // Matches during the minute 23:58 whatever the culture.
+                if (dtnow.Hour == 23 && dtnow.Minute == 58)
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
+                        try
+                        {
                         // Fuel code 100 is stored as code 16; every other code is stored
                         // unchanged.
                         if ((Byte)dr.ItemArray[0] ==100)
                         {
                             // A non-byte YakitKodu column value makes the cast throw; the
-                            // exception is swallowed, so any rows not yet written are lost for
+                            // exception is logged and the remaining rows are still written in
                             // that run.
                             EpdkTablo9Olustur(DateTime.Now, 16, Convert.ToDecimal(dr.ItemArray[1]));
                         }
@@ -128,6 +129,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                         {
                             EpdkTablo9Olustur(DateTime.Now, (Byte)dr.ItemArray[0], Convert.ToDecimal(dr.ItemArray[1]));    
                         }                        
+                        }
+                        catch (Exception ex)
+                        {
+                            HataYaz("EPDK Table 9 kaydı yazılırken hata oldu.", ex);
+                        }
                     }
                     // Together with the loop's own 60 s sleep, this keeps 23:58 from matching
                     // twice in one night.
@@ -136,8 +142,22 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
             catch (Exception ex)
             {
+                HataYaz("EPDK Table 9 aktarımında hata oldu.", ex);
             }
             
+        }
+        private void HataYaz(string mesaj, Exception ex)
+        {
+            try
+            {
+                string logx = "\r\n" + "\r\n" + DateTime.Now;
+                logx += mesaj;
+                logx += "\r\n" + ex.Message;
+                System.IO.File.AppendAllText(Application.StartupPath + "Log" + DateTime.Now.Month.ToString("00") + "-" + DateTime.Now.Year + ".txt", logx);
+            }
+            catch (Exception)
+            {
+            }
         }
         internal DataTable YakitKodu()
         {
@@ -161,7 +181,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             while (true)
             {
                 EPDKTablo9OlusturAktar();
-                Thread.Sleep(60000);
+                // Wakes at the start of each minute, so a long pass does not skip 23:58.
+                Thread.Sleep(60000 - (int)(DateTime.Now.TimeOfDay.TotalMilliseconds % 60000));
             }
         }
         public void AktarimiBaslat()
