@@ -143,79 +143,78 @@ namespace Dravidor.Otomasyon.Otomasyon
                 if (ykod == 6)
                 {
                     num = 0M;
-                    // A null list throws here; the catch then logs it and returns 0 for the whole
-                    // total, not a partial sum.
-                    foreach (Prop prop in this.ProbList)
+                    // A null list is taken as empty, so the other makes still add to the total.
+                    foreach (Prop prop in this.ProbList ?? new List<Prop>())
                     {
                         if ((prop.yakitKod == ykod) || ((prop.yakitKod == 100) || (prop.yakitKod == 0x10)))
                         {
                             num += prop.YakitMiktar;
                         }
                     }
-                    foreach (HSMProbe probe2 in this.HsmProbe)
+                    foreach (HSMProbe probe2 in this.HsmProbe ?? new List<HSMProbe>())
                     {
                         if ((probe2.yakitKod == ykod) || ((probe2.yakitKod == 100) || (probe2.yakitKod == 0x10)))
                         {
                             num += probe2.YakitMiktar;
                         }
                     }
-                    foreach (GreenPowerV3Probe probe3 in this.GPProbeList)
+                    foreach (GreenPowerV3Probe probe3 in this.GPProbeList ?? new List<GreenPowerV3Probe>())
                     {
                         if ((probe3.yakitKod == ykod) || ((probe3.yakitKod == 100) || (probe3.yakitKod == 0x10)))
                         {
                             num += probe3.YakitMiktar;
                         }
                     }
-                    foreach (VedeerRootProbe probe4 in this.VRootList)
+                    foreach (VedeerRootProbe probe4 in this.VRootList ?? new List<VedeerRootProbe>())
                     {
                         if ((probe4.yakitKod == ykod) || ((probe4.yakitKod == 100) || (probe4.yakitKod == 0x10)))
                         {
                             num += probe4.YakitMiktar;
                         }
                     }
-                    foreach (MepsanProbe probe5 in this.MepsanList)
+                    foreach (MepsanProbe probe5 in this.MepsanList ?? new List<MepsanProbe>())
                     {
                         if ((probe5.yakitKod == ykod) || ((probe5.yakitKod == 100) || (probe5.yakitKod == 0x10)))
                         {
                             num += probe5.YakitMiktar;
                         }
                     }
-                    foreach (_520SProbe probe6 in this._520SList)
+                    foreach (_520SProbe probe6 in this._520SList ?? new List<_520SProbe>())
                     {
                         if ((probe6.yakitKod == ykod) || ((probe6.yakitKod == 100) || (probe6.yakitKod == 0x10)))
                         {
                             num += probe6.YakitMiktar;
                         }
                     }
-                    foreach (OPWProbe probe7 in this.OPWList)
+                    foreach (OPWProbe probe7 in this.OPWList ?? new List<OPWProbe>())
                     {
                         if ((probe7.yakitKod == ykod) || ((probe7.yakitKod == 100) || (probe7.yakitKod == 0x10)))
                         {
                             num += probe7.YakitMiktar;
                         }
                     }
-                    foreach (AsisV2Probe probe8 in this.AsisV2List)
+                    foreach (AsisV2Probe probe8 in this.AsisV2List ?? new List<AsisV2Probe>())
                     {
                         if ((probe8.yakitKod == ykod) || ((probe8.yakitKod == 100) || (probe8.yakitKod == 0x10)))
                         {
                             num += probe8.YakitMiktar;
                         }
                     }
-                    foreach (HectronicProbe probe9 in this.HectronicList)
+                    foreach (HectronicProbe probe9 in this.HectronicList ?? new List<HectronicProbe>())
                     {
                         if ((probe9.yakitKod == ykod) || ((probe9.yakitKod == 100) || (probe9.yakitKod == 0x10)))
                         {
                             num += probe9.YakitMiktar;
                         }
                     }
-                    foreach (FafnirProbe probe10 in this.FafnirList)
+                    foreach (FafnirProbe probe10 in this.FafnirList ?? new List<FafnirProbe>())
                     {
                         if ((probe10.yakitKod == ykod) || ((probe10.yakitKod == 100) || (probe10.yakitKod == 0x10)))
                         {
                             num += probe10.YakitMiktar;
                         }
                     }
-                    foreach (FafnirV2Probe probe11 in this.FafnirV2List)
+                    foreach (FafnirV2Probe probe11 in this.FafnirV2List ?? new List<FafnirV2Probe>())
                     {
                         if ((probe11.yakitKod == ykod) || ((probe11.yakitKod == 100) || (probe11.yakitKod == 0x10)))
                         {
@@ -225,77 +224,77 @@ namespace Dravidor.Otomasyon.Otomasyon
                     return num;
                 }
                 num = 0M;
-                foreach (Prop prop2 in this.ProbList)
+                foreach (Prop prop2 in this.ProbList ?? new List<Prop>())
                 {
                     if (prop2.yakitKod == ykod)
                     {
                         num += prop2.YakitMiktar;
                     }
                 }
-                foreach (HSMProbe probe13 in this.HsmProbe)
+                foreach (HSMProbe probe13 in this.HsmProbe ?? new List<HSMProbe>())
                 {
                     if (probe13.yakitKod == ykod)
                     {
                         num += probe13.YakitMiktar;
                     }
                 }
-                foreach (GreenPowerV3Probe probe14 in this.GPProbeList)
+                foreach (GreenPowerV3Probe probe14 in this.GPProbeList ?? new List<GreenPowerV3Probe>())
                 {
                     if (probe14.yakitKod == ykod)
                     {
                         num += probe14.YakitMiktar;
                     }
                 }
-                foreach (VedeerRootProbe probe15 in this.VRootList)
+                foreach (VedeerRootProbe probe15 in this.VRootList ?? new List<VedeerRootProbe>())
                 {
                     if (probe15.yakitKod == ykod)
                     {
                         num += probe15.YakitMiktar;
                     }
                 }
-                foreach (MepsanProbe probe16 in this.MepsanList)
+                foreach (MepsanProbe probe16 in this.MepsanList ?? new List<MepsanProbe>())
                 {
                     if (probe16.yakitKod == ykod)
                     {
                         num += probe16.YakitMiktar;
                     }
                 }
-                foreach (_520SProbe probe17 in this._520SList)
+                foreach (_520SProbe probe17 in this._520SList ?? new List<_520SProbe>())
                 {
                     if (probe17.yakitKod == ykod)
                     {
                         num += probe17.YakitMiktar;
                     }
                 }
-                foreach (OPWProbe probe18 in this.OPWList)
+                foreach (OPWProbe probe18 in this.OPWList ?? new List<OPWProbe>())
                 {
                     if (probe18.yakitKod == ykod)
                     {
                         num += probe18.YakitMiktar;
                     }
                 }
-                foreach (AsisV2Probe probe19 in this.AsisV2List)
+                foreach (AsisV2Probe probe19 in this.AsisV2List ?? new List<AsisV2Probe>())
                 {
                     if (probe19.yakitKod == ykod)
                     {
                         num += probe19.YakitMiktar;
                     }
                 }
-                foreach (HectronicProbe probe20 in this.HectronicList)
+                foreach (HectronicProbe probe20 in this.HectronicList ?? new List<HectronicProbe>())
                 {
                     if (probe20.yakitKod == ykod)
                     {
                         num += probe20.YakitMiktar;
                     }
                 }
-                foreach (FafnirProbe probe21 in this.FafnirList)
+                foreach (FafnirProbe probe21 in this.FafnirList ?? new List<FafnirProbe>())
                 {
                     if (probe21.yakitKod == ykod)
                     {
                         num += probe21.YakitMiktar;
                     }
                 }
-                foreach (FafnirV2Probe probe22 in this.FafnirV2List)
+                foreach (FafnirV2Probe probe22 in this.FafnirV2List ?? new List<FafnirV2Probe>())
                 {
                     if (probe22.yakitKod == ykod)
                     {
@@ -633,9 +632,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     try
                     {
-                        // The lists are not null-checked here: a null list throws, the catch logs
-                        // it, and every list after it gets no day-end record for that run.
-                        foreach (Prop prop in this.ProbList)
+                        // A null list is taken as empty, so the other makes still get their
+                        // day-end records.
+                        foreach (Prop prop in this.ProbList ?? new List<Prop>())
                         {
                             UcTank tank = prop.UcTankBul(prop.PropID);
                             // Probes with fuel code 101 get no day-end record.
@@ -647,7 +646,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.TankHareketKaydet(tank.TankID, prop.yakitKod, prop.YakitMiktar, prop.YakitSeviye, prop.SuSeviye, prop.SuMiktar, prop.Sicaklik);
                             }
                         }
-                        foreach (HSMProbe probe2 in this.HsmProbe)
+                        foreach (HSMProbe probe2 in this.HsmProbe ?? new List<HSMProbe>())
                         {
                             UcTank tank2 = probe2.UcTankBul(probe2.PropID);
                             if (probe2.yakitKod != 0x65)
@@ -655,7 +654,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.TankHareketKaydet(tank2.TankID, probe2.yakitKod, probe2.YakitMiktar, probe2.YakitSeviye, probe2.SuSeviye, probe2.SuMiktar, probe2.Sicaklik);
                             }
                         }
-                        foreach (GreenPowerV3Probe probe3 in this.GPProbeList)
+                        foreach (GreenPowerV3Probe probe3 in this.GPProbeList ?? new List<GreenPowerV3Probe>())
                         {
                             UcTank tank3 = probe3.UcTankBul(probe3.PropID);
                             if (probe3.yakitKod != 0x65)
@@ -663,7 +662,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.TankHareketKaydet(tank3.TankID, probe3.yakitKod, probe3.YakitMiktar, probe3.YakitSeviye, probe3.SuSeviye, probe3.SuMiktar, probe3.Sicaklik);
                             }
                         }
-                        foreach (VedeerRootProbe probe4 in this.VRootList)
+                        foreach (VedeerRootProbe probe4 in this.VRootList ?? new List<VedeerRootProbe>())
                         {
                             UcTank tank4 = probe4.UcTankBul(probe4.PropID);
                             if (probe4.yakitKod != 0x65)
@@ -671,7 +670,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.TankHareketKaydet(tank4.TankID, probe4.yakitKod, probe4.YakitMiktar, probe4.YakitSeviye, probe4.SuSeviye, probe4.SuMiktar, probe4.Sicaklik);
                             }
                         }
-                        foreach (MepsanProbe probe5 in this.MepsanList)
+                        foreach (MepsanProbe probe5 in this.MepsanList ?? new List<MepsanProbe>())
                         {
                             UcTank tank5 = probe5.UcTankBul(probe5.PropID);
                             if (probe5.yakitKod != 0x65)
@@ -679,7 +678,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.TankHareketKaydet(tank5.TankID, probe5.yakitKod, probe5.YakitMiktar, probe5.YakitSeviye, probe5.SuSeviye, probe5.SuMiktar, probe5.Sicaklik);
                             }
                         }
-                        foreach (_520SProbe probe6 in this._520SList)
+                        foreach (_520SProbe probe6 in this._520SList ?? new List<_520SProbe>())
                         {
                             UcTank tank6 = probe6.UcTankBul(probe6.PropID);
                             if (probe6.yakitKod != 0x65)
@@ -687,7 +686,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.TankHareketKaydet(tank6.TankID, probe6.yakitKod, probe6.YakitMiktar, probe6.YakitSeviye, probe6.SuSeviye, probe6.SuMiktar, probe6.Sicaklik);
                             }
                         }
-                        foreach (OPWProbe probe7 in this.OPWList)
+                        foreach (OPWProbe probe7 in this.OPWList ?? new List<OPWProbe>())
                         {
                             UcTank tank7 = probe7.UcTankBul(probe7.PropID);
                             if (probe7.yakitKod != 0x65)
@@ -695,7 +694,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.TankHareketKaydet(tank7.TankID, probe7.yakitKod, probe7.YakitMiktar, probe7.YakitSeviye, probe7.SuSeviye, probe7.SuMiktar, probe7.Sicaklik);
                             }
                         }
-                        foreach (AsisV2Probe probe8 in this.AsisV2List)
+                        foreach (AsisV2Probe probe8 in this.AsisV2List ?? new List<AsisV2Probe>())
                         {
                             UcTank tank8 = probe8.UcTankBul(probe8.PropID);
                             if (probe8.yakitKod != 0x65)
@@ -703,7 +702,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.TankHareketKaydet(tank8.TankID, probe8.yakitKod, probe8.YakitMiktar, probe8.YakitSeviye, probe8.SuSeviye, probe8.SuMiktar, probe8.Sicaklik);
                             }
                         }
-                        foreach (HectronicProbe probe9 in this.HectronicList)
+                        foreach (HectronicProbe probe9 in this.HectronicList ?? new List<HectronicProbe>())
                         {
                             UcTank tank9 = probe9.UcTankBul(probe9.PropID);
                             if (probe9.yakitKod != 0x65)
@@ -711,7 +710,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.TankHareketKaydet(tank9.TankID, probe9.yakitKod, probe9.YakitMiktar, probe9.YakitSeviye, probe9.SuSeviye, probe9.SuMiktar, probe9.Sicaklik);
                             }
                         }
-                        foreach (FafnirProbe probe10 in this.FafnirList)
+                        foreach (FafnirProbe probe10 in this.FafnirList ?? new List<FafnirProbe>())
                         {
                             UcTank tank10 = probe10.UcTankBul(probe10.PropID);
                             if (probe10.yakitKod != 0x65)
@@ -719,7 +718,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.TankHareketKaydet(tank10.TankID, probe10.yakitKod, probe10.YakitMiktar, probe10.YakitSeviye, probe10.SuSeviye, probe10.SuMiktar, probe10.Sicaklik);
                             }
                         }
-                        foreach (FafnirV2Probe probe11 in this.FafnirV2List)
+                        foreach (FafnirV2Probe probe11 in this.FafnirV2List ?? new List<FafnirV2Probe>())
                         {
                             UcTank tank11 = probe11.UcTankBul(probe11.PropID);
                             if (probe11.yakitKod != 0x65)
