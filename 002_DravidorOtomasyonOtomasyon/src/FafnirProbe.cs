@@ -274,14 +274,17 @@ namespace Dravidor.Otomasyon.Otomasyon
                 okunanveri = value;
                 // HaberlesmeDurum is only ever raised to 1 here; an empty list leaves the previous
                 // value in place.
-                if (value.Count > 0)
+                if (value != null && value.Count > 0)
                 {
                     HaberlesmeDurum = 1;
                 }
 
-                // The probe address is read from bytes 3 and 4 before any length check, so a list
-                // shorter than 5 bytes throws here; the Count > 8 test below comes too late to
-                // guard it.
+                // The probe address is read from bytes 3 and 4, so a list shorter than 5 bytes
+                // carries no address and is ignored.
+                if (okunanveri == null || okunanveri.Count < 5)
+                {
+                    return;
+                }
                 PropID = Encoding.ASCII.GetString(new byte[] { okunanveri[3], okunanveri[4] });
                 PropID = PropID.Replace("\0", "");
                 foreach (var item in T_EkranList)
@@ -301,10 +304,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 // Five ASCII digits at bytes 6 to 10 hold the level in tenths of a
                                 // millimetre; for example "12345" becomes 1234.5 mm.
                                 decimal seviye = Convert.ToDecimal(Encoding.ASCII.GetString(new byte[] { okunanveri[6], okunanveri[7], okunanveri[8], okunanveri[9], okunanveri[10] })) / 10;
-                                // The value goes through a string whose '.' is swapped for ','
-                                // before parsing again, so the result depends on the current
-                                // culture's decimal separator.
-                                YakitSeviye = Convert.ToDecimal(seviye.ToString().Trim().Replace('.', ','));
+                                // The value goes through a string and is parsed again in the
+                                // current culture.
+                                YakitSeviye = Convert.ToDecimal(seviye.ToString().Trim());
 
                                 PropLabel("Miktar: " + string.Format("{0:N2}", YakitMiktar) + " L");
                                 yakitMiktarGoster(string.Format("{0:N2}", YakitSeviye) + " mm");
@@ -330,7 +332,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                             try
                             {
                                 decimal seviye = Convert.ToDecimal(Encoding.ASCII.GetString(new byte[] { okunanveri[6], okunanveri[7], okunanveri[8], okunanveri[9], okunanveri[10] })) / 10;
-                                SuSeviye = Convert.ToDecimal(seviye.ToString().Trim().Replace('.', ','));
+                                SuSeviye = Convert.ToDecimal(seviye.ToString().Trim());
                             }
                             catch (Exception ex)
                             {
@@ -348,7 +350,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 // magnitude, so a negative reading is stored positive and only the
                                 // displayed text shows the minus.
                                 decimal derece = Convert.ToDecimal(Encoding.ASCII.GetString(new byte[] { okunanveri[7], okunanveri[8], okunanveri[9] })) / 10;
-                                Sicaklik = Convert.ToDecimal(derece.ToString().Trim().Replace('.', ','));
+                                Sicaklik = Convert.ToDecimal(derece.ToString().Trim());
                                 if (Encoding.ASCII.GetString(new byte[] { okunanveri[6] }) == "-")
                                 {
                                     SicaklikGoster(string.Format("-{0:N2}", Sicaklik) + " °C");
@@ -558,7 +560,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // Each limit counts only when it is greater than zero, so a limit of 0
                         // switches that alarm off. The comparisons and the text labels follow the
                         // code exactly as written.
-                        if (yakitAlarm_Min > 0 && yakitAlarm_Min < this.SuSeviye)
+                        if (yakitAlarm_Min > 0 && yakitAlarm_Min > this.YakitSeviye)
                         {
                             alarm_Yakit = true;
                             alarmnedeni += "Yakıt Alarmı.. ";
@@ -567,7 +569,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         {
                             alarm_Yakit = false;
                         }
-                        if (suSeviyesiAlarm_Min > 0 && suSeviyesiAlarm_Min < this.SuMiktar)
+                        if (suSeviyesiAlarm_Min > 0 && suSeviyesiAlarm_Min < this.SuSeviye)
                         {
                             alarm_Su = true;
                             alarmnedeni += "Su Alarmı.. ";
@@ -577,7 +579,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         {
                             alarm_Su = false;
                         }
-                        if (suMiktariAlarm_max > 0 && suMiktariAlarm_max < this.YakitMiktar)
+                        if (suMiktariAlarm_max > 0 && suMiktariAlarm_max < this.SuMiktar)
                         {
                             alarm_Miktar = true;
                             alarmnedeni += "Yakıt Min.. ";
@@ -597,10 +599,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                         {
                             alarm_YakitMiktar_Min = false;
                         }
-                        if (yakitAlarmMiktari_Max > 0 && yakitAlarmMiktari_Max > this.YakitMiktar)
+                        if (yakitAlarmMiktari_Max > 0 && yakitAlarmMiktari_Max < this.YakitMiktar)
                         {
                             alarm_YakitMiktar_Max = true;
-                            alarmnedeni += "Su Max.. ";
+                            alarmnedeni += "Yakıt Max.. ";
                         }
 
                         else
@@ -685,7 +687,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 baglanti.CreateParameter("@SuMiktari",System.Data.SqlDbType.Decimal,SuMik),
                 baglanti.CreateParameter("@SuSeviyesi",System.Data.SqlDbType.Decimal,SuSev),
                 baglanti.CreateParameter("@Isi",System.Data.SqlDbType.Decimal,isi),
-                baglanti.CreateParameter("@Tarih",System.Data.SqlDbType.DateTime,DateTime.Now.ToString("MM-dd-yyyy HH:mm:ss"))
+                baglanti.CreateParameter("@Tarih",System.Data.SqlDbType.DateTime,DateTime.Now)
                 };
 
                 baglanti.ExecuteStoredPrecodure("Sp_TankHareketleri_Input", sp);
