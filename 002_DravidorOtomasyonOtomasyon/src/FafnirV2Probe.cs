@@ -539,7 +539,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         {
                             sesvarhScanner2 = false;
                         }
-                        if (minYakitSeviye > 0 && minYakitSeviye < YakitMiktar)
+                        if (minYakitSeviye > 0 && YakitMiktar < minYakitSeviye)
                         {
                             
                             sesvarhScanner3 = true;
@@ -549,7 +549,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         {
                             sesvarhScanner3 = false;
                         }
-                        if (maxSuSeviye > 0 && maxSuSeviye > YakitMiktar)
+                        if (maxSuSeviye > 0 && SuSeviye > maxSuSeviye)
                         {
                             sesvarhScanner4 = true;
                             alarmnedeni += "Su Seviyesi Max. Üzerine Çıktı ";
@@ -558,7 +558,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         {
                             sesvarhScanner4 = false;
                         }
-                        if (maxYakitSeviye > 0 && maxYakitSeviye > YakitMiktar)
+                        if (maxYakitSeviye > 0 && YakitMiktar > maxYakitSeviye)
                         {
                             sesvarhScanner5 = true;
                             alarmnedeni += "Yakıt Miktarı Max. Üzerine Çıktı  ";
@@ -639,7 +639,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                               db.CreateParameter("@SuMiktar",System.Data.SqlDbType.Decimal,SuMik),
                                               db.CreateParameter("@SuSeviye",System.Data.SqlDbType.Decimal,SuSev),
                                               db.CreateParameter("@Isi", System.Data.SqlDbType.Decimal, isi),
-                                              db.CreateParameter("@Kaydedilen_Tarih",System.Data.SqlDbType.DateTime,DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))
+                                              db.CreateParameter("@Kaydedilen_Tarih",System.Data.SqlDbType.DateTime,DateTime.Now)
                                             };
                     db.ExecuteStoredPrecodure("TankHareketKaydet", myParam1);
                 }
