@@ -97,7 +97,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                             // then drops the rest of this command's queries.
                                             Prop(HHname).OkunanVeri = Okunanmesaj;
                                             Prop(HHname).Durum = true;
-                                            Okunanmesaj.Clear();
+                                            Okunanmesaj = new List<byte>();
                                         }
                                         // Pauses 600 ms between queries.
                                         Thread.Sleep(600);
