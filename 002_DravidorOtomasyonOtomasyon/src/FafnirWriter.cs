@@ -60,7 +60,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                         // NUL bytes are stripped so that the ID can match PropID.
                                         HHname = Encoding.ASCII.GetString(new byte[] { Okunanmesaj[3], Okunanmesaj[4] });
                                         HHname = HHname.Replace("\0", "");
-                                        Prop(HHname).OkunanVeri = Okunanmesaj;
+                                        Prop(HHname).OkunanVeri = new List<byte>(Okunanmesaj);
                                         Prop(HHname).Durum = true;
                                         Okunanmesaj.Clear();
                                         Thread.Sleep(600);
