@@ -64,14 +64,16 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             InitializeComponent();
             fck = ck;
-            // This constructor fills only kasaID, so the name lookup in
-            // CbKasa_SelectedIndexChanged needs kasaAdID from another path.
+            // This constructor fills kasaID and kasaAdID in the same loop, as the name lookup in
+            // CbKasa_SelectedIndexChanged needs both.
             kasaID = new string[kasaNesne.KasaListesi().Rows.Count];
+            kasaAdID = new string[kasaNesne.KasaListesi().Rows.Count];
             int i = 0;
             foreach (DataRow dr in kasaNesne.KasaListesi().Rows)
             {
                 CbKasa.Properties.Items.Add(dr.ItemArray[1].ToString());
                 kasaID[i] = dr.ItemArray[0].ToString();
+                kasaAdID[i] = dr.ItemArray[2].ToString();
                 i++;
             }
         }
@@ -242,10 +244,10 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             // The amount must be greater than zero; otherwise nothing is saved and the user is
             // asked to enter an amount.
-            if (Convert.ToDecimal(this.cbtutar.Text) > 0)
+            if (this.cbtutar.Text != "" && Convert.ToDecimal(this.cbtutar.Text) > 0)
             {
                 cariHareket.CariID = new Guid(MusteriID);
-                cariHareket.Tarih = Convert.ToDateTime(this.GDuzenlenme.Text);
+                cariHareket.Tarih = this.GDuzenlenme.Text != "" ? Convert.ToDateTime(this.GDuzenlenme.Text) : DateTime.Today;
 
                 if (CbHareketTuru.SelectedIndex == 4)//Borç
                 {
@@ -279,7 +281,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     cariHareket.BelgeID = new Guid();
                 }
 
-                cariHareket.ValorTarihi = Convert.ToDateTime(ValorTarihi.Text);
+                cariHareket.ValorTarihi = ValorTarihi.Text != "" ? Convert.ToDateTime(ValorTarihi.Text) : DateTime.Today;
 
                 if (!string.IsNullOrEmpty(PersonelID))
                 {
@@ -356,7 +358,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // The foreign amount is the entered amount divided by the buying rate, for example
                 // 1000 / 25 = 40.00, rounded to two decimals.
                 decimal dvztut = Convert.ToDecimal(cbtutar.Text) / Convert.ToDecimal(Doviz["Alis"].ToString());
-                TxtDovizTutar.Text = string.Format("{0:C2}", Math.Round(dvztut, 2));
+                TxtDovizTutar.Text = string.Format("{0:N2}", Math.Round(dvztut, 2));
             }
         }
 
@@ -443,11 +445,13 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// Load clears and refills the kind list. Clearing the items also clears any selection a
-        /// constructor made earlier.
+        /// Load fills the kind list unless a constructor has already filled it, so a selection a
+        /// constructor made earlier is kept.
         /// </summary>
         private void FrmDovizhaareket_Load(object sender, EventArgs e)
         {
+            if (CbHareketTuru.Items.Count > 0)
+                return;
             ModulHareketTurTip mht = new ModulHareketTurTip();
             CbHareketTuru.Items.Clear();
 
@@ -463,9 +467,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             if (cbtutar.Text != "")
             {
-                // The text is re-formatted as currency on each change. Assigning Text raises
-                // TextChanged again, and the second pass formats text that is already formatted.
-                cbtutar.Text = string.Format("{0:C2}", Convert.ToDecimal(cbtutar.Text));
+                // The text is re-formatted as a two-decimal number on each change. Assigning Text
+                // raises TextChanged again, and the second pass yields the same text.
+                cbtutar.Text = string.Format("{0:N2}", Convert.ToDecimal(cbtutar.Text));
             }
         }
 
