@@ -306,10 +306,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                     TxtCariKod2.Text = TxtCariKodu.Text;
                     TxtCariAd2.Text = TxtCariAdi.Text;
                     // When the checkbox is ticked, the form is cleared straight after a successful
-                    // save so the next account can be entered. FrmCariKartlar.id has already been
-                    // set to the saved account.
+                    // save so the next account can be entered. FrmCariKartlar.id is set back to
+                    // the parent id the screen was opened with.
                     if (chkEdit.Checked)
                     {
+                        FrmCariKartlar.id = UstCariID;
                         General.TemizleDev(this);
                         return;
                     }
