@@ -588,7 +588,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             else if (Thread.CurrentThread.CurrentUICulture.Name == "en-US")
                 Frm = General.CreateForm(new FrmCariKart(), "Cari-Kayıt Cari Tanımlama", 420, 740);
-            else if (Thread.CurrentThread.CurrentUICulture.Name == "en")
+            else
                 Frm = General.CreateForm(new FrmCariKart(), "Cari-Kayıt Cari Tanımlama", 420, 740);
             TreeNode RootNode = treeListCari.SelectedNode;
 
