@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using System.Data;
+using System.Globalization;
 using Dravidor.Otomasyon.Servis;
 using DevExpress.XtraGrid;
 using System.Drawing;
@@ -330,11 +331,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                         b = b * 10;
                     for (int k = 0; k < dtRow[Resources.FrmDoviz_FrmDoviz_Load_ALIŞ].ToString().Substring(dtRow[Resources.FrmDoviz_FrmDoviz_Load_ALIŞ].ToString().IndexOf('.') + 1).Length; k++)
                         a = a * 10;
-                    // The result equals the rate only when Convert.ToDecimal reads the '.' as a
-                    // group separator under the current culture. For example, "3.1234" parses to
-                    // 31234, and 31234 / 10000 = 3.1234.
-                    decimal s3 = Convert.ToDecimal(dtRow[Resources.FrmDoviz_FrmDoviz_Load_SATIŞ].ToString()) / b;
-                    decimal s4 = Convert.ToDecimal(dtRow[Resources.FrmDoviz_FrmDoviz_Load_ALIŞ].ToString()) / a;
+                    // The '.' is removed and the digits are parsed under the invariant culture.
+                    // For example, "3.1234" parses to 31234, and 31234 / 10000 = 3.1234.
+                    decimal s3 = Convert.ToDecimal(dtRow[Resources.FrmDoviz_FrmDoviz_Load_SATIŞ].ToString().Replace(".", ""), CultureInfo.InvariantCulture) / b;
+                    decimal s4 = Convert.ToDecimal(dtRow[Resources.FrmDoviz_FrmDoviz_Load_ALIŞ].ToString().Replace(".", ""), CultureInfo.InvariantCulture) / a;
 
                     // Mode 2 marks a bulk refresh; mode 0 (new) and mode 1 (edit) are used by the
                     // save button.
@@ -382,8 +382,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                 if (dtRow[Resources.FrmDoviz_FrmDoviz_Load_KODU].ToString() == textEditDovizAlis.Text)
                 {
                     textEditDovizKodu.Text = dtRow[Resources.FrmDoviz_FrmDoviz_Load_DÖVİZ].ToString();
-                    textEditSatis.Text = (Convert.ToDecimal(dtRow[Resources.FrmDoviz_FrmDoviz_Load_SATIŞ].ToString()) / o).ToString();
-                    textEditAlis.Text = (Convert.ToDecimal(dtRow[Resources.FrmDoviz_FrmDoviz_Load_ALIŞ].ToString()) / a).ToString();
+                    textEditSatis.Text = (Convert.ToDecimal(dtRow[Resources.FrmDoviz_FrmDoviz_Load_SATIŞ].ToString().Replace(".", ""), CultureInfo.InvariantCulture) / o).ToString();
+                    textEditAlis.Text = (Convert.ToDecimal(dtRow[Resources.FrmDoviz_FrmDoviz_Load_ALIŞ].ToString().Replace(".", ""), CultureInfo.InvariantCulture) / a).ToString();
                     break;
                 }
                 else
@@ -419,6 +419,10 @@ namespace Dravidor.Otomasyon.Otomasyon
             DataRow dtRow = gridViewKayitliDoviz.GetFocusedDataRow();
             // CariHareket is set only by the one-argument constructor; the chosen row is handed to
             // it before the host form closes.
+            if (CariHareket == null)
+            {
+                return;
+            }
             CariHareket.Doviz = dtRow;
             this.FindForm().Close();
 
