@@ -11,6 +11,7 @@ using System.IO;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using System.Data.OleDb;
+using System.Globalization;
 
 namespace Dravidor.Otomasyon.Otomasyon
 {
@@ -47,6 +48,12 @@ namespace Dravidor.Otomasyon.Otomasyon
             return deger == null ? null : deger.Replace("'", "''");
         }
 
+        private static string SqlTarih(DateTime tarih)
+        {
+            // Culture-independent form for the quoted SQL literal, e.g. 2024-03-01T14:30:00.
+            return tarih.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture);
+        }
+
         public DataTable FiloRaporGetir(DateTime TarihBaslangic, DateTime TarihBitis, string Filo, string Plaka,string AracSahibi)
         {
             // Branch order decides which filters apply. Plate wins first, then owner, then fleet,
@@ -63,7 +70,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     {
                         return DB.SelectSQLCalistir("SELECT DISTINCT GC.Id,GC.GirisTarihi,GC.CikisTarihi,GC.CikisYuk,GC.EvrakNo,GC.YolMesafesi,F.FiloAdi,GC.Plaka,GC.AracSahibi,V.VitesAdi,M.MotorGucuAdi " +
                                        "From GirisCikis GC LEFT JOIN Filo F ON GC.FiloId = F.FiloId LEFT JOIN Sofor S ON GC.SoforId = S.SoforId LEFT JOIN  Motorlar M ON GC.MotorTipi=M.MotorlarId LEFT JOIN Vites V ON GC.Vites=V.VitesId  " +
-                                       "Where GC.GirisTarihi>'" + TarihBaslangic.ToString() + "' and GC.GirisTarihi<'" + TarihBitis.ToString() +
+                                       "Where GC.GirisTarihi>'" + SqlTarih(TarihBaslangic) + "' and GC.GirisTarihi<'" + SqlTarih(TarihBitis) +
                                        "' and (GC.Plaka='" + SqlMetin(Plaka) + "') and (GC.AracSahibi='" + SqlMetin(AracSahibi) + "') Order By GC.GirisTarihi");
                       
                     }
@@ -71,14 +78,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     {
                         return DB.SelectSQLCalistir("SELECT DISTINCT GC.Id,GC.GirisTarihi,GC.CikisTarihi,GC.CikisYuk,GC.EvrakNo,GC.YolMesafesi,F.FiloAdi,GC.Plaka,GC.AracSahibi,V.VitesAdi,M.MotorGucuAdi " +
                                        "From GirisCikis GC LEFT JOIN Filo F ON GC.FiloId = F.FiloId LEFT JOIN Sofor S ON GC.SoforId = S.SoforId LEFT JOIN  Motorlar M ON GC.MotorTipi=M.MotorlarId LEFT JOIN Vites V ON GC.Vites=V.VitesId  " +
-                                       "Where GC.GirisTarihi>'" + TarihBaslangic.ToString() + "' and GC.GirisTarihi<'" + TarihBitis.ToString() +
+                                       "Where GC.GirisTarihi>'" + SqlTarih(TarihBaslangic) + "' and GC.GirisTarihi<'" + SqlTarih(TarihBitis) +
                                        "' and (GC.Plaka='" + SqlMetin(Plaka) + "') and (F.FiloAdi='" + SqlMetin(Filo) + "') Order By GC.GirisTarihi");
                     }
                     else
                     {
                         return DB.SelectSQLCalistir("SELECT DISTINCT GC.Id,GC.GirisTarihi,GC.CikisTarihi,GC.CikisYuk,GC.EvrakNo,GC.YolMesafesi,F.FiloAdi,GC.Plaka,GC.AracSahibi,V.VitesAdi,M.MotorGucuAdi " +
                                        "From GirisCikis GC LEFT JOIN Filo F ON GC.FiloId = F.FiloId LEFT JOIN Sofor S ON GC.SoforId = S.SoforId LEFT JOIN  Motorlar M ON GC.MotorTipi=M.MotorlarId LEFT JOIN Vites V ON GC.Vites=V.VitesId  " +
-                                       "Where GC.GirisTarihi>'" + TarihBaslangic.ToString() + "' and GC.GirisTarihi<'" + TarihBitis.ToString() +
+                                       "Where GC.GirisTarihi>'" + SqlTarih(TarihBaslangic) + "' and GC.GirisTarihi<'" + SqlTarih(TarihBitis) +
                                        "' and (GC.Plaka='" + SqlMetin(Plaka) + "') Order By GC.GirisTarihi");
 
                     }
@@ -91,14 +98,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     {
                         return DB.SelectSQLCalistir("SELECT DISTINCT GC.Id,GC.GirisTarihi,GC.CikisTarihi,GC.CikisYuk,GC.EvrakNo,GC.YolMesafesi,F.FiloAdi,GC.Plaka,GC.AracSahibi,V.VitesAdi,M.MotorGucuAdi " +
                                        "From GirisCikis GC LEFT JOIN Filo F ON GC.FiloId = F.FiloId LEFT JOIN Sofor S ON GC.SoforId = S.SoforId LEFT JOIN  Motorlar M ON GC.MotorTipi=M.MotorlarId LEFT JOIN Vites V ON GC.Vites=V.VitesId  " +
-                                       "Where GC.GirisTarihi>'" + TarihBaslangic.ToString() + "' and GC.GirisTarihi<'" + TarihBitis.ToString() +
+                                       "Where GC.GirisTarihi>'" + SqlTarih(TarihBaslangic) + "' and GC.GirisTarihi<'" + SqlTarih(TarihBitis) +
                                        "' and (GC.AracSahibi='" + SqlMetin(AracSahibi) + "') and (F.FiloAdi='" + SqlMetin(Filo) + "') Order By GC.GirisTarihi");
                     }
                     else
                     {
                         return DB.SelectSQLCalistir("SELECT DISTINCT GC.Id,GC.GirisTarihi,GC.CikisTarihi,GC.CikisYuk,GC.EvrakNo,GC.YolMesafesi,F.FiloAdi,GC.Plaka,GC.AracSahibi,V.VitesAdi,M.MotorGucuAdi " +
                                        "From GirisCikis GC LEFT JOIN Filo F ON GC.FiloId = F.FiloId LEFT JOIN Sofor S ON GC.SoforId = S.SoforId LEFT JOIN  Motorlar M ON GC.MotorTipi=M.MotorlarId LEFT JOIN Vites V ON GC.Vites=V.VitesId  " +
-                                       "Where GC.GirisTarihi>'" + TarihBaslangic.ToString() + "' and GC.GirisTarihi<'" + TarihBitis.ToString() +
+                                       "Where GC.GirisTarihi>'" + SqlTarih(TarihBaslangic) + "' and GC.GirisTarihi<'" + SqlTarih(TarihBitis) +
                                        "' and (GC.AracSahibi='" + SqlMetin(AracSahibi) + "') Order By GC.GirisTarihi");
                     }
                 }
@@ -108,7 +115,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // by name through the Filo join, so rows without a fleet never match.
                     return DB.SelectSQLCalistir("SELECT DISTINCT GC.Id,GC.GirisTarihi,GC.CikisTarihi,GC.CikisYuk,GC.EvrakNo,GC.YolMesafesi,F.FiloAdi,GC.Plaka,GC.AracSahibi,V.VitesAdi,M.MotorGucuAdi " +
                                        "From GirisCikis GC LEFT JOIN Filo F ON GC.FiloId = F.FiloId LEFT JOIN Sofor S ON GC.SoforId = S.SoforId LEFT JOIN  Motorlar M ON GC.MotorTipi=M.MotorlarId LEFT JOIN Vites V ON GC.Vites=V.VitesId  " +
-                                       "Where GC.GirisTarihi>'" + TarihBaslangic.ToString() + "' and GC.GirisTarihi<'" + TarihBitis.ToString() +
+                                       "Where GC.GirisTarihi>'" + SqlTarih(TarihBaslangic) + "' and GC.GirisTarihi<'" + SqlTarih(TarihBitis) +
                                        "' and (F.FiloAdi='" + SqlMetin(Filo) + "') Order By GC.GirisTarihi");
                 }
 
@@ -119,7 +126,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // With no text filters, every entry in the date range is returned.
                 return DB.SelectSQLCalistir("SELECT DISTINCT GC.Id,GC.GirisTarihi,GC.CikisTarihi,GC.CikisYuk,GC.EvrakNo,GC.YolMesafesi,F.FiloAdi,GC.Plaka,GC.AracSahibi,V.VitesAdi,M.MotorGucuAdi " +
                                        "From GirisCikis GC LEFT JOIN Filo F ON GC.FiloId = F.FiloId LEFT JOIN Sofor S ON GC.SoforId = S.SoforId LEFT JOIN  Motorlar M ON GC.MotorTipi=M.MotorlarId LEFT JOIN Vites V ON GC.Vites=V.VitesId  " +
-                                       "Where GC.GirisTarihi>'" + TarihBaslangic.ToString() + "' and GC.GirisTarihi<'" + TarihBitis.ToString() + "'  Order By GC.GirisTarihi");
+                                       "Where GC.GirisTarihi>'" + SqlTarih(TarihBaslangic) + "' and GC.GirisTarihi<'" + SqlTarih(TarihBitis) + "'  Order By GC.GirisTarihi");
                
             }
               // The outer condition guarantees that one inner branch returns. This line only
