@@ -79,12 +79,13 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void grvYakitlar_Click(object c, EventArgs e)
         {
             DataRow dr = btf.GetFocusedDataRow();
+            if (dr == null) return;
             SecilenYakitKodu = Convert.ToInt32(dr["Kod"].ToString());
             DataTable dt = new DataTable();
             DataTable kapatanid = new DataTable();
             // These queries are built from SecilenİrsaliyeID and SecilenYakitKodu as they stand at
             // this point. The caller must set both before calling.
-            string[] GirisTipleri = new string[3] { "select Sum(Miktar) as Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu, "select Sum(Miktar) as Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu, "select Sum(Miktar) as Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu };
+            string[] GirisTipleri = new string[3] { "select IrsaliyeID as ID,EvrakNo,Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu, "select IrsaliyeID as ID,EvrakNo,Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu, "select IrsaliyeID as ID,EvrakNo,Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu };
             DataTable rtn = new DataTable();
             rtn.Columns.Add("ID");
             rtn.Columns.Add("EvrakNo");
@@ -119,7 +120,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
             // The entry queries run after the closing notes, so their rows follow them in rtn and
             // keep adding to the same Sum.
-            for (int b = 0; b < 3; b++)
+            for (int b = 0; b < 1; b++)
             {
                 dt = myReader.MyReader(GirisTipleri[b]);
                 foreach (DataRow Row in dt.Rows)
@@ -135,7 +136,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             KullanilirYakitMiktari = Convert.ToDecimal(dr["Miktar"].ToString()) - Sum;
             btm.DataSource = rtn;
             bvg.Text = "1 İle 9 Arasında Kullanılabilir Yakıt: " + string.Format("{0:N2}", KullanilirYakitMiktari.ToString()) + " Tonluk Yakıt";
-            bvh.Text = "1 İle 9 Arasında Kullanılabilir Yakıt: " + string.Format("{0:N2}", KullanilirYakitMiktari.ToString()) + " Tonluk Yakıt";
+            bvh.Text = KullanilirYakitMiktari.ToString();
         }
 
         private void grvIrsaliyeler_FocusedRowChanged(object c, FocusedRowChangedEventArgs e)
@@ -180,10 +181,11 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void grvYakitlar_FocusedRowChanged(object c, FocusedRowChangedEventArgs e)
         {
             DataRow dr = btf.GetFocusedDataRow();
+            if (dr == null) return;
             SecilenYakitKodu = Convert.ToInt32(dr["Kod"].ToString());
             DataTable dt = new DataTable();
             DataTable kapatanid = new DataTable();
-            string[] GirisTipleri = new string[3] { "select Sum(Miktar) as Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu, "select Sum(Miktar) as Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu, "select Sum(Miktar) as Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu };
+            string[] GirisTipleri = new string[3] { "select IrsaliyeID as ID,EvrakNo,Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu, "select IrsaliyeID as ID,EvrakNo,Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu, "select IrsaliyeID as ID,EvrakNo,Miktar from tblYakitHareketleri where IrsaliyeID='" + SqlMetni(SecilenİrsaliyeID) + "' and YakitKodu=" + SecilenYakitKodu };
             DataTable rtn = new DataTable();
             rtn.Columns.Add("ID");
             rtn.Columns.Add("EvrakNo");
@@ -211,7 +213,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
                 dt.Rows.Clear();
             }
-            for (int b = 0; b < 3; b++)
+            for (int b = 0; b < 1; b++)
             {
                 dt = myReader.MyReader(GirisTipleri[b]);
                 foreach (DataRow Row in dt.Rows)
@@ -242,7 +244,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
             btm.DataSource = rtn;
             bvg.Text = "1 İle 9 Arasında Kullanılabilir Yakıt: " + string.Format("{0:N2}", KullanilirYakitMiktari.ToString()) + " Tonluk Yakıt";
-            bvh.Text = "1 İle 9 Arasında Kullanılabilir Yakıt: " + string.Format("{0:N2}", KullanilirYakitMiktari.ToString()) + " Tonluk Yakıt";
+            bvh.Text = KullanilirYakitMiktari.ToString();
 
 
         }
