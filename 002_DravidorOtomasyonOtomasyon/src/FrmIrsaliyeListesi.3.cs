@@ -65,8 +65,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 #region Kapanacak Yakıt Listesi
 
                 // The fuel row is read from btf's focus, not from this view. If btf has no focused
-                // row, secilenrows is null and the next line throws.
+                // row, secilenrows is null and the list below is not refreshed.
                 DataRow secilenrows= btf.GetFocusedDataRow();
+                if (secilenrows == null) return;
                 SecilenYakitKodu = Convert.ToInt32(secilenrows["YakıtKodu"].ToString());
                 DataTable dt1 = new DataTable();
                 DataTable dt3 = new DataTable();
@@ -97,8 +98,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                     KapatanID = dt3.Rows[y]["IrsaliyeID"].ToString();
                     // For each detail row of the note, this looks up rows under that row's
                     // IrsaliyeID with the plain fuel code. Since KapatanID comes from rows
-                    // filtered on SecilenİrsaliyeID, every pass runs the same query. A note with n
-                    // detail rows adds its matching rows n times, both to the list and to the sum.
+                    // filtered on SecilenİrsaliyeID, every pass would run the same query, so the
+                    // loop stops after the first pass.
                     dt1 = DB.MyReader("select * FROM YakitGirisDetaylari WHERE IrsaliyeID= '" + TirnakKacir(KapatanID) + "' and YakıtKodu = " + SecilenYakitKodu + "");
                     foreach (DataRow rw in dt1.Rows)
                     {
@@ -110,9 +111,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                         i = i + 1;
 
                     }
-                    // dt1 is replaced on the next pass anyway. Clearing it only drops the rows
+                    // dt1 is replaced by the next query anyway. Clearing it only drops the rows
                     // already copied into dt.
                     dt1.Rows.Clear();
+                    break;
                 }
                 for (int z = 0; z < 3; z++)
                 {
@@ -179,6 +181,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 #region Kapanacak Yakıt Listesi
 
                 DataRow secilenrows = btf.GetFocusedDataRow();
+                if (secilenrows == null) return;
                 SecilenYakitKodu = Convert.ToInt32(secilenrows["YakıtKodu"].ToString());
                 DataTable dt1 = new DataTable();
                 DataTable dt3 = new DataTable();
@@ -214,6 +217,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                     }
                     dt1.Rows.Clear();
+                    break;
                 }
                 for (int z = 0; z < 3; z++)
                 {
