@@ -222,7 +222,7 @@ public partial class FrmIrsaliyeListesi : System.Windows.Forms.UserControl
         {
             // new Guid throws FormatException if the text is not a GUID, and this stops the whole
             // load.
-            Guid id = new Guid(dt.Rows[i]["id"].ToString());
+            Guid id = new Guid(dt.Rows[i]["cariID"].ToString());
             // The procedure receives the account's GUID in a parameter named "active" of type
             // UniqueIdentifier.
             SqlParameter[] sqlParameters = new SqlParameter[1]
@@ -232,20 +232,19 @@ public partial class FrmIrsaliyeListesi : System.Windows.Forms.UserControl
             // dt2 is replaced for every account. Only the rows of the current account are split
             // into the grids.
             dt2 = db.GetDataTableByStoredProcedure("SP_DolulukBilgisi", sqlParameters);
-            // One row is added to the all-tanks table for each account, so Rows[i] is the row for
-            // account i. Every tank returned for that account writes into this same row.
-            dtDoluluk.Rows.Add(new object[] { });
+            // One row is added to the all-tanks table for each tank returned for the account.
             foreach (DataRow DR in dt2.Rows)
             {
-                dtDoluluk.Rows[i]["id"] = DR["id"];
-                dtDoluluk.Rows[i]["humanReadableId"] = DR["humanReadableId"];
-                dtDoluluk.Rows[i]["tankName"] = DR["tankName"];
+                DataRow satir = dtDoluluk.Rows.Add(new object[] { });
+                satir["id"] = DR["id"];
+                satir["humanReadableId"] = DR["humanReadableId"];
+                satir["tankName"] = DR["tankName"];
                 // The date is stored as short date text in the current culture, because
                 // Columns.Add without a type makes string columns. The grid therefore sorts this
                 // column as text. A DBNull shipment date makes Convert.ToDateTime throw.
-                dtDoluluk.Rows[i]["shipmentDate"] = Convert.ToDateTime(DR["shipmentDate"]).ToShortDateString();
-                dtDoluluk.Rows[i]["doluluk"] = DR["doluluk"];
-                dtDoluluk.Rows[i]["bekleyenSipariş"] = DR["bekleyenSipariş"];
+                satir["shipmentDate"] = Convert.ToDateTime(DR["shipmentDate"]).ToShortDateString();
+                satir["doluluk"] = DR["doluluk"];
+                satir["bekleyenSipariş"] = DR["bekleyenSipariş"];
 
                 DRProgressBarHelper DRProgress = new DRProgressBarHelper(dummyBérLevel);
 
@@ -358,21 +357,21 @@ public partial class FrmIrsaliyeListesi : System.Windows.Forms.UserControl
 
         for (int i = 0; i < dt.Rows.Count; i++)
         {
-            Guid id = new Guid(dt.Rows[i]["id"].ToString());
+            Guid id = new Guid(dt.Rows[i]["cariID"].ToString());
             SqlParameter[] sqlParameters = new SqlParameter[1]
             {
                 db.CreateParameter("active", SqlDbType.UniqueIdentifier, id)
             };
             dt2 = db.GetDataTableByStoredProcedure("SP_DolulukBilgisi", sqlParameters);
-            dtDoluluk.Rows.Add(new object[] { });
             foreach (DataRow DR in dt2.Rows)
             {
-                dtDoluluk.Rows[i]["id"] = DR["id"];
-                dtDoluluk.Rows[i]["humanReadableId"] = DR["humanReadableId"];
-                dtDoluluk.Rows[i]["tankName"] = DR["tankName"];
-                dtDoluluk.Rows[i]["shipmentDate"] = Convert.ToDateTime(DR["shipmentDate"]).ToShortDateString();
-                dtDoluluk.Rows[i]["doluluk"] = DR["doluluk"];
-                dtDoluluk.Rows[i]["bekleyenSipariş"] = DR["bekleyenSipariş"];
+                DataRow satir = dtDoluluk.Rows.Add(new object[] { });
+                satir["id"] = DR["id"];
+                satir["humanReadableId"] = DR["humanReadableId"];
+                satir["tankName"] = DR["tankName"];
+                satir["shipmentDate"] = Convert.ToDateTime(DR["shipmentDate"]).ToShortDateString();
+                satir["doluluk"] = DR["doluluk"];
+                satir["bekleyenSipariş"] = DR["bekleyenSipariş"];
 
                 DRProgressBarHelper DRProgress = new DRProgressBarHelper(dummyBérLevel);
 
