@@ -75,7 +75,8 @@ public class FrmKartTanim : UserControl
     public void read()
     {
         string l = "";
-        while (true)
+        // Polls until the screen has been disposed.
+        while (!IsDisposed)
         {
             Reader = OkuycuBul(Adres);
             if (Reader is Arfid10Reader)
@@ -252,7 +253,14 @@ public class FrmKartTanim : UserControl
         if (this.grdKartTanim.InvokeRequired)
         {
             Gridd d = new Gridd(SetGridView);
-            this.grdKartTanim.Invoke(d, new object[] { l });
+            try
+            {
+                this.grdKartTanim.Invoke(d, new object[] { l });
+            }
+            catch (InvalidOperationException)
+            {
+                // The screen was closed; there is no grid left to update.
+            }
         }
 
             
@@ -287,6 +295,7 @@ public class FrmKartTanim : UserControl
             if (!string.IsNullOrEmpty(seriNo.Text))
             {
                 nobas = Convert.ToInt32(seriNo.Text);
+                if (SendData != null && SendData.IsAlive) return;
                 SendData = new Thread(read);
                 SendData.IsBackground = true;
                 SendData.Priority = ThreadPriority.Lowest;
@@ -349,6 +358,7 @@ public class FrmKartTanim : UserControl
         {
             foreach (DataGridViewRow Tablo in grdKartTanim.Rows)
             {
+                if (Tablo.IsNewRow) continue;
                 if (Tablo.Cells[1].Value != null)
                     kartTuru.KartSeriNo = Tablo.Cells[1].Value.ToString();
                 kartTuru.KartTurID = 1;
