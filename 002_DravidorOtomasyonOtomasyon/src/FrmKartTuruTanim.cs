@@ -7,6 +7,7 @@ using Dravidor.Otomasyon.Servis;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using System.Threading;
+using System.Globalization;
 
 namespace Dravidor.Otomasyon.Otomasyon
 {
@@ -153,9 +154,10 @@ namespace Dravidor.Otomasyon.Otomasyon
             try
             {
                 List<KartTuru> list = new List<KartTuru>();
+                KartTur = new KartTuru();
 
                 // Convert.ToInt32 throws when the ID box is empty or not numeric. The catch below
-                // then ends the save with no message.
+                // then ends the save and shows the error message.
                 KartTur.KartTurID = Convert.ToInt32(Txt1KartTurID.Text);
                 KartTur.kartAdi = txtKartAdi.Text;
 
@@ -424,8 +426,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     MessageBox.Show("Kayıt yapılamadı.");
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("Kayıt yapılamadı: " + ex.Message);
 
             }
         }
@@ -514,9 +517,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// <param name="e"></param>
         private void txtKrediLimit_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Character 44 is the comma. Only digits, backspace and a comma decimal separator are
-            // let through. float.Parse later reads the text with the current culture.
-            if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar == Convert.ToChar(44))
+            // Only digits, backspace and the current culture's decimal separator are let through.
+            // float.Parse later reads the text with the current culture.
+            if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)
             {
                 e.Handled = false;
             }
@@ -527,7 +530,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
         private void txtIndirimOran_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar == Convert.ToChar(44))
+            if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)
             {
                 e.Handled = false;
             }
@@ -539,7 +542,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void txtArttirimOran_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar == Convert.ToChar(44))
+            if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)
             {
                 e.Handled = false;
             }
@@ -550,7 +553,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
         private void txtPuanGetiri1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar == Convert.ToChar(44))
+            if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)
             {
                 e.Handled = false;
             }
@@ -562,7 +565,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void txtPuanKatsayi1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar == Convert.ToChar(44))
+            if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)
             {
                 e.Handled = false;
             }
@@ -810,8 +813,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     MessageBox.Show("Kayıt yapılamadı.");
                 }
-            }catch
+            }catch (Exception ex)
             {
+                MessageBox.Show("Kayıt güncellenemedi: " + ex.Message);
                 
             }
         }
