@@ -185,10 +185,9 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void FrmKasa_KeyDown(object sender, KeyEventArgs e)
         {
-            // 65536 is the numeric value of Keys.Shift, so this test matches Shift+F2 when the
-            // modifier is folded into KeyCode, while plain F2 below adds a sub register.
-            if (((int)e.KeyCode) == 65536 + Convert.ToInt32(Keys.F2)) btnKasaEkle.PerformClick();
-            if (e.KeyCode == Keys.F2) btnAltKasaEkle.PerformClick();
+            // Shift+F2 adds a top-level register, while F2 without Shift adds a sub register.
+            if (e.KeyCode == Keys.F2 && e.Shift) btnKasaEkle.PerformClick();
+            if (e.KeyCode == Keys.F2 && !e.Shift) btnAltKasaEkle.PerformClick();
             if (e.KeyCode == Keys.F5) btnKasaSil.PerformClick();
             switch (e.KeyCode)
             {
@@ -236,6 +235,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             Form frm = General.CreateForm(new FrmKasaKayit(), "Alt Kasa Ekle", 277, 320);
 
             TreeNode tn = treeView1.SelectedNode;
+            if (tn == null) { frm.Dispose(); return; }
             id = Boslukcıkar(tn.Name);
             int nokta = 0;
 
@@ -339,6 +339,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void btnKasaSil_Click(object sender, EventArgs e)
         {
             TreeNode tn = treeView1.SelectedNode;
+            if (tn == null) return;
             id = Boslukcıkar(tn.Name);
             _VeriIslem.KasaSil(new Guid(id));
             treeView1.Nodes.Clear();
@@ -377,6 +378,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             Form frm = General.CreateForm(new FrmKasaKayit(), "Alt Kasa Ekle", 300, 300);
             TreeNode tn = treeView1.SelectedNode;
+            if (tn == null) { frm.Dispose(); return; }
             id = Boslukcıkar(tn.Name);
 
             int nokta = 0;
@@ -446,6 +448,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void btnYukarı_Click(object sender, EventArgs e)
         {
+            if (treeView1.SelectedNode == null) return;
             // Moves to the previous visible node, stopping at the topmost node shown in the view.
             if (treeView1.SelectedNode != treeView1.TopNode)
             {
@@ -458,12 +461,13 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void btnAsagi_Click(object sender, EventArgs e)
         {
             TreeNode tn = treeView1.SelectedNode;
+            if (tn == null) return;
             // LastNode is the selected node's own last child, so this compares the selection with
             // its child, not with the end of the tree.
             if (treeView1.SelectedNode != tn.LastNode)
             {
                 TreeNode tnsec = treeView1.SelectedNode.NextVisibleNode;
-                treeView1.SelectedNode = tnsec;
+                if (tnsec != null) treeView1.SelectedNode = tnsec;
                 treeView1.Focus();
             }
         }
@@ -481,6 +485,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             Form frm = General.CreateForm(new FrmKasaKayit(), "Kasa Özellikleri", 277, 320);
             TreeNode tn = treeView1.SelectedNode;
+            if (tn == null) { frm.Dispose(); return; }
             id = Boslukcıkar(tn.Name);
 
             DataRow dr = _VeriIslem.KasaListFromKey(new Guid(id));
@@ -518,6 +523,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             Form frm = General.CreateForm(new FrmKasaKayit(), "Kasa Özellikleri", 277, 320);
             TreeNode tn = treeView1.SelectedNode;
+            if (tn == null) { frm.Dispose(); return; }
             id = Boslukcıkar(tn.Name);
 
             DataRow dr = _VeriIslem.KasaListFromKey(new Guid(id));
@@ -555,11 +561,10 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void IlkEleman_Click(object sender, EventArgs e)
         {
-            if (treeView1.SelectedNode != treeView1.TopNode)
+            if (treeView1.Nodes.Count > 0)
             {
-                // Jumps to the first child of the selected node; a node with no children gives
-                // null, which clears the selection.
-                TreeNode tnsec = treeView1.SelectedNode.FirstNode;
+                // Jumps to the first register in the tree.
+                TreeNode tnsec = treeView1.Nodes[0];
                 treeView1.SelectedNode = tnsec;
                 treeView1.Focus();
             }
@@ -567,11 +572,11 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void SonEleman_Click(object sender, EventArgs e)
         {
-            if (treeView1.SelectedNode != treeView1.TopNode)
+            if (treeView1.Nodes.Count > 0)
             {
-                // Jumps to the last child of the selected node, with the same null result when
-                // there are no children.
-                TreeNode tnsec = treeView1.SelectedNode.LastNode;
+                // Jumps to the last register in the tree, the deepest last node under the last root.
+                TreeNode tnsec = treeView1.Nodes[treeView1.Nodes.Count - 1];
+                while (tnsec.LastNode != null) tnsec = tnsec.LastNode;
                 treeView1.SelectedNode = tnsec;
                 treeView1.Focus();
             }
