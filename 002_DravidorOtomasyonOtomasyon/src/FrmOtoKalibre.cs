@@ -26,8 +26,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         private Dravidor.Otomasyon.Servis.PetrolTank objeTank;
         private System.Data.DataTable tankListesi;
         /// <summary>
-        /// Shared stop flag for the worker thread. It is set true only in the constructor. Once
-        /// Stop clears it, any later start on the same form instance has its loops exit at once.
+        /// Shared stop flag for the worker thread. It is set true in the constructor and again when
+        /// a new worker is started. Stop clears it, and the running worker's loops then exit.
         /// </summary>
         private bool Boo;
         /// <summary>
@@ -252,23 +252,26 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // Both a tank and a fill amount are required. Otherwise only the warning is shown and
             // nothing starts.
-            if (lueTanklar.SelectedText != "" && txtDolum.Text != "")
+            if (lueTanklar.Text != "" && txtDolum.Text != "")
             {
                 try
                 {
+                    if (sp != null && sp.IsAlive)
+                        return;
+                    Boo = true;
                     // Takes the text before " - ", dropping the space before the dash. For
                     // example, "T1 - X" gives "T1". If a tank name itself contains "-", the cut
                     // happens at the first one. If there is no "-", Substring throws and the catch
                     // below ends the handler without starting anything.
-                    string PorpType = lueTanklar.SelectedText.Substring(0, lueTanklar.SelectedText.IndexOf("-") - 1);
+                    string PorpType = lueTanklar.Text.Substring(0, lueTanklar.Text.IndexOf("-") - 1);
                     string PropID = string.Empty;
                     // Stamped before the worker starts, so Calculate's date filter covers every
                     // reading from this run.
                     PreparationTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                    // A comma typed as the decimal mark is turned into a dot before the
-                    // culture-dependent Convert.ToDecimal. A text that does not parse throws, and
-                    // the handler stops silently.
-                    PreparationAmount = Convert.ToDecimal(txtDolum.Text.Replace("," , "."));
+                    // A comma typed as the decimal mark is turned into a dot before
+                    // Convert.ToDecimal with the invariant culture. A text that does not parse
+                    // throws, and the handler stops silently.
+                    PreparationAmount = Convert.ToDecimal(txtDolum.Text.Replace("," , "."), System.Globalization.CultureInfo.InvariantCulture);
                     // PorpType is reused. While searching it holds the tank name. After a match it
                     // holds the probe-type code from the "Type" column. If no row matches, it
                     // stays as the tank name, no branch below applies, and nothing starts.
@@ -472,7 +475,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             try
             {
-                string Type = lueTanklar.SelectedText.Substring(0, lueTanklar.SelectedText.IndexOf("-") - 1);
+                string Type = lueTanklar.Text.Substring(0, lueTanklar.Text.IndexOf("-") - 1);
                 for (int i = 0; i < tankListesi.Rows.Count; i++)
                 {
                     if (tankListesi.Rows[i]["Tank"].ToString() == Type)
