@@ -342,7 +342,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     if (item["Ad"].ToString() == Yakit.Rows[i]["YakitAdi"].ToString())
                     {
-                        ToplamYakit[i] += Convert.ToDecimal((item["ToplamPara"].ToString() != null) ? item["ToplamPara"].ToString() : "0");
+                        ToplamYakit[i] += Convert.ToDecimal((!string.IsNullOrEmpty(item["ToplamPara"].ToString())) ? item["ToplamPara"].ToString() : "0");
                     }
                 }
             }
@@ -403,7 +403,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // staff not in the Personel table adds to no panel.
                     if (item["PersonelAdi"].ToString() == Personel.Rows[i]["CariAdi"].ToString())
                     {
-                        ToplamPersonel[i] += Convert.ToDecimal((item["ToplamPara"].ToString() != null) ? item["ToplamPara"].ToString() : "0");
+                        ToplamPersonel[i] += Convert.ToDecimal((!string.IsNullOrEmpty(item["ToplamPara"].ToString())) ? item["ToplamPara"].ToString() : "0");
                     }
                 }
             }
@@ -458,7 +458,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // litres.
                     if (item["PompaAd"].ToString() == Pompa.Rows[i]["PompaNo"].ToString())
                     {
-                        ToplamPompa[i] += Convert.ToDecimal((item["ToplamPara"].ToString() != null) ? item["ToplamPara"].ToString() : "0");
+                        ToplamPompa[i] += Convert.ToDecimal((!string.IsNullOrEmpty(item["ToplamPara"].ToString())) ? item["ToplamPara"].ToString() : "0");
                     }
                 }
             }

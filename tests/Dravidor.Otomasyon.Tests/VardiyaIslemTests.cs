@@ -305,6 +305,12 @@ namespace Dravidor.Otomasyon.Tests
                 Ekranlar.Bas(km, "btnKaydet");
                 Assert.Equal(new[] { "Lütfen geçerli bir kilometre giriniz..!", "2 satış kaydına kilometre yazıldı." }, m.Metinler);
                 Assert.All(Sql("select Km from YakitHareketleri where Plaka=@1", plaka).Rows.Cast<DataRow>(), r => Assert.Equal("123456", r[0]));
+                // A sale with no amount (YakitTutar NULL) adds 0 to the totals.
+                Satis(hid, personel, plaka, 1m, 1m);
+                Sql("update YakitHareketleri set YakitTutar=null where Plaka=@1 and YakitMiktari=1", plaka);
+                Ekranlar.Bas(ekran, "button1");
+                Assert.Equal(3, Alan<DataTable>(ekran, "Rapor").Rows.Count);
+                Assert.Equal(450m, decimal.Parse(Alan<TextEdit>(ekran, "textEdit21").Text));
             }
         }
 
