@@ -42,9 +42,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         {          
             string gelenKart = "";
 
-            // Runs for the life of the process on a background thread, polling the reader about
-            // every 15 ms. It stops only when the application exits.
-            while (true)
+            // Runs on a background thread, polling the reader about every 15 ms. It stops once
+            // the form has been disposed.
+            while (!IsDisposed)
             {
                 // The reader is looked up again on every pass by address. If no reader has that
                 // address, Reader is null, no branch matches, and the loop just sleeps.
@@ -215,12 +215,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // Convert.ToByte throws here.
                 Aktif = Convert.ToByte(cmbKartOkuyucular.Text);
                 this.Adres = Convert.ToByte(cmbKartOkuyucular.Text);
-                // Every click starts another polling thread. Threads from earlier clicks keep
-                // running with their own loop.
-                SendData = new Thread(read);
-                SendData.IsBackground = true;
-                SendData.Priority = ThreadPriority.Lowest;
-                SendData.Start();
+                // Only one polling thread runs. Later clicks change the address it polls.
+                if (SendData == null || !SendData.IsAlive)
+                {
+                    SendData = new Thread(read);
+                    SendData.IsBackground = true;
+                    SendData.Priority = ThreadPriority.Lowest;
+                    SendData.Start();
+                }
                 
             }
             else
@@ -253,7 +255,14 @@ namespace Dravidor.Otomasyon.Otomasyon
             if (txtKartSeriNo.InvokeRequired)
             {
                 dl _dl = new dl(KartSeriNoBosalt);
-                txtKartSeriNo.Invoke(_dl, gelenKart);
+                try
+                {
+                    txtKartSeriNo.Invoke(_dl, gelenKart);
+                }
+                catch (InvalidOperationException)
+                {
+                    // The form was closed; there is no text box left to update.
+                }
             }
             else
             {
@@ -284,20 +293,26 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // digits. Example: a stored 41 becomes 42, giving "1" + "000" + "42" = "100042". A
                 // value of 5 or more digits gets no padding, so 99999 becomes "1100000". The query
                 // must return at least one row, or Rows[0] throws.
-                int geldiMi = Convert.ToInt32(table.Rows[0][0].ToString()) + 1;
+                int geldiMi = Convert.ToInt32(table.Rows[0][0].ToString());
+                foreach (DataRow satir in table.Rows)
+                {
+                    int kod;
+                    if (int.TryParse(satir[0].ToString(), out kod) && kod > geldiMi) geldiMi = kod;
+                }
+                geldiMi++;
 
                 if (geldiMi.ToString().Length < 5)
                 {
-                    for (int i = 0; i < (5 - ((Convert.ToInt32(table.Rows[0][0].ToString()) + 1).ToString().Length)); i++)
+                    for (int i = 0; i < (5 - geldiMi.ToString().Length); i++)
                     {
                         cariKodu += 0;
                     }
 
-                    cariKodu += (Convert.ToInt32(table.Rows[0][0].ToString()) + 1);
+                    cariKodu += geldiMi;
                 }
                 else
                 {
-                    cariKodu += (Convert.ToInt32(table.Rows[0][0].ToString()) + 1);
+                    cariKodu += geldiMi;
                 }
 
                 cari.CariKodu = cariKodu;
@@ -335,7 +350,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     KartTuruServis.Aktif = 0;
                     KartTuruServis.KartTipi = "Sayaçsız";
                     KartTuruServis.Filo = cmbFilo.Text;
-                    KartTuruServis.KmHesaplama = cmbKmHesabi.SelectedText;
+                    KartTuruServis.KmHesaplama = cmbKmHesabi.Text;
                     if (KartTuruServis.KartKaydet(KartTuruServis) > 0)
                     {
                         MessageBox.Show("Cari Başarı ile Kaydedildi.");
