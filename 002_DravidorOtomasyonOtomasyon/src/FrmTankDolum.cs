@@ -413,9 +413,13 @@ namespace Dravidor.Otomasyon.Otomasyon
 				}
 				else
 				{
-					// Without a document, the picker closes and the remaining buttons stay
-					// disabled, because only btnIade is enabled again.
+					// Without a document, the picker closes and the buttons disabled at the
+					// start of the return are enabled again.
+					this.btnDolum.Enabled = true;
+					this.btnTransfer.Enabled = true;
 					this.btnIade.Enabled = true;
+					this.btnPompa.Enabled = true;
+					this.btnBoruHatti.Enabled = true;
 					this.GrpIrsaliye.Visible = false;
 					FrmTankDolum.__irsaliyeID = string.Empty;
 				}
