@@ -134,7 +134,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // up a grid slot.
                         if (tank.Protokol == "PROP")
                         {
-                            foreach (Prop prop in PList)
+                            foreach (Prop prop in PList ?? new List<Prop>())
                             {
                                 if (prop.PropID == tank.PropAdres)
                                 {
@@ -159,7 +159,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #region Protokol Ekleme HSM
                         else if (tank.Protokol == "HSM")
                         {
-                            foreach (HSMProbe hsm in HList)
+                            foreach (HSMProbe hsm in HList ?? new List<HSMProbe>())
                             {
                                 if (hsm.PropID == tank.PropAdres)
                                 {
@@ -179,7 +179,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #region Protokol Ekleme GreenPowerV3
                         else if (tank.Protokol == "GreenPowerV3")
                         {
-                            foreach (GreenPowerV3Probe greenProbe in GList)
+                            foreach (GreenPowerV3Probe greenProbe in GList ?? new List<GreenPowerV3Probe>())
                             {
                                 if (greenProbe.PropID == tank.PropAdres)
                                 {
@@ -199,7 +199,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #region Protokol Ekleme VedeerRoot
                         else if (tank.Protokol == "VedeerRoot")
                         {
-                            foreach (VedeerRootProbe vedeerProbe in VList)
+                            foreach (VedeerRootProbe vedeerProbe in VList ?? new List<VedeerRootProbe>())
                             {
                                 if (vedeerProbe.PropID == tank.PropAdres)
                                 {
@@ -219,7 +219,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #region Protokol Ekleme Mepsan
                         else if (tank.Protokol == "Mepsan")
                         {
-                            foreach (MepsanProbe mepsanProbe in MList)
+                            foreach (MepsanProbe mepsanProbe in MList ?? new List<MepsanProbe>())
                             {
                                 if (mepsanProbe.PropID == tank.PropAdres)
                                 {
@@ -238,7 +238,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #region Protokol Ekleme _520S
                         else if (tank.Protokol == "_520S")
                         {
-                            foreach (_520SProbe _520SProbe in _520List)
+                            foreach (_520SProbe _520SProbe in _520List ?? new List<_520SProbe>())
                             {
                                 if (_520SProbe.PropID == tank.PropAdres)
                                 {
@@ -258,7 +258,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #region Protokol Ekleme OPW
                         else if (tank.Protokol == "OPW")
                         {
-                            foreach (OPWProbe OPWProb in OList)
+                            foreach (OPWProbe OPWProb in OList ?? new List<OPWProbe>())
                             {
                                 if (OPWProb.PropID == tank.PropAdres)
                                 {
@@ -277,7 +277,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #region Protokol Ekleme ASIS_V2
                         else if (tank.Protokol == "ASIS_V2")
                         {
-                            foreach (AsisV2Probe AsisProb in AList)
+                            foreach (AsisV2Probe AsisProb in AList ?? new List<AsisV2Probe>())
                             {
                                 if (AsisProb.PropID == tank.PropAdres)
                                 {
@@ -296,7 +296,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #region Protokol Ekleme Hectronic
                         else if (tank.Protokol == "Hectronic")
                         {
-                            foreach (HectronicProbe HectronicProb in HectronicList)
+                            foreach (HectronicProbe HectronicProb in HectronicList ?? new List<HectronicProbe>())
                             {
                                 if (HectronicProb.PropID == tank.PropAdres)
                                 {
@@ -315,7 +315,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #region Protokol Ekleme Fafnir
                         else if (tank.Protokol == "Fafnir")
                         {
-                            foreach (FafnirProbe FafnirProb in FafnirList)
+                            foreach (FafnirProbe FafnirProb in FafnirList ?? new List<FafnirProbe>())
                             {
                                 if (FafnirProb.PropID == tank.PropAdres)
                                 {
@@ -334,7 +334,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         #region Protokol Ekleme Fafnir_V2
                         else if (tank.Protokol == "FafnirV2")
                         {
-                            foreach (FafnirV2Probe FafnirV2Prob in FafnirV2List)
+                            foreach (FafnirV2Probe FafnirV2Prob in FafnirV2List ?? new List<FafnirV2Probe>())
                             {
                                 if (FafnirV2Prob.PropID == tank.PropAdres)
                                 {
@@ -388,21 +388,21 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void btntest_Click(object sender, EventArgs e)
         {
             #region Iptal
-            foreach (Uc_Tks uAuto in UserControlTKSList)
+            foreach (Uc_Tks uAuto in UserControlTKSList ?? new List<Uc_Tks>())
             {
                 uAuto.Yenitest();
             }
             #endregion
 
             testBasladi = 0;
-            btnTest.Text = "Testi Başlat";
-            btnTest.Enabled = true;
+            btnTestBaslat.Text = "Testi Başlat";
+            btnTestBaslat.Enabled = true;
             btnSatisGetir.Enabled = false;
         }
 
         private void btnTestBaslat_Click(object sender, EventArgs e)
         {
-            foreach (Uc_Tks uAuto in UserControlTKSList)
+            foreach (Uc_Tks uAuto in UserControlTKSList ?? new List<Uc_Tks>())
             {
                 #region Test Baslat
 
@@ -450,7 +450,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         private void btnSatisGetir_Click(object sender, EventArgs e)
         {
-            foreach (Uc_Tks uAuto in UserControlTKSList)
+            foreach (Uc_Tks uAuto in UserControlTKSList ?? new List<Uc_Tks>())
             {
                 uAuto.SatislariGetir();
             }
