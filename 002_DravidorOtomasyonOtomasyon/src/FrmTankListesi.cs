@@ -23,8 +23,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// Wired to Form.Load despite its name. Every failure, including the tank list load, is
-        /// swallowed, leaving an empty grid.
+        /// Wired to Form.Load despite its name. Icon failures are swallowed; a failure to load the
+        /// tank list is shown to the user, leaving an empty grid.
         /// </summary>
         private void hosgeldinizToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -42,8 +42,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
                 gridControl1.DataSource = dkl.TankListesi(); 
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         /// <summary>
         /// Shared by the select button and grid double-click. Copies every field of the focused row
