@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -253,11 +254,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     return Tank.lblYakitMiktar.Content.ToString();
                                 })).ToString();
 
-                                // Both separators are removed, so a value such as "12.345" or
-                                // "12,345" becomes 12345. A fractional part is folded into the
-                                // integer in the same way, so "1.234,5" is summed as 12345.
-                                gelenVal = gelenVal.Replace(".", "");
-                                gelenVal = gelenVal.Replace(",", "");
+                                // The current culture's group separator is removed, and its
+                                // decimal separator is kept, so a fractional part stays a fraction.
+                                gelenVal = gelenVal.Replace(NumberFormatInfo.CurrentInfo.NumberGroupSeparator, "");
 
                                 // A label that does not parse after cleaning throws here, and the
                                 // empty catch drops that tank from this pass's total without any
