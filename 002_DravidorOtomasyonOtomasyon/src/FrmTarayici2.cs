@@ -31,7 +31,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // Each branch reads Rows[0] again, so an empty table throws on the first comparison.
             // The dotted İ only matches lowercase input under a culture that uppercases i to İ.
             if (dtDagitici.Rows[0]["DGT_SUBE_ID"].ToString().ToUpper() == "BAYİ 01")
-            { this.webBrowser1.Navigate("portal.bayi02.example"); }
+            { this.webBrowser1.Navigate("portal.bayi01.example"); }
             else if (dtDagitici.Rows[0]["DGT_SUBE_ID"].ToString().ToUpper() == "BAYİ 02")
             { this.webBrowser1.Navigate("portal.bayi02.example"); }
             else if (dtDagitici.Rows[0]["DGT_SUBE_ID"].ToString().ToUpper() == "BAYİ 03")
