@@ -92,9 +92,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     MessageBox.Show("Port Cihaz Tanımlandı.");
                     gridControl1.DataSource = Port.TcpPortListesi();
                    
-                    // Only the pump constructor sets either of these values. The tank constructor
-                    // leaves Portparam empty, so tank screens take the else branch.
-                    if (Portparam == "ADApomp" || Portparam == "TANKter")
+                    // Only the pump constructor sets either of these values or leaves Portparam null.
+                    // The tank constructor leaves Portparam empty, so tank screens take the else branch.
+                    if (Portparam == "ADApomp" || Portparam == "TANKter" || Portparam == null)
                     {
                         // The pump screen lists TCP ports as "name:port", for example "Ada1:4001"
                         // (FrmAdaPompaList maps that text back to the PortID); the tank screen's
@@ -156,8 +156,12 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             if (General.Kontrol(this.GPort))
             {
-                // new Guid throws unless txtID holds a GUID, so a grid row has to be focused
-                // first.
+                // txtID is filled only from a focused grid row; empty means none was chosen.
+                if (string.IsNullOrEmpty(txtID.Text))
+                {
+                    MessageBox.Show("Düzenlemek için önce gridden satır seçiniz..!");
+                    return;
+                }
                 Port.PortID = new Guid(txtID.Text);
                 Port.PortAdi = txtPortAdi.Text;
                 Port.SeriParity = "";
@@ -222,10 +226,10 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             try
             {
-                // Only digits (48–57), backspace (8) and comma (44) get through. Every other key
+                // Only digits (48–57) and backspace (8) get through. Every other key
                 // is replaced with '\0', which drops it.
                 if (!(e.KeyChar >= 48 && e.KeyChar <= 57))
-                    if (e.KeyChar != 8 && e.KeyChar != 44)
+                    if (e.KeyChar != 8)
                         e.KeyChar = '\0';
             }
             catch (Exception) { }
@@ -237,7 +241,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             try
             {
                 if (!(e.KeyChar >= 48 && e.KeyChar <= 57))
-                    if (e.KeyChar != 8 && e.KeyChar != 44)
+                    if (e.KeyChar != 8)
                         e.KeyChar = '\0';
             }
             catch (Exception) { }
