@@ -139,7 +139,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 tabTumCagrilar.Enabled = true;
                 panelIslemBilgi.Enabled = true;
 
-                Guid id = new Guid();
+                Guid id = Guid.NewGuid();
                 string servisHareketiID = id.ToString();
 
                 Guid kullaniciID = new Guid();
