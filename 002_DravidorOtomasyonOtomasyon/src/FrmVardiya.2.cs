@@ -48,20 +48,16 @@ namespace Dravidor.Otomasyon.Otomasyon
             ((XYDiagram)rapor.xrChart2.Diagram).AxisY.Range.MaxValue = ecy + 20;
             rapor.xrChart2.Series[0].ArgumentDataMember = ejb.Series[0].ArgumentDataMember;
             rapor.xrChart2.Series[0].ValueDataMembers[0] = ejb.Series[0].ValueDataMembers[0];
-            // CreateDocument builds pages from the settings at that moment, so each preview holds
-            // only the charts set up before it.
-            rapor.CreateDocument();          
-            rapor.ShowPreview();
-            rapor.xrChart3.DataSource = ejb.DataSource;
+            rapor.xrChart3.DataSource = eja.DataSource;
             ((XYDiagram)rapor.xrChart3.Diagram).AxisY.Range.MaxValue = ecz + 100;
             rapor.xrChart3.Series[0].ArgumentDataMember = eja.Series[0].ArgumentDataMember;
             rapor.xrChart3.Series[0].ValueDataMembers[0] = eja.Series[0].ValueDataMembers[0];
-            rapor.CreateDocument();          
-            rapor.ShowPreview();
-            rapor.xrChart4.DataSource = ejb.DataSource;
+            rapor.xrChart4.DataSource = eiz.DataSource;
             ((XYDiagram)rapor.xrChart4.Diagram).AxisY.Range.MaxValue = eda + 100;
             rapor.xrChart4.Series[0].ArgumentDataMember = eiz.Series[0].ArgumentDataMember;
             rapor.xrChart4.Series[0].ValueDataMembers[0] = eiz.Series[0].ValueDataMembers[0];
+            // CreateDocument builds pages from the settings at that moment, so it runs once,
+            // after all four charts are set up.
             rapor.CreateDocument();          
             rapor.ShowPreview();
         }
