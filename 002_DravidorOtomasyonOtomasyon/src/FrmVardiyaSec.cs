@@ -174,6 +174,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     luzza_log = "";
                     luzza_log = "Program Hata Cýktý Hata Saati :" + DateTime.Now;
                     luzza_log = luzza_log + " - " + "Hata oluþtu . Hatanýn Nedeni : " + Hata.Message + "" + "\n";
+                    MessageBox.Show(luzza_log);
                     // Errors from closing, opening or the device queries are appended to a fixed
                     // log file on drive D:. After a failure the remaining steps are skipped, which
                     // can leave the old shift closed with no new one opened.
@@ -258,7 +259,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             }
             // The host form is closed on every path through this method, including after swallowed
-            // errors, so the user gets no sign that a step failed.
+            // errors; apart from a failure while closing, opening or querying totals above, the
+            // user gets no sign that a step failed.
             FindForm().Close();
 
         }
