@@ -246,6 +246,11 @@ public partial class FrmVeresiye:UserControl
 			// the reads below fail.
 			if (gridRow.Cells[0].Value != null)
 			{
+				if (string.IsNullOrEmpty(MusteriID))
+				{
+					MessageBox.Show("Lütfen bir müşteri seçin.", "Dravidor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					return;
+				}
 				Veresiye myR = new Veresiye();
 				// When lblVeresiyeID holds an ID, every line in this save shares it. When it is
 				// empty, each line gets a fresh GUID.
