@@ -67,10 +67,12 @@ namespace Dravidor.Otomasyon.Otomasyon
                     errorDB.SetError(txtBoxDB, "Veritabaný adýnda geçersiz karakter var.");
                     return;
                 }
+                // The template supplies the closing bracket ("kaay]"), so dbName carries only the
+                // opening one.
                 dbName = "[" + txtBoxDB.Text.TrimEnd();
                 // Creation runs only when no .mdf of this name exists under path and the script
                 // template file exists. In every other case the name is reported as already used.
-                if (!File.Exists(path + dbName + ".mdf") && File.Exists(@"X:\Configuration File\ip.txt"))
+                if (!File.Exists(path + txtBoxDB.Text.TrimEnd() + ".mdf") && File.Exists(@"X:\Configuration File\ip.txt"))
                 {
                     try
                     {
@@ -89,6 +91,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.ToString());
+                        return;
                     }
 
 
@@ -126,8 +129,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                 yazici.Close();
                 dosya.Close();
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
         public void SetOtmParameter()
         {
@@ -142,7 +147,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
                 else
                 {
-                    this.dataBase.MyScalar(@"INSERT INTO [sys_param] ([KEY],[VALUE]) VALUES	(N'SA_PASSWORD',N'<DEFAULT_PASSWORD>')");
+                    dataBase.MyScalar(@"INSERT INTO [sys_param] ([KEY],[VALUE]) VALUES	(N'SA_PASSWORD',N'<DEFAULT_PASSWORD>')");
                 }
             }
             catch (Exception)
