@@ -24,10 +24,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         public GreenPowerV3Command(string adres, List<byte> gelenMsj)  //elimzdeki veriyi ayrıştırıyoruz
         {
             fapGelenMesaj = gelenMsj;
-            // Byte 4 is shown as uppercase hex without padding. Only the first byte of its UTF-16
-            // encoding is kept, which is the character code of the first hex digit. So 0x3A gives
-            // "3A", then '3', then "51". The list must hold at least 5 bytes.
-            fatAdres = System.Text.Encoding.Unicode.GetBytes(HexToString(fapGelenMesaj[4]))[0].ToString();   //Response paketinde adress 5. index tedir.
+            // Byte 4 holds the address, kept as a decimal string, so 0x3A gives "58".
+            // The list must hold at least 5 bytes.
+            fatAdres = fapGelenMesaj[4].ToString();   //Response paketinde adress 5. index tedir.
         }
         public GreenPowerV3Command(string adres)  //paket atacağımız için oluşturuyoruz
         {
