@@ -119,8 +119,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             set
             {
                 _okunanVeri = value;
-                // Any non-empty frame counts as communication OK. An empty list sets 0, but the
-                // indexing below then throws, because at least 17 bytes are required.
+                // Any non-empty frame counts as communication OK. An empty list sets 0 and skips
+                // the processing below, because at least 17 bytes are required.
                 if (value.Count > 0)
                 {
                     HaberlesmeDurum = 1;
@@ -128,6 +128,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 else
                 {
                     HaberlesmeDurum = 0;
+                    return;
                 }
                 // Byte 1 carries the probe address. Tanks are matched on both this address and
                 // PortId, so a probe on another port with the same address is ignored.
@@ -139,9 +140,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                         string sitem;
                         string stank1;//DD
                         string sisi;//A5 A6
-                        sitem = string.Format(@"{0}{1}{2}", _okunanVeri[9], _okunanVeri[10], _okunanVeri[11]); // CC LSB
-                        stank1 = string.Format(@"{0}{1}{2}", _okunanVeri[12], _okunanVeri[13], _okunanVeri[14]);//DD LSB
-                        sisi = string.Format(@"{0}{1}", _okunanVeri[15], _okunanVeri[16]);// A5 A6 LSM,M
+                        sitem = string.Format(@"{0:X2}{1:X2}{2:X2}", _okunanVeri[9], _okunanVeri[10], _okunanVeri[11]); // CC LSB
+                        stank1 = string.Format(@"{0:X2}{1:X2}{2:X2}", _okunanVeri[12], _okunanVeri[13], _okunanVeri[14]);//DD LSB
+                        sisi = string.Format(@"{0:X2}{1:X2}", _okunanVeri[15], _okunanVeri[16]);// A5 A6 LSM,M
 
 
 
@@ -149,10 +150,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // level values stay and the screen is still refreshed with them.
                         try
                         {
-                            // Each byte's decimal text is concatenated and that string is parsed
-                            // as hex, then divided by 1000. For example, bytes 1, 2, 3 give "123",
-                            // which is 0x123 = 291 and becomes 0.291. The probe offset is added to
-                            // the fuel level only.
+                            // Each byte is written as two hex digits, the joined string is parsed
+                            // as hex, then divided by 1000. For example, bytes 1, 2, 3 give
+                            // "010203", which is 0x10203 = 66051 and becomes 66.051. The probe
+                            // offset is added to the fuel level only.
                             YakitSeviye = Convert.ToDecimal(((float)int.Parse(sitem, NumberStyles.HexNumber) / 1000)) + item.ProbOfset;
                             // Fuel level is set before water level, so the fuel calibration and
                             // label update run first. Both setters need PropID, which is assigned
@@ -164,9 +165,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                         }
 
                         isi = sicaklikveriler(sisi);
-                        // Only the first non-zero temperature is kept. Once Sicaklik is non-zero,
-                        // later readings in isi no longer reach the screen.
-                        Sicaklik = Sicaklik == 0 ? Convert.ToDecimal(isi) : Sicaklik;
+                        // Each frame's temperature replaces the previous one on the screen.
+                        Sicaklik = Convert.ToDecimal(isi);
                         EkranaYaz(string.Format(@"{0}", YakitSeviye) + "LT");
                         // Fill percentage is volume × 100 / capacity. A capacity of 0 throws
                         // DivideByZeroException, and that exception is not caught here.
@@ -436,23 +436,23 @@ namespace Dravidor.Otomasyon.Otomasyon
                         }
                         else { s2 = false; }
 
-                        if (tank3 > 0 && tank3 < YakitMiktar)
+                        if (tank3 > 0 && tank3 > YakitMiktar)
                         {
                             s3 = true;
                             alarmnedeni = alarmnedeni + "-YAKIT HIRSIZLIĞI,";
                         }
                         else { s3 = false; }
 
-                        // ALARM4 and ALARM5 fire when the volume falls below the threshold. ALARM3
-                        // fires when the volume rises above it.
-                        if (tank4 > 0 && tank4 > YakitMiktar)
+                        // ALARM4 and ALARM5 fire when the volume rises above the threshold. ALARM3
+                        // fires when the volume falls below it.
+                        if (tank4 > 0 && tank4 < YakitMiktar)
                         {
                             s4 = true;
                             alarmnedeni = alarmnedeni + "-AŞIRI YAKIT GİRİŞİ,";
                         }
                         else { s4 = false; }
 
-                        if (tank5 > 0 && tank5 > YakitMiktar)
+                        if (tank5 > 0 && tank5 < YakitMiktar)
                         {
                             s5 = true;
                             alarmnedeni = alarmnedeni + "-AŞIRI YAKIT GİRİŞİ,";
