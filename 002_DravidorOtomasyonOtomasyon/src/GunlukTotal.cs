@@ -68,10 +68,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 try
                 {
                     DateTime dt = DateTime.Now;
-                    // This matches only when the current culture's short time format gives
-                    // "23:59". The loop checks once a minute, so the check can skip a minute when
-                    // one pass runs long.
-                    if (dt.ToShortTimeString() == "23:59")
+                    // This matches during the minute 23:59 whatever the culture. The loop wakes at
+                    // the start of each minute, so a long pass does not make it skip a minute.
+                    if (dt.Hour == 23 && dt.Minute == 59)
                     {
                         foreach (Islem item in IslemList)
                         {
@@ -111,7 +110,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                             }
                         }
-                        // This extra minute, plus the minute slept at the bottom of the loop,
+                        // This extra minute, plus the sleep at the bottom of the loop,
                         // moves the clock past 23:59 so the same day is not triggered twice.
                         System.Threading.Thread.Sleep(60000);
                     }
@@ -128,7 +127,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     System.IO.File.AppendAllText(@"/Hata.txt", s);
                 }
 
-                System.Threading.Thread.Sleep(60000);
+                System.Threading.Thread.Sleep(60000 - (int)(DateTime.Now.TimeOfDay.TotalMilliseconds % 60000));
             }
         }
         public void GunlukTotalKaydet()
@@ -141,7 +140,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                     // The save runs about fifty minutes after the query so that the controllers
                     // have time to report their totals first.
-                    if (dt.ToShortTimeString() == "00:50")
+                    if (dt.Hour == 0 && dt.Minute == 50)
                     {
                         foreach (Islem isi in IslemList)
                         {
@@ -188,7 +187,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     System.IO.File.AppendAllText(@"/Hata.txt", s);
                 }
 
-                System.Threading.Thread.Sleep(60000);
+                System.Threading.Thread.Sleep(60000 - (int)(DateTime.Now.TimeOfDay.TotalMilliseconds % 60000));
             }
         }
 
