@@ -616,8 +616,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 
 
 
-                            // Raises the flag when the fuel amount is above YakitMin.
-                            if (YakitMin < PropYakitMiktar)
+                            // Raises the flag when the fuel amount is below YakitMin.
+                            if (YakitMin > PropYakitMiktar)
                             {
                                 low = true;
                                 alarmnedeni += "Yakıt Hacmi Min \n";
