@@ -146,11 +146,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                             if (this.gelenMesaj.Count > 0)
                             {
                                 command.GelenMesaj = this.gelenMesaj;
-                                // A probe is matched by address on every update; with no probe of
-                                // that PropID, getProbe returns null, the assignment throws, and
-                                // the rest of this pass is skipped.
-                                getProbe(adres).OkunanVeri = this.gelenMesaj;
-                                getProbe(adres).Durum = true;
+                                // A probe is matched by address on every update; a reply with no
+                                // probe of that PropID is skipped.
+                                HectronicProbe bulunan = getProbe(adres);
+                                if (bulunan != null)
+                                {
+                                    bulunan.OkunanVeri = this.gelenMesaj;
+                                    bulunan.Durum = true;
+                                }
                             }
                             else
                                 getProbe(command.Adres).Durum = false;
@@ -173,6 +176,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // The log text has no line break, so entries run together in the file, which
                     // is written relative to the working directory.
                     File.AppendAllText("HectronicHataMesajları.txt", text);
+                    Thread.Sleep(1000);
                 }
             }
         }
@@ -219,7 +223,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                         else { this.Temp.Add(rec); break; }
                     }
                     else
+                    {
                         this.PortBase.OpenPort();
+                        if (!this.PortBase.IsOpen()) { break; }
+                    }
 
                 }
                 catch (Exception ex)
@@ -227,6 +234,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     string text = "Port Adı: " + this.PortBase.PortAdi + "Hata Zamanı: " + DateTime.Now;
                     text = text + "Mesaj: " + ex.Message + "Source: " + ex.Source + "Data: " + ex.Data;
                     File.AppendAllText("HectronicHataMesajları.txt", text);
+                    break;
                 }
             }
             return this.Temp;
