@@ -197,6 +197,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     HaberlesmeDurum = 1; //Accept Communication
                 }
+                else
+                    return;
 
                 // The address is kept as its decimal text (address 5 becomes "5"), because tanks
                 // are matched by comparing PropAdres as a string together with the port.
@@ -252,8 +254,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                             catch (Exception ex)
                             {
                                 string strErrorInfo = "Sıcaklıkta Hata : " + DateTime.Now + " Hata Mesajı : " + ex.Message + " Kaynak :" + ex.Source + " Geriye Kalan Bilgi :" + ex.Data + " StackTrace: " + ex.StackTrace;
-                                strErrorInfo = strErrorInfo + "YakıtSeviyeOkunan" + System.Text.Encoding.ASCII.GetString(new byte[] { okunanVeri[Index + 1], okunanVeri[Index + 2], okunanVeri[Index + 3], okunanVeri[Index + 4], okunanVeri[Index + 5], okunanVeri[Index + 6], okunanVeri[Index + 7], okunanVeri[Index + 8] }).ToString().Trim().Replace('.', ',');
-                                strErrorInfo = strErrorInfo + "SuSeviyeOkunan" + System.Text.Encoding.ASCII.GetString(new byte[] { okunanVeri[Index2 + 1], okunanVeri[Index2 + 2], okunanVeri[Index2 + 3], okunanVeri[Index2 + 4], okunanVeri[Index2 + 5], okunanVeri[Index2 + 6], okunanVeri[Index2 + 7], okunanVeri[Index2 + 8] }).ToString().Trim().Replace('.', ',');
+                                strErrorInfo = strErrorInfo + "YakıtSeviyeOkunan" + System.Text.Encoding.ASCII.GetString(okunanVeri.ToArray(), Index + 1, Math.Max(0, Math.Min(8, okunanVeri.Count - Index - 1))).ToString().Trim().Replace('.', ',');
+                                strErrorInfo = strErrorInfo + "SuSeviyeOkunan" + System.Text.Encoding.ASCII.GetString(okunanVeri.ToArray(), Index2 + 1, Math.Max(0, Math.Min(8, okunanVeri.Count - Index2 - 1))).ToString().Trim().Replace('.', ',');
 
                                 System.IO.File.AppendAllText("c:\\epc\\ErrorLog.txt", strErrorInfo);
                             }
