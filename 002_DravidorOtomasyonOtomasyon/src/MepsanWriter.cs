@@ -147,11 +147,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     // The probe is looked up by the reply's address, not the
                                     // command's, so a reply from another device updates that
                                     // device's probe.
-                                    this.ProbeBul(adres).OkunanVeri = gelenVeri;
+                                    this.ProbeBul(adres).OkunanVeri = new List<byte>(gelenVeri);
                                     this.ProbeBul(adres).Durum = true;
-                                    // Clear runs after the list is stored in OkunanVeri; if Read3
-                                    // returns the same list instance, the stored reading is
-                                    // emptied too.
+                                    // OkunanVeri holds a copy, so the Clear below leaves the
+                                    // stored reading intact.
                                     gelenVeri.Clear();
                                     
                                 }
@@ -171,7 +170,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 gelenVeri = this.PortBase.Read3(group.GidenVeri[0]);
                                 adres = gelenVeri[0].ToString();
                                 this.PortBase.discardinBuffer();
-                                this.ProbeBul(adres).OkunanVeri = gelenVeri;
+                                this.ProbeBul(adres).OkunanVeri = new List<byte>(gelenVeri);
                                 gelenVeri.Clear();
                             }
                             else
