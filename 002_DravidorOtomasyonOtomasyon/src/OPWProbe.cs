@@ -184,13 +184,14 @@ namespace Dravidor.Otomasyon.Otomasyon
           get { return okunanVeri; }
           set {
               okunanVeri = value;
-              // Any non-empty frame marks communication as up; an empty frame sets 0 but still
-              // runs the parsing below, where waterValue would read past the end if a tank
-              // matched.
+              // Any non-empty frame marks communication as up; an empty frame sets 0. A frame
+              // shorter than five bytes carries no address and is not parsed.
               if (value.Count > 0)
                   HaberlesmeDurum =1;
               else
                   HaberlesmeDurum = 0;
+              if (value.Count < 5)
+                  return;
               propID = waterValue(value.ToArray(), 3, 2).Trim();
 
               foreach (UcTank item in T_EkranList)
@@ -423,7 +424,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         else
                             suyuksekalarmi = false;
 
-                        if (tankSive4 > 0 && tankSive4 < YakitMiktar)
+                        if (tankSive4 > 0 && tankSive4 > YakitMiktar)
                         {
                             yakitdusukalarmi = true;
                             alarmnedeni += "\r\n Düşük yakit alarmı";
@@ -432,7 +433,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         else
                             yakitdusukalarmi = false;
 
-                        if (tankTepe > 0 && tankTepe > YakitMiktar)
+                        if (tankTepe > 0 && tankTepe < YakitMiktar)
                         {
                             yakityuksekalarmi = true;
                             alarmnedeni += "\r\n Yüksek yakit alarmı";
@@ -441,7 +442,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         else
                             yakityuksekalarmi = false;
 
-                        if (tankSive5 > 0 && tankSive5 > YakitMiktar)
+                        if (tankSive5 > 0 && tankSive5 < SuMiktar)
                         {
                             suyuksektankTepeLimit = true;
                             alarmnedeni += "\r\n Tank Tepe Limit alarmı";
@@ -511,10 +512,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                 prm[4] = myCon.CreateParameter("@hareketTipi", System.Data.SqlDbType.TinyInt, hareketID);
                 prm[5] = myCon.CreateParameter("@pompaID", System.Data.SqlDbType.UniqueIdentifier, Guid.Empty);
                 prm[6] = myCon.CreateParameter("@yakitSeviyesi", System.Data.SqlDbType.Decimal, YakitSev);
-                prm[7] = myCon.CreateParameter("@suSeviyesi", System.Data.SqlDbType.Decimal, SuMik);
-                prm[8] = myCon.CreateParameter("@suMiktar", System.Data.SqlDbType.Decimal, SuSev);
+                prm[7] = myCon.CreateParameter("@suSeviyesi", System.Data.SqlDbType.Decimal, SuSev);
+                prm[8] = myCon.CreateParameter("@suMiktar", System.Data.SqlDbType.Decimal, SuMik);
                 prm[9] = myCon.CreateParameter("@suIsı", System.Data.SqlDbType.Decimal, isi);
-                prm[10] = myCon.CreateParameter("@tarih", System.Data.SqlDbType.DateTime, DateTime.Now.ToString("yyyyMMddHHmmss"));
+                prm[10] = myCon.CreateParameter("@tarih", System.Data.SqlDbType.DateTime, DateTime.Now);
                 myCon.ExecuteStoredPrecodure("TankHareketKaydet", prm);
             }
         }
