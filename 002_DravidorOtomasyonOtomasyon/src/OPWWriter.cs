@@ -160,9 +160,13 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 s = AsciiMetin(item.GelenMesaj.ToArray(), 3, 2).Trim();
                                 // The probe is matched by the ID inside the reply, not by
                                 // item.Adres, and ProbeBul returns null for an unknown ID, which
-                                // throws here.
-                                ProbeBul(s).OkunanVeri = temp;
-                                ProbeBul(s).Durum = true;
+                                // is skipped here.
+                                OPWProbe bulunan = ProbeBul(s);
+                                if (bulunan != null)
+                                {
+                                    bulunan.OkunanVeri = temp;
+                                    bulunan.Durum = true;
+                                }
                             }
                             else
                             {
@@ -189,6 +193,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                     x += " Message:" + ex.Message + " Source:" + ex.Source + " Data:" + ex.Data;
                     File.AppendAllText("errorlog.txt", x);
+                    Thread.Sleep(1000);
                 }
 
             }
@@ -236,9 +241,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
                     else
                     {
-                        // While the port stays closed the loop keeps trying to reopen it and does
-                        // not return.
+                        // A port that does not reopen ends the read with what it has.
                         this.PortBase.OpenPort();
+                        if (!this.PortBase.IsOpen()) { break; }
                     }
                 }
                 catch (Exception ex)
@@ -248,6 +253,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                     x += " Message:" + ex.Message + " Source:" + ex.Source + " Data:" + ex.Data;
                     File.AppendAllText("errorlog.txt", x);
+                    break;
                 }
             }
             return Temp;
