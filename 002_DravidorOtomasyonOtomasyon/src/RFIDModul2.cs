@@ -37,7 +37,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             if (SeriPort == null)
             {
                 SeriPort = port;
-                SeriPort.PortName = port.PortName;
+                if (!SeriPort.IsOpen) { SeriPort.PortName = port.PortName; }
                 SeriPort.Parity = Parity.None;
                 SeriPort.BaudRate = 9600;
                 SeriPort.DataBits = 8;
@@ -84,9 +84,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     Mesaj.Add((byte)0xFA);//SOC
                    
    
-                    // Resends until a matching three-byte ack arrives; if the module never
-                    // answers, this loop never ends and blocks the calling thread.
-                    while (true)
+                    // Resends until a matching three-byte ack arrives, at most three times; if the
+                    // module never answers, the query gives up and the old values stay.
+                    for (int deneme = 0; deneme < 3; deneme++)
                     {
                         Thread.Sleep(100);
                         SeriPort.Write(Mesaj.ToArray(), 0, Mesaj.Count);
@@ -197,8 +197,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// Command 'd' clears the value selected by istek, and it retries until an ack arrives with
-        /// no limit, so an absent module hangs here.
+        /// Command 'd' clears the value selected by istek, and it retries until an ack arrives, at
+        /// most three times, so an absent module does not hang here.
         /// </summary>
         public void ClearData(byte istek, byte adres)
         {
@@ -226,7 +226,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     Mesaj.Add((byte)0x03);//EOC
                     Mesaj.Add((byte)0xFA);//SOC
 
-                    while (true)
+                    for (int deneme = 0; deneme < 3; deneme++)
                     {
                         Thread.Sleep(100);
                         SeriPort.Write(Mesaj.ToArray(), 0, Mesaj.Count);
