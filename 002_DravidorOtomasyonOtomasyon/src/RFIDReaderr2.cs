@@ -126,9 +126,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         public override string ReadCardID()
         {
           
+                gea.Card_No = "";
                 gea.GetData(129, Adres);
-                // Card_No is not cleared before the request, so a failed read returns the previous
-                // card ID.
+                // Card_No is cleared before the request, so a failed read returns an empty card ID.
                 var result = OkunanKartBilgisi = gea.Card_No;
                 return result;
            
@@ -169,12 +169,18 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             gea.RequestData(131, adres);
 
-            // Loops with no limit until status 0x83 arrives, and it also spins if the status query
-            // keeps failing.
+            // Polls with a short delay until status 0x83 arrives, for a limited number of attempts;
+            // otherwise "0" is stored and returned.
+            int deneme = 0;
             do
             {
                 gea.DurumSorgula(adres);//Status Bilgisi okunacak
-            } while (gea.Status != 0x83);
+                if (gea.Status != 0x83) Thread.Sleep(20);
+            } while (gea.Status != 0x83 && ++deneme < 50);
+            if (gea.Status != 0x83)
+            {
+                return OkunanWorktimeBilgisi = "0";
+            }
             gea.GetData(131, adres);
             var result = OkunanWorktimeBilgisi = gea.Worktime;
             return result;
