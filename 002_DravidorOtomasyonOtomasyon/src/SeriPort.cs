@@ -165,15 +165,10 @@ namespace Dravidor.Otomasyon.Otomasyon
             Port.DiscardInBuffer();
             try
             {
-                while (ByteCount < MaxByteCount - 1)
+                while (ByteCount < MaxByteCount)
                 {
-                    if(Port.BytesToRead>0)
-                    {
-                        // The index moves on only when more data is waiting, so a byte read with
-                        // nothing queued after it is overwritten by the next one.
-                        ByteCount += 1;
-                    }
                     ReadByte[ByteCount] = Convert.ToByte(Port.ReadByte());
+                    ByteCount += 1;
                     System.Threading.Thread.Sleep(10);
                 }
 
@@ -205,12 +200,12 @@ namespace Dravidor.Otomasyon.Otomasyon
         public override int PortTipi { get => base.PortTipi; set => base.PortTipi = value; }
 
         /// <summary>
-        /// Same split: the getter reads the SerialPort, the setter does not reach it.
+        /// The getter reads the SerialPort; the setter stores the base value and applies it to the port.
         /// </summary>
         public override int ReadTimeout
         {
             get => Port.ReadTimeout;
-            set => base.ReadTimeout = value;
+            set { base.ReadTimeout = value; Port.ReadTimeout = value; }
         }
 
         private void _port_ErrorReceived(object sender, SerialErrorReceivedEventArgs e)
