@@ -70,6 +70,10 @@ namespace Dravidor.Otomasyon.Otomasyon
             // because it is a background thread.
             while (true)
             {
+                bool arabirimHatasi = false;
+                bool probeKaydiYok = false;
+                bool pompaCagrisi = false;
+                bool okuyucuKaydiYok = false;
                 try
                 {
                     // Interfaces and calling pumps share one try block, so an exception partway
@@ -80,11 +84,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // A HaberlesmeDurum of zero marks an interface that is not communicating.
                         if (arabirim.HaberlesmeDurum == 0)
                         {
+                            arabirimHatasi = true;
                             Thread.Sleep(10);
                             // Text is added only when no record of type 1 is already open. If one
-                            // is open, Ariza stays empty and the finally block calls
-                            // ServisKapat(1), so the open record is closed on the next pass even
-                            // while the interface is still down.
+                            // is open, Ariza stays empty and the finally block leaves the open
+                            // record in place while the interface is still down.
                             if (AcikServisYok(1))
                             {
                                 // ArabirimTipi 1 selects one label and any other value selects the
@@ -99,6 +103,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         {
                             if (beyin.PompaDurumu == PompaDurum.Call)
                             {
+                                pompaCagrisi = true;
                                 Thread.Sleep(10);
                                 // This check is repeated for every calling pump, so each pump
                                 // costs one database query. The 10 ms sleep before it spreads
@@ -120,12 +125,15 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
                 finally
                 {
-                    // The finally block decides open or close from the gathered text alone. Empty
-                    // or null text closes any open record of the type, and non-empty text opens a
-                    // new one.
+                    // The finally block decides open or close from the gathered text. Empty or
+                    // null text closes any open record of the type, unless a fault is still seen,
+                    // and non-empty text opens a new one.
                     if (string.IsNullOrEmpty(this.Ariza))
                     {
-                        this.ServisKapat(1);
+                        if (!arabirimHatasi)
+                        {
+                            this.ServisKapat(1);
+                        }
                     }
                     else
                     {
@@ -133,7 +141,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
                     if (string.IsNullOrEmpty(this.Ariza1))
                     {
-                        this.ServisKapat(11);
+                        if (!pompaCagrisi)
+                        {
+                            this.ServisKapat(11);
+                        }
                     }
                     else
                     {
@@ -150,11 +161,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                 try
                 {
                     // The open-record check is made once, before the loop, so all nine probe lists
-                    // feed a single type 6 record. If a type 6 record is already open, nothing is
-                    // gathered and the finally block closes it.
-                    if (this.AcikServisYok(6))
+                    // feed a single type 6 record. If a type 6 record is already open, the text is
+                    // still gathered so the finally block keeps that record open.
+                    probeKaydiYok = this.AcikServisYok(6);
                     {
-                        foreach (Prop prop in this.ProbeList)
+                        foreach (Prop prop in this.ProbeList ?? new List<Prop>())
                         {
                             // A yakitKod of 0x65 (101) excludes that probe from the check. The
                             // same test is repeated for every probe list below.
@@ -164,10 +175,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.Ariza = this.Ariza + KYJngMCOCJNSf8T7gH.Ushn1vyok(593828) + prop.PropID + KYJngMCOCJNSf8T7gH.Ushn1vyok(593872);
                             }
                         }
-                        // The lists are walked in a fixed order, and any of them being null
-                        // throws. That skips every list after it, while the faults gathered so far
-                        // are still reported by the finally block.
-                        foreach (HSMProbe probe in this.HSMList)
+                        // The lists are walked in a fixed order; a null list (a make not
+                        // installed) is taken as empty.
+                        foreach (HSMProbe probe in this.HSMList ?? new List<HSMProbe>())
                         {
                             if ((probe.yakitKod != 0x65) && (probe.HaberlesmeDurum == 0))
                             {
@@ -175,7 +185,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.Ariza = this.Ariza + KYJngMCOCJNSf8T7gH.Ushn1vyok(593926) + probe.PropID + KYJngMCOCJNSf8T7gH.Ushn1vyok(593872);
                             }
                         }
-                        foreach (VedeerRootProbe probe2 in this.VProbeList)
+                        foreach (VedeerRootProbe probe2 in this.VProbeList ?? new List<VedeerRootProbe>())
                         {
                             if ((probe2.yakitKod != 0x65) && (probe2.HaberlesmeDurum == 0))
                             {
@@ -183,7 +193,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.Ariza = this.Ariza + KYJngMCOCJNSf8T7gH.Ushn1vyok(593966) + probe2.PropID + KYJngMCOCJNSf8T7gH.Ushn1vyok(593872);
                             }
                         }
-                        foreach (GreenPowerV3Probe probe3 in this.GPProbe)
+                        foreach (GreenPowerV3Probe probe3 in this.GPProbe ?? new List<GreenPowerV3Probe>())
                         {
                             if ((probe3.yakitKod != 0x65) && (probe3.HaberlesmeDurum == 0))
                             {
@@ -191,7 +201,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.Ariza = this.Ariza + KYJngMCOCJNSf8T7gH.Ushn1vyok(594010) + probe3.PropID + KYJngMCOCJNSf8T7gH.Ushn1vyok(593872);
                             }
                         }
-                        foreach (MepsanProbe probe4 in this.MepsanProbeList)
+                        foreach (MepsanProbe probe4 in this.MepsanProbeList ?? new List<MepsanProbe>())
                         {
                             if ((probe4.yakitKod != 0x65) && (probe4.HaberlesmeDurum == 0))
                             {
@@ -199,7 +209,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.Ariza = this.Ariza + KYJngMCOCJNSf8T7gH.Ushn1vyok(594050) + probe4.PropID + KYJngMCOCJNSf8T7gH.Ushn1vyok(593872);
                             }
                         }
-                        foreach (_520SProbe probe5 in this._520SProbeList)
+                        foreach (_520SProbe probe5 in this._520SProbeList ?? new List<_520SProbe>())
                         {
                             if ((probe5.yakitKod != 0x65) && (probe5.HaberlesmeDurum == 0))
                             {
@@ -207,7 +217,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.Ariza = this.Ariza + KYJngMCOCJNSf8T7gH.Ushn1vyok(594090) + probe5.PropID + KYJngMCOCJNSf8T7gH.Ushn1vyok(593872);
                             }
                         }
-                        foreach (OPWProbe probe6 in this.OpwProbList)
+                        foreach (OPWProbe probe6 in this.OpwProbList ?? new List<OPWProbe>())
                         {
                             if ((probe6.yakitKod != 0x65) && (probe6.HaberlesmeDurum == 0))
                             {
@@ -215,7 +225,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.Ariza = this.Ariza + KYJngMCOCJNSf8T7gH.Ushn1vyok(594132) + probe6.PropID + KYJngMCOCJNSf8T7gH.Ushn1vyok(593872);
                             }
                         }
-                        foreach (AsisV2Probe probe7 in this.AsisV2PropList)
+                        foreach (AsisV2Probe probe7 in this.AsisV2PropList ?? new List<AsisV2Probe>())
                         {
                             if ((probe7.yakitKod != 0x65) && (probe7.HaberlesmeDurum == 0))
                             {
@@ -223,7 +233,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 this.Ariza = this.Ariza + KYJngMCOCJNSf8T7gH.Ushn1vyok(594172) + probe7.PropID + KYJngMCOCJNSf8T7gH.Ushn1vyok(593872);
                             }
                         }
-                        foreach (FafnirProbe probe8 in this.FafnirList)
+                        foreach (FafnirProbe probe8 in this.FafnirList ?? new List<FafnirProbe>())
                         {
                             if ((probe8.yakitKod != 0x65) && (probe8.HaberlesmeDurum == 0))
                             {
@@ -246,7 +256,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     {
                         this.ServisKapat(6);
                     }
-                    else
+                    else if (probeKaydiYok)
                     {
                         this.ServisYaz(this.Ariza, 6);
                     }
@@ -257,7 +267,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     // For readers, only a transaction-timeout state counts as a fault. Other error
                     // states are not reported.
-                    if (this.AcikServisYok(5))
+                    // The text is gathered even while a type 5 record is open, so the finally
+                    // block keeps that record open.
+                    okuyucuKaydiYok = this.AcikServisYok(5);
                     {
                         foreach (KartOkuyucu reader in this.ReaderList)
                         {
@@ -293,22 +305,28 @@ namespace Dravidor.Otomasyon.Otomasyon
                     {
                         this.ServisKapat(5);
                     }
-                    else
+                    else if (okuyucuKaydiYok)
                     {
                         this.ServisYaz(this.Ariza, 5);
                     }
                     this.Ariza = string.Empty;
                     Thread.Sleep(0xea60);
                 }
-                // This read is outside any try block, so a database exception here is not caught
-                // and ends the thread's loop. Any returned row sets the static propdalgalanma flag
+                // A database exception here is caught and skipped, so the loop goes on with the
+                // next pass. Any returned row sets the static propdalgalanma flag
                 // to true. Nothing in this class ever sets it back to false.
-                this.propTablo = this.veritabani.GetDataTable(KYJngMCOCJNSf8T7gH.Ushn1vyok(594616));
-                if (this.propTablo.Rows.Count > 0)
+                try
                 {
-                    propdalgalanma = true;
-                    // The rows are cleared, but the next pass replaces the table anyway.
-                    this.propTablo.Rows.Clear();
+                    this.propTablo = this.veritabani.GetDataTable(KYJngMCOCJNSf8T7gH.Ushn1vyok(594616));
+                    if (this.propTablo.Rows.Count > 0)
+                    {
+                        propdalgalanma = true;
+                        // The rows are cleared, but the next pass replaces the table anyway.
+                        this.propTablo.Rows.Clear();
+                    }
+                }
+                catch (Exception)
+                {
                 }
             }
         }
