@@ -17,7 +17,7 @@ namespace Dravidor.Otomasyon.Otomasyon
          {
              Kart k = new Kart();
              // The card list loads on a background task so the caller returns at once. Any
-             // exception is swallowed, so a failed load leaves an empty list, not null.
+             // exception is logged and not rethrown, so a failed load leaves an empty list, not null.
              Task.Factory.StartNew(() =>
              {
                  try
@@ -29,8 +29,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                      MusteriKartListesi = k.MusteriKartListesi();
                      Console.WriteLine(MusteriKartListesi.Count + " KART:" + DateTime.Now);
                  }
-                 catch (Exception)
+                 catch (Exception ex)
                  {
+                     Console.WriteLine("KART LİSTESİ HATA:" + DateTime.Now + " " + ex);
                  }
              });
          }
