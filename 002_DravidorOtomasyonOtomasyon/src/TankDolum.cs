@@ -31,8 +31,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         public List<Prop> PropList { get; set; }
 
         /// <summary>
-        /// Every list must be non-null, because the constructor starts registration at once and
-        /// enumerates all of them.
+        /// The constructor starts registration at once and enumerates all the lists; a null list
+        /// (a make not installed) is taken as empty.
         /// </summary>
         public TankDolum(List<Prop> propliste, List<HSMProbe> hsmlist,List<GreenPowerV3Probe> gpList,List<VedeerRootProbe> vrList,List<MepsanProbe> MpList,
             List<_520SProbe> _520SLst, List<OPWProbe> OpwList, List<AsisV2Probe> AsisV2Lst, List<FafnirProbe> FafnirLst,List<FafnirV2Probe> FafnirV2Lst,
@@ -59,52 +59,52 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public void TankDolumBasla()
         {
-            foreach (Prop item in PropList)
+            foreach (Prop item in PropList ?? new List<Prop>())
             {
                 new TankDolumProp(item, item.UcTankBul(item.PropID));
             }
-            foreach (HSMProbe hsmProp in HsmProbeList)
+            foreach (HSMProbe hsmProp in HsmProbeList ?? new List<HSMProbe>())
             {
                 new TankDolumProp(hsmProp, hsmProp.UcTankBul(hsmProp.PropID));
             }
 
-            foreach (GreenPowerV3Probe gpProp in GPProbeList)
+            foreach (GreenPowerV3Probe gpProp in GPProbeList ?? new List<GreenPowerV3Probe>())
             {
                 new TankDolumProp(gpProp, gpProp.UcTankBul(gpProp.PropID));
             }
-            foreach (VedeerRootProbe vrProp in VRProbeList)
+            foreach (VedeerRootProbe vrProp in VRProbeList ?? new List<VedeerRootProbe>())
             {
                 new TankDolumProp(vrProp, vrProp.UcTankBul(vrProp.PropID));
             }
 
-            foreach (MepsanProbe mpProp in MepsanList)
+            foreach (MepsanProbe mpProp in MepsanList ?? new List<MepsanProbe>())
             {
                 new TankDolumProp(mpProp, mpProp.UcTankBul(mpProp.PropID));
             }
 
-            foreach (_520SProbe item in _520SList)
+            foreach (_520SProbe item in _520SList ?? new List<_520SProbe>())
             {
                 new TankDolumProp(item, item.UcTankBul(item.PropID));
             }
-            foreach (OPWProbe item in OPWList)
+            foreach (OPWProbe item in OPWList ?? new List<OPWProbe>())
             {
                 new TankDolumProp(item, item.UcTankBul(item.PropID));
             }
-            foreach (AsisV2Probe item in AsisV2List)
+            foreach (AsisV2Probe item in AsisV2List ?? new List<AsisV2Probe>())
             {
                 new TankDolumProp(item, item.UcTankBul(item.PropID));
             }
-            foreach (HectronicProbe item in HectronicList)
-            {
-                new TankDolumProp(item, item.UcTankBul(item.PropID));
-            }
-
-            foreach (FafnirProbe item in FafnirList)
+            foreach (HectronicProbe item in HectronicList ?? new List<HectronicProbe>())
             {
                 new TankDolumProp(item, item.UcTankBul(item.PropID));
             }
 
-            foreach (FafnirV2Probe item in FafnirV2List)
+            foreach (FafnirProbe item in FafnirList ?? new List<FafnirProbe>())
+            {
+                new TankDolumProp(item, item.UcTankBul(item.PropID));
+            }
+
+            foreach (FafnirV2Probe item in FafnirV2List ?? new List<FafnirV2Probe>())
             {
                 new TankDolumProp(item, item.UcTankBul(item.PropID));
             }
@@ -165,20 +165,20 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // result, which Convert.ToDecimal turns into 0.
                     decimal tankMiktari = Convert.ToDecimal(db.MyScalar("SELECT ToplamLt FROM SatisProb where Tarih='" + DateTime.Now.ToString("yyyy-MM-dd")
                         + "' AND Gun='" + DateTime.Now.ToString("dddd") + "' and ProbeID=" + probeId));
-                   var TankNo=db.MyScalar("SELECT Tank_No FROM subProb where probeProtID =(SELECT ProbeProtID FROM SatisProb WHERE ProbeID=" + probeId + ")");
+                   var TankNo=db.MyScalar("SELECT Tank_No FROM subProb where probeProtID IN (SELECT ProbeProtID FROM SatisProb WHERE ProbeID=" + probeId + ")");
                     // A probe level above today's total is treated as a filling. The difference
                     // goes to the tank movement; for example, 1200 - 1000 = 200.
                     if (propMiktari> tankMiktari)
                     {
-                        this.HareketDuzenle(probeId,TankNo.ToString(),propMiktari-tankMiktari);
+                        this.HareketDuzenle(probeId,Convert.ToString(TankNo),propMiktari-tankMiktari);
                     }
                     else
                     {
                         decimal yakitımikktari = Convert.ToDecimal(db.MyScalar("SELECT ToplamLt FROM SatisProb where Tarih='" + DateTime.Now.ToString("yyyy-MM-dd")
                           + "' AND Gun='" + DateTime.Now.ToString("dddd") + "' and ProbeID=" + probeId));
 
-                        tankMiktari = Convert.ToDecimal(db.MyScalar("SELECT ToplamLt FROM SatisProb where Tarih='" + DateTime.Now.ToString("yyyy-MM-dd")
-                        + "' AND Gun='" + DateTime.Now.AddHours(-2).ToString("dddd") + "' and ProbeID=" + probeId));
+                        tankMiktari = Convert.ToDecimal(db.MyScalar("SELECT ToplamLt FROM SatisProb where Tarih='" + DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd")
+                        + "' AND Gun='" + DateTime.Now.AddDays(-1).ToString("dddd") + "' and ProbeID=" + probeId));
                         // For example, with a prior total of 5000, a probe level of 3000 and
                         // today's total of 1000, this gives 5000 - (3000 + 1000) = 1000.
                         decimal toplamYakit = tankMiktari - (propMiktari + yakitımikktari);
@@ -191,7 +191,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // Stores the probe level as the new total, so the next comparison starts
                         // from the current reading.
                         db.InsertUpdateSqlCalistir("UPDATE SatisProb set ToplamLt=" + propMiktari.ToString().Replace(',', '.')
-                        +" where Gun='" + DateTime.Now.AddHours(-2).ToString("yyyy-MM-dd") + "' AND Tarih='" + DateTime.Now.ToString("yyyy-MM-dd")
+                        +" where Gun='" + DateTime.Now.ToString("dddd") + "' AND Tarih='" + DateTime.Now.ToString("yyyy-MM-dd")
                         + " 'and ProbeID=" + probeId + ";");
 
 
@@ -228,36 +228,28 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // Lists are searched in a fixed order and the first PropID match wins. An ID shared by
             // two probe types always resolves to the earlier list.
-            foreach (Prop item in PropList)
+            foreach (Prop item in PropList ?? new List<Prop>())
             {
                 if (item.PropID == probeid)
                 {
                     return item.YakitMiktar;
                 }
             }
-            foreach (HSMProbe item in HsmProbeList)
+            foreach (HSMProbe item in HsmProbeList ?? new List<HSMProbe>())
             {
                 if (item.PropID == probeid)
                 {
                     return item.YakitMiktar;
                 }
             }
-            foreach (GreenPowerV3Probe item in GPProbeList)
+            foreach (GreenPowerV3Probe item in GPProbeList ?? new List<GreenPowerV3Probe>())
             {
                 if (item.PropID == probeid)
                 {
                     return item.YakitMiktar;
                 }
             }
-            foreach (VedeerRootProbe item in VRProbeList)
-            {
-                if (item.PropID == probeid)
-                {
-                    return item.YakitMiktar;
-                }
-            }
-
-            foreach (MepsanProbe item in MepsanList)
+            foreach (VedeerRootProbe item in VRProbeList ?? new List<VedeerRootProbe>())
             {
                 if (item.PropID == probeid)
                 {
@@ -265,28 +257,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
             }
 
-            foreach (_520SProbe item in _520SList)
-            {
-                if (item.PropID == probeid)
-                {
-                    return item.YakitMiktar;
-                }
-            }
-            foreach (OPWProbe item in OPWList)
-            {
-                if (item.PropID == probeid)
-                {
-                    return item.YakitMiktar;
-                }
-            }
-            foreach (AsisV2Probe item in AsisV2List)
-            {
-                if (item.PropID == probeid)
-                {
-                    return item.YakitMiktar;
-                }
-            }
-            foreach (HectronicProbe item in HectronicList)
+            foreach (MepsanProbe item in MepsanList ?? new List<MepsanProbe>())
             {
                 if (item.PropID == probeid)
                 {
@@ -294,7 +265,28 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
             }
 
-            foreach (FafnirProbe item in FafnirList)
+            foreach (_520SProbe item in _520SList ?? new List<_520SProbe>())
+            {
+                if (item.PropID == probeid)
+                {
+                    return item.YakitMiktar;
+                }
+            }
+            foreach (OPWProbe item in OPWList ?? new List<OPWProbe>())
+            {
+                if (item.PropID == probeid)
+                {
+                    return item.YakitMiktar;
+                }
+            }
+            foreach (AsisV2Probe item in AsisV2List ?? new List<AsisV2Probe>())
+            {
+                if (item.PropID == probeid)
+                {
+                    return item.YakitMiktar;
+                }
+            }
+            foreach (HectronicProbe item in HectronicList ?? new List<HectronicProbe>())
             {
                 if (item.PropID == probeid)
                 {
@@ -302,7 +294,15 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
             }
 
-            foreach (FafnirV2Probe item in FafnirV2List)
+            foreach (FafnirProbe item in FafnirList ?? new List<FafnirProbe>())
+            {
+                if (item.PropID == probeid)
+                {
+                    return item.YakitMiktar;
+                }
+            }
+
+            foreach (FafnirV2Probe item in FafnirV2List ?? new List<FafnirV2Probe>())
             {
                 if (item.PropID == probeid)
                 {
