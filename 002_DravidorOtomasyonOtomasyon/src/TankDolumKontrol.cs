@@ -93,11 +93,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)//veri farkı
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        // The rows are ordered by Masters_ID and then SeqNo, not by Zaman. So the
-                        // "last" row used below is the one with the greatest Masters_ID, then the
-                        // greatest SeqNo in it, which need not be the latest in time. Only today's
-                        // positive movements for this PropId are read.
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        // The rows are ordered by Zaman and then SeqNo, so the "last" row used
+                        // below is the latest in time. Only today's positive movements for this
+                        // PropId are read.
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         // A tank with no positive movement today is skipped, and nothing is
                         // inserted for it.
@@ -114,8 +113,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                             // row's Zaman, cut to whole seconds, and ends at the moment of this
                             // query. It is limited to the same Masters_ID, not the same PropId.
                             // ISNULL turns "no matching rows" into 0, so the Convert never sees a
-                            // DBNull.
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            // DBNull. The chosen row itself is left out of the sum.
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
                             // The added amount is the current level, minus the last row's Miktar,
                             // plus the positive movements summed since that row. Example: level
                             // 3400, last Miktar 3000 and a sum of 100 give 500. With a sum of 0 it
@@ -163,14 +162,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)//veri farkı
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         if (kayitSayisi > 0)
                         {
                             oncekiDepoDegeri = Convert.ToDecimal(oncekiKayitDt.Rows[kayitSayisi - 1]["Miktar"].ToString());
                             oncekiKayitZamani = Convert.ToDateTime(oncekiKayitDt.Rows[kayitSayisi - 1]["Zaman"].ToString());
                             oncekiKayitId = oncekiKayitDt.Rows[kayitSayisi - 1]["Masters_ID"].ToString();
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
 
                             // The computed difference is the level minus the last Miktar plus the
                             // summed positive movements, as in the first loop.
@@ -207,14 +206,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         if (kayitSayisi > 0)
                         {
                             oncekiDepoDegeri = Convert.ToDecimal(oncekiKayitDt.Rows[kayitSayisi - 1]["Miktar"].ToString());
                             oncekiKayitZamani = Convert.ToDateTime(oncekiKayitDt.Rows[kayitSayisi - 1]["Zaman"].ToString());
                             oncekiKayitId = oncekiKayitDt.Rows[kayitSayisi - 1]["Masters_ID"].ToString();
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
 
                             decimal difference = mevcutDepoDegeri - oncekiDepoDegeri + tamDolumToplam;
                             if (difference > 150)
@@ -246,14 +245,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)//veri farkı
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         if (kayitSayisi > 0)
                         {
                             oncekiDepoDegeri = Convert.ToDecimal(oncekiKayitDt.Rows[kayitSayisi - 1]["Miktar"].ToString());
                             oncekiKayitZamani = Convert.ToDateTime(oncekiKayitDt.Rows[kayitSayisi - 1]["Zaman"].ToString());
                             oncekiKayitId = oncekiKayitDt.Rows[kayitSayisi - 1]["Masters_ID"].ToString();
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
 
                             decimal difference = mevcutDepoDegeri - oncekiDepoDegeri + tamDolumToplam;
                             if (difference > 150)
@@ -285,14 +284,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)//veri farkı
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         if (kayitSayisi > 0)
                         {
                             oncekiDepoDegeri = Convert.ToDecimal(oncekiKayitDt.Rows[kayitSayisi - 1]["Miktar"].ToString());
                             oncekiKayitZamani = Convert.ToDateTime(oncekiKayitDt.Rows[kayitSayisi - 1]["Zaman"].ToString());
                             oncekiKayitId = oncekiKayitDt.Rows[kayitSayisi - 1]["Masters_ID"].ToString();
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
 
                             decimal difference = mevcutDepoDegeri - oncekiDepoDegeri + tamDolumToplam;
                             if (difference > 150)
@@ -325,14 +324,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         if (kayitSayisi > 0)
                         {
                             oncekiDepoDegeri = Convert.ToDecimal(oncekiKayitDt.Rows[kayitSayisi - 1]["Miktar"].ToString());
                             oncekiKayitZamani = Convert.ToDateTime(oncekiKayitDt.Rows[kayitSayisi - 1]["Zaman"].ToString());
                             oncekiKayitId = oncekiKayitDt.Rows[kayitSayisi - 1]["Masters_ID"].ToString();
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
 
                             decimal difference = mevcutDepoDegeri - oncekiDepoDegeri + tamDolumToplam;
                             if (difference > 150)
@@ -365,14 +364,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         if (kayitSayisi > 0)
                         {
                             oncekiDepoDegeri = Convert.ToDecimal(oncekiKayitDt.Rows[kayitSayisi - 1]["Miktar"].ToString());
                             oncekiKayitZamani = Convert.ToDateTime(oncekiKayitDt.Rows[kayitSayisi - 1]["Zaman"].ToString());
                             oncekiKayitId = oncekiKayitDt.Rows[kayitSayisi - 1]["Masters_ID"].ToString();
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
 
                             decimal difference = mevcutDepoDegeri - oncekiDepoDegeri + tamDolumToplam;
                             if (difference > 150)
@@ -405,14 +404,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         if (kayitSayisi > 0)
                         {
                             oncekiDepoDegeri = Convert.ToDecimal(oncekiKayitDt.Rows[kayitSayisi - 1]["Miktar"].ToString());
                             oncekiKayitZamani = Convert.ToDateTime(oncekiKayitDt.Rows[kayitSayisi - 1]["Zaman"].ToString());
                             oncekiKayitId = oncekiKayitDt.Rows[kayitSayisi - 1]["Masters_ID"].ToString();
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
 
                             decimal difference = mevcutDepoDegeri - oncekiDepoDegeri + tamDolumToplam;
                             if (difference > 150)
@@ -445,14 +444,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         if (kayitSayisi > 0)
                         {
                             oncekiDepoDegeri = Convert.ToDecimal(oncekiKayitDt.Rows[kayitSayisi - 1]["Miktar"].ToString());
                             oncekiKayitZamani = Convert.ToDateTime(oncekiKayitDt.Rows[kayitSayisi - 1]["Zaman"].ToString());
                             oncekiKayitId = oncekiKayitDt.Rows[kayitSayisi - 1]["Masters_ID"].ToString();
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
 
                             decimal difference = mevcutDepoDegeri - oncekiDepoDegeri + tamDolumToplam;
                             if (difference > 150)
@@ -485,14 +484,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         if (kayitSayisi > 0)
                         {
                             oncekiDepoDegeri = Convert.ToDecimal(oncekiKayitDt.Rows[kayitSayisi - 1]["Miktar"].ToString());
                             oncekiKayitZamani = Convert.ToDateTime(oncekiKayitDt.Rows[kayitSayisi - 1]["Zaman"].ToString());
                             oncekiKayitId = oncekiKayitDt.Rows[kayitSayisi - 1]["Masters_ID"].ToString();
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
 
                             decimal difference = mevcutDepoDegeri - oncekiDepoDegeri + tamDolumToplam;
                             if (difference > 150)
@@ -525,14 +524,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (item.yakitKod != 101)
                     {
                         mevcutDepoDegeri = item.YakitMiktar;
-                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Masters_ID, SeqNo");//O gune ait gerceklesen dolum bu depoya
+                        DataTable oncekiKayitDt = db.GetDataTable("SELECT * FROM StokHarTBL WHERE PropId = '" + item.PropID + "' AND Miktar > 0 AND Zaman > '" + DateTime.Now.ToString("dd.MM.yyyy") + "' ORDER BY Zaman, SeqNo");//O gune ait gerceklesen dolum bu depoya
                         kayitSayisi = oncekiKayitDt.Rows.Count;
                         if (kayitSayisi > 0)
                         {
                             oncekiDepoDegeri = Convert.ToDecimal(oncekiKayitDt.Rows[kayitSayisi - 1]["Miktar"].ToString());
                             oncekiKayitZamani = Convert.ToDateTime(oncekiKayitDt.Rows[kayitSayisi - 1]["Zaman"].ToString());
                             oncekiKayitId = oncekiKayitDt.Rows[kayitSayisi - 1]["Masters_ID"].ToString();
-                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
+                            tamDolumToplam = Convert.ToDecimal(db.MyScalar("SELECT ISNULL(SUM(Miktar),0) FROM StokHarTBL WHERE Masters_ID = '" + oncekiKayitId + "' AND SeqNo <> '" + oncekiKayitDt.Rows[kayitSayisi - 1]["SeqNo"].ToString() + "' AND Zaman BETWEEN '" + oncekiKayitZamani.ToString("dd.MM.yyyy HH:mm:ss") + "' AND '" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + "' AND Miktar > 0"));
 
                             decimal difference = mevcutDepoDegeri - oncekiDepoDegeri + tamDolumToplam;
                             if (difference > 150)
