@@ -55,6 +55,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         public void GetData(byte Adres)
         {
+            VehicleId = null;
             try
             {
                 if (!SeriPort.IsOpen)
@@ -115,8 +116,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             SeriPort.Read(msj, 0, count);
             try
             {
-                // Only a 12-byte reply is decoded; any other length leaves VehicleId unchanged
-                // from its previous value.
+                // Only a 12-byte reply is decoded; any other length leaves VehicleId null, as
+                // GetData clears it first.
                 if (msj.Length == 12)
                 {
                     string sonuc = Encoding.ASCII.GetString(new byte[] { msj[3] }) + Encoding.ASCII.GetString(new byte[] { msj[4] }) +
@@ -125,9 +126,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                          Encoding.ASCII.GetString(new byte[] { msj[9] }) + Encoding.ASCII.GetString(new byte[] { msj[10] }).ToString();
 
                     // Bytes 3 to 10 are eight hex characters parsed as one number, e.g. "0000012C"
-                    // gives VehicleId "300"; a value above int.MaxValue or a non-hex character
-                    // throws and is swallowed, keeping the old VehicleId.
-                    int value = int.Parse(sonuc, System.Globalization.NumberStyles.HexNumber);
+                    // gives VehicleId "300"; a non-hex character
+                    // throws and is swallowed, leaving VehicleId null.
+                    uint value = uint.Parse(sonuc, System.Globalization.NumberStyles.HexNumber);
                     VehicleId = value.ToString();
                     if (sonuc == "K")
                         VehicleId = "K";
