@@ -143,7 +143,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // Connect errors are swallowed, so callers should check IsOpen afterwards.
                 if (!Server.Connected)
                 {
+                    Server.Close();
+                    Server = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                     Server.Connect(Ip);
+                    Akis = new NetworkStream(Server);
                 }
             }
             catch (Exception)
@@ -158,8 +161,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 if (Server.Connected)
                 {
-                    // Disconnect(true) keeps the socket reusable, which lets OpenPort connect the
-                    // same Socket again.
+                    // Disconnect(true) keeps the socket reusable; OpenPort connects a new Socket
+                    // afterwards.
                     Server.Disconnect(true);
                 }
             }
