@@ -326,15 +326,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 if (AktifBeyin.Authoize == 0)
                                 {
                                     Tabanca tbnc = AktifBeyin.TabancaListesi.Find(a => a.BeyinNo == gelenDurumMesaji.BeyinNo && a.TabancaNo == gelenDurumMesaji.TabancaNo);
-                                    if (tbnc == null)
-                                    {
-                                        tbnc.TTS = 0;
-                                        tbnc.TasitID = string.Empty;
-                                    }
                                     // Nozzles with TTS set to 1 are tried with the vehicle tag
                                     // first. If no tag grants fuel, the card reader path below is
                                     // used.
-                                    if (tbnc.TTS == 1)
+                                    if (tbnc != null && tbnc.TTS == 1)
                                     {
                                         if (!string.IsNullOrEmpty(tbnc.TasitID))
                                         {
@@ -1645,15 +1640,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                     System.IO.File.AppendAllText(@FrmOtmParametreler.exePath + @"\Hatalar.dat", hata);
                                                 }
                                             }
-                                            // The staff card number is moved to DenemeKartNO and
-                                            // PersonelKartNo is emptied. The next CALL for this
-                                            // pump then does not see an already-read staff card.
-                                            // The end-of-fill report uses DenemeKartNO as the
-                                            // staff number.
+                                            // The staff card number is moved to DenemeKartNO.
+                                            // PersonelKartNo is emptied once the km step below has
+                                            // passed, so a break for a missing km keeps the card
+                                            // for the retry on a later CALL. The end-of-fill
+                                            // report uses DenemeKartNO as the staff number.
                                             if (!string.IsNullOrEmpty(AktifBeyin.KartOkuyucu.PersonelKartNo) && AktifBeyin.KartOkuyucu.PersonelKartNo.ToString() != "0" && AktifBeyin.KartOkuyucu.PersonelKartNo.ToString() != "-1")
                                             {
                                                 AktifBeyin.KartOkuyucu.DenemeKartNO = AktifBeyin.KartOkuyucu.PersonelKartNo;
-                                                AktifBeyin.KartOkuyucu.PersonelKartNo = "";
                                                 // For type-1 staff cards on this reader, a km value
                                                 // is required. If none has been entered yet, the
                                                 // break leaves without authorising, and the request
@@ -1677,6 +1671,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                     AktifBeyin.KartOkuyucu.KmOrWorktime = AktifBeyin.KartOkuyucu.OkunanKmBilgisi;
                                                     AktifBeyin.KartOkuyucu.ClearKm(Convert.ToByte(AktifBeyin.KartOkuyucuAdres));
                                                 }
+                                                AktifBeyin.KartOkuyucu.PersonelKartNo = "";
 
                                                 new Update(UcPompaEkranListesi, KartGetir(AktifBeyin.KartOkuyucu.DenemeKartNO).CariAdi, true, gelenDurumMesaji.BeyinNo, gelenDurumMesaji.Adres, true);
                                                 if (EkranSayisi > 1)
@@ -1853,12 +1848,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     if (FrmOtmParametreler.TtsYakitKes)
                                     {
                                         Tabanca tbnc = AktifBeyin.TabancaListesi.Find(a => a.BeyinNo == gelenDurumMesaji.BeyinNo && a.TabancaNo == gelenDurumMesaji.TabancaNo);
-                                        if (tbnc == null)
-                                        {
-                                            tbnc.TTS = 0;
-                                            tbnc.TasitID = string.Empty;
-                                        }
-                                        if (tbnc.TTS == 1 && tbnc.YakitVermeTipi == 3)
+                                        if (tbnc != null && tbnc.TTS == 1 && tbnc.YakitVermeTipi == 3)
                                         {
                                             if (!string.IsNullOrEmpty(tbnc.TasitID))
                                             {
@@ -2306,9 +2296,12 @@ namespace Dravidor.Otomasyon.Otomasyon
                             }
                             #endregion
                         }
-                        catch
+                        catch (Exception ex)
                         {
-
+                            string hata = Convert.ToString(DateTime.Now);
+                            hata += " " + "GelenDolumRaporu çalışırken bir hata oluştu Yer : " + Adres;
+                            hata += " _-_ " + ex.Message + "\r\n";
+                            System.IO.File.AppendAllText(@FrmOtmParametreler.exePath + @"\Hatalar.dat", hata);
                         }
                         finally
                         {

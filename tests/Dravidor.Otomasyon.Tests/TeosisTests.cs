@@ -189,6 +189,11 @@ namespace Dravidor.Otomasyon.Tests
 
             Bekle(() => Durum().Contains("pump 1 authorised nozzle 1"), "the nozzle to be authorised");
             Bekle(() => ekranList[0].lblYakitAdi.Text == yakitAdi && ekranList[0].lblBirimFiyat.Text == 42.579m.ToString("0.0000"), "the fuel and its price on the tile");
+
+            // A nozzle the pump's record does not list is authorised as well: the CALL's nozzle lookup finds none.
+            Assert.Equal("ok", Cihaz("hang 0x50 1").Trim());
+            Assert.Equal("ok", Cihaz("lift 0x50 1 2").Trim());
+            Bekle(() => Durum().Contains("pump 1 authorised nozzle 2"), "the unlisted nozzle to be authorised");
         }
 
         /// <summary>A fill of 12.5 L at the stand-in, from lifting the nozzle (unless it is up) to hanging it up; returns the sale.</summary>
