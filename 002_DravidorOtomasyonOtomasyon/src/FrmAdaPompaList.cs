@@ -682,7 +682,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 if (!(e.KeyChar >= 48 && e.KeyChar <= 57))
                 {
-                    if (e.KeyChar != 8 && e.KeyChar != 44)
+                    if (e.KeyChar != 8)
                         e.KeyChar = '\0';
                 }
             }
@@ -697,7 +697,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 if (!(e.KeyChar >= 48 && e.KeyChar <= 57))
                 {
-                    if (e.KeyChar != 8 && e.KeyChar != 44)
+                    if (e.KeyChar != 8)
                         e.KeyChar = '\0';
                 }
             }
@@ -712,7 +712,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 if (!(e.KeyChar >= 48 && e.KeyChar <= 57))
                 {
-                    if (e.KeyChar != 8 && e.KeyChar != 44)
+                    if (e.KeyChar != 8)
                         e.KeyChar = '\0';
                 }
             }
