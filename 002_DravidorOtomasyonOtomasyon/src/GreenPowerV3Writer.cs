@@ -113,10 +113,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     // bytes long, or the indexer throws and the inner catch skips
                                     // this command.
                                     gidenadres = benimlelistem[1].ToString();
-                                    // Hands the probe the list object itself, then clears that
-                                    // list on the next line. The probe sees whatever the list
-                                    // holds after the Clear call.
-                                    GidenMesajdanAdreseGoreProbuBul(gidenadres).OkunanVeri = benimlelistem;
+                                    // Hands the probe a copy, so the Clear below leaves its
+                                    // stored reading intact.
+                                    GidenMesajdanAdreseGoreProbuBul(gidenadres).OkunanVeri = new List<byte>(benimlelistem);
                                     benimlelistem.Clear();
                                 }
                                 else
@@ -148,6 +147,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     string s = "Hata.txt içeriğine yazıldı : " + DateTime.Now;
                     s = s + "Exception caught.-->" + ex.Message + "Source-->" + ex.Source + "Veri-->" + ex.Data + "Hata-->" + ex.StackTrace;
                     System.IO.File.AppendAllText(@"C:\EPK30\Hata.txt", s);
+                    System.Threading.Thread.Sleep(1000);
                 }
             }
 
@@ -211,10 +211,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
                     else
                     {
-                        // While the port is closed this loops without any delay until the port
-                        // opens.
+                        // A closed port ends the read with what it has.
                         haberlesme = false;
-                        continue;
+                        break;
                     }
                 }
                 catch (Exception ex)
@@ -223,7 +222,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     s = "GPProbeOokuWithComPort.cs buradan Hata.txt içeriğine yazıldı : " + PortBase.PortAdi + " / " + DateTime.Now;     // log file string.
                     s = s + "Exception caught." + "-->" + ex.Message + "Source-->" + ex.Source + "Veri-->" + ex.Data;
                     System.IO.File.AppendAllText(@"C:\EPK30\Hata.txt", s);
-
+                    break;
                 }
             }
             return Temp;

@@ -107,10 +107,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 // command's address. A reply of fewer than seven bytes makes the
                                 // index throw, and the error ends up in the log.
                                 kuyruk = Encoding.ASCII.GetString(new byte[] { gelenMesaj[6] });
-                                // Pompa returns null when no probe ID matches, and that null
-                                // throws here.
-                                Pompa(kuyruk).OkunanVeri = gelenMesaj ;
-                                Pompa(kuyruk).Durum = true;
+                                // Pompa returns null when no probe ID matches, which is skipped
+                                // here.
+                                VedeerRootProbe bulunan = Pompa(kuyruk);
+                                if (bulunan != null)
+                                {
+                                    bulunan.OkunanVeri = gelenMesaj;
+                                    bulunan.Durum = true;
+                                }
                             }
                             else//Cevap gelmediyse okuma başarısız olur.
                             {
@@ -128,10 +132,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                 catch (Exception ex)
                 {
                     // The catch is inside the endless loop, so the failure is logged and polling
-                    // goes on with the next pass.
+                    // goes on with the next pass a second later.
                     string str = "HATA" + DateTime.Now;
                     str = str+ System.Environment.NewLine + "Message=" + ex.Message + System.Environment.NewLine + "Source=" + ex.Source + System.Environment.NewLine + "Data=" + ex.Data;
                     File.AppendAllText(@"C:/RootHataKayit.txt" ,str);
+                    Thread.Sleep(1000);
                 }
             }
         }
@@ -167,9 +172,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
                     else
                     {
-                        // Once the port is closed this keeps trying to open it and does not return
-                        // until it opens.
+                        // A port that does not reopen ends the read with what it has.
                         this.PortBase.OpenPort();
+                        if (!this.PortBase.IsOpen()) { break; }
                     }
                 }
                 catch (Exception ex)
@@ -177,6 +182,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     string str = "Port= " + this.PortBase.PortAdi + " " + DateTime.Now;
                     str = str + System.Environment.NewLine + "Message=" + ex.Message + System.Environment.NewLine + "Source=" + ex.Source + System.Environment.NewLine + "Data=" + ex.Data;
                     File.AppendAllText(@"C:/PortReadHata.txt", str);
+                    break;
                 }
             }
             return Temp;
