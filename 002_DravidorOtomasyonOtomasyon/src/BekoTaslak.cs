@@ -340,10 +340,10 @@ namespace Dravidor.Otomasyon.Otomasyon
             Temp.Add((byte)(6 + (8 * beyin.TabancaListesi.Count))); //Message Length
             Temp.Add(requestID[0]);
             Temp.Add(requestID[1]);
-            Temp.Add((byte)'0');
-            // ConvertToUtf32 of the number's text takes only its first character, so BeyinNo 5
-            // becomes '5' (0x35), while BeyinNo 12 would send only '1'.
-            Temp.Add((byte)char.ConvertToUtf32(beyin.BeyinNo.ToString(), 0));
+            // The brain number is sent as two ASCII digits, padded with a leading '0'.
+            string beyinNoMetin = beyin.BeyinNo.ToString().PadLeft(2, '0');
+            Temp.Add((byte)char.ConvertToUtf32(beyinNoMetin, beyinNoMetin.Length - 2));
+            Temp.Add((byte)char.ConvertToUtf32(beyinNoMetin, beyinNoMetin.Length - 1));
             // The nozzle count is sent as one ASCII digit the same way; a count of 10 or more
             // sends only its first digit.
             Temp.Add((byte)char.ConvertToUtf32(beyin.TabancaListesi.Count.ToString(), 0));
@@ -410,8 +410,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             Temp.Add((byte)(6 + (8 * beyin.TabancaListesi.Count))); //Message Length
             Temp.Add(requestID[0]);
             Temp.Add(requestID[1]);
-            Temp.Add((byte)'0');
-            Temp.Add((byte)char.ConvertToUtf32(beyin.BeyinNo.ToString(), 0));
+            string beyinNoMetin = beyin.BeyinNo.ToString().PadLeft(2, '0');
+            Temp.Add((byte)char.ConvertToUtf32(beyinNoMetin, beyinNoMetin.Length - 2));
+            Temp.Add((byte)char.ConvertToUtf32(beyinNoMetin, beyinNoMetin.Length - 1));
             Temp.Add((byte)char.ConvertToUtf32(beyin.TabancaListesi.Count.ToString(), 0));
             Temp.Add((byte)0);
 
