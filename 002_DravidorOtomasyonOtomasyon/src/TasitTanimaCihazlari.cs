@@ -49,8 +49,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         public string ReadVehicleID()
         {
-            // Because GetData keeps the previous value on a failed or short reply, this may return
-            // the id from an earlier read, possibly of another address.
+            // GetData clears VehicleId first, so a failed or short reply returns null.
             Master.GetData(Adres);
             
             return this.TasitId = Master.VehicleId;
