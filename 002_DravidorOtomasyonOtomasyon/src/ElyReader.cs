@@ -78,9 +78,10 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // The card number is read back from the shared master, so calls for different
             // addresses must not overlap or one reader can get another's card.
+            // Card_No is cleared before the poll, so a poll with no valid reply returns an empty
+            // card ID, not an earlier one.
+            master.Card_No = "";
             master.GetData(Adres);
-            // Keeps the previous Card_No when the poll got no valid reply, so a stale number stays
-            // until ClearUID is called.
             OkunanKartBilgisi = master.Card_No;
 
             return OkunanKartBilgisi;
