@@ -1929,8 +1929,8 @@ BEGIN
  VALUES (@PompaNo, @Litre, @BirimFiyat, @Tutar, @POSKart, @BayiKulaniciAdi, @POSCari, @KartOkuyucuID, @YakitID, @FisTurID, @CariID, GETDATE())
 END
 GO
--- Fill state of the tanks, listed for an active variation (id of varyasyonlar): last level
--- reading (type 0) against capacity, last fill (type 5) date.
+-- Fill state of the tanks, listed for an account with an active variation (cariID of varyasyonlar,
+-- as FrmIrsaliyeListesi reads it): last level reading (type 0) against capacity, last fill (type 5) date.
 CREATE PROCEDURE [dbo].[SP_DolulukBilgisi] @active uniqueidentifier
 AS
 BEGIN
@@ -1939,7 +1939,7 @@ BEGIN
   CASE WHEN Tank.TankKapasitesi > 0 THEN ISNULL((SELECT TOP 1 TH.YakitMiktari FROM TankHareketleri TH WHERE TH.TankID = Tank.TankID AND TH.HareketTipi = 0 ORDER BY TH.Tarih DESC), 0) * 100 / Tank.TankKapasitesi ELSE 0 END AS doluluk,
   CAST(0 AS decimal(18,3)) AS [bekleyenSipariş]
  FROM Tank
- WHERE EXISTS (SELECT 1 FROM varyasyonlar WHERE varyasyonlar.id = @active AND varyasyonlar.active = 1)
+ WHERE EXISTS (SELECT 1 FROM varyasyonlar WHERE varyasyonlar.cariID = @active AND varyasyonlar.active = 1)
  ORDER BY Tank.TankKodu
 END
 GO
