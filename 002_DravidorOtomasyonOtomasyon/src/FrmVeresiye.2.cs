@@ -72,9 +72,15 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void btnVeresiyeEkle_Click(object sender, EventArgs e)
         {
-            // The loop runs up to RowCount - 1, so with 3 grid rows only rows 0 and 1 are saved.
+            // RowCount counts the new-item row at the bottom of the list, so the loop runs over
+            // the slip's lines only.
             for (int i = 0; i < GridViewVeresiye.RowCount - 1; i++)
             {
+                if (string.IsNullOrEmpty(MusteriID))
+                {
+                    MessageBox.Show("Lütfen bir müşteri seçin.", "Dravidor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
                 Veresiye grid = new Veresiye();
                 grid = (Veresiye)GridViewVeresiye.GetRow(i);
 
