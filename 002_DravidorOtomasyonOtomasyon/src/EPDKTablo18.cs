@@ -64,9 +64,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
         public bool EpdkTablo18Kontrol()
         {
-            // The date is compared as a string in the current culture's short date format, so it
-            // must match how the Tarih column is stored and compared.
-            DataTable dt = dbc.MyReader("Select * from Tablo18 Where Tarih ='" + DateTime.Now.ToShortDateString() + "' ");
+            // The date literal is written as yyyyMMdd, which the database reads the same way in
+            // every language setting.
+            DataTable dt = dbc.MyReader("Select * from Tablo18 Where Tarih ='" + DateTime.Now.ToString("yyyyMMdd") + "' ");
             if (dt.Rows.Count > 0)
             {
                 // Any row for today counts as already written; the table is cleared only on this

@@ -69,7 +69,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 // Today's date is compared as a short-date string, so the match depends on the
                 // machine's culture matching the date format the column is stored and compared in.
-                DataTable dt = db.SelectSQLCalistir("select id from dbo.EPDK_Tank_Olcumleri where Tarih = '" + DateTime.Now.ToShortDateString() + "' and BayiID = '" + b_ID + "' and ToplamaSayacID = " + tip.ToString());
+                DataTable dt = db.SelectSQLCalistir("select id from dbo.EPDK_Tank_Olcumleri where Tarih = '" + DateTime.Now.ToString("yyyyMMdd") + "' and BayiID = '" + b_ID + "' and ToplamaSayacID = " + tip.ToString());
                 if (dt.Rows.Count > 0)
                 {
                     dt.Clear();
@@ -97,7 +97,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             try
             {
-                DataTable dt = db.GetDataTable("select id from dbo.EPDK_EpdkMesajlari where Tarih = '" + DateTime.Now.ToShortDateString() + "' and BayiID = '" + b_ID + "' and EpdkMesajTipID = " + y_id + "");
+                DataTable dt = db.GetDataTable("select id from dbo.EPDK_EpdkMesajlari where Tarih = '" + DateTime.Now.ToString("yyyyMMdd") + "' and BayiID = '" + b_ID + "' and EpdkMesajTipID = " + y_id + "");
                 if (dt.Rows.Count > 0)
                 {
                     dt.Clear();
@@ -122,7 +122,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             try
             {
-                DataTable dt = db.GetDataTable("select id from dbo.EPDK_GunlukSatisRaporu where Tarih = '" + DateTime.Now.ToShortDateString() + "' and BayiID = '" + b_ID + "' and YakitTipID = " + y_id + "");
+                DataTable dt = db.GetDataTable("select id from dbo.EPDK_GunlukSatisRaporu where Tarih = '" + DateTime.Now.ToString("yyyyMMdd") + "' and BayiID = '" + b_ID + "' and YakitTipID = " + y_id + "");
                 if (dt.Rows.Count > 0)
                 {
                     dt.Clear();
