@@ -801,15 +801,10 @@ namespace Dravidor.Otomasyon.Otomasyon
 				{
 					FindCurrentNozzle();
 				}
-				if (AktifTabanca == null)
-				{
-					AktifTabanca.TTS = 0;
-					AktifTabanca.TasitID = string.Empty;
-				}
 				// Vehicle-tag path. If a tag resolves to a plate with a usable limit, the pump is
 				// authorized without any card. If not, control falls through to the card readers
 				// below.
-				if (AktifTabanca.TTS == 1)
+				if (AktifTabanca != null && AktifTabanca.TTS == 1)
 				{
 					if (!string.IsNullOrEmpty(AktifTabanca.TasitID))
 					{
