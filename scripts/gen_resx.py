@@ -268,9 +268,10 @@ class Screen:
         # ("Type alias => editor;").
         alias = dict(re.findall(r'\b(\w+)\s*=>\s*(\w+)\s*;', code))
         self.fills = {alias.get(e, e): f for e, f in re.findall(r'\b(\w+)\.Text\s*=\s*[^;]*?\)\)*\.(\w+)\.ToString\(\)', code)}
-        # ... also a row's column ("editor.Text = row["Field"].ToString()"), and the flag a check box sets
+        # ... also a row's column ("editor.Text = row["Field"].ToString()"), a grid column's summary
+        # ("editor.Text = view.Columns["Field"].SummaryText..."), and the flag a check box sets
         # ("if (box.Checked) { record.Field = true; ...").
-        for e, f in re.findall(r'\b(\w+)\.Text\s*=\s*[^;]*?\["(\w+)"\]\.ToString\(\)', code) + \
+        for e, f in re.findall(r'\b(\w+)\.Text\s*=\s*[^;]*?\["(\w+)"\]\.(?:ToString\(\)|SummaryText)', code) + \
                 re.findall(r'if\s*\(\s*(\w+)\.Checked\s*\)\s*\{\s*\w+\.(\w+)\s*=\s*true\s*;', code):
             self.fills.setdefault(alias.get(e, e), f)
         # The code's other names for a control: aliases and fields set to it ("grpSecim = groupControl3;"), in chains.
@@ -556,7 +557,8 @@ class Screen:
         one in order; an editor left over goes beside the label that names it too (a date's time)."""
         labels = [c for c in small if self.kind(c) in LABELS and not c.endswith('ID') and not self.shown(c)]
         eds = [c for c in small if self.kind(c) in EDITORS or (self.kind(c) in LABELS and self.shown(c) and not c.endswith('ID'))]
-        score = {(l, e): 0 if self.kind(e) in LABELS else match(l, e) for l in labels for e in eds}
+        # an editor is named by its own name or by the field the code shows in it
+        score = {(l, e): 0 if self.kind(e) in LABELS else max(match(l, e), match(l, self.fills.get(e, ''))) for l in labels for e in eds}
         owned, free = {}, list(eds)
         for s, d, l, e in sorted((-score[l, e], abs(small.index(l) - small.index(e)), l, e)
                                  for l in labels for e in eds if score[l, e]):
