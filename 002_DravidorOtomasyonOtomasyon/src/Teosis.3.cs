@@ -23,12 +23,12 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void GuvenlikKaydet(string plaka, string urunKodu, string urunAdi, decimal miktar)
         {
             string tankGunKodu, tankVardiyaKodu;
-            string id = Db.SQLCalistirDT("select  top 1 TabancaID from Guvenlik where CariKodu='" + SqlMetniKacir(urunAdi) + "' and KullaniciAdi='" + SqlMetniKacir(plaka) + "' and PlakaBilgisi='" + SqlMetniKacir(urunKodu) + "'").Rows[0][0].ToString();
-            tankGunKodu = Db.SQLCalistirDT("select top 1 TankGunKodu from TankGun ORDER BY TankGunKodu DESC").Rows[0][0].ToString();
-            tankVardiyaKodu = Db.SQLCalistirDT("select top 1 TankVardiyaKodu from TankVardiya ORDER BY TankVardiyaKodu DESC ").Rows[0][0].ToString();
 
             try
             {
+                string id = Db.SQLCalistirDT("select  top 1 TabancaID from Guvenlik where CariKodu='" + SqlMetniKacir(urunAdi) + "' and KullaniciAdi='" + SqlMetniKacir(plaka) + "' and PlakaBilgisi='" + SqlMetniKacir(urunKodu) + "'").Rows[0][0].ToString();
+                tankGunKodu = Db.SQLCalistirDT("select top 1 TankGunKodu from TankGun ORDER BY TankGunKodu DESC").Rows[0][0].ToString();
+                tankVardiyaKodu = Db.SQLCalistirDT("select top 1 TankVardiyaKodu from TankVardiya ORDER BY TankVardiyaKodu DESC ").Rows[0][0].ToString();
                 SqlParameter[] parametreler = {
                                             Db.CreateParameter("@KullaniciAdi",SqlDbType.NVarChar,plaka),
                                             Db.CreateParameter("@PlakaBilgisi",SqlDbType.NVarChar,urunKodu.Trim()),
@@ -168,6 +168,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         else
                         {
                             Mesaj.RemoveAt(0);
+                            mesajlisteuzunlugu--;
                             //programlama ifadelerinden olduğunun için sil ve kontrole devam et
                         }
                     }
@@ -553,8 +554,16 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void BeyinTabancaEndeksTablosuGuncelle(Tabanca tnc, decimal endeks)
         {
             DataTable dt = new DataTable();
-            string vardiyaStokID = Db.GetDataTable("select VardiyaStokID FROM dbo.VardiyaStok WHERE DurumID = 1").Rows[0][0].ToString();
-            string personelCariID = Db.GetDataTable("select PersonelCariID  from dbo.VardiyaPersonel where VardiyaPersonelID in(select VardiyaPersonelID from dbo.Vardiya where DurumID in(1,4)) and VardiyaTurID = 1").Rows[0][0].ToString();
+            string vardiyaStokID, personelCariID;
+            try
+            {
+                vardiyaStokID = Db.GetDataTable("select VardiyaStokID FROM dbo.VardiyaStok WHERE DurumID = 1").Rows[0][0].ToString();
+                personelCariID = Db.GetDataTable("select PersonelCariID  from dbo.VardiyaPersonel where VardiyaPersonelID in(select VardiyaPersonelID from dbo.Vardiya where DurumID in(1,4)) and VardiyaTurID = 1").Rows[0][0].ToString();
+            }
+            catch (Exception)
+            {
+                return;
+            }
 
             try
             {
