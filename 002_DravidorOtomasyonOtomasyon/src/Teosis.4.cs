@@ -16,18 +16,18 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             // Mode 1 stores the amount as given and mode 2 stores it with a leading minus sign;
             // any other value inserts nothing.
-            if (i == 1)
+            if (i == 1 && tbl.Rows.Count > 0)
             {
                 // The first row's Kalan value is what gets written into the StokKodu column.
                 Db.SQLCalistir("INSERT INTO tblKarlilik (StokKodu, Miktar) VALUES ('" + sqlMetni(tbl.Rows[0][0].ToString()) + "', '" + sqlMetni(miktar) + "')");
             }
-            else if (i == 2)
+            else if (i == 2 && tbl.Rows.Count > 0)
             {
                 Db.SQLCalistir("INSERT INTO tblKarlilik (StokKodu, Miktar) VALUES ('" + sqlMetni(tbl.Rows[0][0].ToString()) + "', '-" + sqlMetni(miktar) + "')");
             }
 
-            // This check runs only after the inserts, so it cannot stop them from reading row 0 of
-            // an empty table.
+            // This check runs after the inserts, which test the row count on their own before
+            // reading row 0.
             if (tbl.Rows.Count > 0)
             {
                 int kalan = Convert.ToInt32(tbl.Rows[0][0].ToString());
