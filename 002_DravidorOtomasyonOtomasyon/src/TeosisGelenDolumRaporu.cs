@@ -62,9 +62,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                 switch ((dText.ToString().Length) - 3)
                 {
                     case 0:
-                        // Three digits, e.g. 995, become "0995" and parse as 995 with no decimal
-                        // point.
-                        BirimFiyat = Convert.ToDecimal(0 + dText.ToString().Substring(0, 1) + dText.ToString().Substring(1, 1) + dText.ToString().Substring(2, 1));
+                        // Three digits, e.g. 995, become 0.995.
+                        BirimFiyat = Convert.ToDecimal("0." + dText.ToString().Substring(0, 1) + dText.ToString().Substring(1, 1) + dText.ToString().Substring(2, 1), System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case 1:
                         // Four digits, e.g. 1234, become 1.234.
