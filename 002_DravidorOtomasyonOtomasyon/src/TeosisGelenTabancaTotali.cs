@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Text;
+using System.Globalization;
 using Dravidor.Otomasyon.Data.Table;
 using System.Collections.Generic;
 using Dravidor.Otomasyon.Data;
@@ -43,10 +44,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // it into pump 5-4=1 and nozzle 2.
                 PompaNo = HexToInt32(GelenMesaj[4]);
                 TabancaNo = HexToInt32(GelenMesaj[4]);
-                // This builds a decimal text with a comma before the last byte, for example 12 34
-                // 56 78 becomes "123456,78". Convert.ToDecimal uses the current culture, so the
-                // comma is read as the decimal separator only where the culture uses a comma.
-                ToplamLitre = Convert.ToDecimal(HexToString(value[5]) + HexToString(value[6]) + HexToString(value[7]) + "," + HexToString(value[8]));
+                // This builds a decimal text with a dot before the last byte, for example 12 34
+                // 56 78 becomes "123456.78". Convert.ToDecimal uses the invariant culture, so the
+                // dot is always read as the decimal separator.
+                ToplamLitre = Convert.ToDecimal(HexToString(value[5]) + HexToString(value[6]) + HexToString(value[7]) + "." + HexToString(value[8]), CultureInfo.InvariantCulture);
                 // The six bytes give 12 digits read as a whole number with no fractional part, for
                 // example 00 00 01 23 45 67 becomes 1234567. A hex letter in any byte makes the
                 // conversion throw.
