@@ -54,7 +54,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 _Values = i.ToString();
                 if (_Values.Length == 1)
                 {
-                    _Values = "008" + _Values;
+                    _Values = "000" + _Values;
                 }
                 else if (_Values.Length == 2)
                 {
