@@ -191,6 +191,15 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // every turn of the loop.
                     if (PortBase.IsOpen())
                     {
+                        lock (write)
+                        {
+                            while (write.Count > 0)
+                            {
+                                this.PortBase.Write(write[0], 0, write[0].Length);
+                                write.RemoveAt(0);
+                            }
+                        }
+
                         foreach (var teosis in TeoList)
                         {
                             TeosisPollMesaji pollMesaji = new TeosisPollMesaji(teosis.Adres);
@@ -220,7 +229,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                             // Any non-empty reply counts as the link being up. An empty reply
                             // counts as down.
-                            if (arrayCevap.Count > 0)
+                            if (arrayCevap != null && arrayCevap.Count > 0)
                             {
                                 // Stores the reply on the controller found by address, not on the
                                 // loop variable itself.
@@ -442,7 +451,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
             set
             {
-                write.Add(value);
+                lock (write)
+                    write.Add(value);
             }
         }
 
