@@ -105,8 +105,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
                 }
                 // If all ten names for today already exist, the loop leaves the tenth name and no
-                // header, so this call overwrites that file with the rows alone.
-                File.WriteAllLines(path + txtdosyaismi, data.ToArray(), Encoding.Default);
+                // header, so the rows alone are appended to that file.
+                if (File.Exists(path + txtdosyaismi)) File.AppendAllLines(path + txtdosyaismi, data, Encoding.Default);
+                else File.WriteAllLines(path + txtdosyaismi, data.ToArray(), Encoding.Default);
 
             }
             catch (Exception excp)

@@ -7,6 +7,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -29,6 +30,9 @@ namespace Dravidor.Otomasyon.Tests
         readonly HashSet<Form> onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
         static readonly Random rastgele = new Random();
         frmOtomasyon ana;
+
+        [DllImport("libc")]
+        static extern int symlink(string hedef, string ad);
 
         public VardiyaIslemTests()
         {
@@ -162,6 +166,15 @@ namespace Dravidor.Otomasyon.Tests
             Sql("insert into TSSAPROBLLG (AKTARMADURUMU,SatisZamani,SwipecardID,MerkezNo,OkumaNo,Miktar,MyChdr,IlkID,SonID,KasaIDNo,KasaIsmi) values (0,@1,@2,'1','2',3,'4','5','6','7','Kasa')", DateTime.Now, kart);
             string hkodu = Sql("select VardiyaHKodu from VardiyaHareketi where VardiyaHID=@1", hid).Rows[0][0].ToString();
             Sql("update Parametreler set satiszornata=1,textsatis=1,excelkaydet=1");
+            // Ten exports of the day are there already (File.Exists finds a Windows path here only under its literal
+            // name, see the README, so each is linked under it too): the eleventh adds its rows to the tenth file.
+            string gun = "C:/ADM-FILES/" + DateTime.Now.ToString("ddMMyyyy") + "-", onceki = "onceki aktarim\r\n";
+            for (int i = 1; i <= 10; i++)
+            {
+                if (!File.Exists(gun + i + ".txt")) File.WriteAllText(gun + i + ".txt", onceki);
+                symlink(gun + i + ".txt", (gun + i + ".txt").Replace('/', '\\'));
+            }
+            onceki = File.ReadAllText(gun + "10.txt");
             FrmVardiya ekran = VardiyaEkrani();
             try
             {
@@ -190,6 +203,7 @@ namespace Dravidor.Otomasyon.Tests
             string posta = Directory.GetFiles(Environment.GetEnvironmentVariable("DRAVIDOR_MAIL_DIR"), "*.eml").Select(File.ReadAllText).Single(t => t.Contains(eposta));
             Assert.Contains("VardiyaRaporu.pdf", posta);
             Assert.Contains(Directory.GetFiles("C:/ADM-FILES", DateTime.Now.ToString("ddMMyyyy") + "-*.txt"), t => File.ReadAllText(t).Contains(kart));
+            Assert.StartsWith(onceki, File.ReadAllText(gun + "10.txt"));
             Assert.True(File.Exists("D:/VardiyaKayitlarý/MalzemeSatislari_" + DateTime.Now.ToShortDateString() + "_" + hkodu + "_.xlsx"));
         }
 
