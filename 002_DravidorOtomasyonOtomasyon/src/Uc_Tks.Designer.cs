@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Dravidor.Otomasyon.Data;
@@ -428,11 +429,11 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 string[] array = new string[7];
                 array[0] = "select isnull(((select sum(isnull(ENVANTER_STOCKSALE_AMOUNT, 0)) from ENVANTER_STOCKSALE where ENVANTER_STOCKSALE_STARTTIME between '";
-                array[1] = (this.txtBaslangicZamani.Text ?? "").Replace("'", "''");
+                array[1] = DateTime.Parse(this.txtBaslangicZamani.Text ?? "").ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
                 array[2] = "' and '";
                 int num = 3;
                 DateTime now = DateTime.Now;
-                array[num] = now.ToString();
+                array[num] = now.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
                 array[4] = "' and ENVANTER_STOCKSALE_TANKID = '";
                 int num2 = 5;
                 Guid guid = this.Tank.TankID;
