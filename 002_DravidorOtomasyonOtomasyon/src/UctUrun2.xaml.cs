@@ -186,9 +186,12 @@ namespace Dravidor.Otomasyon.Otomasyon
                     {
                         this.PortID = (Guid)row.ItemArray[8];
                     }
-                    // Unlike the other numeric settings, this one has no empty check. An empty or
-                    // DBNull value makes Convert.ToDecimal throw and stops the constructor.
-                    this.ProbOfset = Convert.ToDecimal(row["ProbOfsetAdjust"].ToString());
+                    // Like the other numeric settings, an empty or DBNull value falls back to 0.
+                    if (!string.IsNullOrEmpty(row["ProbOfsetAdjust"].ToString()))
+                    {
+                        this.ProbOfset = Convert.ToDecimal(row["ProbOfsetAdjust"].ToString());
+                    }
+                    else this.ProbOfset = 0;
 
                     if (!string.IsNullOrEmpty(row["Yukseklik"].ToString()))
                     {
