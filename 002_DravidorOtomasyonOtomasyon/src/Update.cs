@@ -127,6 +127,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                     this.Pompa = item;
             }
             YakitVer = yakitVer;
+            if (this.Pompa == null)
+                return;
             // The amount is written first. The panel colours and background are then queued with
             // BeginInvoke, so they may apply after this constructor returns.
             LblToplamTutarDegistir(text);
