@@ -152,7 +152,12 @@ namespace Dravidor.Otomasyon.Otomasyon
                         string errors = "hata: " + DateTime.Now;
                         errors += "***Mesaj: " + exc.Message + "***Kayna: " + exc.Source + "*** Detaylar: " + exc.Data;
 
-                        File.AppendAllText(logs, errors);
+                        try
+                        {
+                            File.AppendAllText(logs, errors);
+                        }
+                        catch (IOException) { }
+                        catch (UnauthorizedAccessException) { }
                     }
                 }
             }
@@ -204,6 +209,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     else
                     {
                         this.PortBase.OpenPort();
+                        return Temp;
                     }
                 }
                 catch (Exception exc)
@@ -213,6 +219,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     errors += "***Mesaj: " + exc.Message + "***Kayna: " + exc.Source + "*** Detaylar: " + exc.Data;
 
                     File.AppendAllText(logs, errors);
+                    return Temp;
                 }
             }
         }
