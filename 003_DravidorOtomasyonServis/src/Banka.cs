@@ -275,7 +275,7 @@ namespace Dravidor.Otomasyon.Servis
         {
             System.Data.SqlClient.SqlParameter[] spPar = 
             {
-                DBLocal.CreateParameter("@BankaID", System.Data.SqlDbType.UniqueIdentifier,BankaID),
+                DBLocal.CreateParameter("@BankaID", System.Data.SqlDbType.UniqueIdentifier,b.BankaID),
                 DBLocal.CreateParameter("@BankaKodu", System.Data.SqlDbType.NVarChar, b.BankaKodu),
                 DBLocal.CreateParameter("@BankaAdi", System.Data.SqlDbType.NVarChar, b.BankaAdi),
                 DBLocal.CreateParameter("@BankaParentID", System.Data.SqlDbType.UniqueIdentifier, b.BankaParentID),
