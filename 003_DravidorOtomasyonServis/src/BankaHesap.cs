@@ -278,7 +278,7 @@ namespace Dravidor.Otomasyon.Servis
             System.Data.SqlClient.SqlParameter[] spPar = 
             {
 
-                DBLocal.CreateParameter("@HesapID", System.Data.SqlDbType.UniqueIdentifier,HesapID),
+                DBLocal.CreateParameter("@HesapID", System.Data.SqlDbType.UniqueIdentifier,bh.HesapID),
                 DBLocal.CreateParameter("@BankaID", System.Data.SqlDbType.UniqueIdentifier, bh.BankaID),
                 DBLocal.CreateParameter("@HesapTuruID", System.Data.SqlDbType.Int, bh.HesapTuruID),
                 DBLocal.CreateParameter("@HesapNo", System.Data.SqlDbType.NVarChar, bh.HesapNo),
