@@ -60,7 +60,7 @@ namespace Dravidor.Otomasyon.Servis
             }
             else
             {
-                return (new DataTable()).Rows[0];
+                return dt.NewRow();
             }
         }
 
