@@ -88,10 +88,9 @@ namespace Dravidor.Otomasyon.Servis
         }
         public int CariEkle(Cari c)
     {
-        // The key sent is this instance's CariID, not c.CariID, so saving another object writes
-        // under the caller's key.
+        // The key sent is c.CariID, so saving another object writes under that object's own key.
         SqlParameter[] prr ={ 
-                              DBLocal.CreateParameter("@CariID",SqlDbType.UniqueIdentifier,this.CariID),
+                              DBLocal.CreateParameter("@CariID",SqlDbType.UniqueIdentifier,c.CariID),
                               DBLocal.CreateParameter("@CariKodu",SqlDbType.NVarChar,c.CariKodu),
                               DBLocal.CreateParameter("@CariAdi",SqlDbType.NVarChar,c.CariAdi),
                               DBLocal.CreateParameter("@CariParentID",SqlDbType.UniqueIdentifier,c.ParentID),
