@@ -177,11 +177,12 @@ namespace Dravidor.Otomasyon.Servis
                 System.Windows.Forms.MessageBox.Show("Yakithareketleri Silindi");
 
 
-                // This delete does not depend on i, so it runs once per movement with the same
-                // effect; when the sale has no movements it never runs and its table 5 rows stay.
-                DBLocal.MyReader("Delete From EPDKTablo5 Where BelgeID='" + SqlDegeri(SBelgeID) + "'");
-                System.Windows.Forms.MessageBox.Show("EPDK Tablosu Silindi Silindi");
             }
+
+            // This delete does not depend on any movement, so it runs once, also for a sale
+            // without movements.
+            DBLocal.MyReader("Delete From EPDKTablo5 Where BelgeID='" + SqlDegeri(SBelgeID) + "'");
+            System.Windows.Forms.MessageBox.Show("EPDK Tablosu Silindi Silindi");
 
             DBLocal.MyReader("Delete From IrsaliyeFatura Where BelgeID='" + SqlDegeri(SBelgeID) + "'");
             System.Windows.Forms.MessageBox.Show("Dis Satis Silindi");
@@ -250,10 +251,10 @@ namespace Dravidor.Otomasyon.Servis
         public DataTable DisSatisKalemleriGetir(string BelgeID)
         {
             DataBaseConnection DBLocal = new DataBaseConnection();
-            // StokHareketleri is joined on membership in the set of all documents closed by any
-            // movement, not only by this sale's movements, so one movement line can repeat once
-            // per matching stock row.
-            DataTable dt = DBLocal.MyReader("select HareketID,YakitHareketleri.BelgeID,YakitHareketleri.YakitKodu,Yakit.YakitAdi,YakitMiktari,yakithareketleri.YakitBirimFiyati,StokHareketleri.IskontoTutar,StokHareketleri.IskontoOran,StokHareketleri.Kesafet,StokHareketleri.KesafetTutar,Stokhareketleri.Tutar from YakitHareketleri inner join Yakit on Yakit.YakitKodu=YakitHareketleri.YakitKodu join StokHareketleri on StokHareketID in(select kapatanbelgeler.BelgeID from KapatanBelgeler inner join YakitHareketleri on YakitHareketleri.HareketID=KapatanBelgeler.KapatanID)  where yakithareketleri.BelgeID='" + SqlDegeri(BelgeID) + "' order by yakitkodu");
+            // StokHareketleri is joined on membership in the set of documents closed by the
+            // movement of the same row, so one movement line repeats only once per stock row it
+            // closes.
+            DataTable dt = DBLocal.MyReader("select HareketID,YakitHareketleri.BelgeID,YakitHareketleri.YakitKodu,Yakit.YakitAdi,YakitMiktari,yakithareketleri.YakitBirimFiyati,StokHareketleri.IskontoTutar,StokHareketleri.IskontoOran,StokHareketleri.Kesafet,StokHareketleri.KesafetTutar,Stokhareketleri.Tutar from YakitHareketleri inner join Yakit on Yakit.YakitKodu=YakitHareketleri.YakitKodu join StokHareketleri on StokHareketID in(select kapatanbelgeler.BelgeID from KapatanBelgeler where KapatanBelgeler.KapatanID=YakitHareketleri.HareketID)  where yakithareketleri.BelgeID='" + SqlDegeri(BelgeID) + "' order by yakitkodu");
             return dt;
         }
 
