@@ -56,7 +56,7 @@ namespace Dravidor.Otomasyon.Servis
 
                     
                 }
-                catch (Exception ex) { if (!File.Exists("C:/Dravidor/Update.txt")) File.Create("C:/Dravidor/Update.txt").Dispose();
+                catch (Exception ex) { try { if (!File.Exists("C:/Dravidor/Update.txt")) File.Create("C:/Dravidor/Update.txt").Dispose();
 
                 StreamWriter sw = File.AppendText("C:/Dravidor/Update.txt");
                         try
@@ -70,6 +70,7 @@ namespace Dravidor.Otomasyon.Servis
                         {
                             if (sw != null) ((IDisposable)sw).Dispose();
                         }
+                        } catch (Exception) { }
 
                         Thread.Sleep(300000);
                     }
