@@ -148,8 +148,8 @@ namespace Dravidor.Otomasyon.Servis
             DBLocal.CreateParameter("@CariAktif",SqlDbType.Bit,1)
             };
 
-            // As with the company save, 0 means failure; this method never closes the connection
-            // on either branch.
+            // As with the company save, 0 means failure; the connection is closed after either
+            // branch.
             if (DBLocal.ExecuteStoredPrecodure("IstasyonInsert-UpdatePersonel", spLocal) == 0)
             {
                 MessageBox.Show("Personel Ekleme işleminde hata oluştu");
@@ -159,6 +159,7 @@ namespace Dravidor.Otomasyon.Servis
             {
                 MessageBox.Show("Personel Başarıyla Eklendi");
             }
+            DBLocal.ConnectionClose();
         }
 
         /// <summary>
@@ -249,6 +250,7 @@ namespace Dravidor.Otomasyon.Servis
             {
                 MessageBox.Show("Personel Bilgileri Başarıyla Düzenlendi");
             }
+            DBLocal.ConnectionClose();
         }
 
         /// <summary>
