@@ -91,7 +91,7 @@ namespace Dravidor.Otomasyon.Servis
 
         public List<Grup> GrupSil(int GrupID)
         {
-            DBLocal.ExecuteStoredPrecodure("Delete from Gruplar where Gruplar.GrupID='" + GrupID + "'");
+            DBLocal.MyScalar("Delete from Gruplar where Gruplar.GrupID='" + GrupID + "'");
 
             // Returns the list reread after the delete so the caller can refresh its view.
             return GrupListesi();
