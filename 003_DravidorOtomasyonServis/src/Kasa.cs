@@ -28,12 +28,11 @@ namespace Dravidor.Otomasyon.Servis
         public Guid KasaParentID { get; set; }
 
         /// <summary>
-        /// Saves a register through "Insert-UpdateKasalar". The ID is taken from this instance's
-        /// KasaID, not from k.KasaID, while the other fields come from k.
+        /// Saves a register through "Insert-UpdateKasalar". All fields, including the ID, come from k.
         /// </summary>
         public int KasaKaydet(Kasa k)
         {
-            SqlParameter[] Parameters = { DBLocal.CreateParameter("@KasaID", SqlDbType.UniqueIdentifier, KasaID),
+            SqlParameter[] Parameters = { DBLocal.CreateParameter("@KasaID", SqlDbType.UniqueIdentifier, k.KasaID),
                                              DBLocal.CreateParameter("@KasaKodu", SqlDbType.NVarChar, k.KasaKodu),
                                              DBLocal.CreateParameter("@KasaAdi", SqlDbType.NVarChar, k.KasaAdi),
                                              DBLocal.CreateParameter("@KasaSorumlusu", SqlDbType.NVarChar, k.KasaSorumlusu),
