@@ -24,7 +24,7 @@ namespace Dravidor.Otomasyon.Servis
             try
             {
                 DataTable dt = DBLocal.MyReader("Select TurID From Moduller where ModulAdi='" + SqlMetin(ModulAdi) + "'");
-                string[] TurID = dt.Rows[0]["TurID"].ToString().Split(',');
+                string[] TurID = dt.Rows.Count > 0 ? dt.Rows[0]["TurID"].ToString().Split(',') : new string[0];
                 string[] TurAdi = new string[TurID.Length];
                 if (dt.Rows.Count > 0 && dt.Rows[0]["TurID"].ToString().Length > 0)
                 {
@@ -52,7 +52,7 @@ namespace Dravidor.Otomasyon.Servis
             try
             {
             DataTable dt = DBLocal.MyReader("Select TipID From ModulHareketTurleri where TurAdi='" + SqlMetin(TurAdi) + "'");
-            string[] TipID = dt.Rows[0]["TipID"].ToString().Split(',');
+            string[] TipID = dt.Rows.Count > 0 ? dt.Rows[0]["TipID"].ToString().Split(',') : new string[0];
             string[] TipAdi = new string[TipID.Length];
             if (dt.Rows.Count > 0 && dt.Rows[0]["TipID"].ToString().Length > 0)
             {
