@@ -55,6 +55,7 @@ namespace Dravidor.Otomasyon.Servis
                            DataTable dtirsali = DBLocal.GetDataTable("Select * from IrsaliyeFatura where BelgeTarihi=convert(date,'" + DateTime.Now.AddDays(i).ToShortDateString() + "',103)");
                            if (dtirsali.Rows.Count > 0)
                            {
+                               bool eslesti = false;
                                foreach (DataRow dr1 in dtirsali.Rows)
                                {
                                    IrsaliyeFatura irsaliye = ifatura.Irsaliye(dr1["BelgeID"].ToString());
@@ -69,10 +70,13 @@ namespace Dravidor.Otomasyon.Servis
                                                if (Convert.ToDecimal(dtkapatilan.Rows[0]["KalanMiktar"].ToString()) > s.Miktar * Convert.ToDecimal("0,03"))
                                                {
                                                    pt.TankDolumUpdate(dr["HareketID"].ToString(), irsaliye.BelgeID.ToString());
+                                                   eslesti = true;
+                                                   break;
                                                }
                                            }
                                        }
                                    }
+                                   if (eslesti) break;
                                }
                                break;
                            }
