@@ -138,7 +138,7 @@ namespace Dravidor.Otomasyon.Servis
             DataTable dt = DBLocal.GetDataTable("Select TabancaSayisi from Beyin where BeyinArabirimID='" + aID + "'");
             foreach (DataRow dr in dt.Rows)
             {
-                tabancaSayisi = tabancaSayisi + (int)dr.ItemArray[0];
+                tabancaSayisi = tabancaSayisi + (byte)dr.ItemArray[0];
             }
             sonuc[0] = Convert.ToInt32(sayi);
             sonuc[1] = tabancaSayisi;
