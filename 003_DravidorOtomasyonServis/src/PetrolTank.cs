@@ -413,6 +413,10 @@ namespace Dravidor.Otomasyon.Servis
         public void TankDolumUpdate(string tankid, int ykodu,byte hareketID)
         {
             DataTable tdolum = DBLocal.GetDataTable("Select HareketID,YakitMiktari,Tarih from TankHareketleri where TankID='" + SqlMetni(tankid) + "' and YakitKodu=" + ykodu + " and HareketTipi=100 and Tarih between convert(datetime,'" + System.DateTime.Now.ToShortDateString() + " 00:00:00.000',103) and convert(datetime,'" + System.DateTime.Now.ToShortDateString() + " 23:59:59.000',103)");
+            if (tdolum.Rows.Count == 0)
+            {
+                return;
+            }
             string belgeid = "";
             // Errors from the waybill lookup are swallowed, and the fill is then saved with an
             // empty document id.
