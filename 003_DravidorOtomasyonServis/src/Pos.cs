@@ -123,7 +123,7 @@ namespace Dravidor.Otomasyon.Servis
         {
             SqlParameter[] param = 
         {
-            DBLocal.CreateParameter("@PosID",SqlDbType.UniqueIdentifier, PosID),
+            DBLocal.CreateParameter("@PosID",SqlDbType.UniqueIdentifier, p.PosID),
             DBLocal.CreateParameter("@HesapID",SqlDbType.UniqueIdentifier, p.HesapID),
             DBLocal.CreateParameter("@PosKodu",SqlDbType.NVarChar, p.PosKodu),
             DBLocal.CreateParameter("@PosAdi",SqlDbType.NVarChar, p.PosAdi),
