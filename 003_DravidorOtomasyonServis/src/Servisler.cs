@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Data;
 using Dravidor.Otomasyon.Data;
 
@@ -167,7 +168,7 @@ namespace Dravidor.Otomasyon.Servis
              /// </summary>
              public DataTable TankHareketRaporGetir(string TarihBaslangic, string Tarihbitis)
             {
-               return ParametreliSorgu("select CONVERT(nvarchar(50),TankHareketleri.Tarih,4) AS Tarih,CONVERT(nvarchar(50),TankHareketleri.Tarih,8) AS Saat, Tank.TankKodu+' - '+Tank.TankAdi as TankAdi,TankHareketleri.YakitKodu,Yakit.YakitAdi,TankHareketleri.YakitMiktari,TankHareketleri.YakitBirimFiyati,ISNULL(AkaryakitHareketTipleri.HareketAdi,'StokMiktar') as HareketAdi from TankHareketleri left join Tank on Tank.TankID=TankHareketleri.TankID left join Yakit on yakit.YakitKodu=TankHareketleri.YakitKodu left outer join AkaryakitHareketTipleri on AkaryakitHareketTipleri.HareketTipID=TankHareketleri.HareketTipi where TankHareketleri.Tarih between CONVERT(datetime,@TarihBaslangic+'.000',103) and CONVERT(datetime,@Tarihbitis+'.999',103) order by Tarih,Saat desc", Parametre("@TarihBaslangic", TarihBaslangic), Parametre("@Tarihbitis", Tarihbitis));
+               return ParametreliSorgu("select CONVERT(nvarchar(50),TankHareketleri.Tarih,4) AS Tarih,CONVERT(nvarchar(50),TankHareketleri.Tarih,8) AS Saat, Tank.TankKodu+' - '+Tank.TankAdi as TankAdi,TankHareketleri.YakitKodu,Yakit.YakitAdi,TankHareketleri.YakitMiktari,TankHareketleri.YakitBirimFiyati,ISNULL(AkaryakitHareketTipleri.HareketAdi,'StokMiktar') as HareketAdi from TankHareketleri left join Tank on Tank.TankID=TankHareketleri.TankID left join Yakit on yakit.YakitKodu=TankHareketleri.YakitKodu left outer join AkaryakitHareketTipleri on AkaryakitHareketTipleri.HareketTipID=TankHareketleri.HareketTipi where TankHareketleri.Tarih between CONVERT(datetime,@TarihBaslangic+'.000',103) and CONVERT(datetime,@Tarihbitis+'.999',103) order by DATEADD(day,DATEDIFF(day,0,TankHareketleri.Tarih),0),Saat desc", Parametre("@TarihBaslangic", TarihBaslangic), Parametre("@Tarihbitis", Tarihbitis));
             }
             /// <summary>
             /// Lists only type-5 tank movements. The fuel code shown comes from the Tank row, not
@@ -187,7 +188,7 @@ namespace Dravidor.Otomasyon.Servis
                 DateTime _tarihBaslangic = Convert.ToDateTime(TarihBaslangic);
                 // Rows are grouped by exact Tarih too, so each distinct timestamp in the window
                 // produces its own row.
-                return DBLocal.GetDataTable("Select Tarih,TankHareketleri.YakitKodu,Yakit.YakitAdi,SUM(TankHareketleri.YakitMiktari) as YakitMiktari,ISNULL(AkaryakitHareketTipleri.HareketAdi,'StokMiktar') as HareketAdi from TankHareketleri left outer join AkaryakitHareketTipleri on AkaryakitHareketTipleri.HareketTipID=TankHareketleri.HareketTipi inner join Yakit on  Yakit.YakitKodu=TankHareketleri.YakitKodu where Tarih  between convert(datetime,'"+_tarihBaslangic.ToString()+"',103) and convert(datetime,'"+_tarihBaslangic.AddMinutes(30).ToString()+"',103)  group by TankHareketleri.YakitKodu,Yakit.YakitAdi,Tarih,AkaryakitHareketTipleri.HareketAdi");
+                return DBLocal.GetDataTable("Select Tarih,TankHareketleri.YakitKodu,Yakit.YakitAdi,SUM(TankHareketleri.YakitMiktari) as YakitMiktari,ISNULL(AkaryakitHareketTipleri.HareketAdi,'StokMiktar') as HareketAdi from TankHareketleri left outer join AkaryakitHareketTipleri on AkaryakitHareketTipleri.HareketTipID=TankHareketleri.HareketTipi inner join Yakit on  Yakit.YakitKodu=TankHareketleri.YakitKodu where Tarih  between convert(datetime,'"+_tarihBaslangic.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture)+"',103) and convert(datetime,'"+_tarihBaslangic.AddMinutes(30).ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture)+"',103)  group by TankHareketleri.YakitKodu,Yakit.YakitAdi,Tarih,AkaryakitHareketTipleri.HareketAdi");
             }
             public DataTable TankKoduGetir()
             {
