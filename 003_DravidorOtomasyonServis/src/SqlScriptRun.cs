@@ -4,6 +4,7 @@ using Dravidor.Otomasyon.Data;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace Dravidor.Otomasyon.Servis
 {
@@ -94,7 +95,7 @@ namespace Dravidor.Otomasyon.Servis
         }
 
         /// <summary>
-        /// The script is split on the text "GO" into batches that share one connection. Blank
+        /// The script is split on lines holding only "GO" into batches that share one connection. Blank
         /// pieces are skipped. A failing batch does not stop later ones. Only the last error
         /// message is kept, and an empty return means no batch threw.
         /// </summary>
@@ -104,7 +105,7 @@ namespace Dravidor.Otomasyon.Servis
             DBConnect = new DataBaseConnection();
             SqlConnection connection = new SqlConnection(DBConnect.SqlConnStringOlustur());
 
-            string[] commandLines = script.Split(new[] { "GO" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] commandLines = Regex.Split(script, @"^[ \t]*GO[ \t]*\r?$", RegexOptions.Multiline);
 
             connection.Open();
             foreach (string commandLine in commandLines)
