@@ -338,7 +338,7 @@ namespace Dravidor.Otomasyon.Servis
                                         // Jumps the index to the end-of-delivery row so rows
                                         // inside the delivery are not listed; the loop's i++ then
                                         // skips that 101 row itself.
-                                        i = StokHareketler.IndexOf(tm);
+                                        i = Math.Max(i, StokHareketler.IndexOf(tm));
                                     }
                                 }
                                 else
@@ -395,7 +395,7 @@ namespace Dravidor.Otomasyon.Servis
                                     {
                                         // Resumes after the end-of-delivery row so movements
                                         // during the delivery are left out of the list.
-                                        i = StokHareketler.IndexOf(tm);
+                                        i = Math.Max(i, StokHareketler.IndexOf(tm));
                                     }
                                 }
                                 else
