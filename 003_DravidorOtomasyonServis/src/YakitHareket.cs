@@ -55,9 +55,9 @@ namespace Dravidor.Otomasyon.Servis
         public decimal PompaSatisToplam(Guid vHID, int odemetipi)
         {
             decimal yekun = 0;
-            // Unlike the other totals, this one does not filter on HareketTipi. It sums every
-            // movement of the shift with the given payment type.
-            DataTable iData = DBLocal.MyReader("Select YakitTutar from YakitHareketleri where VardiyaHID='"+vHID+"' and OdemeTuru="+odemetipi);
+            // Like the other totals, this one counts only sales types 1 and 14. It sums every
+            // sale of the shift with the given payment type.
+            DataTable iData = DBLocal.MyReader("Select YakitTutar from YakitHareketleri where VardiyaHID='"+vHID+"' and (HareketTipi=1 or HareketTipi=14) and OdemeTuru="+odemetipi);
             foreach (DataRow dr in iData.Rows)
             {
                 // An empty result leaves the total at 0. A NULL amount makes Convert.ToDecimal
