@@ -104,9 +104,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                             {
                                 c.GelenMesaj = gelenMesaj;
                                 // The probe is looked up by the reply's seventh byte, not by the
-                                // command's address. A reply of fewer than seven bytes makes the
-                                // index throw, and the error ends up in the log.
-                                kuyruk = Encoding.ASCII.GetString(new byte[] { gelenMesaj[6] });
+                                // command's address. A reply of fewer than seven bytes is skipped.
+                                kuyruk = gelenMesaj.Count > 6 ? Encoding.ASCII.GetString(new byte[] { gelenMesaj[6] }) : null;
                                 // Pompa returns null when no probe ID matches, which is skipped
                                 // here.
                                 VedeerRootProbe bulunan = Pompa(kuyruk);
@@ -116,7 +115,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     bulunan.Durum = true;
                                 }
                             }
-                            else//Cevap gelmediyse okuma başarısız olur.
+                            else if (Pompa(c.Adres) != null)//Cevap gelmediyse okuma başarısız olur.
                             {
                                 Pompa(c.Adres).Durum = false;
                             }
@@ -125,7 +124,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         {
                             PortBase.OpenPort();
                             haberlesme = false;
-                            Pompa(c.Adres).Durum = false;
+                            if (Pompa(c.Adres) != null) Pompa(c.Adres).Durum = false;
                         }
                     }
                 }
@@ -135,7 +134,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // goes on with the next pass a second later.
                     string str = "HATA" + DateTime.Now;
                     str = str+ System.Environment.NewLine + "Message=" + ex.Message + System.Environment.NewLine + "Source=" + ex.Source + System.Environment.NewLine + "Data=" + ex.Data;
-                    File.AppendAllText(@"C:/RootHataKayit.txt" ,str);
+                    try { File.AppendAllText(@"C:/RootHataKayit.txt" ,str); } catch (Exception) { }
                     Thread.Sleep(1000);
                 }
             }
