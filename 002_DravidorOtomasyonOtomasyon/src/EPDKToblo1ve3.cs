@@ -73,17 +73,17 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         private decimal YakitDegeriGetir(int yakitKodu)
         {
-            decimal num2;
+            decimal deger;
             try
             {
                 string str = string.Concat(new object[] { q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(34174), yakitKodu, q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(44424) });
-                num2 = Convert.ToDecimal(this.baglanti.MyScalar(str));
+                deger = Convert.ToDecimal(this.baglanti.MyScalar(str));
             }
             catch (Exception)
             {
-                num2 = 0M;
+                deger = 0M;
             }
-            return num2;
+            return deger;
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         internal decimal ToplamYakit(byte ykod)
         {
-            decimal num;
+            decimal toplam;
             try
             {
                 // Code 6 also takes in probes coded 100 and 16, so the total for 6 spans all
@@ -142,166 +142,166 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // 1500.
                 if (ykod == 6)
                 {
-                    num = 0M;
+                    toplam = 0M;
                     // A null list is taken as empty, so the other makes still add to the total.
                     foreach (Prop prop in this.ProbList ?? new List<Prop>())
                     {
                         if ((prop.yakitKod == ykod) || ((prop.yakitKod == 100) || (prop.yakitKod == 0x10)))
                         {
-                            num += prop.YakitMiktar;
+                            toplam += prop.YakitMiktar;
                         }
                     }
                     foreach (HSMProbe probe2 in this.HsmProbe ?? new List<HSMProbe>())
                     {
                         if ((probe2.yakitKod == ykod) || ((probe2.yakitKod == 100) || (probe2.yakitKod == 0x10)))
                         {
-                            num += probe2.YakitMiktar;
+                            toplam += probe2.YakitMiktar;
                         }
                     }
                     foreach (GreenPowerV3Probe probe3 in this.GPProbeList ?? new List<GreenPowerV3Probe>())
                     {
                         if ((probe3.yakitKod == ykod) || ((probe3.yakitKod == 100) || (probe3.yakitKod == 0x10)))
                         {
-                            num += probe3.YakitMiktar;
+                            toplam += probe3.YakitMiktar;
                         }
                     }
                     foreach (VedeerRootProbe probe4 in this.VRootList ?? new List<VedeerRootProbe>())
                     {
                         if ((probe4.yakitKod == ykod) || ((probe4.yakitKod == 100) || (probe4.yakitKod == 0x10)))
                         {
-                            num += probe4.YakitMiktar;
+                            toplam += probe4.YakitMiktar;
                         }
                     }
                     foreach (MepsanProbe probe5 in this.MepsanList ?? new List<MepsanProbe>())
                     {
                         if ((probe5.yakitKod == ykod) || ((probe5.yakitKod == 100) || (probe5.yakitKod == 0x10)))
                         {
-                            num += probe5.YakitMiktar;
+                            toplam += probe5.YakitMiktar;
                         }
                     }
                     foreach (_520SProbe probe6 in this._520SList ?? new List<_520SProbe>())
                     {
                         if ((probe6.yakitKod == ykod) || ((probe6.yakitKod == 100) || (probe6.yakitKod == 0x10)))
                         {
-                            num += probe6.YakitMiktar;
+                            toplam += probe6.YakitMiktar;
                         }
                     }
                     foreach (OPWProbe probe7 in this.OPWList ?? new List<OPWProbe>())
                     {
                         if ((probe7.yakitKod == ykod) || ((probe7.yakitKod == 100) || (probe7.yakitKod == 0x10)))
                         {
-                            num += probe7.YakitMiktar;
+                            toplam += probe7.YakitMiktar;
                         }
                     }
                     foreach (AsisV2Probe probe8 in this.AsisV2List ?? new List<AsisV2Probe>())
                     {
                         if ((probe8.yakitKod == ykod) || ((probe8.yakitKod == 100) || (probe8.yakitKod == 0x10)))
                         {
-                            num += probe8.YakitMiktar;
+                            toplam += probe8.YakitMiktar;
                         }
                     }
                     foreach (HectronicProbe probe9 in this.HectronicList ?? new List<HectronicProbe>())
                     {
                         if ((probe9.yakitKod == ykod) || ((probe9.yakitKod == 100) || (probe9.yakitKod == 0x10)))
                         {
-                            num += probe9.YakitMiktar;
+                            toplam += probe9.YakitMiktar;
                         }
                     }
                     foreach (FafnirProbe probe10 in this.FafnirList ?? new List<FafnirProbe>())
                     {
                         if ((probe10.yakitKod == ykod) || ((probe10.yakitKod == 100) || (probe10.yakitKod == 0x10)))
                         {
-                            num += probe10.YakitMiktar;
+                            toplam += probe10.YakitMiktar;
                         }
                     }
                     foreach (FafnirV2Probe probe11 in this.FafnirV2List ?? new List<FafnirV2Probe>())
                     {
                         if ((probe11.yakitKod == ykod) || ((probe11.yakitKod == 100) || (probe11.yakitKod == 0x10)))
                         {
-                            num += probe11.YakitMiktar;
+                            toplam += probe11.YakitMiktar;
                         }
                     }
-                    return num;
+                    return toplam;
                 }
-                num = 0M;
+                toplam = 0M;
                 foreach (Prop prop2 in this.ProbList ?? new List<Prop>())
                 {
                     if (prop2.yakitKod == ykod)
                     {
-                        num += prop2.YakitMiktar;
+                        toplam += prop2.YakitMiktar;
                     }
                 }
                 foreach (HSMProbe probe13 in this.HsmProbe ?? new List<HSMProbe>())
                 {
                     if (probe13.yakitKod == ykod)
                     {
-                        num += probe13.YakitMiktar;
+                        toplam += probe13.YakitMiktar;
                     }
                 }
                 foreach (GreenPowerV3Probe probe14 in this.GPProbeList ?? new List<GreenPowerV3Probe>())
                 {
                     if (probe14.yakitKod == ykod)
                     {
-                        num += probe14.YakitMiktar;
+                        toplam += probe14.YakitMiktar;
                     }
                 }
                 foreach (VedeerRootProbe probe15 in this.VRootList ?? new List<VedeerRootProbe>())
                 {
                     if (probe15.yakitKod == ykod)
                     {
-                        num += probe15.YakitMiktar;
+                        toplam += probe15.YakitMiktar;
                     }
                 }
                 foreach (MepsanProbe probe16 in this.MepsanList ?? new List<MepsanProbe>())
                 {
                     if (probe16.yakitKod == ykod)
                     {
-                        num += probe16.YakitMiktar;
+                        toplam += probe16.YakitMiktar;
                     }
                 }
                 foreach (_520SProbe probe17 in this._520SList ?? new List<_520SProbe>())
                 {
                     if (probe17.yakitKod == ykod)
                     {
-                        num += probe17.YakitMiktar;
+                        toplam += probe17.YakitMiktar;
                     }
                 }
                 foreach (OPWProbe probe18 in this.OPWList ?? new List<OPWProbe>())
                 {
                     if (probe18.yakitKod == ykod)
                     {
-                        num += probe18.YakitMiktar;
+                        toplam += probe18.YakitMiktar;
                     }
                 }
                 foreach (AsisV2Probe probe19 in this.AsisV2List ?? new List<AsisV2Probe>())
                 {
                     if (probe19.yakitKod == ykod)
                     {
-                        num += probe19.YakitMiktar;
+                        toplam += probe19.YakitMiktar;
                     }
                 }
                 foreach (HectronicProbe probe20 in this.HectronicList ?? new List<HectronicProbe>())
                 {
                     if (probe20.yakitKod == ykod)
                     {
-                        num += probe20.YakitMiktar;
+                        toplam += probe20.YakitMiktar;
                     }
                 }
                 foreach (FafnirProbe probe21 in this.FafnirList ?? new List<FafnirProbe>())
                 {
                     if (probe21.yakitKod == ykod)
                     {
-                        num += probe21.YakitMiktar;
+                        toplam += probe21.YakitMiktar;
                     }
                 }
                 foreach (FafnirV2Probe probe22 in this.FafnirV2List ?? new List<FafnirV2Probe>())
                 {
                     if (probe22.yakitKod == ykod)
                     {
-                        num += probe22.YakitMiktar;
+                        toplam += probe22.YakitMiktar;
                     }
                 }
-                return num;
+                return toplam;
             }
             catch (Exception exception)
             {
@@ -321,7 +321,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public decimal GunlukTankDolum(byte ykodu)
         {
-            decimal num = 0M;
+            decimal toplam = 0M;
             try
             {
                 DataTable table = new DataTable();
@@ -339,13 +339,13 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // returned. An empty table gives 0.
                 foreach (DataRow row in table.Rows)
                 {
-                    num += Convert.ToDecimal(row.ItemArray[0]);
+                    toplam += Convert.ToDecimal(row.ItemArray[0]);
                 }
             }
             catch (Exception)
             {
             }
-            return num;
+            return toplam;
         }
 
         /// <summary>
@@ -363,17 +363,17 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public decimal KoyPompasiDolum(byte ykodu)
         {
-            decimal num2;
+            decimal miktar;
             try
             {
                 string cmdString = string.Concat(new object[] { q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(46052), ykodu, q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(45974), DateTime.Now.ToShortDateString(), q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(7084), DateTime.Now.ToShortDateString(), q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(7172) });
-                num2 = Convert.ToDecimal(this.baglanti.GetDataTable(cmdString).Rows[0][0].ToString());
+                miktar = Convert.ToDecimal(this.baglanti.GetDataTable(cmdString).Rows[0][0].ToString());
             }
             catch (Exception)
             {
-                num2 = 0M;
+                miktar = 0M;
             }
-            return num2;
+            return miktar;
         }
 
         /// <summary>
@@ -382,7 +382,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public decimal PompaSatisToplam(int ykod)
         {
-            decimal num = 0M;
+            decimal toplam = 0M;
             try
             {
                 DataTable table = new DataTable();
@@ -396,13 +396,13 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
                 foreach (DataRow row in table.Rows)
                 {
-                    num += Convert.ToDecimal(row.ItemArray[0]);
+                    toplam += Convert.ToDecimal(row.ItemArray[0]);
                 }
             }
             catch (Exception)
             {
             }
-            return num;
+            return toplam;
         }
 
         /// <summary>
@@ -411,13 +411,13 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public decimal PompaSatisToplam(int ykod, bool kpompa)
         {
-            decimal num = 0M;
+            decimal toplam = 0M;
             DataTable table = this.baglanti.MyReader(string.Concat(new object[] { q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(47410), ykod, q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(45974), DateTime.Now.ToShortDateString(), q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(7084), DateTime.Now.ToShortDateString(), q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(47530) }));
             foreach (DataRow row in table.Rows)
             {
-                num += Convert.ToDecimal(row.ItemArray[0]);
+                toplam += Convert.ToDecimal(row.ItemArray[0]);
             }
-            return num;
+            return toplam;
         }
 
         /// <summary>
@@ -426,16 +426,16 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public decimal TankAcilis(byte ykodu)
         {
-            decimal num;
+            decimal acilis;
             try
             {
-                num = Convert.ToDecimal(this.baglanti.MyScalar(string.Concat(new object[] { q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(46450), ykodu, q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(46554), DateTime.Now.ToShortDateString(), q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(46616) })));
+                acilis = Convert.ToDecimal(this.baglanti.MyScalar(string.Concat(new object[] { q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(46450), ykodu, q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(46554), DateTime.Now.ToShortDateString(), q3uifC6dT931xg0UY6.KYJngMCOCJNSf8T7gH.Ushn1vyok(46616) })));
             }
             catch (Exception)
             {
-                num = 0M;
+                acilis = 0M;
             }
-            return num;
+            return acilis;
         }
 
         /// <summary>

@@ -253,25 +253,25 @@ namespace Dravidor.Otomasyon.Otomasyon
         
         private decimal hectronic_velocity(string adr)
         {
-            string text = adr.Substring(0, 2);
-            text = this.HexToBin(text);
+            string tamKisim = adr.Substring(0, 2);
+            tamKisim = this.HexToBin(tamKisim);
             // Rotates the 8-bit first byte left by one place, moving the top bit to the end.
-            text += text.Substring(0, 1);
-            text = text.Remove(0, 1);
-            string text2 = adr.Substring(2, 2);
-            text2 = this.HexToBin(text2);
+            tamKisim += tamKisim.Substring(0, 1);
+            tamKisim = tamKisim.Remove(0, 1);
+            string kesirKisim = adr.Substring(2, 2);
+            kesirKisim = this.HexToBin(kesirKisim);
             // Rotates the second byte right by three places, moving the low three bits to the
             // front.
-            text2 = text2.Substring(text2.Length - 3, 3) + text2;
-            text2 = text2.Remove(text2.Length - 3, 3);
-            int num = Convert.ToInt32(text2, 2) + Convert.ToInt32(text.Substring(text.Length - 5, 1), 2);
-            text2 = num.ToString();
-            num = Convert.ToInt32(text, 2);
-            text = num.ToString();
+            kesirKisim = kesirKisim.Substring(kesirKisim.Length - 3, 3) + kesirKisim;
+            kesirKisim = kesirKisim.Remove(kesirKisim.Length - 3, 3);
+            int sayi = Convert.ToInt32(kesirKisim, 2) + Convert.ToInt32(tamKisim.Substring(tamKisim.Length - 5, 1), 2);
+            kesirKisim = sayi.ToString();
+            sayi = Convert.ToInt32(tamKisim, 2);
+            tamKisim = sayi.ToString();
             // The integer part comes from the rotated first byte and the fraction digits from the
             // rotated second byte plus one bit of the first, joined as text; the parse depends on
             // the current culture using '.' as the decimal point.
-            return Convert.ToDecimal(text + "." + text2);
+            return Convert.ToDecimal(tamKisim + "." + kesirKisim);
         }
         
         public HSMProbe HsmProbe

@@ -392,16 +392,16 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         private int ServisKapat(int servisTurID)
         {
-            int num = 0;
+            int sonuc = 0;
             try
             {
-                num = this.veritabani.InsertUpdateSqlCalistir(KYJngMCOCJNSf8T7gH.Ushn1vyok(595558) + servisTurID + KYJngMCOCJNSf8T7gH.Ushn1vyok(595712));
+                sonuc = this.veritabani.InsertUpdateSqlCalistir(KYJngMCOCJNSf8T7gH.Ushn1vyok(595558) + servisTurID + KYJngMCOCJNSf8T7gH.Ushn1vyok(595712));
             }
             catch
             {
-                num = 0;
+                sonuc = 0;
             }
-            return num;
+            return sonuc;
         }
 
         public BayiBilgileri Bbilgi

@@ -388,14 +388,14 @@ namespace Dravidor.Otomasyon.Otomasyon
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Kosul2()
         {
-            decimal num = Convert.ToDecimal(this.txtBaslangicMiktar.Text) - Convert.ToDecimal(this.txtSatis.Text);
-            decimal num2 = num - Convert.ToDecimal(this.txtBitisMiktar.Text);
-            if (num == 0m)
+            decimal kalan = Convert.ToDecimal(this.txtBaslangicMiktar.Text) - Convert.ToDecimal(this.txtSatis.Text);
+            decimal fark = kalan - Convert.ToDecimal(this.txtBitisMiktar.Text);
+            if (kalan == 0m)
             {
-                num = 1m;
+                kalan = 1m;
             }
-            double num3 = Convert.ToDouble(num2 / num * 100m);
-            if (-3.01 < num3 && num3 < 3.01)
+            double yuzde = Convert.ToDouble(fark / kalan * 100m);
+            if (-3.01 < yuzde && yuzde < 3.01)
             {
                 return true;
             }
@@ -404,19 +404,19 @@ namespace Dravidor.Otomasyon.Otomasyon
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Kosul3()
         {
-            decimal num = Convert.ToDecimal(this.txtBaslangicMiktar.Text) - Convert.ToDecimal(this.txtBitisMiktar.Text);
-            decimal num2 = Convert.ToDecimal(this.txtSatis.Text);
-            decimal num3 = num - num2;
-            double num4;
-            if (num2 == 0m)
+            decimal harcanan = Convert.ToDecimal(this.txtBaslangicMiktar.Text) - Convert.ToDecimal(this.txtBitisMiktar.Text);
+            decimal satis = Convert.ToDecimal(this.txtSatis.Text);
+            decimal fark = harcanan - satis;
+            double yuzde;
+            if (satis == 0m)
             {
-                num4 = Convert.ToDouble(num3);
+                yuzde = Convert.ToDouble(fark);
             }
             else
             {
-                num4 = Convert.ToDouble(num3 / num2 * 100m);
+                yuzde = Convert.ToDouble(fark / satis * 100m);
             }
-            if (-3.01 < num4 && num4 < 3.01)
+            if (-3.01 < yuzde && yuzde < 3.01)
             {
                 return true;
             }

@@ -83,15 +83,15 @@ namespace Dravidor.Otomasyon.Servis
         /// </summary>
         private int OpenProcessCount(string name)
         {
-            int num = 0;
+            int sayi = 0;
 
             foreach (Process proc in Process.GetProcesses())
             {
                 if (proc.ProcessName.Contains(name))
-                    num += 1;
+                    sayi += 1;
             }
 
-            return num;
+            return sayi;
 
         }
 
