@@ -733,7 +733,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
 
                      connection.CreateParameter("@IslemID",SqlDbType.UniqueIdentifier, Guid.NewGuid()),
-                    connection.CreateParameter("@TankID",SqlDbType.UniqueIdentifier, (object)tank.TankID),
+                    connection.CreateParameter("@TankID",SqlDbType.UniqueIdentifier, tank.TankID),
                     connection.CreateParameter("@YakitKodu",SqlDbType.Int, tank.YakitKodu),
                     connection.CreateParameter("@Miktar",SqlDbType.Decimal,ymiktar),
                     connection.CreateParameter("@HareketID",SqlDbType.TinyInt, hareketID),
