@@ -26,8 +26,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             RaporGrafik rapor = new RaporGrafik();
             // Only the first cell of the first row is used, so an empty result throws here.
-            ecj = ebz.BayiBilgisi();
-            rapor.xLblBayiAdi.Text = ecj.Rows[0][0].ToString();
+            dtBayiBilgisi = yakitHareket.BayiBilgisi();
+            rapor.xLblBayiAdi.Text = dtBayiBilgisi.Rows[0][0].ToString();
             // Needs a focused node; with none, FocusedNode is null and the report fails before it
             // is shown. Columns 5, 2 and 6 hold code, name and date.
             rapor.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
@@ -36,7 +36,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // The report chart binds to the same data source and field names as the on-screen
             // chart, so both always plot the same values.
             rapor.xrChart1.DataSource = eji.DataSource;
-            ((XYDiagram)rapor.xrChart1.Diagram).AxisY.Range.MaxValue = ecx + 50;
+            ((XYDiagram)rapor.xrChart1.Diagram).AxisY.Range.MaxValue = maxGenelPerformans + 50;
             rapor.xrChart1.Series[0].ArgumentDataMember = eji.Series[0].ArgumentDataMember;
             rapor.xrChart1.Series[0].ValueDataMembers[0] = eji.Series[0].ValueDataMembers[0];
             // All three series take series 0's argument field so they share one X axis.
@@ -45,15 +45,15 @@ namespace Dravidor.Otomasyon.Otomasyon
             rapor.xrChart1.Series[2].ArgumentDataMember = eji.Series[0].ArgumentDataMember;
             rapor.xrChart1.Series[2].ValueDataMembers[0] = eji.Series[2].ValueDataMembers[0];
             rapor.xrChart2.DataSource = ejb.DataSource;
-            ((XYDiagram)rapor.xrChart2.Diagram).AxisY.Range.MaxValue = ecy + 20;
+            ((XYDiagram)rapor.xrChart2.Diagram).AxisY.Range.MaxValue = maxSatisSayisi + 20;
             rapor.xrChart2.Series[0].ArgumentDataMember = ejb.Series[0].ArgumentDataMember;
             rapor.xrChart2.Series[0].ValueDataMembers[0] = ejb.Series[0].ValueDataMembers[0];
             rapor.xrChart3.DataSource = eja.DataSource;
-            ((XYDiagram)rapor.xrChart3.Diagram).AxisY.Range.MaxValue = ecz + 100;
+            ((XYDiagram)rapor.xrChart3.Diagram).AxisY.Range.MaxValue = maxSatisTutari + 100;
             rapor.xrChart3.Series[0].ArgumentDataMember = eja.Series[0].ArgumentDataMember;
             rapor.xrChart3.Series[0].ValueDataMembers[0] = eja.Series[0].ValueDataMembers[0];
             rapor.xrChart4.DataSource = eiz.DataSource;
-            ((XYDiagram)rapor.xrChart4.Diagram).AxisY.Range.MaxValue = eda + 100;
+            ((XYDiagram)rapor.xrChart4.Diagram).AxisY.Range.MaxValue = maxSatisMiktari + 100;
             rapor.xrChart4.Series[0].ArgumentDataMember = eiz.Series[0].ArgumentDataMember;
             rapor.xrChart4.Series[0].ValueDataMembers[0] = eiz.Series[0].ValueDataMembers[0];
             // CreateDocument builds pages from the settings at that moment, so it runs once,
@@ -122,9 +122,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         #region Cleanup
         protected override void Dispose(bool disposing)
         {
-            // Only a managed dispose releases edb; finalizer calls leave it alone.
-            if (disposing && (edb != null))
-                edb.Dispose();
+            // Only a managed dispose releases components; finalizer calls leave it alone.
+            if (disposing && (components != null))
+                components.Dispose();
             base.Dispose(disposing);
         }
         #endregion

@@ -35,25 +35,25 @@ namespace Dravidor.Otomasyon.Otomasyon
         private dynamic Tanklar;
         private List<Islem> Islist;
 
-        private System.ComponentModel.IContainer edb;
-        private YakitHareket ebz = new YakitHareket();
-        private Vardiya eca = new Vardiya();
-        private PetrolTank ecc = new PetrolTank();
-        private Veresiye ecf = new Veresiye();
-        private DataTable ecj;
-        private DataRow eck;
-        private DataTable ece;
-        private RaporVardiya ecl = new RaporVardiya();
-        private RaporVardiya ecm = new RaporVardiya();
-        private RaporVardiyaEndeks ecn = new RaporVardiyaEndeks();
-        private RaporVardiyaEndeks eco = new RaporVardiyaEndeks();
-        private string ect = "";
-        private string ecu = "";
-        private string ecv = "";
-        private int ecx;
-        private int ecy;
-        private int ecz;
-        private int eda;
+        private System.ComponentModel.IContainer components;
+        private YakitHareket yakitHareket = new YakitHareket();
+        private Vardiya vardiya = new Vardiya();
+        private PetrolTank petrolTank = new PetrolTank();
+        private Veresiye veresiye = new Veresiye();
+        private DataTable dtBayiBilgisi;
+        private DataRow drTeslimat;
+        private DataTable dtTeslimat;
+        private RaporVardiya raporVardiyaTr = new RaporVardiya();
+        private RaporVardiya raporVardiyaEn = new RaporVardiya();
+        private RaporVardiyaEndeks raporEndeksTr = new RaporVardiyaEndeks();
+        private RaporVardiyaEndeks raporEndeksEn = new RaporVardiyaEndeks();
+        private string vardiyaHKodu = "";
+        private string vardiyaAdi = "";
+        private string vardiyaTarihi = "";
+        private int maxGenelPerformans;
+        private int maxSatisSayisi;
+        private int maxSatisTutari;
+        private int maxSatisMiktari;
 
         private TreeList treeListVardiya;
         private GridControl grdTeslimat;
@@ -95,7 +95,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void InitializeComponent()
         {
-            this.edb = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.treeListVardiya = new TreeList();
             this.grdTeslimat = new GridControl();
             this.ViewTeslimat = new GridView();
@@ -236,7 +236,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// <summary>Loads the newest shift movements into the tree.</summary>
         private void LoadTreeList()
         {
-            this.treeListVardiya.DataSource = eca.VardiyaHList();
+            this.treeListVardiya.DataSource = vardiya.VardiyaHList();
             if (this.treeListVardiya.FocusedNode != null)
             {
                 LoadVardiya();
@@ -254,33 +254,33 @@ namespace Dravidor.Otomasyon.Otomasyon
                 return;
             }
             vHID = this.treeListVardiya.FocusedNode.GetValue(11).ToString();
-            ect = this.treeListVardiya.FocusedNode.GetValue(5).ToString();
-            ecu = this.treeListVardiya.FocusedNode.GetValue(2).ToString();
-            ecv = this.treeListVardiya.FocusedNode.GetValue(6).ToString();
+            vardiyaHKodu = this.treeListVardiya.FocusedNode.GetValue(5).ToString();
+            vardiyaAdi = this.treeListVardiya.FocusedNode.GetValue(2).ToString();
+            vardiyaTarihi = this.treeListVardiya.FocusedNode.GetValue(6).ToString();
             // The delivery grid: the shift's staff with their pump sales (a row picks the staff
             // member for the account and credit-slip buttons), then the shift's credit slips (a row
             // picks the slip the delete button removes); column 0 is the staff or the slip ID.
-            ece = new DataTable();
-            ece.Columns.Add("ID");
-            ece.Columns.Add("Personel");
-            ece.Columns.Add("PersonelID");
-            ece.Columns.Add("Aciklama");
-            ece.Columns.Add("Tutar");
-            foreach (DataRow dr in eca.VPersonelListesi(new Guid(vHID)).Rows)
+            dtTeslimat = new DataTable();
+            dtTeslimat.Columns.Add("ID");
+            dtTeslimat.Columns.Add("Personel");
+            dtTeslimat.Columns.Add("PersonelID");
+            dtTeslimat.Columns.Add("Aciklama");
+            dtTeslimat.Columns.Add("Tutar");
+            foreach (DataRow dr in vardiya.VPersonelListesi(new Guid(vHID)).Rows)
             {
-                ece.Rows.Add(dr[0], dr[1], dr[0], "Pompa Satışları", dr[2]);
+                dtTeslimat.Rows.Add(dr[0], dr[1], dr[0], "Pompa Satışları", dr[2]);
             }
-            DataTable fisler = ecf.VeresiyeListesi(new Guid(vHID));
+            DataTable fisler = veresiye.VeresiyeListesi(new Guid(vHID));
             foreach (DataRow dr in fisler.Rows)
             {
-                ece.Rows.Add(dr["VeresiyeID"], "", "", "Veresiye " + dr["CariAdi"] + " " + dr["Plaka"], dr["Tutar"]);
+                dtTeslimat.Rows.Add(dr["VeresiyeID"], "", "", "Veresiye " + dr["CariAdi"] + " " + dr["Plaka"], dr["Tutar"]);
             }
-            grdTeslimat.DataSource = ece;
-            eia.DataSource = ebz.VardiyaStokDurumu(vHID);
-            eif.DataSource = ebz.VardiyaPersonelSatisLari(vHID);
-            eik.DataSource = eca.TabancaEndeksRaporu(vHID);
+            grdTeslimat.DataSource = dtTeslimat;
+            eia.DataSource = yakitHareket.VardiyaStokDurumu(vHID);
+            eif.DataSource = yakitHareket.VardiyaPersonelSatisLari(vHID);
+            eik.DataSource = vardiya.TabancaEndeksRaporu(vHID);
             eip.DataSource = fisler;
-            eiu.DataSource = eca.PompaEndeksler(vHID);
+            eiu.DataSource = vardiya.PompaEndeksler(vHID);
             Veri_Yenile();
             Veri_Donustur();
         }

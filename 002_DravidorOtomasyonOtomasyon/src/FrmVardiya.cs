@@ -21,7 +21,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // before the delete runs.
             if (ViewTeslimat.GetFocusedDataRow() != null)
             {
-                ecf.VeresiyeFisSil(new Guid(ViewTeslimat.GetFocusedDataRow()[0].ToString()));
+                veresiye.VeresiyeFisSil(new Guid(ViewTeslimat.GetFocusedDataRow()[0].ToString()));
             }
         }
 
@@ -46,7 +46,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // token must parse as a decimal, or this throws. Empty labels are skipped, so
                     // those tanks get no movement.
                     if (!String.IsNullOrEmpty(item.lblYakitMiktar.Content.ToString()))
-                        ecc.TankHareketKaydet(item.TankID.ToString(), (int)item.YakitKodu, Convert.ToDecimal(item.lblYakitMiktar.Content.ToString().Split(' ')[3]), 0);
+                        petrolTank.TankHareketKaydet(item.TankID.ToString(), (int)item.YakitKodu, Convert.ToDecimal(item.lblYakitMiktar.Content.ToString().Split(' ')[3]), 0);
                 }
             }
 
@@ -63,7 +63,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         private Guid VardiyaUstBul()
         {            
             DateTime acilisSaati = Convert.ToDateTime((treeListVardiya.FocusedNode.GetValue(6)).ToString());
-            DataTable vardiyaStat = eca.VardiyaSira();
+            DataTable vardiyaStat = vardiya.VardiyaSira();
             Guid vID = new Guid();
             // The comparison is exact to the DateTime tick, so the opening time in column 6 must
             // round-trip through ToString in the same form as the rows.
@@ -85,77 +85,77 @@ namespace Dravidor.Otomasyon.Otomasyon
             // culture, including other English ones, gets the Turkish layout.
             if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name == "en-US")
             {
-                ejy.PrintingSystem = ecm.PrintingSystem;
+                ejy.PrintingSystem = raporVardiyaEn.PrintingSystem;
 
-                ecj = ebz.BayiBilgisi();
+                dtBayiBilgisi = yakitHareket.BayiBilgisi();
                 // BayiBilgisi must return at least one row, since row 0 column 0 is the dealer
                 // name.
-                ecm.xLblBayiAdi.Text = ecj.Rows[0][0].ToString();
+                raporVardiyaEn.xLblBayiAdi.Text = dtBayiBilgisi.Rows[0][0].ToString();
 
-                ecm.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
-                ecm.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
-                ecm.xLblAcilis.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToString();
+                raporVardiyaEn.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
+                raporVardiyaEn.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
+                raporVardiyaEn.xLblAcilis.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToString();
                 Guid vID = VardiyaUstBul();
                 // With no previous shift found, the closing time shows "-" in place of a lookup.
                 if (vID != Guid.Empty)
                 {
-                    ecm.xLblKapanis.Text = eca.VardiyaKapanisSaati(vID.ToString());
+                    raporVardiyaEn.xLblKapanis.Text = vardiya.VardiyaKapanisSaati(vID.ToString());
                 }
                 else
                 {
-                    ecm.xLblKapanis.Text = "-";
+                    raporVardiyaEn.xLblKapanis.Text = "-";
                 }
-                ecm.gridControl1.DataSource = ebz.VardiyaStokDurumu(treeListVardiya.FocusedNode.GetValue(11).ToString());
-                ecm.gridControl2.DataSource = ebz.VardiyaPersonelSatisLari(treeListVardiya.FocusedNode.GetValue(11).ToString());
-                ecm.gridControl3.DataSource = eca.IndirimliSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                raporVardiyaEn.gridControl1.DataSource = yakitHareket.VardiyaStokDurumu(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                raporVardiyaEn.gridControl2.DataSource = yakitHareket.VardiyaPersonelSatisLari(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                raporVardiyaEn.gridControl3.DataSource = vardiya.IndirimliSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
                 // These two stock grids pair the focused shift with the previous shift's ID, which
                 // may be Guid.Empty.
-                ecm.gridControl4.DataSource = eca.VardiyaStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
-                ecm.gridControl5.DataSource = ebz.OrtalamaBrFiyatSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
-                ecm.gridControl6.DataSource = eca.VardiyaMevcutStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
-                ecm.xLblToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
-                ecm.xLblToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
-                ecm.xLblPersonelToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
-                ecm.xLblPersonelToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
-                ecm.CreateDocument();
-                ecm.ShowPreview();
+                raporVardiyaEn.gridControl4.DataSource = vardiya.VardiyaStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
+                raporVardiyaEn.gridControl5.DataSource = yakitHareket.OrtalamaBrFiyatSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                raporVardiyaEn.gridControl6.DataSource = vardiya.VardiyaMevcutStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
+                raporVardiyaEn.xLblToplamTutar.Text = yakitHareket.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                raporVardiyaEn.xLblToplamLitre.Text = yakitHareket.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                raporVardiyaEn.xLblPersonelToplamLitre.Text = yakitHareket.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                raporVardiyaEn.xLblPersonelToplamTutar.Text = yakitHareket.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                raporVardiyaEn.CreateDocument();
+                raporVardiyaEn.ShowPreview();
                 
             }
             else
             {
-                ejy.PrintingSystem = ecl.PrintingSystem;
+                ejy.PrintingSystem = raporVardiyaTr.PrintingSystem;
 
-                ecj = ebz.BayiBilgisi();
-                ecl.xLblBayiAdi.Text = ecj.Rows[0][0].ToString();
-                ecl.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
-                ecl.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
-                ecl.xLblAcilis.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToString();
+                dtBayiBilgisi = yakitHareket.BayiBilgisi();
+                raporVardiyaTr.xLblBayiAdi.Text = dtBayiBilgisi.Rows[0][0].ToString();
+                raporVardiyaTr.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
+                raporVardiyaTr.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
+                raporVardiyaTr.xLblAcilis.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToString();
 
                 Guid vID = VardiyaUstBul();
                 // A Guid.Empty from VardiyaUstBul means no previous shift, so the closing time
                 // shows "-".
                 if (vID != Guid.Empty)
                 {
-                    ecl.xLblKapanis.Text = eca.VardiyaKapanisSaati(vID.ToString());
+                    raporVardiyaTr.xLblKapanis.Text = vardiya.VardiyaKapanisSaati(vID.ToString());
                 }
                 else
                 {
-                    ecl.xLblKapanis.Text = "-";
+                    raporVardiyaTr.xLblKapanis.Text = "-";
                 }
 
-                ecl.gridControl1.DataSource = ebz.VardiyaStokDurumu(treeListVardiya.FocusedNode.GetValue(11).ToString());
-                ecl.gridControl2.DataSource = ebz.VardiyaPersonelSatisLari(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                raporVardiyaTr.gridControl1.DataSource = yakitHareket.VardiyaStokDurumu(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                raporVardiyaTr.gridControl2.DataSource = yakitHareket.VardiyaPersonelSatisLari(treeListVardiya.FocusedNode.GetValue(11).ToString());
 
-                ecl.gridControl3.DataSource = eca.IndirimliSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
-                ecl.gridControl4.DataSource = eca.VardiyaStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
-                ecl.gridControl5.DataSource = ebz.OrtalamaBrFiyatSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
-                ecl.gridControl6.DataSource = eca.VardiyaMevcutStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
-                ecl.xLblToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
-                ecl.xLblToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
-                ecl.xLblPersonelToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
-                ecl.xLblPersonelToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
-                ecl.CreateDocument();
-                ecl.ShowPreview();
+                raporVardiyaTr.gridControl3.DataSource = vardiya.IndirimliSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                raporVardiyaTr.gridControl4.DataSource = vardiya.VardiyaStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
+                raporVardiyaTr.gridControl5.DataSource = yakitHareket.OrtalamaBrFiyatSatislar(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                raporVardiyaTr.gridControl6.DataSource = vardiya.VardiyaMevcutStokDurum(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString()), vID);
+                raporVardiyaTr.xLblToplamTutar.Text = yakitHareket.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                raporVardiyaTr.xLblToplamLitre.Text = yakitHareket.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                raporVardiyaTr.xLblPersonelToplamLitre.Text = yakitHareket.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                raporVardiyaTr.xLblPersonelToplamTutar.Text = yakitHareket.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                raporVardiyaTr.CreateDocument();
+                raporVardiyaTr.ShowPreview();
                 
             }
         }
@@ -172,9 +172,9 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         void grdTeslimat_Paint(object sender, PaintEventArgs e)
         {
-            // The grid is rebound to ece on every paint, so it always shows that field's current
-            // object.
-            grdTeslimat.DataSource = ece;
+            // The grid is rebound to dtTeslimat on every paint, so it always shows that field's
+            // current object.
+            grdTeslimat.DataSource = dtTeslimat;
         }
 
         private void ViewTeslimat_RowClick(object sender, EventArgs e)
@@ -182,9 +182,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             // The selected staff name and ID are cached here, and the account-movement buttons
             // depend on them. Until a row is clicked, PersonelAdi decides whether those buttons
             // open anything.
-            eck = ViewTeslimat.GetFocusedDataRow();
-            PersonelAdi = eck["Personel"].ToString();
-            pID = eck["PersonelID"].ToString();
+            drTeslimat = ViewTeslimat.GetFocusedDataRow();
+            PersonelAdi = drTeslimat["Personel"].ToString();
+            pID = drTeslimat["PersonelID"].ToString();
         }
 
         private void BtnCariHareket_Click(object sender, EventArgs e)
@@ -240,17 +240,17 @@ namespace Dravidor.Otomasyon.Otomasyon
             DataRow eski;
             if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name == "en-US")
             {
-                ejy.PrintingSystem = eco.PrintingSystem;
+                ejy.PrintingSystem = raporEndeksEn.PrintingSystem;
 
-                ecj = ebz.BayiBilgisi();
-                eco.xLblBayiAdi.Text = ecj.Rows[0][0].ToString();
-                eco.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
-                eco.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
-                eco.xLblTarihData.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToShortDateString();
-                eco.xLblToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
-                eco.xLblToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                dtBayiBilgisi = yakitHareket.BayiBilgisi();
+                raporEndeksEn.xLblBayiAdi.Text = dtBayiBilgisi.Rows[0][0].ToString();
+                raporEndeksEn.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
+                raporEndeksEn.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
+                raporEndeksEn.xLblTarihData.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToShortDateString();
+                raporEndeksEn.xLblToplamTutar.Text = yakitHareket.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                raporEndeksEn.xLblToplamLitre.Text = yakitHareket.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
 
-                dtEndeks = eca.TabancaEndeksRaporu(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                dtEndeks = vardiya.TabancaEndeksRaporu(treeListVardiya.FocusedNode.GetValue(11).ToString());
                 // The column is added untyped, so it holds strings, and the counts are stored with
                 // ToString.
                 dtEndeks.Columns.Add("Tabanca Adedi");
@@ -289,30 +289,30 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
 
 
-                eco.gridControl1.DataSource = dtEndeks;
+                raporEndeksEn.gridControl1.DataSource = dtEndeks;
 
-                eco.gridControl2.DataSource = eca.TabancaEndeksRaporuKumule(treeListVardiya.FocusedNode.GetValue(11).ToString());
-                eco.xLblToplamEndeks.Text = eca.ToplamEndeksLitre(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString())).ToString();
+                raporEndeksEn.gridControl2.DataSource = vardiya.TabancaEndeksRaporuKumule(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                raporEndeksEn.xLblToplamEndeks.Text = vardiya.ToplamEndeksLitre(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString())).ToString();
 
-                eco.CreateDocument();
-                eco.ShowPreview();
+                raporEndeksEn.CreateDocument();
+                raporEndeksEn.ShowPreview();
                 
             }
             else
             {
 
 
-                ejy.PrintingSystem = ecn.PrintingSystem;
+                ejy.PrintingSystem = raporEndeksTr.PrintingSystem;
 
-                ecj = ebz.BayiBilgisi();
-                ecn.xLblBayiAdi.Text = ecj.Rows[0][0].ToString();
-                ecn.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
-                ecn.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
-                ecn.xLblTarihData.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToShortDateString();
-                ecn.xLblToplamTutar.Text = ebz.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
-                ecn.xLblToplamLitre.Text = ebz.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                dtBayiBilgisi = yakitHareket.BayiBilgisi();
+                raporEndeksTr.xLblBayiAdi.Text = dtBayiBilgisi.Rows[0][0].ToString();
+                raporEndeksTr.xLblVardiyaKoduData.Text = treeListVardiya.FocusedNode.GetValue(5).ToString();
+                raporEndeksTr.xLblVardiyaAdiData.Text = treeListVardiya.FocusedNode.GetValue(2).ToString();
+                raporEndeksTr.xLblTarihData.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToShortDateString();
+                raporEndeksTr.xLblToplamTutar.Text = yakitHareket.PompaSatisToplam(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
+                raporEndeksTr.xLblToplamLitre.Text = yakitHareket.PompaSatisToplamLitre(treeListVardiya.FocusedNode.GetValue(11).ToString()).ToString();
 
-                dtEndeks = eca.TabancaEndeksRaporu(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                dtEndeks = vardiya.TabancaEndeksRaporu(treeListVardiya.FocusedNode.GetValue(11).ToString());
                 dtEndeks.Columns.Add("Tabanca Adedi");
 
                 int say = 0;
@@ -346,13 +346,13 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
 
 
-                ecn.gridControl1.DataSource = dtEndeks;
+                raporEndeksTr.gridControl1.DataSource = dtEndeks;
 
-                ecn.gridControl2.DataSource = eca.TabancaEndeksRaporuKumule(treeListVardiya.FocusedNode.GetValue(11).ToString());
-                ecn.xLblToplamEndeks.Text = eca.ToplamEndeksLitre(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString())).ToString();
+                raporEndeksTr.gridControl2.DataSource = vardiya.TabancaEndeksRaporuKumule(treeListVardiya.FocusedNode.GetValue(11).ToString());
+                raporEndeksTr.xLblToplamEndeks.Text = vardiya.ToplamEndeksLitre(new Guid(treeListVardiya.FocusedNode.GetValue(11).ToString())).ToString();
 
-                ecn.CreateDocument();
-                ecn.ShowPreview();
+                raporEndeksTr.CreateDocument();
+                raporEndeksTr.ShowPreview();
                 
             }
         }
@@ -360,101 +360,101 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void Veri_Yenile()
         {
 
-            ejl.Text = ect;
-            ejl.Text += "         " + ecu;
-            ejl.Text += "            " + ecv + "           ";
+            ejl.Text = vardiyaHKodu;
+            ejl.Text += "         " + vardiyaAdi;
+            ejl.Text += "            " + vardiyaTarihi + "           ";
 
             DateTime vTarih = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6));
 
-            ejj.DataSource = ebz.GenelPerformansTablosu(vHID);
+            ejj.DataSource = yakitHareket.GenelPerformansTablosu(vHID);
 
             eji.DataSource = ejj.DataSource;
 
-            // The axis maximum is the largest of columns 1 to 3 across all rows. The field ecx is
-            // never reset here, so the axis only grows across repeated calls. The +50 on the next
-            // line leaves headroom above the tallest bar.
+            // The axis maximum is the largest of columns 1 to 3 across all rows. The field
+            // maxGenelPerformans is never reset here, so the axis only grows across repeated calls.
+            // The +50 on the next line leaves headroom above the tallest bar.
             for (int i = 0; i <= ejk.RowCount - 1; i++)
             {
                 DataRow vRow = ejk.GetDataRow(i);
                 // Each value must convert to Int32, so a DBNull or a fractional text value throws.
-                if ((Convert.ToInt32(vRow.ItemArray[1]) > ecx))
+                if ((Convert.ToInt32(vRow.ItemArray[1]) > maxGenelPerformans))
                 {
-                    ecx = Convert.ToInt32(vRow.ItemArray[1]);
+                    maxGenelPerformans = Convert.ToInt32(vRow.ItemArray[1]);
                 }
-                if ((Convert.ToInt32(vRow.ItemArray[2]) > ecx))
+                if ((Convert.ToInt32(vRow.ItemArray[2]) > maxGenelPerformans))
                 {
-                    ecx = Convert.ToInt32(vRow.ItemArray[2]);
+                    maxGenelPerformans = Convert.ToInt32(vRow.ItemArray[2]);
                 }
-                if ((Convert.ToInt32(vRow.ItemArray[3]) > ecx))
+                if ((Convert.ToInt32(vRow.ItemArray[3]) > maxGenelPerformans))
                 {
-                    ecx = Convert.ToInt32(vRow.ItemArray[3]);
+                    maxGenelPerformans = Convert.ToInt32(vRow.ItemArray[3]);
                 }
             }
 
-            ((DevExpress.XtraCharts.XYDiagram)this.eji.Diagram).AxisY.Range.MaxValue = ecx + 50;
+            ((DevExpress.XtraCharts.XYDiagram)this.eji.Diagram).AxisY.Range.MaxValue = maxGenelPerformans + 50;
 
             // Column 0 is the argument for every series, and columns 1 to 3 are the values of
             // series 0 to 2. Each line calls GenelPerformansTablosu again only to read a column
             // name.
-            eji.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            eji.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[1].ToString();
-            eji.Series[1].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            eji.Series[1].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[2].ToString();
-            eji.Series[2].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            eji.Series[2].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[3].ToString();
+            eji.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            eji.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[1].ToString();
+            eji.Series[1].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            eji.Series[1].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[2].ToString();
+            eji.Series[2].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            eji.Series[2].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[3].ToString();
 
             ejb.DataSource = ejj.DataSource;
-            // ecy carries over between calls just like ecx. This chart shows column 1 only, with
-            // +20 headroom.
+            // maxSatisSayisi carries over between calls just like maxGenelPerformans. This chart
+            // shows column 1 only, with +20 headroom.
             for (int i = 0; i <= ejk.RowCount - 1; i++)
             {
                 DataRow vRow = ejk.GetDataRow(i);
-                if ((Convert.ToInt32(vRow.ItemArray[1]) > ecy))
+                if ((Convert.ToInt32(vRow.ItemArray[1]) > maxSatisSayisi))
                 {
-                    ecy = Convert.ToInt32(vRow.ItemArray[1]);
+                    maxSatisSayisi = Convert.ToInt32(vRow.ItemArray[1]);
                 }
             }
 
-            ((DevExpress.XtraCharts.XYDiagram)this.ejb.Diagram).AxisY.Range.MaxValue = ecy + 20;
+            ((DevExpress.XtraCharts.XYDiagram)this.ejb.Diagram).AxisY.Range.MaxValue = maxSatisSayisi + 20;
 
-            this.ejb.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            this.ejb.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[1].ToString();
+            this.ejb.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            this.ejb.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[1].ToString();
 
             eja.DataSource = ejj.DataSource;
 
 
-            // Column 2 only, with +100 headroom. ecz is not reset either.
+            // Column 2 only, with +100 headroom. maxSatisTutari is not reset either.
             for (int i = 0; i <= ejk.RowCount - 1; i++)
             {
                 DataRow vRow = ejk.GetDataRow(i);
-                if ((Convert.ToInt32(vRow.ItemArray[2]) > ecz))
+                if ((Convert.ToInt32(vRow.ItemArray[2]) > maxSatisTutari))
                 {
-                    ecz = Convert.ToInt32(vRow.ItemArray[2]);
+                    maxSatisTutari = Convert.ToInt32(vRow.ItemArray[2]);
                 }
             }
 
 
-            ((DevExpress.XtraCharts.XYDiagram)this.eja.Diagram).AxisY.Range.MaxValue = ecz + 100;
+            ((DevExpress.XtraCharts.XYDiagram)this.eja.Diagram).AxisY.Range.MaxValue = maxSatisTutari + 100;
 
-            this.eja.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            this.eja.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[2].ToString();
+            this.eja.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            this.eja.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[2].ToString();
 
             eiz.DataSource = ejj.DataSource;
 
 
-            // Column 3 only, with +100 headroom. eda is not reset either.
+            // Column 3 only, with +100 headroom. maxSatisMiktari is not reset either.
             for (int i = 0; i <= ejk.RowCount - 1; i++)
             {
                 DataRow vRow = ejk.GetDataRow(i);
-                if ((Convert.ToInt32(vRow.ItemArray[3]) > eda))
+                if ((Convert.ToInt32(vRow.ItemArray[3]) > maxSatisMiktari))
                 {
-                    eda = Convert.ToInt32(vRow.ItemArray[3]);
+                    maxSatisMiktari = Convert.ToInt32(vRow.ItemArray[3]);
                 }
             }
-            ((DevExpress.XtraCharts.XYDiagram)this.eiz.Diagram).AxisY.Range.MaxValue = eda + 100;
+            ((DevExpress.XtraCharts.XYDiagram)this.eiz.Diagram).AxisY.Range.MaxValue = maxSatisMiktari + 100;
 
-            this.eiz.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            this.eiz.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[3].ToString();
+            this.eiz.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            this.eiz.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[3].ToString();
 
         }
 
@@ -465,16 +465,16 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void Veri_Donustur()
         {
             ejf.DataSource = ejj.DataSource;
-            ejf.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            ejf.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[1].ToString();
+            ejf.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            ejf.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[1].ToString();
 
             eje.DataSource = ejj.DataSource;
-            eje.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            eje.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[2].ToString();
+            eje.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            eje.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[2].ToString();
 
             ejd.DataSource = ejj.DataSource;
-            ejd.Series[0].ArgumentDataMember = ebz.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            ejd.Series[0].ValueDataMembers[0] = ebz.GenelPerformansTablosu(vHID).Columns[3].ToString();
+            ejd.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            ejd.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[3].ToString();
         }
     }
 }

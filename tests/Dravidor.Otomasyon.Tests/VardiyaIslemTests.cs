@@ -136,10 +136,10 @@ namespace Dravidor.Otomasyon.Tests
                 m.DigerForm = d => d.Close();
                 TreeList agac = Alan<TreeList>(ekran, "treeListVardiya");
                 Assert.Equal(hid.ToString(), agac.FocusedNode.GetValue(11).ToString());
-                Assert.NotNull(Db.Satir(Alan<DataTable>(ekran, "ece"), "Personel", personel));
+                Assert.NotNull(Db.Satir(Alan<DataTable>(ekran, "dtTeslimat"), "Personel", personel));
 
                 Ekranlar.Bas(ekran, "Vardiya Raporu");
-                RaporVardiya rapor = Alan<RaporVardiya>(ekran, "ecl");
+                RaporVardiya rapor = Alan<RaporVardiya>(ekran, "raporVardiyaTr");
                 Assert.Equal(agac.FocusedNode.GetValue(5).ToString(), rapor.xLblVardiyaKoduData.Text);
                 Assert.Equal(1300m, decimal.Parse(rapor.xLblToplamTutar.Text));
                 // the average unit price of the fuel: 1300 over 40 litres, divided exactly
