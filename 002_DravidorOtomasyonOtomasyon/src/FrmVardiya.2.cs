@@ -35,27 +35,27 @@ namespace Dravidor.Otomasyon.Otomasyon
             rapor.xLblTarihData.Text = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6)).ToShortDateString();
             // The report chart binds to the same data source and field names as the on-screen
             // chart, so both always plot the same values.
-            rapor.xrChart1.DataSource = eji.DataSource;
+            rapor.xrChart1.DataSource = chartGenelPerformans.DataSource;
             ((XYDiagram)rapor.xrChart1.Diagram).AxisY.Range.MaxValue = maxGenelPerformans + 50;
-            rapor.xrChart1.Series[0].ArgumentDataMember = eji.Series[0].ArgumentDataMember;
-            rapor.xrChart1.Series[0].ValueDataMembers[0] = eji.Series[0].ValueDataMembers[0];
+            rapor.xrChart1.Series[0].ArgumentDataMember = chartGenelPerformans.Series[0].ArgumentDataMember;
+            rapor.xrChart1.Series[0].ValueDataMembers[0] = chartGenelPerformans.Series[0].ValueDataMembers[0];
             // All three series take series 0's argument field so they share one X axis.
-            rapor.xrChart1.Series[1].ArgumentDataMember = eji.Series[0].ArgumentDataMember;
-            rapor.xrChart1.Series[1].ValueDataMembers[0] = eji.Series[1].ValueDataMembers[0];
-            rapor.xrChart1.Series[2].ArgumentDataMember = eji.Series[0].ArgumentDataMember;
-            rapor.xrChart1.Series[2].ValueDataMembers[0] = eji.Series[2].ValueDataMembers[0];
-            rapor.xrChart2.DataSource = ejb.DataSource;
+            rapor.xrChart1.Series[1].ArgumentDataMember = chartGenelPerformans.Series[0].ArgumentDataMember;
+            rapor.xrChart1.Series[1].ValueDataMembers[0] = chartGenelPerformans.Series[1].ValueDataMembers[0];
+            rapor.xrChart1.Series[2].ArgumentDataMember = chartGenelPerformans.Series[0].ArgumentDataMember;
+            rapor.xrChart1.Series[2].ValueDataMembers[0] = chartGenelPerformans.Series[2].ValueDataMembers[0];
+            rapor.xrChart2.DataSource = chartSatisSayisi.DataSource;
             ((XYDiagram)rapor.xrChart2.Diagram).AxisY.Range.MaxValue = maxSatisSayisi + 20;
-            rapor.xrChart2.Series[0].ArgumentDataMember = ejb.Series[0].ArgumentDataMember;
-            rapor.xrChart2.Series[0].ValueDataMembers[0] = ejb.Series[0].ValueDataMembers[0];
-            rapor.xrChart3.DataSource = eja.DataSource;
+            rapor.xrChart2.Series[0].ArgumentDataMember = chartSatisSayisi.Series[0].ArgumentDataMember;
+            rapor.xrChart2.Series[0].ValueDataMembers[0] = chartSatisSayisi.Series[0].ValueDataMembers[0];
+            rapor.xrChart3.DataSource = chartSatisTutari.DataSource;
             ((XYDiagram)rapor.xrChart3.Diagram).AxisY.Range.MaxValue = maxSatisTutari + 100;
-            rapor.xrChart3.Series[0].ArgumentDataMember = eja.Series[0].ArgumentDataMember;
-            rapor.xrChart3.Series[0].ValueDataMembers[0] = eja.Series[0].ValueDataMembers[0];
-            rapor.xrChart4.DataSource = eiz.DataSource;
+            rapor.xrChart3.Series[0].ArgumentDataMember = chartSatisTutari.Series[0].ArgumentDataMember;
+            rapor.xrChart3.Series[0].ValueDataMembers[0] = chartSatisTutari.Series[0].ValueDataMembers[0];
+            rapor.xrChart4.DataSource = chartSatisMiktari.DataSource;
             ((XYDiagram)rapor.xrChart4.Diagram).AxisY.Range.MaxValue = maxSatisMiktari + 100;
-            rapor.xrChart4.Series[0].ArgumentDataMember = eiz.Series[0].ArgumentDataMember;
-            rapor.xrChart4.Series[0].ValueDataMembers[0] = eiz.Series[0].ValueDataMembers[0];
+            rapor.xrChart4.Series[0].ArgumentDataMember = chartSatisMiktari.Series[0].ArgumentDataMember;
+            rapor.xrChart4.Series[0].ValueDataMembers[0] = chartSatisMiktari.Series[0].ValueDataMembers[0];
             // CreateDocument builds pages from the settings at that moment, so it runs once,
             // after all four charts are set up.
             rapor.CreateDocument();          
@@ -73,13 +73,13 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void TabKontrol_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             // The report button is shown only on the first tab, where the charts it copies live.
-            if (eix.SelectedTabPageIndex == 0)
+            if (TabKontrol.SelectedTabPageIndex == 0)
             {
-                ejh.Visible = true;
+                BtnGrafikRaporu.Visible = true;
             }
             else
             {
-                ejh.Visible = false;
+                BtnGrafikRaporu.Visible = false;
             }
         }
         #endregion
@@ -89,33 +89,33 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // When the printing library is unavailable, IsPrintingAvailable is false and the click
             // silently does nothing.
-            if (eia.IsPrintingAvailable)
+            if (grdVardiyaOzet.IsPrintingAvailable)
             {
-                eia.ShowPrintPreview();
+                grdVardiyaOzet.ShowPrintPreview();
             }
         }
 
         private void BtnIkinciVardiyaOzetYazdir_Click(object sender, EventArgs e)
         {
-            if (eif.IsPrintingAvailable)
+            if (grdPersonelOzet.IsPrintingAvailable)
             {
-                eif.ShowPrintPreview();
+                grdPersonelOzet.ShowPrintPreview();
             }
         }
 
         private void BtnVardiyaSayacYazdir_Click(object sender, EventArgs e)
         {
-            eik.ShowPrintPreview();
+            grdSayaclar.ShowPrintPreview();
         }
 
         private void BtnFisturCikislariYazdir_Click(object sender, EventArgs e)
         {
-            eip.ShowPrintPreview();
+            grdVeresiyeFisleri.ShowPrintPreview();
         }
 
         private void BtnPompaNozulSatislarYazdir_Click(object sender, EventArgs e)
         {
-            eiu.ShowPrintPreview();
+            grdPompaNozulSatislari.ShowPrintPreview();
         }
         #endregion
 

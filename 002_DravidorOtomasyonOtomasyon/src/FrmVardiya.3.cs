@@ -58,24 +58,24 @@ namespace Dravidor.Otomasyon.Otomasyon
         private TreeList treeListVardiya;
         private GridControl grdTeslimat;
         private GridView ViewTeslimat;
-        private GridControl eia;
-        private GridControl eif;
-        private GridControl eik;
-        private GridControl eip;
-        private GridControl eiu;
-        private XtraTabControl eix;
-        private SimpleButton ejh;
-        private ChartControl eiz;
-        private ChartControl eja;
-        private ChartControl ejb;
-        private ChartControl ejd;
-        private ChartControl eje;
-        private ChartControl ejf;
-        private ChartControl eji;
-        private GridControl ejj;
-        private GridView ejk;
-        private LabelControl ejl;
-        private DevExpress.XtraPrinting.Control.PrintControl ejy;
+        private GridControl grdVardiyaOzet;
+        private GridControl grdPersonelOzet;
+        private GridControl grdSayaclar;
+        private GridControl grdVeresiyeFisleri;
+        private GridControl grdPompaNozulSatislari;
+        private XtraTabControl TabKontrol;
+        private SimpleButton BtnGrafikRaporu;
+        private ChartControl chartSatisMiktari;
+        private ChartControl chartSatisTutari;
+        private ChartControl chartSatisSayisi;
+        private ChartControl chartSatisMiktari2;
+        private ChartControl chartSatisTutari2;
+        private ChartControl chartSatisSayisi2;
+        private ChartControl chartGenelPerformans;
+        private GridControl grdGenelPerformans;
+        private GridView ViewGenelPerformans;
+        private LabelControl lblVardiyaBilgi;
+        private DevExpress.XtraPrinting.Control.PrintControl printRapor;
         private FlowLayoutPanel pnlButonlar;
 
         public FrmVardiya()
@@ -99,24 +99,24 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.treeListVardiya = new TreeList();
             this.grdTeslimat = new GridControl();
             this.ViewTeslimat = new GridView();
-            this.eia = Izgara();
-            this.eif = Izgara();
-            this.eik = Izgara();
-            this.eip = Izgara();
-            this.eiu = Izgara();
-            this.eix = new XtraTabControl();
-            this.ejh = new SimpleButton();
-            this.eiz = Grafik("Satış Miktarı (lt)", 1);
-            this.eja = Grafik("Satış Tutarı", 1);
-            this.ejb = Grafik("Satış Sayısı", 1);
-            this.ejd = Grafik("Satış Miktarı (lt)", 1);
-            this.eje = Grafik("Satış Tutarı", 1);
-            this.ejf = Grafik("Satış Sayısı", 1);
-            this.eji = Grafik("Genel Performans", 3);
-            this.ejj = new GridControl();
-            this.ejk = new GridView();
-            this.ejl = new LabelControl();
-            this.ejy = new DevExpress.XtraPrinting.Control.PrintControl();
+            this.grdVardiyaOzet = Izgara();
+            this.grdPersonelOzet = Izgara();
+            this.grdSayaclar = Izgara();
+            this.grdVeresiyeFisleri = Izgara();
+            this.grdPompaNozulSatislari = Izgara();
+            this.TabKontrol = new XtraTabControl();
+            this.BtnGrafikRaporu = new SimpleButton();
+            this.chartSatisMiktari = Grafik("Satış Miktarı (lt)", 1);
+            this.chartSatisTutari = Grafik("Satış Tutarı", 1);
+            this.chartSatisSayisi = Grafik("Satış Sayısı", 1);
+            this.chartSatisMiktari2 = Grafik("Satış Miktarı (lt)", 1);
+            this.chartSatisTutari2 = Grafik("Satış Tutarı", 1);
+            this.chartSatisSayisi2 = Grafik("Satış Sayısı", 1);
+            this.chartGenelPerformans = Grafik("Genel Performans", 3);
+            this.grdGenelPerformans = new GridControl();
+            this.ViewGenelPerformans = new GridView();
+            this.lblVardiyaBilgi = new LabelControl();
+            this.printRapor = new DevExpress.XtraPrinting.Control.PrintControl();
             this.pnlButonlar = new FlowLayoutPanel();
 
             this.SuspendLayout();
@@ -152,35 +152,35 @@ namespace Dravidor.Otomasyon.Otomasyon
             FlowLayoutPanel grafikler = new FlowLayoutPanel();
             grafikler.Dock = DockStyle.Fill;
             grafikler.AutoScroll = true;
-            this.ejl.Dock = DockStyle.Top;
-            this.ejh.Text = "Grafik Raporu";
-            this.ejh.Width = 120;
-            this.ejh.Click += this.BtnRapor_Click;
-            this.ejj.MainView = this.ejk;
-            this.ejj.Visible = false;
-            grafikler.Controls.AddRange(new Control[] { this.ejh, this.eji, this.ejb, this.eja, this.eiz, this.ejf, this.eje, this.ejd, this.ejj });
+            this.lblVardiyaBilgi.Dock = DockStyle.Top;
+            this.BtnGrafikRaporu.Text = "Grafik Raporu";
+            this.BtnGrafikRaporu.Width = 120;
+            this.BtnGrafikRaporu.Click += this.BtnRapor_Click;
+            this.grdGenelPerformans.MainView = this.ViewGenelPerformans;
+            this.grdGenelPerformans.Visible = false;
+            grafikler.Controls.AddRange(new Control[] { this.BtnGrafikRaporu, this.chartGenelPerformans, this.chartSatisSayisi, this.chartSatisTutari, this.chartSatisMiktari, this.chartSatisSayisi2, this.chartSatisTutari2, this.chartSatisMiktari2, this.grdGenelPerformans });
             XtraTabPage sayfaGrafik = Sayfa("Grafikler", grafikler);
-            sayfaGrafik.Controls.Add(this.ejl);
+            sayfaGrafik.Controls.Add(this.lblVardiyaBilgi);
 
             this.grdTeslimat.MainView = this.ViewTeslimat;
             this.grdTeslimat.Dock = DockStyle.Fill;
             this.grdTeslimat.Paint += this.grdTeslimat_Paint;
             this.ViewTeslimat.RowClick += this.ViewTeslimat_RowClick;
 
-            this.ejy.Dock = DockStyle.Fill;
-            this.eix.Dock = DockStyle.Fill;
-            this.eix.TabPages.AddRange(new XtraTabPage[] {
+            this.printRapor.Dock = DockStyle.Fill;
+            this.TabKontrol.Dock = DockStyle.Fill;
+            this.TabKontrol.TabPages.AddRange(new XtraTabPage[] {
                 sayfaGrafik,
                 Sayfa("Teslimat", this.grdTeslimat),
-                Sayfa("Vardiya Özeti", this.eia, this.BtnIlkVardiyaOzetYazdir_Click),
-                Sayfa("Personel Özeti", this.eif, this.BtnIkinciVardiyaOzetYazdir_Click),
-                Sayfa("Sayaçlar", this.eik, this.BtnVardiyaSayacYazdir_Click),
-                Sayfa("Veresiye Fişleri", this.eip, this.BtnFisturCikislariYazdir_Click),
-                Sayfa("Pompa Nozul Satışları", this.eiu, this.BtnPompaNozulSatislarYazdir_Click),
-                Sayfa("Rapor", this.ejy) });
-            this.eix.SelectedPageChanged += this.TabKontrol_SelectedPageChanged;
+                Sayfa("Vardiya Özeti", this.grdVardiyaOzet, this.BtnIlkVardiyaOzetYazdir_Click),
+                Sayfa("Personel Özeti", this.grdPersonelOzet, this.BtnIkinciVardiyaOzetYazdir_Click),
+                Sayfa("Sayaçlar", this.grdSayaclar, this.BtnVardiyaSayacYazdir_Click),
+                Sayfa("Veresiye Fişleri", this.grdVeresiyeFisleri, this.BtnFisturCikislariYazdir_Click),
+                Sayfa("Pompa Nozul Satışları", this.grdPompaNozulSatislari, this.BtnPompaNozulSatislarYazdir_Click),
+                Sayfa("Rapor", this.printRapor) });
+            this.TabKontrol.SelectedPageChanged += this.TabKontrol_SelectedPageChanged;
 
-            this.Controls.Add(this.eix);
+            this.Controls.Add(this.TabKontrol);
             this.Controls.Add(this.treeListVardiya);
             this.Controls.Add(this.pnlButonlar);
             this.Name = "FrmVardiya";
@@ -276,11 +276,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                 dtTeslimat.Rows.Add(dr["VeresiyeID"], "", "", "Veresiye " + dr["CariAdi"] + " " + dr["Plaka"], dr["Tutar"]);
             }
             grdTeslimat.DataSource = dtTeslimat;
-            eia.DataSource = yakitHareket.VardiyaStokDurumu(vHID);
-            eif.DataSource = yakitHareket.VardiyaPersonelSatisLari(vHID);
-            eik.DataSource = vardiya.TabancaEndeksRaporu(vHID);
-            eip.DataSource = fisler;
-            eiu.DataSource = vardiya.PompaEndeksler(vHID);
+            grdVardiyaOzet.DataSource = yakitHareket.VardiyaStokDurumu(vHID);
+            grdPersonelOzet.DataSource = yakitHareket.VardiyaPersonelSatisLari(vHID);
+            grdSayaclar.DataSource = vardiya.TabancaEndeksRaporu(vHID);
+            grdVeresiyeFisleri.DataSource = fisler;
+            grdPompaNozulSatislari.DataSource = vardiya.PompaEndeksler(vHID);
             Veri_Yenile();
             Veri_Donustur();
         }

@@ -85,7 +85,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // culture, including other English ones, gets the Turkish layout.
             if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name == "en-US")
             {
-                ejy.PrintingSystem = raporVardiyaEn.PrintingSystem;
+                printRapor.PrintingSystem = raporVardiyaEn.PrintingSystem;
 
                 dtBayiBilgisi = yakitHareket.BayiBilgisi();
                 // BayiBilgisi must return at least one row, since row 0 column 0 is the dealer
@@ -123,7 +123,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
             else
             {
-                ejy.PrintingSystem = raporVardiyaTr.PrintingSystem;
+                printRapor.PrintingSystem = raporVardiyaTr.PrintingSystem;
 
                 dtBayiBilgisi = yakitHareket.BayiBilgisi();
                 raporVardiyaTr.xLblBayiAdi.Text = dtBayiBilgisi.Rows[0][0].ToString();
@@ -240,7 +240,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             DataRow eski;
             if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name == "en-US")
             {
-                ejy.PrintingSystem = raporEndeksEn.PrintingSystem;
+                printRapor.PrintingSystem = raporEndeksEn.PrintingSystem;
 
                 dtBayiBilgisi = yakitHareket.BayiBilgisi();
                 raporEndeksEn.xLblBayiAdi.Text = dtBayiBilgisi.Rows[0][0].ToString();
@@ -302,7 +302,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
 
 
-                ejy.PrintingSystem = raporEndeksTr.PrintingSystem;
+                printRapor.PrintingSystem = raporEndeksTr.PrintingSystem;
 
                 dtBayiBilgisi = yakitHareket.BayiBilgisi();
                 raporEndeksTr.xLblBayiAdi.Text = dtBayiBilgisi.Rows[0][0].ToString();
@@ -360,22 +360,22 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void Veri_Yenile()
         {
 
-            ejl.Text = vardiyaHKodu;
-            ejl.Text += "         " + vardiyaAdi;
-            ejl.Text += "            " + vardiyaTarihi + "           ";
+            lblVardiyaBilgi.Text = vardiyaHKodu;
+            lblVardiyaBilgi.Text += "         " + vardiyaAdi;
+            lblVardiyaBilgi.Text += "            " + vardiyaTarihi + "           ";
 
             DateTime vTarih = Convert.ToDateTime(treeListVardiya.FocusedNode.GetValue(6));
 
-            ejj.DataSource = yakitHareket.GenelPerformansTablosu(vHID);
+            grdGenelPerformans.DataSource = yakitHareket.GenelPerformansTablosu(vHID);
 
-            eji.DataSource = ejj.DataSource;
+            chartGenelPerformans.DataSource = grdGenelPerformans.DataSource;
 
             // The axis maximum is the largest of columns 1 to 3 across all rows. The field
             // maxGenelPerformans is never reset here, so the axis only grows across repeated calls.
             // The +50 on the next line leaves headroom above the tallest bar.
-            for (int i = 0; i <= ejk.RowCount - 1; i++)
+            for (int i = 0; i <= ViewGenelPerformans.RowCount - 1; i++)
             {
-                DataRow vRow = ejk.GetDataRow(i);
+                DataRow vRow = ViewGenelPerformans.GetDataRow(i);
                 // Each value must convert to Int32, so a DBNull or a fractional text value throws.
                 if ((Convert.ToInt32(vRow.ItemArray[1]) > maxGenelPerformans))
                 {
@@ -391,42 +391,42 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
             }
 
-            ((DevExpress.XtraCharts.XYDiagram)this.eji.Diagram).AxisY.Range.MaxValue = maxGenelPerformans + 50;
+            ((DevExpress.XtraCharts.XYDiagram)this.chartGenelPerformans.Diagram).AxisY.Range.MaxValue = maxGenelPerformans + 50;
 
             // Column 0 is the argument for every series, and columns 1 to 3 are the values of
             // series 0 to 2. Each line calls GenelPerformansTablosu again only to read a column
             // name.
-            eji.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            eji.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[1].ToString();
-            eji.Series[1].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            eji.Series[1].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[2].ToString();
-            eji.Series[2].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            eji.Series[2].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[3].ToString();
+            chartGenelPerformans.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            chartGenelPerformans.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[1].ToString();
+            chartGenelPerformans.Series[1].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            chartGenelPerformans.Series[1].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[2].ToString();
+            chartGenelPerformans.Series[2].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            chartGenelPerformans.Series[2].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[3].ToString();
 
-            ejb.DataSource = ejj.DataSource;
+            chartSatisSayisi.DataSource = grdGenelPerformans.DataSource;
             // maxSatisSayisi carries over between calls just like maxGenelPerformans. This chart
             // shows column 1 only, with +20 headroom.
-            for (int i = 0; i <= ejk.RowCount - 1; i++)
+            for (int i = 0; i <= ViewGenelPerformans.RowCount - 1; i++)
             {
-                DataRow vRow = ejk.GetDataRow(i);
+                DataRow vRow = ViewGenelPerformans.GetDataRow(i);
                 if ((Convert.ToInt32(vRow.ItemArray[1]) > maxSatisSayisi))
                 {
                     maxSatisSayisi = Convert.ToInt32(vRow.ItemArray[1]);
                 }
             }
 
-            ((DevExpress.XtraCharts.XYDiagram)this.ejb.Diagram).AxisY.Range.MaxValue = maxSatisSayisi + 20;
+            ((DevExpress.XtraCharts.XYDiagram)this.chartSatisSayisi.Diagram).AxisY.Range.MaxValue = maxSatisSayisi + 20;
 
-            this.ejb.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            this.ejb.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[1].ToString();
+            this.chartSatisSayisi.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            this.chartSatisSayisi.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[1].ToString();
 
-            eja.DataSource = ejj.DataSource;
+            chartSatisTutari.DataSource = grdGenelPerformans.DataSource;
 
 
             // Column 2 only, with +100 headroom. maxSatisTutari is not reset either.
-            for (int i = 0; i <= ejk.RowCount - 1; i++)
+            for (int i = 0; i <= ViewGenelPerformans.RowCount - 1; i++)
             {
-                DataRow vRow = ejk.GetDataRow(i);
+                DataRow vRow = ViewGenelPerformans.GetDataRow(i);
                 if ((Convert.ToInt32(vRow.ItemArray[2]) > maxSatisTutari))
                 {
                     maxSatisTutari = Convert.ToInt32(vRow.ItemArray[2]);
@@ -434,27 +434,27 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
 
 
-            ((DevExpress.XtraCharts.XYDiagram)this.eja.Diagram).AxisY.Range.MaxValue = maxSatisTutari + 100;
+            ((DevExpress.XtraCharts.XYDiagram)this.chartSatisTutari.Diagram).AxisY.Range.MaxValue = maxSatisTutari + 100;
 
-            this.eja.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            this.eja.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[2].ToString();
+            this.chartSatisTutari.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            this.chartSatisTutari.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[2].ToString();
 
-            eiz.DataSource = ejj.DataSource;
+            chartSatisMiktari.DataSource = grdGenelPerformans.DataSource;
 
 
             // Column 3 only, with +100 headroom. maxSatisMiktari is not reset either.
-            for (int i = 0; i <= ejk.RowCount - 1; i++)
+            for (int i = 0; i <= ViewGenelPerformans.RowCount - 1; i++)
             {
-                DataRow vRow = ejk.GetDataRow(i);
+                DataRow vRow = ViewGenelPerformans.GetDataRow(i);
                 if ((Convert.ToInt32(vRow.ItemArray[3]) > maxSatisMiktari))
                 {
                     maxSatisMiktari = Convert.ToInt32(vRow.ItemArray[3]);
                 }
             }
-            ((DevExpress.XtraCharts.XYDiagram)this.eiz.Diagram).AxisY.Range.MaxValue = maxSatisMiktari + 100;
+            ((DevExpress.XtraCharts.XYDiagram)this.chartSatisMiktari.Diagram).AxisY.Range.MaxValue = maxSatisMiktari + 100;
 
-            this.eiz.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            this.eiz.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[3].ToString();
+            this.chartSatisMiktari.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            this.chartSatisMiktari.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[3].ToString();
 
         }
 
@@ -464,17 +464,17 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         private void Veri_Donustur()
         {
-            ejf.DataSource = ejj.DataSource;
-            ejf.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            ejf.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[1].ToString();
+            chartSatisSayisi2.DataSource = grdGenelPerformans.DataSource;
+            chartSatisSayisi2.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            chartSatisSayisi2.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[1].ToString();
 
-            eje.DataSource = ejj.DataSource;
-            eje.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            eje.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[2].ToString();
+            chartSatisTutari2.DataSource = grdGenelPerformans.DataSource;
+            chartSatisTutari2.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            chartSatisTutari2.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[2].ToString();
 
-            ejd.DataSource = ejj.DataSource;
-            ejd.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
-            ejd.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[3].ToString();
+            chartSatisMiktari2.DataSource = grdGenelPerformans.DataSource;
+            chartSatisMiktari2.Series[0].ArgumentDataMember = yakitHareket.GenelPerformansTablosu(vHID).Columns[0].ToString();
+            chartSatisMiktari2.Series[0].ValueDataMembers[0] = yakitHareket.GenelPerformansTablosu(vHID).Columns[3].ToString();
         }
     }
 }

@@ -148,9 +148,9 @@ namespace Dravidor.Otomasyon.Tests
                 DataRow tankSatiri = Db.Satir((DataTable)rapor.gridControl4.DataSource, "TankAdı", tankAdi);
                 Assert.Equal((40m, 1000m), (decimal.Parse(tankSatiri["PompaSatış"].ToString()), decimal.Parse(tankSatiri["TankAçılış"].ToString())));
                 Ekranlar.Bas(ekran, "Endeks Raporu");
-                Ekranlar.Bas(ekran, "ejh");
+                Ekranlar.Bas(ekran, "BtnGrafikRaporu");
                 Ekranlar.Bas(Ekranlar.Denetim<Control>(ekran, "Vardiya Özeti"), "Yazdır");
-                Assert.Equal(40m, Convert.ToDecimal(((DataTable)Alan<DevExpress.XtraGrid.GridControl>(ekran, "eia").DataSource).Rows[0]["ToplamLitre"]));
+                Assert.Equal(40m, Convert.ToDecimal(((DataTable)Alan<DevExpress.XtraGrid.GridControl>(ekran, "grdVardiyaOzet").DataSource).Rows[0]["ToplamLitre"]));
             }
         }
 
