@@ -14,11 +14,10 @@ using DevExpress.XtraTreeList.Columns;
 namespace Dravidor.Otomasyon.Otomasyon
 {
     /// <summary>
-    /// The part of the shift screen that FrmVardiya.cs and FrmVardiya.2.cs use but neither holds:
-    /// the fields (under the names of the obfuscated build those two come from), the
-    /// constructors, the screen's layout and the loading of the shift list and of the focused
-    /// shift. treeListVardiya1 is the shift tree of the screen the main form opened, which
-    /// FrmVardiyaSec reads.
+    /// The part of the shift screen that FrmVardiya.cs and FrmVardiya.Yazdirma.cs use but neither
+    /// holds: the fields, the constructors, the screen's layout and the loading of the shift list
+    /// and of the focused shift. treeListVardiya1 is the shift tree of the screen the main form
+    /// opened, which FrmVardiyaSec reads.
     /// </summary>
     public partial class FrmVardiya
     {
