@@ -14,11 +14,10 @@ using DevExpress.XtraTreeList.Columns;
 namespace Dravidor.Otomasyon.Otomasyon
 {
     /// <summary>
-    /// The part of the shift screen that FrmVardiya.cs and FrmVardiya.2.cs use but neither holds:
-    /// the fields (under the names of the obfuscated build those two come from), the
-    /// constructors, the screen's layout and the loading of the shift list and of the focused
-    /// shift. treeListVardiya1 is the shift tree of the screen the main form opened, which
-    /// FrmVardiyaSec reads.
+    /// The part of the shift screen that FrmVardiya.cs and FrmVardiya.Yazdirma.cs use but neither
+    /// holds: the fields, the constructors, the screen's layout and the loading of the shift list
+    /// and of the focused shift. treeListVardiya1 is the shift tree of the screen the main form
+    /// opened, which FrmVardiyaSec reads.
     /// </summary>
     public partial class FrmVardiya
     {
@@ -35,47 +34,47 @@ namespace Dravidor.Otomasyon.Otomasyon
         private dynamic Tanklar;
         private List<Islem> Islist;
 
-        private System.ComponentModel.IContainer edb;
-        private YakitHareket ebz = new YakitHareket();
-        private Vardiya eca = new Vardiya();
-        private PetrolTank ecc = new PetrolTank();
-        private Veresiye ecf = new Veresiye();
-        private DataTable ecj;
-        private DataRow eck;
-        private DataTable ece;
-        private RaporVardiya ecl = new RaporVardiya();
-        private RaporVardiya ecm = new RaporVardiya();
-        private RaporVardiyaEndeks ecn = new RaporVardiyaEndeks();
-        private RaporVardiyaEndeks eco = new RaporVardiyaEndeks();
-        private string ect = "";
-        private string ecu = "";
-        private string ecv = "";
-        private int ecx;
-        private int ecy;
-        private int ecz;
-        private int eda;
+        private System.ComponentModel.IContainer components;
+        private YakitHareket yakitHareket = new YakitHareket();
+        private Vardiya vardiya = new Vardiya();
+        private PetrolTank petrolTank = new PetrolTank();
+        private Veresiye veresiye = new Veresiye();
+        private DataTable dtBayiBilgisi;
+        private DataRow drTeslimat;
+        private DataTable dtTeslimat;
+        private RaporVardiya raporVardiyaTr = new RaporVardiya();
+        private RaporVardiya raporVardiyaEn = new RaporVardiya();
+        private RaporVardiyaEndeks raporEndeksTr = new RaporVardiyaEndeks();
+        private RaporVardiyaEndeks raporEndeksEn = new RaporVardiyaEndeks();
+        private string vardiyaHKodu = "";
+        private string vardiyaAdi = "";
+        private string vardiyaTarihi = "";
+        private int maxGenelPerformans;
+        private int maxSatisSayisi;
+        private int maxSatisTutari;
+        private int maxSatisMiktari;
 
         private TreeList treeListVardiya;
         private GridControl grdTeslimat;
         private GridView ViewTeslimat;
-        private GridControl eia;
-        private GridControl eif;
-        private GridControl eik;
-        private GridControl eip;
-        private GridControl eiu;
-        private XtraTabControl eix;
-        private SimpleButton ejh;
-        private ChartControl eiz;
-        private ChartControl eja;
-        private ChartControl ejb;
-        private ChartControl ejd;
-        private ChartControl eje;
-        private ChartControl ejf;
-        private ChartControl eji;
-        private GridControl ejj;
-        private GridView ejk;
-        private LabelControl ejl;
-        private DevExpress.XtraPrinting.Control.PrintControl ejy;
+        private GridControl grdVardiyaOzet;
+        private GridControl grdPersonelOzet;
+        private GridControl grdSayaclar;
+        private GridControl grdVeresiyeFisleri;
+        private GridControl grdPompaNozulSatislari;
+        private XtraTabControl TabKontrol;
+        private SimpleButton BtnGrafikRaporu;
+        private ChartControl chartSatisMiktari;
+        private ChartControl chartSatisTutari;
+        private ChartControl chartSatisSayisi;
+        private ChartControl chartSatisMiktari2;
+        private ChartControl chartSatisTutari2;
+        private ChartControl chartSatisSayisi2;
+        private ChartControl chartGenelPerformans;
+        private GridControl grdGenelPerformans;
+        private GridView ViewGenelPerformans;
+        private LabelControl lblVardiyaBilgi;
+        private DevExpress.XtraPrinting.Control.PrintControl printRapor;
         private FlowLayoutPanel pnlButonlar;
 
         public FrmVardiya()
@@ -95,28 +94,28 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void InitializeComponent()
         {
-            this.edb = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.treeListVardiya = new TreeList();
             this.grdTeslimat = new GridControl();
             this.ViewTeslimat = new GridView();
-            this.eia = Izgara();
-            this.eif = Izgara();
-            this.eik = Izgara();
-            this.eip = Izgara();
-            this.eiu = Izgara();
-            this.eix = new XtraTabControl();
-            this.ejh = new SimpleButton();
-            this.eiz = Grafik("Satış Miktarı (lt)", 1);
-            this.eja = Grafik("Satış Tutarı", 1);
-            this.ejb = Grafik("Satış Sayısı", 1);
-            this.ejd = Grafik("Satış Miktarı (lt)", 1);
-            this.eje = Grafik("Satış Tutarı", 1);
-            this.ejf = Grafik("Satış Sayısı", 1);
-            this.eji = Grafik("Genel Performans", 3);
-            this.ejj = new GridControl();
-            this.ejk = new GridView();
-            this.ejl = new LabelControl();
-            this.ejy = new DevExpress.XtraPrinting.Control.PrintControl();
+            this.grdVardiyaOzet = Izgara();
+            this.grdPersonelOzet = Izgara();
+            this.grdSayaclar = Izgara();
+            this.grdVeresiyeFisleri = Izgara();
+            this.grdPompaNozulSatislari = Izgara();
+            this.TabKontrol = new XtraTabControl();
+            this.BtnGrafikRaporu = new SimpleButton();
+            this.chartSatisMiktari = Grafik("Satış Miktarı (lt)", 1);
+            this.chartSatisTutari = Grafik("Satış Tutarı", 1);
+            this.chartSatisSayisi = Grafik("Satış Sayısı", 1);
+            this.chartSatisMiktari2 = Grafik("Satış Miktarı (lt)", 1);
+            this.chartSatisTutari2 = Grafik("Satış Tutarı", 1);
+            this.chartSatisSayisi2 = Grafik("Satış Sayısı", 1);
+            this.chartGenelPerformans = Grafik("Genel Performans", 3);
+            this.grdGenelPerformans = new GridControl();
+            this.ViewGenelPerformans = new GridView();
+            this.lblVardiyaBilgi = new LabelControl();
+            this.printRapor = new DevExpress.XtraPrinting.Control.PrintControl();
             this.pnlButonlar = new FlowLayoutPanel();
 
             this.SuspendLayout();
@@ -152,35 +151,35 @@ namespace Dravidor.Otomasyon.Otomasyon
             FlowLayoutPanel grafikler = new FlowLayoutPanel();
             grafikler.Dock = DockStyle.Fill;
             grafikler.AutoScroll = true;
-            this.ejl.Dock = DockStyle.Top;
-            this.ejh.Text = "Grafik Raporu";
-            this.ejh.Width = 120;
-            this.ejh.Click += this.BtnRapor_Click;
-            this.ejj.MainView = this.ejk;
-            this.ejj.Visible = false;
-            grafikler.Controls.AddRange(new Control[] { this.ejh, this.eji, this.ejb, this.eja, this.eiz, this.ejf, this.eje, this.ejd, this.ejj });
+            this.lblVardiyaBilgi.Dock = DockStyle.Top;
+            this.BtnGrafikRaporu.Text = "Grafik Raporu";
+            this.BtnGrafikRaporu.Width = 120;
+            this.BtnGrafikRaporu.Click += this.BtnRapor_Click;
+            this.grdGenelPerformans.MainView = this.ViewGenelPerformans;
+            this.grdGenelPerformans.Visible = false;
+            grafikler.Controls.AddRange(new Control[] { this.BtnGrafikRaporu, this.chartGenelPerformans, this.chartSatisSayisi, this.chartSatisTutari, this.chartSatisMiktari, this.chartSatisSayisi2, this.chartSatisTutari2, this.chartSatisMiktari2, this.grdGenelPerformans });
             XtraTabPage sayfaGrafik = Sayfa("Grafikler", grafikler);
-            sayfaGrafik.Controls.Add(this.ejl);
+            sayfaGrafik.Controls.Add(this.lblVardiyaBilgi);
 
             this.grdTeslimat.MainView = this.ViewTeslimat;
             this.grdTeslimat.Dock = DockStyle.Fill;
             this.grdTeslimat.Paint += this.grdTeslimat_Paint;
             this.ViewTeslimat.RowClick += this.ViewTeslimat_RowClick;
 
-            this.ejy.Dock = DockStyle.Fill;
-            this.eix.Dock = DockStyle.Fill;
-            this.eix.TabPages.AddRange(new XtraTabPage[] {
+            this.printRapor.Dock = DockStyle.Fill;
+            this.TabKontrol.Dock = DockStyle.Fill;
+            this.TabKontrol.TabPages.AddRange(new XtraTabPage[] {
                 sayfaGrafik,
                 Sayfa("Teslimat", this.grdTeslimat),
-                Sayfa("Vardiya Özeti", this.eia, this.BtnIlkVardiyaOzetYazdir_Click),
-                Sayfa("Personel Özeti", this.eif, this.BtnIkinciVardiyaOzetYazdir_Click),
-                Sayfa("Sayaçlar", this.eik, this.BtnVardiyaSayacYazdir_Click),
-                Sayfa("Veresiye Fişleri", this.eip, this.BtnFisturCikislariYazdir_Click),
-                Sayfa("Pompa Nozul Satışları", this.eiu, this.BtnPompaNozulSatislarYazdir_Click),
-                Sayfa("Rapor", this.ejy) });
-            this.eix.SelectedPageChanged += this.TabKontrol_SelectedPageChanged;
+                Sayfa("Vardiya Özeti", this.grdVardiyaOzet, this.BtnIlkVardiyaOzetYazdir_Click),
+                Sayfa("Personel Özeti", this.grdPersonelOzet, this.BtnIkinciVardiyaOzetYazdir_Click),
+                Sayfa("Sayaçlar", this.grdSayaclar, this.BtnVardiyaSayacYazdir_Click),
+                Sayfa("Veresiye Fişleri", this.grdVeresiyeFisleri, this.BtnFisturCikislariYazdir_Click),
+                Sayfa("Pompa Nozul Satışları", this.grdPompaNozulSatislari, this.BtnPompaNozulSatislarYazdir_Click),
+                Sayfa("Rapor", this.printRapor) });
+            this.TabKontrol.SelectedPageChanged += this.TabKontrol_SelectedPageChanged;
 
-            this.Controls.Add(this.eix);
+            this.Controls.Add(this.TabKontrol);
             this.Controls.Add(this.treeListVardiya);
             this.Controls.Add(this.pnlButonlar);
             this.Name = "FrmVardiya";
@@ -236,7 +235,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// <summary>Loads the newest shift movements into the tree.</summary>
         private void LoadTreeList()
         {
-            this.treeListVardiya.DataSource = eca.VardiyaHList();
+            this.treeListVardiya.DataSource = vardiya.VardiyaHList();
             if (this.treeListVardiya.FocusedNode != null)
             {
                 LoadVardiya();
@@ -254,33 +253,33 @@ namespace Dravidor.Otomasyon.Otomasyon
                 return;
             }
             vHID = this.treeListVardiya.FocusedNode.GetValue(11).ToString();
-            ect = this.treeListVardiya.FocusedNode.GetValue(5).ToString();
-            ecu = this.treeListVardiya.FocusedNode.GetValue(2).ToString();
-            ecv = this.treeListVardiya.FocusedNode.GetValue(6).ToString();
+            vardiyaHKodu = this.treeListVardiya.FocusedNode.GetValue(5).ToString();
+            vardiyaAdi = this.treeListVardiya.FocusedNode.GetValue(2).ToString();
+            vardiyaTarihi = this.treeListVardiya.FocusedNode.GetValue(6).ToString();
             // The delivery grid: the shift's staff with their pump sales (a row picks the staff
             // member for the account and credit-slip buttons), then the shift's credit slips (a row
             // picks the slip the delete button removes); column 0 is the staff or the slip ID.
-            ece = new DataTable();
-            ece.Columns.Add("ID");
-            ece.Columns.Add("Personel");
-            ece.Columns.Add("PersonelID");
-            ece.Columns.Add("Aciklama");
-            ece.Columns.Add("Tutar");
-            foreach (DataRow dr in eca.VPersonelListesi(new Guid(vHID)).Rows)
+            dtTeslimat = new DataTable();
+            dtTeslimat.Columns.Add("ID");
+            dtTeslimat.Columns.Add("Personel");
+            dtTeslimat.Columns.Add("PersonelID");
+            dtTeslimat.Columns.Add("Aciklama");
+            dtTeslimat.Columns.Add("Tutar");
+            foreach (DataRow dr in vardiya.VPersonelListesi(new Guid(vHID)).Rows)
             {
-                ece.Rows.Add(dr[0], dr[1], dr[0], "Pompa Satışları", dr[2]);
+                dtTeslimat.Rows.Add(dr[0], dr[1], dr[0], "Pompa Satışları", dr[2]);
             }
-            DataTable fisler = ecf.VeresiyeListesi(new Guid(vHID));
+            DataTable fisler = veresiye.VeresiyeListesi(new Guid(vHID));
             foreach (DataRow dr in fisler.Rows)
             {
-                ece.Rows.Add(dr["VeresiyeID"], "", "", "Veresiye " + dr["CariAdi"] + " " + dr["Plaka"], dr["Tutar"]);
+                dtTeslimat.Rows.Add(dr["VeresiyeID"], "", "", "Veresiye " + dr["CariAdi"] + " " + dr["Plaka"], dr["Tutar"]);
             }
-            grdTeslimat.DataSource = ece;
-            eia.DataSource = ebz.VardiyaStokDurumu(vHID);
-            eif.DataSource = ebz.VardiyaPersonelSatisLari(vHID);
-            eik.DataSource = eca.TabancaEndeksRaporu(vHID);
-            eip.DataSource = fisler;
-            eiu.DataSource = eca.PompaEndeksler(vHID);
+            grdTeslimat.DataSource = dtTeslimat;
+            grdVardiyaOzet.DataSource = yakitHareket.VardiyaStokDurumu(vHID);
+            grdPersonelOzet.DataSource = yakitHareket.VardiyaPersonelSatisLari(vHID);
+            grdSayaclar.DataSource = vardiya.TabancaEndeksRaporu(vHID);
+            grdVeresiyeFisleri.DataSource = fisler;
+            grdPompaNozulSatislari.DataSource = vardiya.PompaEndeksler(vHID);
             Veri_Yenile();
             Veri_Donustur();
         }
