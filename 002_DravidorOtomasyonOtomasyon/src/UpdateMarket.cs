@@ -20,22 +20,22 @@ namespace Dravidor.Otomasyon.Otomasyon
     {
         #region Değiskenler
 
-        private bool gvl;
-        private int gvm;
-        private decimal gvn;
-        private int gvo;
-        private Label gvp;
-        private Label gvq;
-        private Label gvr;
-        private Label gvs;
-        private Label gvt;
-        private Label gvu;
-        private Label gvv;
-        private Label gvw;
-        private Label gvx;
-        private Label gvy;
-        private Label gvz;
-        private UcBeyin2 gwa;
+        private bool _yakitVer;
+        private int _iletisim;
+        private decimal _birimFiyat;
+        private int _pompaNo;
+        private Label _lblPompaci;
+        private Label _lblNo;
+        private Label _lblNo2;
+        private Label _lblYakitAdi;
+        private Label _lblBirimFiyat;
+        private Label _lblPlaka;
+        private Label _lblLT;
+        private Label _lblTL;
+        private Label _lblError;
+        private Label _lblToplamTutar;
+        private Label _lblToplamLitre;
+        private UcBeyin2 _pompa;
 
         #endregion Değiskenler
 
@@ -43,92 +43,92 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         public bool YakitVer
         {
-            get { return gvl; }
-            set { gvl = value; }
+            get { return _yakitVer; }
+            set { _yakitVer = value; }
         }
 
         public int Iletisim
         {
-            get { return gvm; }
-            set { gvm = value; }
+            get { return _iletisim; }
+            set { _iletisim = value; }
         }
 
         public decimal BirimFiyat
         {
-            get { return gvn; }
-            set { gvn = value; }
+            get { return _birimFiyat; }
+            set { _birimFiyat = value; }
         }
 
         public int PompaNo
         {
-            get { return gvo; }
-            set { gvo = value; }
+            get { return _pompaNo; }
+            set { _pompaNo = value; }
         }
 
         public Label LblPompaci
         {
-            get { return gvp; }
-            set { gvp = value; }
+            get { return _lblPompaci; }
+            set { _lblPompaci = value; }
         }
 
         public Label LblNo
         {
-            get { return gvq; }
-            set { gvq = value; }
+            get { return _lblNo; }
+            set { _lblNo = value; }
         }
 
         public Label LblNo2
         {
-            get { return gvr; }
-            set { gvr = value; }
+            get { return _lblNo2; }
+            set { _lblNo2 = value; }
         }
 
         public Label LblYakitAdi
         {
-            get { return gvs; }
-            set { gvs = value; }
+            get { return _lblYakitAdi; }
+            set { _lblYakitAdi = value; }
         }
 
         public Label LblBirimFiyat
         {
-            get { return gvt; }
-            set { gvt = value; }
+            get { return _lblBirimFiyat; }
+            set { _lblBirimFiyat = value; }
         }
 
         public Label LblPlaka
         {
-            get { return gvu; }
-            set { gvu = value; }
+            get { return _lblPlaka; }
+            set { _lblPlaka = value; }
         }
 
         public Label LblLT
         {
-            get { return gvv; }
-            set { gvv = value; }
+            get { return _lblLT; }
+            set { _lblLT = value; }
         }
 
         public Label LblTL
         {
-            get { return gvw; }
-            set { gvw = value; }
+            get { return _lblTL; }
+            set { _lblTL = value; }
         }
 
         public Label LblError
         {
-            get { return gvx; }
-            set { gvx = value; }
+            get { return _lblError; }
+            set { _lblError = value; }
         }
 
         public Label LblToplamTutar
         {
-            get { return gvy; }
-            set { gvy = value; }
+            get { return _lblToplamTutar; }
+            set { _lblToplamTutar = value; }
         }
 
         public Label LblToplamLitre
         {
-            get { return gvz; }
-            set { gvz = value; }
+            get { return _lblToplamLitre; }
+            set { _lblToplamLitre = value; }
         }
 
         /// <summary>
@@ -136,10 +136,10 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public UcBeyin2 Pompa
         {
-            get { return gwa; }
+            get { return _pompa; }
             set
             {
-                gwa = value;
+                _pompa = value;
                 // The setter binds every label by control name, searching nested children. Each of
                 // these ten names must exist somewhere inside the pump tile, or the [0] index
                 // throws IndexOutOfRangeException. The constructors with an empty catch swallow
