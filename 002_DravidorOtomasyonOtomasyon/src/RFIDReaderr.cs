@@ -12,7 +12,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         #region Fields (1) 
 
-        private RFIDReader.Automation.RFID geb;
+        private RFIDReader.Automation.RFID _master;
         #endregion Fields 
 
         #region Properties (7) 
@@ -89,7 +89,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
         }
         
-        public RFIDReader.Automation.RFID Master { get => geb; set => geb = value; }
+        public RFIDReader.Automation.RFID Master { get => _master; set => _master = value; }
         #endregion Properties 
 
         #region Constructors (1) 
@@ -98,7 +98,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             this.Adres = adres;
             this.KartOkuyucuID = kartOkuyucuID;
-            geb = master;
+            _master = master;
             this.IskontoPromosyon = promosyon;
             
             MusteriKartNo = "";
@@ -124,9 +124,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // A card belongs to this reader only when the module's last reading came from its own
             // address; otherwise an empty string is returned.
-            if (Adres == geb.RFID_MODUL.adres)
+            if (Adres == _master.RFID_MODUL.adres)
             {
-                var result = OkunanKartBilgisi = geb.RFID_MODUL.Card_No;
+                var result = OkunanKartBilgisi = _master.RFID_MODUL.Card_No;
                 return result;
             }
             else
@@ -139,9 +139,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // The shared card slot is cleared only when it belongs to this reader, so another
             // pump's pending card is kept, while the local copy is always cleared.
-            if (Adres == geb.RFID_MODUL.adres)
+            if (Adres == _master.RFID_MODUL.adres)
             { 
-            geb.RFID_MODUL.Card_No = "";
+            _master.RFID_MODUL.Card_No = "";
             }
             OkunanKartBilgisi = "";
         }
@@ -150,8 +150,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // This triggers a fresh read at this address, but the result is taken without the
             // address check that ReadCardID applies.
-            geb.ReadCardID(Adres);
-            var result =geb.RFID_MODUL.Card_No;
+            _master.ReadCardID(Adres);
+            var result =_master.RFID_MODUL.Card_No;
             return result;
         }
         #endregion Methods 
