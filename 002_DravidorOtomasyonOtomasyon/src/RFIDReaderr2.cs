@@ -12,7 +12,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         #region Fields (1) 
 
-        private RFIDModul2 gea;
+        private RFIDModul2 _master;
         #endregion Fields 
 
 
@@ -90,7 +90,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
         }
 
-        public RFIDModul2 Master { get => gea; set => gea = value; }
+        public RFIDModul2 Master { get => _master; set => _master = value; }
 
         #endregion Properties 
 
@@ -100,7 +100,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             this.Adres = adres;
             this.KartOkuyucuID = kartOkuyucuID ;
-            gea = master;
+            _master = master;
             this.IskontoPromosyon = isk;
             
             MusteriKartNo = "";
@@ -126,22 +126,22 @@ namespace Dravidor.Otomasyon.Otomasyon
         public override string ReadCardID()
         {
           
-                gea.Card_No = "";
-                gea.GetData(129, Adres);
+                _master.Card_No = "";
+                _master.GetData(129, Adres);
                 // Card_No is cleared before the request, so a failed read returns an empty card ID.
-                var result = OkunanKartBilgisi = gea.Card_No;
+                var result = OkunanKartBilgisi = _master.Card_No;
                 return result;
            
         }
 
         public override void RequestKm(byte adres)
         {
-            gea.RequestData(0x82, adres);
+            _master.RequestData(0x82, adres);
         }
 
         public override void ClearKm(byte adres)
         {
-            gea.ClearData(130, adres);
+            _master.ClearData(130, adres);
         }
 
         /// <summary>
@@ -150,39 +150,39 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public override string ReadKm(byte adres)
         {
-            gea.DurumSorgula(adres);
+            _master.DurumSorgula(adres);
             Thread.Sleep(20);
 
-            if (gea.Status == 130)
+            if (_master.Status == 130)
             {
-                gea.GetData(130, adres);
+                _master.GetData(130, adres);
             }
             else
             {
-                gea.Kilometer= "0";
+                _master.Kilometer= "0";
             }
-         var result = OkunanKmBilgisi = gea.Kilometer;
+         var result = OkunanKmBilgisi = _master.Kilometer;
             return result;
         }
 
         public override string ReadWorkTime(byte adres)
         {
-            gea.RequestData(131, adres);
+            _master.RequestData(131, adres);
 
             // Polls with a short delay until status 0x83 arrives, for a limited number of attempts;
             // otherwise "0" is stored and returned.
             int deneme = 0;
             do
             {
-                gea.DurumSorgula(adres);//Status Bilgisi okunacak
-                if (gea.Status != 0x83) Thread.Sleep(20);
-            } while (gea.Status != 0x83 && ++deneme < 50);
-            if (gea.Status != 0x83)
+                _master.DurumSorgula(adres);//Status Bilgisi okunacak
+                if (_master.Status != 0x83) Thread.Sleep(20);
+            } while (_master.Status != 0x83 && ++deneme < 50);
+            if (_master.Status != 0x83)
             {
                 return OkunanWorktimeBilgisi = "0";
             }
-            gea.GetData(131, adres);
-            var result = OkunanWorktimeBilgisi = gea.Worktime;
+            _master.GetData(131, adres);
+            var result = OkunanWorktimeBilgisi = _master.Worktime;
             return result;
         }
 
@@ -192,14 +192,14 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         public override void ClearUID()
         {
-            gea.Card_No = "";
-            gea.ClearData(129, Adres);
+            _master.Card_No = "";
+            _master.ClearData(129, Adres);
 
         }
 
         public override string Karttanimla()
         {
-           return gea.Card_No;
+           return _master.Card_No;
         }
         #endregion Methods 
     }
