@@ -62,7 +62,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.InitializeComponent();
 			this.DBLocal = new Dravidor.Otomasyon.Data.DataBaseConnection();
 		}
-		private void FrmYakitPanoTanimlari_Load(object c, System.EventArgs e)
+		private void FrmYakitPanoTanimlari_Load(object sender, System.EventArgs e)
 		{
 			this.DtPanoAyarlari = this.DBLocal.GetDataTable("\r\nSELECT TOP 1 Id, \r\n       Adres, \r\n       PortNo, \r\n       PortAdi, \r\n       GondermeSuresi, \r\n       AlmaSuresi, \r\n       YakitTipi, \r\n       Hiz\r\n  FROM tbl_tSYSPanoAyarloari");
 			if (this.DtPanoAyarlari.Rows.Count > 0)
@@ -76,7 +76,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 				this.cmbHiz.Text = this.DtPanoAyarlari.Rows[0]["Hiz"].ToString();
 			}
 		}
-		private void btnKaydet_Click(object c, System.EventArgs e)
+		private void btnKaydet_Click(object sender, System.EventArgs e)
 		{
 			if (this.txtAdres.Text.Trim() == "" || this.txtPortNo.Text.Trim() == "" || this.txtPortAdi.Text.Trim() == "" || this.txtGondermeSuresi.Text.Trim() == "" || this.txtAlmaSuresi.Text.Trim() == "" || this.txtYakitTipi.Text.Trim() == "" || this.cmbHiz.Text.Trim() == "")
 			{
@@ -106,7 +106,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 				System.Windows.Forms.MessageBox.Show("Kayıt sırasında bir hata oluştu. Hata : " + ex.Message, "DRAVIDOR", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 			}
 		}
-		private void btnKapat_Click(object c, System.EventArgs e)
+		private void btnKapat_Click(object sender, System.EventArgs e)
 		{
 			base.FindForm().Close();
 		}
