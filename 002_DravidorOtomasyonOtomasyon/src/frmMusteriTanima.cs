@@ -20,7 +20,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             baglanti = new DataBaseConnection();
         }
 
-        private void FrmMusteriTanima_Load(object c, EventArgs e)
+        private void FrmMusteriTanima_Load(object sender, EventArgs e)
         {
             // The icon and the firm name in the title are applied only when Logo.ico exists. Any
             // failure while loading it is ignored so the form still opens.
@@ -66,12 +66,12 @@ namespace Dravidor.Otomasyon.Otomasyon
             gridMusteri.DataSource = dt;
         }
 
-        private void btnKapat_Click(object c, EventArgs e)
+        private void btnKapat_Click(object sender, EventArgs e)
         {
             Close();
         }
 
-        private void gridViewMusteri_DoubleClick(object c, EventArgs e)
+        private void gridViewMusteri_DoubleClick(object sender, EventArgs e)
         {
             try
             {
@@ -100,7 +100,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             { }
         }
 
-        private void btnSil_Click(object c, EventArgs e)
+        private void btnSil_Click(object sender, EventArgs e)
         {
             if (txtMusteriId.Text != "")
             {
@@ -156,19 +156,19 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// is inserted. Declining the prompt leaves i at 0, so the "could not be saved" message
         /// appears.
         /// </summary>
-        private void btnKaydet_Click(object c, EventArgs e)
+        private void btnKaydet_Click(object sender, EventArgs e)
         {
             if (cmbIl.Text != "" && txtMusteriId.Text != "" && cmbIlce.Text != "" && cmbMusteriTipi.Text != "" && txtMusteriAdi.Text != "")
             {
-                int f = 0;
+                int aktif = 0;
                 // The checkbox is stored as 0 or 1 in Aktif.
                 if (!chkAktif.Checked)
                 {
-                    f = 0;
+                    aktif = 0;
                 }
                 else
                 {
-                    f = 1;
+                    aktif = 1;
                 }
                 int i = 0;
                 string kayitId = "";
@@ -184,7 +184,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                             // the Id is the part before the first "|". For example, "12|Merkez"
                             // gives "12". If the text has no "|", IndexOf returns -1 and Substring
                             // throws; the catch then leaves i at 0.
-                            i = baglanti.InsertUpdateSqlCalistir("Update FatMusteriTanim set IlId='" + SqlMetni(baglanti.MyScalar("Select IlId from FatIl where ILAdi='" + cmbIl.Text.Replace("'", "''") + "'")) + "',ILAdi='" + cmbIl.Text.Replace("'", "''") + "',IlceId='" + SqlMetni(cmbIlce.Text.Substring(0, cmbIlce.Text.IndexOf("|"))) + "',MusteriTipiId='" + SqlMetni(cmbMusteriTipi.Text.Substring(0, cmbMusteriTipi.Text.IndexOf("|"))) + "',MusteriAdi='" + txtMusteriAdi.Text.Replace("'", "''") + "',Aktif='" + f.ToString() + "' where MusteriId='" + txtMusteriId.Text.Replace("'", "''") + "'");
+                            i = baglanti.InsertUpdateSqlCalistir("Update FatMusteriTanim set IlId='" + SqlMetni(baglanti.MyScalar("Select IlId from FatIl where ILAdi='" + cmbIl.Text.Replace("'", "''") + "'")) + "',ILAdi='" + cmbIl.Text.Replace("'", "''") + "',IlceId='" + SqlMetni(cmbIlce.Text.Substring(0, cmbIlce.Text.IndexOf("|"))) + "',MusteriTipiId='" + SqlMetni(cmbMusteriTipi.Text.Substring(0, cmbMusteriTipi.Text.IndexOf("|"))) + "',MusteriAdi='" + txtMusteriAdi.Text.Replace("'", "''") + "',Aktif='" + aktif.ToString() + "' where MusteriId='" + txtMusteriId.Text.Replace("'", "''") + "'");
                         }
                         kayitId = txtMusteriId.Text;
 
@@ -195,7 +195,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // FatIl, and as the name itself. If the lookup returns null, SqlMetni
                         // writes an empty string for IlId. Dashes are removed from the customer
                         // code before it is inserted.
-                        i = baglanti.InsertUpdateSqlCalistir("Insert into FatMusteriTanim(IlId,ILAdi,MusteriID,IlceId,MusteriTipiId,MusteriAdi,Aktif,Pasif) values('" + SqlMetni(baglanti.MyScalar("Select IlId from FatIl where ILAdi='" + cmbIl.Text.Replace("'", "''") + "'")) + "','" + cmbIl.Text.Replace("'", "''") + "','" + txtMusteriId.Text.Replace("-", "").Replace("'", "''") + "','" + SqlMetni(cmbIlce.Text.Substring(0, cmbIlce.Text.IndexOf("|"))) + "','" + SqlMetni(cmbMusteriTipi.Text.Substring(0, cmbMusteriTipi.Text.IndexOf("|"))) + "','" + txtMusteriAdi.Text.Replace("'", "''") + "','" + f.ToString() + "',0)");
+                        i = baglanti.InsertUpdateSqlCalistir("Insert into FatMusteriTanim(IlId,ILAdi,MusteriID,IlceId,MusteriTipiId,MusteriAdi,Aktif,Pasif) values('" + SqlMetni(baglanti.MyScalar("Select IlId from FatIl where ILAdi='" + cmbIl.Text.Replace("'", "''") + "'")) + "','" + cmbIl.Text.Replace("'", "''") + "','" + txtMusteriId.Text.Replace("-", "").Replace("'", "''") + "','" + SqlMetni(cmbIlce.Text.Substring(0, cmbIlce.Text.IndexOf("|"))) + "','" + SqlMetni(cmbMusteriTipi.Text.Substring(0, cmbMusteriTipi.Text.IndexOf("|"))) + "','" + txtMusteriAdi.Text.Replace("'", "''") + "','" + aktif.ToString() + "',0)");
                         kayitId = txtMusteriId.Text.Replace("-", "");
                     }
                     // The list and the edit read the district and type names: they are stored with the ids.
