@@ -182,23 +182,23 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// screen.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void onlineDegerAl(DataTable c)
+        private void onlineDegerAl(DataTable dt)
         {
             try
             {
-                if (c.Rows.Count > 0)
+                if (dt.Rows.Count > 0)
                 {
                     if (this.gridSonSatislar.InvokeRequired)
                     {
                         frmOnline.OnlineDegerAlDelegate h = new frmOnline.OnlineDegerAlDelegate(this.onlineDegerAl);
                         this.gridSonSatislar.Invoke(h, new object[]
                         {
-                            c
+                            dt
                         });
                     }
                     else
                     {
-                        this.gridSonSatislar.DataSource = c;
+                        this.gridSonSatislar.DataSource = dt;
                     }
                 }
             }
