@@ -87,11 +87,11 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             get
             {
-                return gnl;
+                return _ucbeyin;
             }
             set
             {
-                gnl = value;
+                _ucbeyin = value;
             }
         }
 
@@ -275,8 +275,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         public FrmLoading frmLoading
         {
-            get { return goa; }
-            set { goa = value; }
+            get { return _frmLoading; }
+            set { _frmLoading = value; }
         }
 
         public override int TotalSorgula(FrmLoading frm)
@@ -486,7 +486,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         private decimal FiyatAl(int yakitkodu)
         {
             decimal d = 0;
-            foreach (DataRow dr in gmz.YakitFillCombo().Rows)
+            foreach (DataRow dr in svs.YakitFillCombo().Rows)
             {
                 if (Convert.ToInt32(dr.ItemArray[0]) == yakitkodu)
                 {

@@ -103,12 +103,12 @@ namespace Dravidor.Otomasyon.Otomasyon
             if (status == 1)
             {
                 //arıza kaydını bitimini  ekleme
-                gnc.ArizaKapat(Adres.ToString(),1);
+                svs.ArizaKapat(Adres.ToString(),1);
             }
             else
             {
                 //arıza kaydını başlatma
-               gnc.ArizaKaydiOlustur(Adres.ToString() + "_Pompa_Bozuldu", 1);
+               svs.ArizaKaydiOlustur(Adres.ToString() + "_Pompa_Bozuldu", 1);
             }
         }
 
@@ -127,7 +127,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 if (this.goc && !value)
                 {
-                    this.gob = DateTime.Now;
+                    this._sonIslemZamani = DateTime.Now;
                 }     
                 else if (!this.goc && value && Durum == false)
                 {
@@ -137,17 +137,17 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                 if (!value)
                 {
-                    TimeSpan sfr = DateTime.Now - this.gob;
+                    TimeSpan sfr = DateTime.Now - this._sonIslemZamani;
                     // Durum still returns the old goc value here, because goc is only updated at
                     // the end of the setter.
                     if (sfr.TotalMinutes > 10 && !Durum)
                     {                   
 
                         DegerYaz(0);                   
-                        // Pushing gob a year ahead stops a second fault record from opening on
-                        // later false updates. It is reset when the pump next goes from true to
-                        // false.
-                        this.gob = DateTime.Now.AddYears(1);
+                        // Pushing _sonIslemZamani a year ahead stops a second fault record from
+                        // opening on later false updates. It is reset when the pump next goes from
+                        // true to false.
+                        this._sonIslemZamani = DateTime.Now.AddYears(1);
                      
                     }
                 }

@@ -26,13 +26,6 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// <summary>Last link state given to Durum (Teosis.4).</summary>
         private bool goc;
 
-        private UcBeyin gnl { get { return _ucbeyin; } set { _ucbeyin = value; } }
-        private FrmLoading goa { get { return _frmLoading; } set { _frmLoading = value; } }
-        /// <summary>When the link went down (Teosis.4 Durum).</summary>
-        private DateTime gob { get { return _sonIslemZamani; } set { _sonIslemZamani = value; } }
-        private Servisler gnc { get { return svs; } }
-        private Servisler gmz { get { return svs; } }
-
         /// <summary>The pump (Beyin) with this number; null when the controller has none.</summary>
         public Beyin BeyinGetir(int beyinNo)
         {
