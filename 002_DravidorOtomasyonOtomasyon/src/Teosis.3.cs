@@ -57,28 +57,28 @@ namespace Dravidor.Otomasyon.Otomasyon
         public string ToplamTutar
         {
 
-            get { return gnm; }
+            get { return _toplamTutar; }
             set
             {
-                gnm = value;
+                _toplamTutar = value;
                 ((Label)UcBeyin.Controls.Find("ucBeyinTotal1ToplamTutarIdLbl", true)[0]).Text = value;
             }
         }
         public string ToplamLitre
         {
-            get { return gno; }
+            get { return _toplamLitre; }
             set
             {
-                gno = value;
+                _toplamLitre = value;
                 ((Label)UcBeyin.Controls.Find("ucBeyinTotal1ToplamLitreIdLbl", true)[0]).Text = value;
             }
         }
         public string BirimFiyat
         {
-            get { return gnn; }
+            get { return _birimFiyat; }
             set
             {
-                gnn = value;
+                _birimFiyat = value;
                 ((Label)UcBeyin.Controls.Find("ucBeyinTotal1BirimFiyatLbl", true)[0]).Text = value;
             }
         }
@@ -256,14 +256,14 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         public int fiyatdegykodu
         {
-            get { return gny; }
-            set { gny = value; }
+            get { return _fiyatdegykodu; }
+            set { _fiyatdegykodu = value; }
         }
 
         public bool fiyatdegistir
         {
-            get { return gnz; }
-            set { gnz = value; }
+            get { return _fiyatdegistir; }
+            set { _fiyatdegistir = value; }
         }
 
         public override void FiyatDegistir(int yakitKodu)

@@ -121,15 +121,15 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             get
             {
-                return this.goc;
+                return this._durum;
             }
             set
             {
-                if (this.goc && !value)
+                if (this._durum && !value)
                 {
                     this._sonIslemZamani = DateTime.Now;
                 }     
-                else if (!this.goc && value && Durum == false)
+                else if (!this._durum && value && Durum == false)
                 {
                     DegerYaz(1);
                    
@@ -138,8 +138,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                 if (!value)
                 {
                     TimeSpan sfr = DateTime.Now - this._sonIslemZamani;
-                    // Durum still returns the old goc value here, because goc is only updated at
-                    // the end of the setter.
+                    // Durum still returns the old _durum value here, because _durum is only updated
+                    // at the end of the setter.
                     if (sfr.TotalMinutes > 10 && !Durum)
                     {                   
 
@@ -151,7 +151,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                      
                     }
                 }
-                this.goc = value;
+                this._durum = value;
             }
         } 
         #endregion

@@ -18,13 +18,13 @@ namespace Dravidor.Otomasyon.Otomasyon
     {
         /// <summary>Counts the status messages down to the next Bootup of an Arfid reader.</summary>
         private int okupartitalarbosalttir = 15;
-        private string gnm;
-        private string gnn;
-        private string gno;
-        private int gny;
-        private bool gnz;
+        private string _toplamTutar;
+        private string _birimFiyat;
+        private string _toplamLitre;
+        private int _fiyatdegykodu;
+        private bool _fiyatdegistir;
         /// <summary>Last link state given to Durum (Teosis.4).</summary>
-        private bool goc;
+        private bool _durum;
 
         /// <summary>The pump (Beyin) with this number; null when the controller has none.</summary>
         public Beyin BeyinGetir(int beyinNo)
