@@ -535,7 +535,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             if (frmLoading.InvokeRequired)
             {
-                ie through = new ie(CloseFormLoad);
+                CloseFormLoadDelegate through = new CloseFormLoadDelegate(CloseFormLoad);
                 frmLoading.Invoke(through);
                 return;
             }

@@ -157,7 +157,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         #endregion
 
         #region Beyin Özelleştirme
-        private delegate void ie(); 
+        private delegate void CloseFormLoadDelegate(); 
         #endregion
     }
 }
