@@ -11,8 +11,8 @@ namespace Dravidor.Otomasyon.Otomasyon
     /// <summary>
     /// The members of Teosis that the other four parts use but none holds: the lookups of a
     /// pump, nozzle and card, the nozzle's fuel and list price, the booking of a sale, and the
-    /// fields that Teosis.3 and Teosis.4 read under the names of the obfuscated build (the same
-    /// fields as Teosis.cs declares where it has them).
+    /// fields behind the screen totals and the price change (Teosis.MesajTipiVeTotal.cs) and
+    /// behind Durum (Teosis.KarHesaplamaVeAriza.cs).
     /// </summary>
     public partial class Teosis
     {
@@ -23,7 +23,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         private string _toplamLitre;
         private int _fiyatdegykodu;
         private bool _fiyatdegistir;
-        /// <summary>Last link state given to Durum (Teosis.4).</summary>
+        /// <summary>Last link state given to Durum (Teosis.KarHesaplamaVeAriza.cs).</summary>
         private bool _durum;
 
         /// <summary>The pump (Beyin) with this number; null when the controller has none.</summary>
