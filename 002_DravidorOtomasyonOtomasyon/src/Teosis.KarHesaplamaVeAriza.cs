@@ -103,12 +103,12 @@ namespace Dravidor.Otomasyon.Otomasyon
             if (status == 1)
             {
                 //arıza kaydını bitimini  ekleme
-                gnc.ArizaKapat(Adres.ToString(),1);
+                svs.ArizaKapat(Adres.ToString(),1);
             }
             else
             {
                 //arıza kaydını başlatma
-               gnc.ArizaKaydiOlustur(Adres.ToString() + "_Pompa_Bozuldu", 1);
+               svs.ArizaKaydiOlustur(Adres.ToString() + "_Pompa_Bozuldu", 1);
             }
         }
 
@@ -121,15 +121,15 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             get
             {
-                return this.goc;
+                return this._durum;
             }
             set
             {
-                if (this.goc && !value)
+                if (this._durum && !value)
                 {
-                    this.gob = DateTime.Now;
+                    this._sonIslemZamani = DateTime.Now;
                 }     
-                else if (!this.goc && value && Durum == false)
+                else if (!this._durum && value && Durum == false)
                 {
                     DegerYaz(1);
                    
@@ -137,27 +137,27 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                 if (!value)
                 {
-                    TimeSpan sfr = DateTime.Now - this.gob;
-                    // Durum still returns the old goc value here, because goc is only updated at
-                    // the end of the setter.
+                    TimeSpan sfr = DateTime.Now - this._sonIslemZamani;
+                    // Durum still returns the old _durum value here, because _durum is only updated
+                    // at the end of the setter.
                     if (sfr.TotalMinutes > 10 && !Durum)
                     {                   
 
                         DegerYaz(0);                   
-                        // Pushing gob a year ahead stops a second fault record from opening on
-                        // later false updates. It is reset when the pump next goes from true to
-                        // false.
-                        this.gob = DateTime.Now.AddYears(1);
+                        // Pushing _sonIslemZamani a year ahead stops a second fault record from
+                        // opening on later false updates. It is reset when the pump next goes from
+                        // true to false.
+                        this._sonIslemZamani = DateTime.Now.AddYears(1);
                      
                     }
                 }
-                this.goc = value;
+                this._durum = value;
             }
         } 
         #endregion
 
         #region Beyin Özelleştirme
-        private delegate void ie(); 
+        private delegate void CloseFormLoadDelegate(); 
         #endregion
     }
 }

@@ -11,27 +11,20 @@ namespace Dravidor.Otomasyon.Otomasyon
     /// <summary>
     /// The members of Teosis that the other four parts use but none holds: the lookups of a
     /// pump, nozzle and card, the nozzle's fuel and list price, the booking of a sale, and the
-    /// fields that Teosis.3 and Teosis.4 read under the names of the obfuscated build (the same
-    /// fields as Teosis.cs declares where it has them).
+    /// fields behind the screen totals and the price change (Teosis.MesajTipiVeTotal.cs) and
+    /// behind Durum (Teosis.KarHesaplamaVeAriza.cs).
     /// </summary>
     public partial class Teosis
     {
         /// <summary>Counts the status messages down to the next Bootup of an Arfid reader.</summary>
         private int okupartitalarbosalttir = 15;
-        private string gnm;
-        private string gnn;
-        private string gno;
-        private int gny;
-        private bool gnz;
-        /// <summary>Last link state given to Durum (Teosis.4).</summary>
-        private bool goc;
-
-        private UcBeyin gnl { get { return _ucbeyin; } set { _ucbeyin = value; } }
-        private FrmLoading goa { get { return _frmLoading; } set { _frmLoading = value; } }
-        /// <summary>When the link went down (Teosis.4 Durum).</summary>
-        private DateTime gob { get { return _sonIslemZamani; } set { _sonIslemZamani = value; } }
-        private Servisler gnc { get { return svs; } }
-        private Servisler gmz { get { return svs; } }
+        private string _toplamTutar;
+        private string _birimFiyat;
+        private string _toplamLitre;
+        private int _fiyatdegykodu;
+        private bool _fiyatdegistir;
+        /// <summary>Last link state given to Durum (Teosis.KarHesaplamaVeAriza.cs).</summary>
+        private bool _durum;
 
         /// <summary>The pump (Beyin) with this number; null when the controller has none.</summary>
         public Beyin BeyinGetir(int beyinNo)

@@ -57,28 +57,28 @@ namespace Dravidor.Otomasyon.Otomasyon
         public string ToplamTutar
         {
 
-            get { return gnm; }
+            get { return _toplamTutar; }
             set
             {
-                gnm = value;
+                _toplamTutar = value;
                 ((Label)UcBeyin.Controls.Find("ucBeyinTotal1ToplamTutarIdLbl", true)[0]).Text = value;
             }
         }
         public string ToplamLitre
         {
-            get { return gno; }
+            get { return _toplamLitre; }
             set
             {
-                gno = value;
+                _toplamLitre = value;
                 ((Label)UcBeyin.Controls.Find("ucBeyinTotal1ToplamLitreIdLbl", true)[0]).Text = value;
             }
         }
         public string BirimFiyat
         {
-            get { return gnn; }
+            get { return _birimFiyat; }
             set
             {
-                gnn = value;
+                _birimFiyat = value;
                 ((Label)UcBeyin.Controls.Find("ucBeyinTotal1BirimFiyatLbl", true)[0]).Text = value;
             }
         }
@@ -87,11 +87,11 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             get
             {
-                return gnl;
+                return _ucbeyin;
             }
             set
             {
-                gnl = value;
+                _ucbeyin = value;
             }
         }
 
@@ -256,14 +256,14 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         public int fiyatdegykodu
         {
-            get { return gny; }
-            set { gny = value; }
+            get { return _fiyatdegykodu; }
+            set { _fiyatdegykodu = value; }
         }
 
         public bool fiyatdegistir
         {
-            get { return gnz; }
-            set { gnz = value; }
+            get { return _fiyatdegistir; }
+            set { _fiyatdegistir = value; }
         }
 
         public override void FiyatDegistir(int yakitKodu)
@@ -275,8 +275,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         public FrmLoading frmLoading
         {
-            get { return goa; }
-            set { goa = value; }
+            get { return _frmLoading; }
+            set { _frmLoading = value; }
         }
 
         public override int TotalSorgula(FrmLoading frm)
@@ -486,7 +486,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         private decimal FiyatAl(int yakitkodu)
         {
             decimal d = 0;
-            foreach (DataRow dr in gmz.YakitFillCombo().Rows)
+            foreach (DataRow dr in svs.YakitFillCombo().Rows)
             {
                 if (Convert.ToInt32(dr.ItemArray[0]) == yakitkodu)
                 {
@@ -535,7 +535,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             if (frmLoading.InvokeRequired)
             {
-                ie through = new ie(CloseFormLoad);
+                CloseFormLoadDelegate through = new CloseFormLoadDelegate(CloseFormLoad);
                 frmLoading.Invoke(through);
                 return;
             }
