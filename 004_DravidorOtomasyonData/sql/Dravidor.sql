@@ -520,7 +520,7 @@ GO
 
 -- ===================================================================== shifts
 -- Read by position (Vardiya.VardiyaListesi, FrmVardiyaMain): 0 VardiyaID, 1 VardiyaKodu, 3 VardiyaAdi,
--- 4 BaslangicSaati, 5 BitisSaati. VardiyaPersonelID/DurumID are the columns 002/Teosis.3.cs filters on.
+-- 4 BaslangicSaati, 5 BitisSaati. VardiyaPersonelID/DurumID are the columns 002/Teosis.MesajTipiVeTotal.cs filters on.
 CREATE TABLE [dbo].[Vardiya] (
  VardiyaID uniqueidentifier NOT NULL PRIMARY KEY,
  VardiyaKodu nvarchar(10) NULL,

@@ -10,7 +10,7 @@
 #   optumus      stubs/Optumus/Optumus.cs framing (Arfid10Reader, OrbusReader): 02 ADR CMD LEN DATA CHK, reply
 #                02 ADR CMD|80 LEN DATA CHK, CHK = XOR ADR..DATA. 'R' [register, count]: register 1 = state,
 #                2..5 = the 4-byte card; 'C' [n] -> LEN 0, n 9 (OrbusReader) / 10 (Arfid10Reader) = ClearUID. The
-#                state is 31 (ArfidReaderState.ReadCard = READCARD = IdlePlaceCard, on which Teosis.2.cs, FrmSantiye
+#                state is 31 (ArfidReaderState.ReadCard = READCARD = IdlePlaceCard, on which Teosis.MesajIsleme.cs, FrmSantiye
 #                and FrmKartTanim read a card) with a card held, else 29 (PlaceACard = APPSTARTED = IdleMainScreen).
 #   rfid         stubs/RFIDReader/RFIDReader.cs framing (RFIDReaderr): 02 ADR 55 00 CHK -> 02 ADR D5 LEN UID CHK
 #                (LEN 0: no card); the same frame is also sent unasked when a card is put on a reader.

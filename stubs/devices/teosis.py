@@ -3,7 +3,7 @@
 # device and not built from its documents. It answers the frames the program's builders send
 # (002/Teosis{Poll,Ack,Nak,Status,Authorise,FiyatGuncelle,PompaFiyat,RequestTotalizer,OdemeOnayi,
 # OdemeOnayiRaporSorgula,PlakaSorgulama,SuspendResume,ParametreOku,ManuelSatislar}*.cs) in the layouts its parsers
-# read (002/TeosisGelen{DurumMesaji,DolumRaporu,TabancaTotali,Plaka}.cs, classifier Teosis.3.cs MesajTipiTanimla).
+# read (002/TeosisGelen{DurumMesaji,DolumRaporu,TabancaTotali,Plaka}.cs, classifier Teosis.MesajTipiVeTotal.cs MesajTipiTanimla).
 # It keeps state per controller address and pump: nozzle lifted, authorised, fill running, totals, prices.
 #
 # Wire (program -> stand-in):  short  ADR CTL FA   (CTL 20 poll, C0 ack, 50 nak, 70 eot)
@@ -18,7 +18,7 @@
 # taken in); status/report volume and amount = 4 bytes whose decimal texts join as "b6b7b8.b9"; unit price = 3 bytes
 # whose texts join to 4 or 5 digits (N.NNN / NN.NNN); totals = BCD (litres 6+2 digits, amount 12 digits whole,
 # sale count 8 digits); prices taken in = 3 BCD bytes in thousandths. Status: 0 idle, 1 call, 6 authorised, 2 busy
-# (14 bytes with the live amount, which Teosis.2.cs shows as the amount and divides by the price for the litres),
+# (14 bytes with the live amount, which Teosis.MesajIsleme.cs shows as the amount and divides by the price for the litres),
 # 3 paused, 4 unpaid.
 #
 # Control lines (stdin, or a Unix socket with --ctl PATH); ADR like 0x50 or 80:
@@ -32,7 +32,7 @@ import termios
 import time
 import tty
 
-IDLE, CALL, BUSY, PAUSED, UNPAID, AUTHORISED = 0, 1, 2, 3, 4, 6   # state numbers as Teosis.2.cs switches on them
+IDLE, CALL, BUSY, PAUSED, UNPAID, AUTHORISED = 0, 1, 2, 3, 4, 6   # state numbers as Teosis.MesajIsleme.cs switches on them
 NAMES = {IDLE: "idle", CALL: "call", BUSY: "busy", PAUSED: "paused", UNPAID: "unpaid", AUTHORISED: "authorised"}
 verbose = False
 USAGE = "error: commands are lift ADR PUMP NOZZLE, fill ADR PUMP LITRES, hang ADR PUMP, silent ADR, talk ADR, status"
@@ -360,7 +360,7 @@ def main():
     verbose = a.v
     addresses = [int(x, 0) for x in a.addr.split(",")]
     if not all(0x50 <= x <= 0x6F for x in addresses):
-        sys.exit("addresses must be 0x50-0x6F (Teosis.3.cs keeps frames whose first byte is 80..111)")
+        sys.exit("addresses must be 0x50-0x6F (Teosis.MesajTipiVeTotal.cs keeps frames whose first byte is 80..111)")
     fd = os.open(a.port, os.O_RDWR | os.O_NOCTTY)
     tty.setraw(fd)
     termios.tcflush(fd, termios.TCIOFLUSH)
