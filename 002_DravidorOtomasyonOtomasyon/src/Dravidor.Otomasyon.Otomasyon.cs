@@ -20,76 +20,76 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             // Every editor is filled from the focused node's record. This assumes a node is
             // focused and its record is a KartTuru; otherwise the cast or the null access throws.
-            aqe.Text = ((KartTuru)(apa.GetDataRecordByNode(apa.FocusedNode))).IndirimOran.ToString();
-            apy.Text = ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).ArttirimOran.ToString();
-            apu.Text = ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).KrediLimit.ToString();
-            apq.Text = (((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).PuanTur.ToString());
-            apo.Text = ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).PuanKatsayi1.ToString();
-            apm.Text = ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).PuanGetiri1.ToString();
-            apj.Text = ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).PuanKatsayi2.ToString();
-            aph.Text = ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).PuanGetiri2.ToString();
-            apf.Text = ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).PuanKatsayi3.ToString();
-            apd.Text = ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).PuanGetiri3.ToString();
+            TxtKartAlan10.Text = ((KartTuru)(TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode))).IndirimOran.ToString();
+            TxtKartAlan9.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).ArttirimOran.ToString();
+            TxtKartAlan8.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).KrediLimit.ToString();
+            CmbKartAlan7.Text = (((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanTur.ToString());
+            TxtKartAlan6.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanKatsayi1.ToString();
+            TxtKartAlan5.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanGetiri1.ToString();
+            TxtKartAlan4.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanKatsayi2.ToString();
+            TxtKartAlan3.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanGetiri2.ToString();
+            TxtKartAlan2.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanKatsayi3.ToString();
+            TxtKartAlan1.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanGetiri3.ToString();
 
 
             // Only the values 0 and 1 are mapped. Any other value leaves the check box as the
             // previously focused card type set it.
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).Puan) == 0)
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Puan) == 0)
             {
-                apt.Checked = false;
+                ChkKartSecenek1.Checked = false;
             }
 
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).Puan) == 1)
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Puan) == 1)
             {
-                apt.Checked = true;
+                ChkKartSecenek1.Checked = true;
             }
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).Indirim) == 0)
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Indirim) == 0)
             {
-                aqj.Checked = false;
+                ChkKartSecenek6.Checked = false;
             }
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).Indirim) == 1)
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Indirim) == 1)
             {
-                aqj.Checked = true;
-            }
-
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).Arttirim) == 0)
-            {
-                aqd.Checked = false;
-            }
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).Arttirim) == 1)
-            {
-                aqd.Checked = true;
+                ChkKartSecenek6.Checked = true;
             }
 
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).ArttirimYuzdemi) == 0)
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Arttirim) == 0)
             {
-                aqb.Checked = false;
+                ChkKartSecenek4.Checked = false;
             }
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).ArttirimYuzdemi) == 1)
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Arttirim) == 1)
             {
-                aqb.Checked = true;
-            }
-
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).IndirimYuzdemi) == 0)
-            {
-                aqh.Checked = false;
-            }
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).IndirimYuzdemi) == 1)
-            {
-                aqh.Checked = true;
+                ChkKartSecenek4.Checked = true;
             }
 
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).Veresiye) == 0)
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).ArttirimYuzdemi) == 0)
             {
-                apx.Checked = false;
+                ChkKartSecenek3.Checked = false;
             }
-            if (Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).Veresiye) == 1)
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).ArttirimYuzdemi) == 1)
             {
-                apx.Checked = true;
+                ChkKartSecenek3.Checked = true;
+            }
+
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).IndirimYuzdemi) == 0)
+            {
+                ChkKartSecenek5.Checked = false;
+            }
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).IndirimYuzdemi) == 1)
+            {
+                ChkKartSecenek5.Checked = true;
+            }
+
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Veresiye) == 0)
+            {
+                ChkKartSecenek2.Checked = false;
+            }
+            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Veresiye) == 1)
+            {
+                ChkKartSecenek2.Checked = true;
             }
             // The caption repeats the focused card type's name so the staff can see which type the
             // point settings belong to.
-            apc.Text = "Tür Bilgilerindeki 3 Kriteri Göre : " + ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).kartAdi.ToString();
+            GrpKartDetay.Text = "Tür Bilgilerindeki 3 Kriteri Göre : " + ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).kartAdi.ToString();
 
         }
         #endregion
@@ -104,9 +104,10 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void btnGuncelle_Click(object sender, EventArgs e)
         {
 
-            // One button serves two modes, chosen by its caption. The edit and link buttons set
-            // the caption, and any other caption makes this click do nothing.
-            if (aqk.Text == "GÜNCELLE")
+            // One button serves two modes, chosen by the caption of LblBaslik. Entering the
+            // card-type tree sets it to "GÜNCELLE" and entering the card tree sets it to "BAĞLA";
+            // any other caption makes this click do nothing.
+            if (LblBaslik.Text == "GÜNCELLE")
             {
                 // While editing, only save stays enabled, so no other card action can start before
                 // the edit is saved.
@@ -118,23 +119,23 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                 // Only the discount, credit limit, surcharge and point type editors are unlocked
                 // here.
-                aqe.Properties.ReadOnly = false;
-                apu.Properties.ReadOnly = false;
-                apy.Properties.ReadOnly = false;
-                apq.Properties.ReadOnly = false;
+                TxtKartAlan10.Properties.ReadOnly = false;
+                TxtKartAlan8.Properties.ReadOnly = false;
+                TxtKartAlan9.Properties.ReadOnly = false;
+                CmbKartAlan7.Properties.ReadOnly = false;
             }
-            else if (aqk.Text == "BAĞLA")
+            else if (LblBaslik.Text == "BAĞLA")
             {
-                // Link mode opens the linking panel at a fixed position and disables aoe until the
-                // panel is closed. The card name is prefilled and locked, so only the focused card
-                // can be linked.
-                aox.Visible = true;
-                aox.BringToFront();
-                aoe.Enabled = false;
-                aox.Top = 165;
-                aox.Left = 138;
+                // Link mode opens the linking panel at a fixed position and disables TabCariKart
+                // until the panel is closed. The card name is prefilled and locked, so only the
+                // focused card can be linked.
+                GrpKartKayit.Visible = true;
+                GrpKartKayit.BringToFront();
+                TabCariKart.Enabled = false;
+                GrpKartKayit.Top = 165;
+                GrpKartKayit.Left = 138;
                 CmbKartlar.Focus();
-                CmbKartlar.Text = aou.FocusedNode.GetValue("KartNo").ToString();
+                CmbKartlar.Text = TreeKartlar.FocusedNode.GetValue("KartNo").ToString();
                 CmbKartlar.Properties.ReadOnly = true;
             }
 
@@ -150,96 +151,96 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // The id, the name and, further down, the product code come from the focused
                 // record, not from the editors. The save therefore always targets the focused card
                 // type.
-                ann.KartTurID = Convert.ToInt32(((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).KartTurID);
-                ann.kartAdi = ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).kartAdi.ToString();
+                kartTuru.KartTurID = Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).KartTurID);
+                kartTuru.kartAdi = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).kartAdi.ToString();
 
-                if (aqj.Checked)
+                if (ChkKartSecenek6.Checked)
                 {
-                    ann.Indirim = true;
+                    kartTuru.Indirim = true;
                     // A rate is parsed only while its option is checked. An unchecked option
                     // stores 0, so an old rate is not kept. Non-numeric text throws, the catch
                     // below absorbs it, and nothing is saved.
-                    ann.IndirimOran = Single.Parse(aqe.Text);
+                    kartTuru.IndirimOran = Single.Parse(TxtKartAlan10.Text);
                 }
-                if (aqj.Checked == false)
+                if (ChkKartSecenek6.Checked == false)
                 {
-                    ann.Indirim = false;
-                    ann.IndirimOran = 0;
+                    kartTuru.Indirim = false;
+                    kartTuru.IndirimOran = 0;
                 }
 
-                if (apt.Checked)
+                if (ChkKartSecenek1.Checked)
                 {
-                    ann.Puan = true;
+                    kartTuru.Puan = true;
                 }
 
-                if (apt.Checked == false)
+                if (ChkKartSecenek1.Checked == false)
                 {
-                    ann.Puan = false;
+                    kartTuru.Puan = false;
                 }
 
-                if (aqd.Checked)
+                if (ChkKartSecenek4.Checked)
                 {
-                    ann.Arttirim = true;
-                    ann.ArttirimOran = Single.Parse(apy.Text);
+                    kartTuru.Arttirim = true;
+                    kartTuru.ArttirimOran = Single.Parse(TxtKartAlan9.Text);
                 }
-                if (aqd.Checked == false)
+                if (ChkKartSecenek4.Checked == false)
                 {
-                    ann.Arttirim = false;
-                    ann.ArttirimOran = 0;
-                }
-
-
-
-                if (apx.Checked)
-                {
-                    ann.Veresiye = true;
+                    kartTuru.Arttirim = false;
+                    kartTuru.ArttirimOran = 0;
                 }
 
-                if (apx.Checked == false)
+
+
+                if (ChkKartSecenek2.Checked)
                 {
-                    ann.Veresiye = false;
-                }
-                if (aqh.Checked)
-                {
-                    ann.IndirimYuzdemi = true;
+                    kartTuru.Veresiye = true;
                 }
 
-                if (aqh.Checked == false)
+                if (ChkKartSecenek2.Checked == false)
                 {
-                    ann.IndirimYuzdemi = false;
+                    kartTuru.Veresiye = false;
+                }
+                if (ChkKartSecenek5.Checked)
+                {
+                    kartTuru.IndirimYuzdemi = true;
                 }
 
-                if (aqb.Checked)
+                if (ChkKartSecenek5.Checked == false)
                 {
-                    ann.ArttirimYuzdemi = true;
+                    kartTuru.IndirimYuzdemi = false;
                 }
 
-                if (aqb.Checked == false)
+                if (ChkKartSecenek3.Checked)
                 {
-                    ann.ArttirimYuzdemi = false;
+                    kartTuru.ArttirimYuzdemi = true;
                 }
 
-                ann.PuanTur = apq.Text;
+                if (ChkKartSecenek3.Checked == false)
+                {
+                    kartTuru.ArttirimYuzdemi = false;
+                }
+
+                kartTuru.PuanTur = CmbKartAlan7.Text;
                 // An empty box counts as 0. Any other text is parsed with the current culture, so
                 // "2,5" and "2.5" can give different results on different machines.
-                ann.PuanKatsayi1 = apo.Text == "" ? 0 : Single.Parse(apo.Text);
-                ann.PuanGetiri1 = apm.Text == "" ? 0 : Single.Parse(apm.Text);
+                kartTuru.PuanKatsayi1 = TxtKartAlan6.Text == "" ? 0 : Single.Parse(TxtKartAlan6.Text);
+                kartTuru.PuanGetiri1 = TxtKartAlan5.Text == "" ? 0 : Single.Parse(TxtKartAlan5.Text);
 
-                ann.PuanKatsayi2 = apj.Text == "" ? 0 : Single.Parse(apj.Text);
-                ann.PuanGetiri2 = aph.Text == "" ? 0 : Single.Parse(aph.Text);
+                kartTuru.PuanKatsayi2 = TxtKartAlan4.Text == "" ? 0 : Single.Parse(TxtKartAlan4.Text);
+                kartTuru.PuanGetiri2 = TxtKartAlan3.Text == "" ? 0 : Single.Parse(TxtKartAlan3.Text);
 
-                ann.PuanKatsayi3 = apf.Text == "" ? 0 : Single.Parse(apf.Text);
-                ann.PuanGetiri3 = apd.Text == "" ? 0 : Single.Parse(apd.Text);
+                kartTuru.PuanKatsayi3 = TxtKartAlan2.Text == "" ? 0 : Single.Parse(TxtKartAlan2.Text);
+                kartTuru.PuanGetiri3 = TxtKartAlan1.Text == "" ? 0 : Single.Parse(TxtKartAlan1.Text);
 
-                ann.KrediLimit = apu.Text == "" ? 0 : Single.Parse(apu.Text);
-                ann.UrunKodu = ((KartTuru)apa.GetDataRecordByNode(apa.FocusedNode)).UrunKodu;
+                kartTuru.KrediLimit = TxtKartAlan8.Text == "" ? 0 : Single.Parse(TxtKartAlan8.Text);
+                kartTuru.UrunKodu = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).UrunKodu;
 
                 // The parent id is looked up from the stored type before saving, not taken from
                 // the tree.
-                ann.KartTuruParentID = ann.ReturnKartTurParentID(ann.KartTurID);
+                kartTuru.KartTuruParentID = kartTuru.ReturnKartTurParentID(kartTuru.KartTurID);
                 // Only a return value of 1 counts as saved. Any other value shows the failure
                 // message and leaves the buttons in edit state.
-                if (ann.InsertUpdateKart(ann) == 1)
+                if (kartTuru.InsertUpdateKart(kartTuru) == 1)
                 {
                     MessageBox.Show("Kart Kriterilerindeki Değişiklikler Kaydedildi...");
                     TemizleROI();
@@ -275,33 +276,33 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         private void TemizleROI()
         {
-            aqd.Checked = false;
-            aqj.Checked = false;
-            apx.Checked = false;
-            apt.Checked = false;
-            app.Visible = false;
-            apk.Visible = false;
-            apg.Visible = false;
-            apn.Visible = false;
-            api.Visible = false;
-            ape.Visible = false;
-            apo.Visible = false;
-            apj.Visible = false;
-            apf.Visible = false;
+            ChkKartSecenek4.Checked = false;
+            ChkKartSecenek6.Checked = false;
+            ChkKartSecenek2.Checked = false;
+            ChkKartSecenek1.Checked = false;
+            LblKartAlan7.Visible = false;
+            LblKartAlan4.Visible = false;
+            LblKartAlan2.Visible = false;
+            LblKartAlan6.Visible = false;
+            LblKartAlan3.Visible = false;
+            LblKartAlan1.Visible = false;
+            TxtKartAlan6.Visible = false;
+            TxtKartAlan4.Visible = false;
+            TxtKartAlan2.Visible = false;
 
-            apo.Text = "";
-            apj.Text = "";
-            apf.Text = "";
+            TxtKartAlan6.Text = "";
+            TxtKartAlan4.Text = "";
+            TxtKartAlan2.Text = "";
 
-            apm.Visible = false;
-            aph.Visible = false;
-            apd.Visible = false;
+            TxtKartAlan5.Visible = false;
+            TxtKartAlan3.Visible = false;
+            TxtKartAlan1.Visible = false;
 
-            apm.Text = "";
-            aph.Text = "";
-            apd.Text = "";
+            TxtKartAlan5.Text = "";
+            TxtKartAlan3.Text = "";
+            TxtKartAlan1.Text = "";
 
-            apl.Visible = false;
+            LblKartAlan5.Visible = false;
 
         }
         #endregion
@@ -315,12 +316,12 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         private void btnKardan_Click(object sender, EventArgs e)
         {
-            aox.Visible = true;
-            aox.BringToFront();
-            aoe.Enabled = false;
+            GrpKartKayit.Visible = true;
+            GrpKartKayit.BringToFront();
+            TabCariKart.Enabled = false;
 
-            aox.Top = 165;
-            aox.Left = 138;
+            GrpKartKayit.Top = 165;
+            GrpKartKayit.Left = 138;
             CmbKartlar.Focus();
         }
         #endregion
@@ -330,12 +331,12 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         #region "Kart Bağlama Panelini Kapatma"
         /// <summary>
-        /// Closing the panel is what re-enables aoe.
+        /// Closing the panel is what re-enables TabCariKart.
         /// </summary>
         private void btnKartAra_Click(object sender, EventArgs e)
         {
-            aox.Visible = false;
-            aoe.Enabled = true;
+            GrpKartKayit.Visible = false;
+            TabCariKart.Enabled = true;
         }
         #endregion
 
@@ -346,14 +347,14 @@ namespace Dravidor.Otomasyon.Otomasyon
             // including an empty one, links it as a debtor.
             if (CbCariTip.Text == "ALACAKLILAR")
             {
-                // The dealer id is taken from the first row of anq, so an empty table throws
+                // The dealer id is taken from the first row of bayiData, so an empty table throws
                 // here.
-                ano.updateKartCari(CmbKartlar.Text, FrmCariKartlar.id, anq.Rows[0]["BayiID"].ToString(), "", "ALACAKLI",
+                kart.updateKartCari(CmbKartlar.Text, FrmCariKartlar.id, bayiData.Rows[0]["BayiID"].ToString(), "", "ALACAKLI",
                 ReturnKartTurID(CmbKartTurleri.SelectedText));
             }
             else
             {
-                ano.updateKartCari(CmbKartlar.Text, FrmCariKartlar.id, anq.Rows[0]["BayiID"].ToString(), "", "BORÇLULAR",
+                kart.updateKartCari(CmbKartlar.Text, FrmCariKartlar.id, bayiData.Rows[0]["BayiID"].ToString(), "", "BORÇLULAR",
                 ReturnKartTurID(CmbKartTurleri.SelectedText));
 
             }
@@ -371,7 +372,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         public int ReturnKartTurID(String Kartadi)
         {
 
-            foreach (Dravidor.Otomasyon.Servis.KartTuru u in ant)
+            foreach (Dravidor.Otomasyon.Servis.KartTuru u in kokKartTurleri)
             {
                 if (u.kartAdi == CmbKartTurleri.SelectedText)
                 {
@@ -386,7 +387,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void btnKartSil_Click(object sender, EventArgs e)
         {
             // The link is removed by the focused card's number. With no node focused, this throws.
-            ano.deleteCarifromKart(aou.FocusedNode.GetValue("KartNo").ToString());
+            kart.deleteCarifromKart(TreeKartlar.FocusedNode.GetValue("KartNo").ToString());
 
             LoadKartlar();
         }
@@ -397,14 +398,14 @@ namespace Dravidor.Otomasyon.Otomasyon
         #region "Kartı Düzenle"
         private void btnBilgileriDuzenle_Click(object sender, EventArgs e)
         {
-            aqk.Text = "GÜNCELLE";
+            LblBaslik.Text = "GÜNCELLE";
         }
         #endregion
 
         #region "Kartı Bağla"
         private void btnKartiBagla_Click(object sender, EventArgs e)
         {
-            aqk.Text = "BAĞLA";
+            LblBaslik.Text = "BAĞLA";
         }
         #endregion
 
@@ -419,49 +420,12 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         protected override void Dispose(bool disposing)
         {
-            // anu is released only on an explicit dispose, not during finalization.
-            if (disposing && anu != null)
+            // components is released only on an explicit dispose, not during finalization.
+            if (disposing && components != null)
             {
-                anu.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
-
-        // The obfuscated build renamed the private members; these are the same members as
-        // FrmCariKart.cs declares them (data) and FrmCariKart.2.cs creates them (controls).
-        private Dravidor.Otomasyon.Servis.KartTuru ann => kartTuru;
-        private Kart ano => kart;
-        private DataTable anq => bayiData;
-        private System.Collections.Generic.List<Dravidor.Otomasyon.Servis.KartTuru> ant => kokKartTurleri;
-        private System.ComponentModel.IContainer anu => components;
-        private DevExpress.XtraTab.XtraTabControl aoe => TabCariKart;
-        private TreeList aou => TreeKartlar;
-        private DevExpress.XtraEditors.GroupControl aox => GrpKartKayit;
-        private TreeList apa => TreeCariler;
-        private GroupBox apc => GrpKartDetay;
-        private DevExpress.XtraEditors.TextEdit apd => TxtKartAlan1;
-        private DevExpress.XtraEditors.LabelControl ape => LblKartAlan1;
-        private DevExpress.XtraEditors.TextEdit apf => TxtKartAlan2;
-        private DevExpress.XtraEditors.LabelControl apg => LblKartAlan2;
-        private DevExpress.XtraEditors.TextEdit aph => TxtKartAlan3;
-        private DevExpress.XtraEditors.LabelControl api => LblKartAlan3;
-        private DevExpress.XtraEditors.TextEdit apj => TxtKartAlan4;
-        private DevExpress.XtraEditors.LabelControl apk => LblKartAlan4;
-        private DevExpress.XtraEditors.LabelControl apl => LblKartAlan5;
-        private DevExpress.XtraEditors.TextEdit apm => TxtKartAlan5;
-        private DevExpress.XtraEditors.LabelControl apn => LblKartAlan6;
-        private DevExpress.XtraEditors.TextEdit apo => TxtKartAlan6;
-        private DevExpress.XtraEditors.LabelControl app => LblKartAlan7;
-        private DevExpress.XtraEditors.ComboBoxEdit apq => CmbKartAlan7;
-        private DevExpress.XtraEditors.CheckEdit apt => ChkKartSecenek1;
-        private DevExpress.XtraEditors.TextEdit apu => TxtKartAlan8;
-        private DevExpress.XtraEditors.CheckEdit apx => ChkKartSecenek2;
-        private DevExpress.XtraEditors.TextEdit apy => TxtKartAlan9;
-        private DevExpress.XtraEditors.CheckEdit aqb => ChkKartSecenek3;
-        private DevExpress.XtraEditors.CheckEdit aqd => ChkKartSecenek4;
-        private DevExpress.XtraEditors.TextEdit aqe => TxtKartAlan10;
-        private DevExpress.XtraEditors.CheckEdit aqh => ChkKartSecenek5;
-        private DevExpress.XtraEditors.CheckEdit aqj => ChkKartSecenek6;
-        private DevExpress.XtraEditors.LabelControl aqk => LblBaslik;
     }
 }
