@@ -27,62 +27,63 @@ namespace Dravidor.Otomasyon.Otomasyon
 		private global::System.Windows.Forms.Label LblUstCariKodu;
 		private global::DevExpress.XtraTab.XtraTabPage TabPageKart;
 		private global::System.Windows.Forms.GroupBox GrpKartDetay;
-		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan1;
-		private global::DevExpress.XtraEditors.LabelControl LblKartAlan1;
-		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan2;
-		private global::DevExpress.XtraEditors.LabelControl LblKartAlan2;
-		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan3;
-		private global::DevExpress.XtraEditors.LabelControl LblKartAlan3;
-		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan4;
-		private global::DevExpress.XtraEditors.LabelControl LblKartAlan4;
-		private global::DevExpress.XtraEditors.LabelControl LblKartAlan5;
-		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan5;
-		private global::DevExpress.XtraEditors.LabelControl LblKartAlan6;
-		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan6;
-		private global::DevExpress.XtraEditors.LabelControl LblKartAlan7;
+		private global::DevExpress.XtraEditors.TextEdit TxtPuanGetiri3;
+		private global::DevExpress.XtraEditors.LabelControl LblPuanGetiri3;
+		private global::DevExpress.XtraEditors.TextEdit TxtPuanKatsayi3;
+		private global::DevExpress.XtraEditors.LabelControl LblPuanKatsayi3;
+		private global::DevExpress.XtraEditors.TextEdit TxtPuanGetiri2;
+		private global::DevExpress.XtraEditors.LabelControl LblPuanGetiri2;
+		private global::DevExpress.XtraEditors.TextEdit TxtPuanKatsayi2;
+		private global::DevExpress.XtraEditors.LabelControl LblPuanKatsayi2;
+		private global::DevExpress.XtraEditors.LabelControl LblPuanGetiri1;
+		private global::DevExpress.XtraEditors.TextEdit TxtPuanGetiri1;
+		private global::DevExpress.XtraEditors.LabelControl LblPuanKatsayi1;
+		private global::DevExpress.XtraEditors.TextEdit TxtPuanKatsayi1;
+		private global::DevExpress.XtraEditors.LabelControl LblPuanTur;
 		/// <summary>
 		/// Read-only, with exactly two items loaded from resources.
 		/// </summary>
-		private global::DevExpress.XtraEditors.ComboBoxEdit CmbKartAlan7;
-		private global::DevExpress.XtraEditors.LabelControl LblKartAlan8;
+		private global::DevExpress.XtraEditors.ComboBoxEdit CmbPuanTur;
+		private global::DevExpress.XtraEditors.LabelControl LblKrediLimit;
 		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek1;
-		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek1;
+		private global::DevExpress.XtraEditors.CheckEdit ChkPuan;
 		/// <summary>
-		/// TxtKartAlan8, 9 and 10 are read-only. The other card text fields are editable.
+		/// TxtKrediLimit, TxtArttirimOran and TxtIndirimOran are read-only. The other card text
+		/// fields are editable.
 		/// </summary>
-		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan8;
-		private global::DevExpress.XtraEditors.LabelControl LblKartAlan9;
+		private global::DevExpress.XtraEditors.TextEdit TxtKrediLimit;
+		private global::DevExpress.XtraEditors.LabelControl LblArttirimOran;
 		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek2;
-		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek2;
-		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan9;
-		private global::DevExpress.XtraEditors.LabelControl LblKartAlan10;
+		private global::DevExpress.XtraEditors.CheckEdit ChkVeresiye;
+		private global::DevExpress.XtraEditors.TextEdit TxtArttirimOran;
+		private global::DevExpress.XtraEditors.LabelControl LblIndirimOran;
 		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek3;
 		/// <summary>
-		/// ChkKartSecenek3 and ChkKartSecenek5 are read-only. The other four options can be
+		/// ChkArttirimYuzdemi and ChkIndirimYuzdemi are read-only. The other four options can be
 		/// toggled.
 		/// </summary>
-		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek3;
+		private global::DevExpress.XtraEditors.CheckEdit ChkArttirimYuzdemi;
 		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek4;
-		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek4;
-		private global::DevExpress.XtraEditors.TextEdit TxtKartAlan10;
+		private global::DevExpress.XtraEditors.CheckEdit ChkArttirim;
+		private global::DevExpress.XtraEditors.TextEdit TxtIndirimOran;
 		private global::DevExpress.XtraEditors.LabelControl LblKartAlan11;
 		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek5;
-		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek5;
+		private global::DevExpress.XtraEditors.CheckEdit ChkIndirimYuzdemi;
 		private global::DevExpress.XtraEditors.LabelControl LblKartSecenek6;
-		private global::DevExpress.XtraEditors.CheckEdit ChkKartSecenek6;
+		private global::DevExpress.XtraEditors.CheckEdit ChkIndirim;
 		private global::DevExpress.XtraEditors.GroupControl GrpKartlar;
 		/// <summary>
 		/// KeyFieldName is "KartID" and ParentFieldName is empty, so cards load as a flat list with
 		/// no nesting.
 		/// </summary>
 		private global::DevExpress.XtraTreeList.TreeList TreeKartlar;
-		private global::DevExpress.XtraTreeList.Columns.TreeListColumn ColKartAdi;
+		private global::DevExpress.XtraTreeList.Columns.TreeListColumn ColKartNo;
 		/// <summary>
 		/// KeyFieldName is "CariKartID" with no parent field, so the card types load flat. Its only
 		/// column is bound to "kartAdi", and it uses "CariAdi" as its resource key and Name.
 		/// </summary>
-		private global::DevExpress.XtraTreeList.TreeList TreeCariler;
-		private global::DevExpress.XtraTreeList.Columns.TreeListColumn ColCariAdi;
+		private global::DevExpress.XtraTreeList.TreeList TreeAltKartTurleri;
+		private global::DevExpress.XtraTreeList.Columns.TreeListColumn ColKartTuruAdi;
 		private global::DevExpress.XtraEditors.GroupControl GrpKartCari;
 		private global::System.Windows.Forms.Label LblCariAd2;
 		private global::System.Windows.Forms.Label LblCariKod2;
@@ -147,44 +148,44 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.TabPageKart = new DevExpress.XtraTab.XtraTabPage();
 			this.BtnKaydet = new DevExpress.XtraEditors.SimpleButton();
 			this.GrpKartDetay = new System.Windows.Forms.GroupBox();
-			this.TxtKartAlan1 = new DevExpress.XtraEditors.TextEdit();
-			this.LblKartAlan1 = new DevExpress.XtraEditors.LabelControl();
-			this.TxtKartAlan2 = new DevExpress.XtraEditors.TextEdit();
-			this.LblKartAlan2 = new DevExpress.XtraEditors.LabelControl();
-			this.TxtKartAlan3 = new DevExpress.XtraEditors.TextEdit();
-			this.LblKartAlan3 = new DevExpress.XtraEditors.LabelControl();
-			this.TxtKartAlan4 = new DevExpress.XtraEditors.TextEdit();
-			this.LblKartAlan4 = new DevExpress.XtraEditors.LabelControl();
-			this.LblKartAlan5 = new DevExpress.XtraEditors.LabelControl();
-			this.TxtKartAlan5 = new DevExpress.XtraEditors.TextEdit();
-			this.LblKartAlan6 = new DevExpress.XtraEditors.LabelControl();
-			this.TxtKartAlan6 = new DevExpress.XtraEditors.TextEdit();
-			this.LblKartAlan7 = new DevExpress.XtraEditors.LabelControl();
-			this.CmbKartAlan7 = new DevExpress.XtraEditors.ComboBoxEdit();
-			this.LblKartAlan8 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtPuanGetiri3 = new DevExpress.XtraEditors.TextEdit();
+			this.LblPuanGetiri3 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtPuanKatsayi3 = new DevExpress.XtraEditors.TextEdit();
+			this.LblPuanKatsayi3 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtPuanGetiri2 = new DevExpress.XtraEditors.TextEdit();
+			this.LblPuanGetiri2 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtPuanKatsayi2 = new DevExpress.XtraEditors.TextEdit();
+			this.LblPuanKatsayi2 = new DevExpress.XtraEditors.LabelControl();
+			this.LblPuanGetiri1 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtPuanGetiri1 = new DevExpress.XtraEditors.TextEdit();
+			this.LblPuanKatsayi1 = new DevExpress.XtraEditors.LabelControl();
+			this.TxtPuanKatsayi1 = new DevExpress.XtraEditors.TextEdit();
+			this.LblPuanTur = new DevExpress.XtraEditors.LabelControl();
+			this.CmbPuanTur = new DevExpress.XtraEditors.ComboBoxEdit();
+			this.LblKrediLimit = new DevExpress.XtraEditors.LabelControl();
 			this.LblKartSecenek1 = new DevExpress.XtraEditors.LabelControl();
-			this.ChkKartSecenek1 = new DevExpress.XtraEditors.CheckEdit();
-			this.TxtKartAlan8 = new DevExpress.XtraEditors.TextEdit();
-			this.LblKartAlan9 = new DevExpress.XtraEditors.LabelControl();
+			this.ChkPuan = new DevExpress.XtraEditors.CheckEdit();
+			this.TxtKrediLimit = new DevExpress.XtraEditors.TextEdit();
+			this.LblArttirimOran = new DevExpress.XtraEditors.LabelControl();
 			this.LblKartSecenek2 = new DevExpress.XtraEditors.LabelControl();
-			this.ChkKartSecenek2 = new DevExpress.XtraEditors.CheckEdit();
-			this.TxtKartAlan9 = new DevExpress.XtraEditors.TextEdit();
-			this.LblKartAlan10 = new DevExpress.XtraEditors.LabelControl();
+			this.ChkVeresiye = new DevExpress.XtraEditors.CheckEdit();
+			this.TxtArttirimOran = new DevExpress.XtraEditors.TextEdit();
+			this.LblIndirimOran = new DevExpress.XtraEditors.LabelControl();
 			this.LblKartSecenek3 = new DevExpress.XtraEditors.LabelControl();
-			this.ChkKartSecenek3 = new DevExpress.XtraEditors.CheckEdit();
+			this.ChkArttirimYuzdemi = new DevExpress.XtraEditors.CheckEdit();
 			this.LblKartSecenek4 = new DevExpress.XtraEditors.LabelControl();
-			this.ChkKartSecenek4 = new DevExpress.XtraEditors.CheckEdit();
-			this.TxtKartAlan10 = new DevExpress.XtraEditors.TextEdit();
+			this.ChkArttirim = new DevExpress.XtraEditors.CheckEdit();
+			this.TxtIndirimOran = new DevExpress.XtraEditors.TextEdit();
 			this.LblKartAlan11 = new DevExpress.XtraEditors.LabelControl();
 			this.LblKartSecenek5 = new DevExpress.XtraEditors.LabelControl();
-			this.ChkKartSecenek5 = new DevExpress.XtraEditors.CheckEdit();
+			this.ChkIndirimYuzdemi = new DevExpress.XtraEditors.CheckEdit();
 			this.LblKartSecenek6 = new DevExpress.XtraEditors.LabelControl();
-			this.ChkKartSecenek6 = new DevExpress.XtraEditors.CheckEdit();
+			this.ChkIndirim = new DevExpress.XtraEditors.CheckEdit();
 			this.GrpKartlar = new DevExpress.XtraEditors.GroupControl();
 			this.TreeKartlar = new DevExpress.XtraTreeList.TreeList();
-			this.ColKartAdi = new DevExpress.XtraTreeList.Columns.TreeListColumn();
-			this.TreeCariler = new DevExpress.XtraTreeList.TreeList();
-			this.ColCariAdi = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+			this.ColKartNo = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+			this.TreeAltKartTurleri = new DevExpress.XtraTreeList.TreeList();
+			this.ColKartTuruAdi = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.BtnKartDuzenle = new DevExpress.XtraEditors.SimpleButton();
 			this.BtnKartSil = new DevExpress.XtraEditors.SimpleButton();
 			this.BtnCik = new DevExpress.XtraEditors.SimpleButton();
@@ -232,26 +233,26 @@ namespace Dravidor.Otomasyon.Otomasyon
 			((System.ComponentModel.ISupportInitialize)(this.TxtUstCariKodu.Properties)).BeginInit();
 			this.TabPageKart.SuspendLayout();
 			this.GrpKartDetay.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan1.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan2.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan3.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan4.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan5.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan6.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CmbKartAlan7.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek1.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan8.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek2.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan9.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek3.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek4.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan10.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek5.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek6.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanGetiri3.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanKatsayi3.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanGetiri2.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanKatsayi2.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanGetiri1.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanKatsayi1.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CmbPuanTur.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkPuan.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKrediLimit.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkVeresiye.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtArttirimOran.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkArttirimYuzdemi.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkArttirim.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtIndirimOran.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkIndirimYuzdemi.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkIndirim.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.GrpKartlar)).BeginInit();
 			this.GrpKartlar.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.TreeKartlar)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.TreeCariler)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TreeAltKartTurleri)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.GrpKartCari)).BeginInit();
 			this.GrpKartCari.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.TxtCariAd2.Properties)).BeginInit();
@@ -816,7 +817,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.TabPageKart.Controls.Add(this.BtnKaydet);
 			this.TabPageKart.Controls.Add(this.GrpKartDetay);
 			this.TabPageKart.Controls.Add(this.GrpKartlar);
-			this.TabPageKart.Controls.Add(this.TreeCariler);
+			this.TabPageKart.Controls.Add(this.TreeAltKartTurleri);
 			this.TabPageKart.Controls.Add(this.BtnKartDuzenle);
 			this.TabPageKart.Controls.Add(this.BtnKartSil);
 			this.TabPageKart.Controls.Add(this.BtnCik);
@@ -841,350 +842,350 @@ namespace Dravidor.Otomasyon.Otomasyon
 			// GrpKartDetay
 			// 
 			resources.ApplyResources(this.GrpKartDetay, "GrpKartDetay");
-			this.GrpKartDetay.Controls.Add(this.TxtKartAlan1);
-			this.GrpKartDetay.Controls.Add(this.LblKartAlan1);
-			this.GrpKartDetay.Controls.Add(this.TxtKartAlan2);
-			this.GrpKartDetay.Controls.Add(this.LblKartAlan2);
-			this.GrpKartDetay.Controls.Add(this.TxtKartAlan3);
-			this.GrpKartDetay.Controls.Add(this.LblKartAlan3);
-			this.GrpKartDetay.Controls.Add(this.TxtKartAlan4);
-			this.GrpKartDetay.Controls.Add(this.LblKartAlan4);
-			this.GrpKartDetay.Controls.Add(this.LblKartAlan5);
-			this.GrpKartDetay.Controls.Add(this.TxtKartAlan5);
-			this.GrpKartDetay.Controls.Add(this.LblKartAlan6);
-			this.GrpKartDetay.Controls.Add(this.TxtKartAlan6);
-			this.GrpKartDetay.Controls.Add(this.LblKartAlan7);
-			this.GrpKartDetay.Controls.Add(this.CmbKartAlan7);
-			this.GrpKartDetay.Controls.Add(this.LblKartAlan8);
+			this.GrpKartDetay.Controls.Add(this.TxtPuanGetiri3);
+			this.GrpKartDetay.Controls.Add(this.LblPuanGetiri3);
+			this.GrpKartDetay.Controls.Add(this.TxtPuanKatsayi3);
+			this.GrpKartDetay.Controls.Add(this.LblPuanKatsayi3);
+			this.GrpKartDetay.Controls.Add(this.TxtPuanGetiri2);
+			this.GrpKartDetay.Controls.Add(this.LblPuanGetiri2);
+			this.GrpKartDetay.Controls.Add(this.TxtPuanKatsayi2);
+			this.GrpKartDetay.Controls.Add(this.LblPuanKatsayi2);
+			this.GrpKartDetay.Controls.Add(this.LblPuanGetiri1);
+			this.GrpKartDetay.Controls.Add(this.TxtPuanGetiri1);
+			this.GrpKartDetay.Controls.Add(this.LblPuanKatsayi1);
+			this.GrpKartDetay.Controls.Add(this.TxtPuanKatsayi1);
+			this.GrpKartDetay.Controls.Add(this.LblPuanTur);
+			this.GrpKartDetay.Controls.Add(this.CmbPuanTur);
+			this.GrpKartDetay.Controls.Add(this.LblKrediLimit);
 			this.GrpKartDetay.Controls.Add(this.LblKartSecenek1);
-			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek1);
-			this.GrpKartDetay.Controls.Add(this.TxtKartAlan8);
-			this.GrpKartDetay.Controls.Add(this.LblKartAlan9);
+			this.GrpKartDetay.Controls.Add(this.ChkPuan);
+			this.GrpKartDetay.Controls.Add(this.TxtKrediLimit);
+			this.GrpKartDetay.Controls.Add(this.LblArttirimOran);
 			this.GrpKartDetay.Controls.Add(this.LblKartSecenek2);
-			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek2);
-			this.GrpKartDetay.Controls.Add(this.TxtKartAlan9);
-			this.GrpKartDetay.Controls.Add(this.LblKartAlan10);
+			this.GrpKartDetay.Controls.Add(this.ChkVeresiye);
+			this.GrpKartDetay.Controls.Add(this.TxtArttirimOran);
+			this.GrpKartDetay.Controls.Add(this.LblIndirimOran);
 			this.GrpKartDetay.Controls.Add(this.LblKartSecenek3);
-			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek3);
+			this.GrpKartDetay.Controls.Add(this.ChkArttirimYuzdemi);
 			this.GrpKartDetay.Controls.Add(this.LblKartSecenek4);
-			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek4);
-			this.GrpKartDetay.Controls.Add(this.TxtKartAlan10);
+			this.GrpKartDetay.Controls.Add(this.ChkArttirim);
+			this.GrpKartDetay.Controls.Add(this.TxtIndirimOran);
 			this.GrpKartDetay.Controls.Add(this.LblKartAlan11);
 			this.GrpKartDetay.Controls.Add(this.LblKartSecenek5);
-			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek5);
+			this.GrpKartDetay.Controls.Add(this.ChkIndirimYuzdemi);
 			this.GrpKartDetay.Controls.Add(this.LblKartSecenek6);
-			this.GrpKartDetay.Controls.Add(this.ChkKartSecenek6);
+			this.GrpKartDetay.Controls.Add(this.ChkIndirim);
 			this.GrpKartDetay.Name = "GrpKartDetay";
 			this.GrpKartDetay.TabStop = false;
 			// 
-			// TxtKartAlan1
+			// TxtPuanGetiri3
 			// 
-			resources.ApplyResources(this.TxtKartAlan1, "TxtKartAlan1");
-			this.TxtKartAlan1.Name = "TxtKartAlan1";
-			this.TxtKartAlan1.Properties.AccessibleDescription = resources.GetString("TxtKartAlan1.Properties.AccessibleDescription");
-			this.TxtKartAlan1.Properties.AccessibleName = resources.GetString("TxtKartAlan1.Properties.AccessibleName");
-			this.TxtKartAlan1.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan1.Properties.AutoHeight")));
-			this.TxtKartAlan1.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan1.Properties.Mask.AutoComplete")));
-			this.TxtKartAlan1.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.BeepOnError")));
-			this.TxtKartAlan1.Properties.Mask.EditMask = resources.GetString("TxtKartAlan1.Properties.Mask.EditMask");
-			this.TxtKartAlan1.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.IgnoreMaskBlank")));
-			this.TxtKartAlan1.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan1.Properties.Mask.MaskType")));
-			this.TxtKartAlan1.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan1.Properties.Mask.PlaceHolder")));
-			this.TxtKartAlan1.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.SaveLiteral")));
-			this.TxtKartAlan1.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.ShowPlaceHolders")));
-			this.TxtKartAlan1.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.UseMaskAsDisplayFormat")));
-			this.TxtKartAlan1.Properties.NullValuePrompt = resources.GetString("TxtKartAlan1.Properties.NullValuePrompt");
-			this.TxtKartAlan1.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan1.Properties.NullValuePromptShowForEmptyValue")));
+			resources.ApplyResources(this.TxtPuanGetiri3, "TxtKartAlan1");
+			this.TxtPuanGetiri3.Name = "TxtKartAlan1";
+			this.TxtPuanGetiri3.Properties.AccessibleDescription = resources.GetString("TxtKartAlan1.Properties.AccessibleDescription");
+			this.TxtPuanGetiri3.Properties.AccessibleName = resources.GetString("TxtKartAlan1.Properties.AccessibleName");
+			this.TxtPuanGetiri3.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan1.Properties.AutoHeight")));
+			this.TxtPuanGetiri3.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan1.Properties.Mask.AutoComplete")));
+			this.TxtPuanGetiri3.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.BeepOnError")));
+			this.TxtPuanGetiri3.Properties.Mask.EditMask = resources.GetString("TxtKartAlan1.Properties.Mask.EditMask");
+			this.TxtPuanGetiri3.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtPuanGetiri3.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan1.Properties.Mask.MaskType")));
+			this.TxtPuanGetiri3.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan1.Properties.Mask.PlaceHolder")));
+			this.TxtPuanGetiri3.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.SaveLiteral")));
+			this.TxtPuanGetiri3.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.ShowPlaceHolders")));
+			this.TxtPuanGetiri3.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan1.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtPuanGetiri3.Properties.NullValuePrompt = resources.GetString("TxtKartAlan1.Properties.NullValuePrompt");
+			this.TxtPuanGetiri3.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan1.Properties.NullValuePromptShowForEmptyValue")));
 			// 
-			// LblKartAlan1
+			// LblPuanGetiri3
 			// 
-			resources.ApplyResources(this.LblKartAlan1, "LblKartAlan1");
-			this.LblKartAlan1.Name = "LblKartAlan1";
+			resources.ApplyResources(this.LblPuanGetiri3, "LblKartAlan1");
+			this.LblPuanGetiri3.Name = "LblKartAlan1";
 			// 
-			// TxtKartAlan2
+			// TxtPuanKatsayi3
 			// 
-			resources.ApplyResources(this.TxtKartAlan2, "TxtKartAlan2");
-			this.TxtKartAlan2.Name = "TxtKartAlan2";
-			this.TxtKartAlan2.Properties.AccessibleDescription = resources.GetString("TxtKartAlan2.Properties.AccessibleDescription");
-			this.TxtKartAlan2.Properties.AccessibleName = resources.GetString("TxtKartAlan2.Properties.AccessibleName");
-			this.TxtKartAlan2.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan2.Properties.AutoHeight")));
-			this.TxtKartAlan2.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan2.Properties.Mask.AutoComplete")));
-			this.TxtKartAlan2.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.BeepOnError")));
-			this.TxtKartAlan2.Properties.Mask.EditMask = resources.GetString("TxtKartAlan2.Properties.Mask.EditMask");
-			this.TxtKartAlan2.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.IgnoreMaskBlank")));
-			this.TxtKartAlan2.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan2.Properties.Mask.MaskType")));
-			this.TxtKartAlan2.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan2.Properties.Mask.PlaceHolder")));
-			this.TxtKartAlan2.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.SaveLiteral")));
-			this.TxtKartAlan2.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.ShowPlaceHolders")));
-			this.TxtKartAlan2.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.UseMaskAsDisplayFormat")));
-			this.TxtKartAlan2.Properties.NullValuePrompt = resources.GetString("TxtKartAlan2.Properties.NullValuePrompt");
-			this.TxtKartAlan2.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan2.Properties.NullValuePromptShowForEmptyValue")));
+			resources.ApplyResources(this.TxtPuanKatsayi3, "TxtKartAlan2");
+			this.TxtPuanKatsayi3.Name = "TxtKartAlan2";
+			this.TxtPuanKatsayi3.Properties.AccessibleDescription = resources.GetString("TxtKartAlan2.Properties.AccessibleDescription");
+			this.TxtPuanKatsayi3.Properties.AccessibleName = resources.GetString("TxtKartAlan2.Properties.AccessibleName");
+			this.TxtPuanKatsayi3.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan2.Properties.AutoHeight")));
+			this.TxtPuanKatsayi3.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan2.Properties.Mask.AutoComplete")));
+			this.TxtPuanKatsayi3.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.BeepOnError")));
+			this.TxtPuanKatsayi3.Properties.Mask.EditMask = resources.GetString("TxtKartAlan2.Properties.Mask.EditMask");
+			this.TxtPuanKatsayi3.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtPuanKatsayi3.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan2.Properties.Mask.MaskType")));
+			this.TxtPuanKatsayi3.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan2.Properties.Mask.PlaceHolder")));
+			this.TxtPuanKatsayi3.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.SaveLiteral")));
+			this.TxtPuanKatsayi3.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.ShowPlaceHolders")));
+			this.TxtPuanKatsayi3.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan2.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtPuanKatsayi3.Properties.NullValuePrompt = resources.GetString("TxtKartAlan2.Properties.NullValuePrompt");
+			this.TxtPuanKatsayi3.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan2.Properties.NullValuePromptShowForEmptyValue")));
 			// 
-			// LblKartAlan2
+			// LblPuanKatsayi3
 			// 
-			resources.ApplyResources(this.LblKartAlan2, "LblKartAlan2");
-			this.LblKartAlan2.Name = "LblKartAlan2";
+			resources.ApplyResources(this.LblPuanKatsayi3, "LblKartAlan2");
+			this.LblPuanKatsayi3.Name = "LblKartAlan2";
 			// 
-			// TxtKartAlan3
+			// TxtPuanGetiri2
 			// 
-			resources.ApplyResources(this.TxtKartAlan3, "TxtKartAlan3");
-			this.TxtKartAlan3.Name = "TxtKartAlan3";
-			this.TxtKartAlan3.Properties.AccessibleDescription = resources.GetString("TxtKartAlan3.Properties.AccessibleDescription");
-			this.TxtKartAlan3.Properties.AccessibleName = resources.GetString("TxtKartAlan3.Properties.AccessibleName");
-			this.TxtKartAlan3.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan3.Properties.AutoHeight")));
-			this.TxtKartAlan3.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan3.Properties.Mask.AutoComplete")));
-			this.TxtKartAlan3.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.BeepOnError")));
-			this.TxtKartAlan3.Properties.Mask.EditMask = resources.GetString("TxtKartAlan3.Properties.Mask.EditMask");
-			this.TxtKartAlan3.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.IgnoreMaskBlank")));
-			this.TxtKartAlan3.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan3.Properties.Mask.MaskType")));
-			this.TxtKartAlan3.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan3.Properties.Mask.PlaceHolder")));
-			this.TxtKartAlan3.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.SaveLiteral")));
-			this.TxtKartAlan3.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.ShowPlaceHolders")));
-			this.TxtKartAlan3.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.UseMaskAsDisplayFormat")));
-			this.TxtKartAlan3.Properties.NullValuePrompt = resources.GetString("TxtKartAlan3.Properties.NullValuePrompt");
-			this.TxtKartAlan3.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan3.Properties.NullValuePromptShowForEmptyValue")));
+			resources.ApplyResources(this.TxtPuanGetiri2, "TxtKartAlan3");
+			this.TxtPuanGetiri2.Name = "TxtKartAlan3";
+			this.TxtPuanGetiri2.Properties.AccessibleDescription = resources.GetString("TxtKartAlan3.Properties.AccessibleDescription");
+			this.TxtPuanGetiri2.Properties.AccessibleName = resources.GetString("TxtKartAlan3.Properties.AccessibleName");
+			this.TxtPuanGetiri2.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan3.Properties.AutoHeight")));
+			this.TxtPuanGetiri2.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan3.Properties.Mask.AutoComplete")));
+			this.TxtPuanGetiri2.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.BeepOnError")));
+			this.TxtPuanGetiri2.Properties.Mask.EditMask = resources.GetString("TxtKartAlan3.Properties.Mask.EditMask");
+			this.TxtPuanGetiri2.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtPuanGetiri2.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan3.Properties.Mask.MaskType")));
+			this.TxtPuanGetiri2.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan3.Properties.Mask.PlaceHolder")));
+			this.TxtPuanGetiri2.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.SaveLiteral")));
+			this.TxtPuanGetiri2.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.ShowPlaceHolders")));
+			this.TxtPuanGetiri2.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan3.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtPuanGetiri2.Properties.NullValuePrompt = resources.GetString("TxtKartAlan3.Properties.NullValuePrompt");
+			this.TxtPuanGetiri2.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan3.Properties.NullValuePromptShowForEmptyValue")));
 			// 
-			// LblKartAlan3
+			// LblPuanGetiri2
 			// 
-			resources.ApplyResources(this.LblKartAlan3, "LblKartAlan3");
-			this.LblKartAlan3.Name = "LblKartAlan3";
+			resources.ApplyResources(this.LblPuanGetiri2, "LblKartAlan3");
+			this.LblPuanGetiri2.Name = "LblKartAlan3";
 			// 
-			// TxtKartAlan4
+			// TxtPuanKatsayi2
 			// 
-			resources.ApplyResources(this.TxtKartAlan4, "TxtKartAlan4");
-			this.TxtKartAlan4.Name = "TxtKartAlan4";
-			this.TxtKartAlan4.Properties.AccessibleDescription = resources.GetString("TxtKartAlan4.Properties.AccessibleDescription");
-			this.TxtKartAlan4.Properties.AccessibleName = resources.GetString("TxtKartAlan4.Properties.AccessibleName");
-			this.TxtKartAlan4.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan4.Properties.AutoHeight")));
-			this.TxtKartAlan4.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan4.Properties.Mask.AutoComplete")));
-			this.TxtKartAlan4.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.BeepOnError")));
-			this.TxtKartAlan4.Properties.Mask.EditMask = resources.GetString("TxtKartAlan4.Properties.Mask.EditMask");
-			this.TxtKartAlan4.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.IgnoreMaskBlank")));
-			this.TxtKartAlan4.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan4.Properties.Mask.MaskType")));
-			this.TxtKartAlan4.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan4.Properties.Mask.PlaceHolder")));
-			this.TxtKartAlan4.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.SaveLiteral")));
-			this.TxtKartAlan4.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.ShowPlaceHolders")));
-			this.TxtKartAlan4.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.UseMaskAsDisplayFormat")));
-			this.TxtKartAlan4.Properties.NullValuePrompt = resources.GetString("TxtKartAlan4.Properties.NullValuePrompt");
-			this.TxtKartAlan4.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan4.Properties.NullValuePromptShowForEmptyValue")));
+			resources.ApplyResources(this.TxtPuanKatsayi2, "TxtKartAlan4");
+			this.TxtPuanKatsayi2.Name = "TxtKartAlan4";
+			this.TxtPuanKatsayi2.Properties.AccessibleDescription = resources.GetString("TxtKartAlan4.Properties.AccessibleDescription");
+			this.TxtPuanKatsayi2.Properties.AccessibleName = resources.GetString("TxtKartAlan4.Properties.AccessibleName");
+			this.TxtPuanKatsayi2.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan4.Properties.AutoHeight")));
+			this.TxtPuanKatsayi2.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan4.Properties.Mask.AutoComplete")));
+			this.TxtPuanKatsayi2.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.BeepOnError")));
+			this.TxtPuanKatsayi2.Properties.Mask.EditMask = resources.GetString("TxtKartAlan4.Properties.Mask.EditMask");
+			this.TxtPuanKatsayi2.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtPuanKatsayi2.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan4.Properties.Mask.MaskType")));
+			this.TxtPuanKatsayi2.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan4.Properties.Mask.PlaceHolder")));
+			this.TxtPuanKatsayi2.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.SaveLiteral")));
+			this.TxtPuanKatsayi2.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.ShowPlaceHolders")));
+			this.TxtPuanKatsayi2.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan4.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtPuanKatsayi2.Properties.NullValuePrompt = resources.GetString("TxtKartAlan4.Properties.NullValuePrompt");
+			this.TxtPuanKatsayi2.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan4.Properties.NullValuePromptShowForEmptyValue")));
 			// 
-			// LblKartAlan4
+			// LblPuanKatsayi2
 			// 
-			resources.ApplyResources(this.LblKartAlan4, "LblKartAlan4");
-			this.LblKartAlan4.Name = "LblKartAlan4";
+			resources.ApplyResources(this.LblPuanKatsayi2, "LblKartAlan4");
+			this.LblPuanKatsayi2.Name = "LblKartAlan4";
 			// 
-			// LblKartAlan5
+			// LblPuanGetiri1
 			// 
-			resources.ApplyResources(this.LblKartAlan5, "LblKartAlan5");
-			this.LblKartAlan5.Name = "LblKartAlan5";
+			resources.ApplyResources(this.LblPuanGetiri1, "LblKartAlan5");
+			this.LblPuanGetiri1.Name = "LblKartAlan5";
 			// 
-			// TxtKartAlan5
+			// TxtPuanGetiri1
 			// 
-			resources.ApplyResources(this.TxtKartAlan5, "TxtKartAlan5");
-			this.TxtKartAlan5.Name = "TxtKartAlan5";
-			this.TxtKartAlan5.Properties.AccessibleDescription = resources.GetString("TxtKartAlan5.Properties.AccessibleDescription");
-			this.TxtKartAlan5.Properties.AccessibleName = resources.GetString("TxtKartAlan5.Properties.AccessibleName");
-			this.TxtKartAlan5.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan5.Properties.AutoHeight")));
-			this.TxtKartAlan5.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan5.Properties.Mask.AutoComplete")));
-			this.TxtKartAlan5.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.BeepOnError")));
-			this.TxtKartAlan5.Properties.Mask.EditMask = resources.GetString("TxtKartAlan5.Properties.Mask.EditMask");
-			this.TxtKartAlan5.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.IgnoreMaskBlank")));
-			this.TxtKartAlan5.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan5.Properties.Mask.MaskType")));
-			this.TxtKartAlan5.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan5.Properties.Mask.PlaceHolder")));
-			this.TxtKartAlan5.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.SaveLiteral")));
-			this.TxtKartAlan5.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.ShowPlaceHolders")));
-			this.TxtKartAlan5.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.UseMaskAsDisplayFormat")));
-			this.TxtKartAlan5.Properties.NullValuePrompt = resources.GetString("TxtKartAlan5.Properties.NullValuePrompt");
-			this.TxtKartAlan5.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan5.Properties.NullValuePromptShowForEmptyValue")));
+			resources.ApplyResources(this.TxtPuanGetiri1, "TxtKartAlan5");
+			this.TxtPuanGetiri1.Name = "TxtKartAlan5";
+			this.TxtPuanGetiri1.Properties.AccessibleDescription = resources.GetString("TxtKartAlan5.Properties.AccessibleDescription");
+			this.TxtPuanGetiri1.Properties.AccessibleName = resources.GetString("TxtKartAlan5.Properties.AccessibleName");
+			this.TxtPuanGetiri1.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan5.Properties.AutoHeight")));
+			this.TxtPuanGetiri1.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan5.Properties.Mask.AutoComplete")));
+			this.TxtPuanGetiri1.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.BeepOnError")));
+			this.TxtPuanGetiri1.Properties.Mask.EditMask = resources.GetString("TxtKartAlan5.Properties.Mask.EditMask");
+			this.TxtPuanGetiri1.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtPuanGetiri1.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan5.Properties.Mask.MaskType")));
+			this.TxtPuanGetiri1.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan5.Properties.Mask.PlaceHolder")));
+			this.TxtPuanGetiri1.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.SaveLiteral")));
+			this.TxtPuanGetiri1.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.ShowPlaceHolders")));
+			this.TxtPuanGetiri1.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan5.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtPuanGetiri1.Properties.NullValuePrompt = resources.GetString("TxtKartAlan5.Properties.NullValuePrompt");
+			this.TxtPuanGetiri1.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan5.Properties.NullValuePromptShowForEmptyValue")));
 			// 
-			// LblKartAlan6
+			// LblPuanKatsayi1
 			// 
-			resources.ApplyResources(this.LblKartAlan6, "LblKartAlan6");
-			this.LblKartAlan6.Name = "LblKartAlan6";
+			resources.ApplyResources(this.LblPuanKatsayi1, "LblKartAlan6");
+			this.LblPuanKatsayi1.Name = "LblKartAlan6";
 			// 
-			// TxtKartAlan6
+			// TxtPuanKatsayi1
 			// 
-			resources.ApplyResources(this.TxtKartAlan6, "TxtKartAlan6");
-			this.TxtKartAlan6.Name = "TxtKartAlan6";
-			this.TxtKartAlan6.Properties.AccessibleDescription = resources.GetString("TxtKartAlan6.Properties.AccessibleDescription");
-			this.TxtKartAlan6.Properties.AccessibleName = resources.GetString("TxtKartAlan6.Properties.AccessibleName");
-			this.TxtKartAlan6.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan6.Properties.AutoHeight")));
-			this.TxtKartAlan6.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan6.Properties.Mask.AutoComplete")));
-			this.TxtKartAlan6.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.BeepOnError")));
-			this.TxtKartAlan6.Properties.Mask.EditMask = resources.GetString("TxtKartAlan6.Properties.Mask.EditMask");
-			this.TxtKartAlan6.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.IgnoreMaskBlank")));
-			this.TxtKartAlan6.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan6.Properties.Mask.MaskType")));
-			this.TxtKartAlan6.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan6.Properties.Mask.PlaceHolder")));
-			this.TxtKartAlan6.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.SaveLiteral")));
-			this.TxtKartAlan6.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.ShowPlaceHolders")));
-			this.TxtKartAlan6.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.UseMaskAsDisplayFormat")));
-			this.TxtKartAlan6.Properties.NullValuePrompt = resources.GetString("TxtKartAlan6.Properties.NullValuePrompt");
-			this.TxtKartAlan6.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan6.Properties.NullValuePromptShowForEmptyValue")));
+			resources.ApplyResources(this.TxtPuanKatsayi1, "TxtKartAlan6");
+			this.TxtPuanKatsayi1.Name = "TxtKartAlan6";
+			this.TxtPuanKatsayi1.Properties.AccessibleDescription = resources.GetString("TxtKartAlan6.Properties.AccessibleDescription");
+			this.TxtPuanKatsayi1.Properties.AccessibleName = resources.GetString("TxtKartAlan6.Properties.AccessibleName");
+			this.TxtPuanKatsayi1.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan6.Properties.AutoHeight")));
+			this.TxtPuanKatsayi1.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan6.Properties.Mask.AutoComplete")));
+			this.TxtPuanKatsayi1.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.BeepOnError")));
+			this.TxtPuanKatsayi1.Properties.Mask.EditMask = resources.GetString("TxtKartAlan6.Properties.Mask.EditMask");
+			this.TxtPuanKatsayi1.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtPuanKatsayi1.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan6.Properties.Mask.MaskType")));
+			this.TxtPuanKatsayi1.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan6.Properties.Mask.PlaceHolder")));
+			this.TxtPuanKatsayi1.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.SaveLiteral")));
+			this.TxtPuanKatsayi1.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.ShowPlaceHolders")));
+			this.TxtPuanKatsayi1.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan6.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtPuanKatsayi1.Properties.NullValuePrompt = resources.GetString("TxtKartAlan6.Properties.NullValuePrompt");
+			this.TxtPuanKatsayi1.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan6.Properties.NullValuePromptShowForEmptyValue")));
 			// 
-			// LblKartAlan7
+			// LblPuanTur
 			// 
-			resources.ApplyResources(this.LblKartAlan7, "LblKartAlan7");
-			this.LblKartAlan7.Name = "LblKartAlan7";
+			resources.ApplyResources(this.LblPuanTur, "LblKartAlan7");
+			this.LblPuanTur.Name = "LblKartAlan7";
 			// 
-			// CmbKartAlan7
+			// CmbPuanTur
 			// 
-			resources.ApplyResources(this.CmbKartAlan7, "CmbKartAlan7");
-			this.CmbKartAlan7.Name = "CmbKartAlan7";
-			this.CmbKartAlan7.Properties.AccessibleDescription = resources.GetString("CmbKartAlan7.Properties.AccessibleDescription");
-			this.CmbKartAlan7.Properties.AccessibleName = resources.GetString("CmbKartAlan7.Properties.AccessibleName");
-			this.CmbKartAlan7.Properties.AutoHeight = ((bool)(resources.GetObject("CmbKartAlan7.Properties.AutoHeight")));
-			this.CmbKartAlan7.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			resources.ApplyResources(this.CmbPuanTur, "CmbKartAlan7");
+			this.CmbPuanTur.Name = "CmbKartAlan7";
+			this.CmbPuanTur.Properties.AccessibleDescription = resources.GetString("CmbKartAlan7.Properties.AccessibleDescription");
+			this.CmbPuanTur.Properties.AccessibleName = resources.GetString("CmbKartAlan7.Properties.AccessibleName");
+			this.CmbPuanTur.Properties.AutoHeight = ((bool)(resources.GetObject("CmbKartAlan7.Properties.AutoHeight")));
+			this.CmbPuanTur.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
 			new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("CmbKartAlan7.Properties.Buttons"))))});
-			this.CmbKartAlan7.Properties.Items.AddRange(new object[] {
+			this.CmbPuanTur.Properties.Items.AddRange(new object[] {
 			resources.GetString("CmbKartAlan7.Properties.Items"),
 			resources.GetString("CmbKartAlan7.Properties.Items1")});
-			this.CmbKartAlan7.Properties.NullValuePrompt = resources.GetString("CmbKartAlan7.Properties.NullValuePrompt");
-			this.CmbKartAlan7.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("CmbKartAlan7.Properties.NullValuePromptShowForEmptyValue")));
-			this.CmbKartAlan7.Properties.ReadOnly = true;
+			this.CmbPuanTur.Properties.NullValuePrompt = resources.GetString("CmbKartAlan7.Properties.NullValuePrompt");
+			this.CmbPuanTur.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("CmbKartAlan7.Properties.NullValuePromptShowForEmptyValue")));
+			this.CmbPuanTur.Properties.ReadOnly = true;
 			// 
-			// LblKartAlan8
+			// LblKrediLimit
 			// 
-			resources.ApplyResources(this.LblKartAlan8, "LblKartAlan8");
-			this.LblKartAlan8.Name = "LblKartAlan8";
+			resources.ApplyResources(this.LblKrediLimit, "LblKartAlan8");
+			this.LblKrediLimit.Name = "LblKartAlan8";
 			// 
 			// LblKartSecenek1
 			// 
 			resources.ApplyResources(this.LblKartSecenek1, "LblKartSecenek1");
 			this.LblKartSecenek1.Name = "LblKartSecenek1";
 			// 
-			// ChkKartSecenek1
+			// ChkPuan
 			// 
-			resources.ApplyResources(this.ChkKartSecenek1, "ChkKartSecenek1");
-			this.ChkKartSecenek1.Name = "ChkKartSecenek1";
-			this.ChkKartSecenek1.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek1.Properties.AccessibleDescription");
-			this.ChkKartSecenek1.Properties.AccessibleName = resources.GetString("ChkKartSecenek1.Properties.AccessibleName");
-			this.ChkKartSecenek1.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek1.Properties.AutoHeight")));
-			this.ChkKartSecenek1.Properties.Caption = resources.GetString("ChkKartSecenek1.Properties.Caption");
-			this.ChkKartSecenek1.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek1.Properties.DisplayValueChecked");
-			this.ChkKartSecenek1.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek1.Properties.DisplayValueGrayed");
-			this.ChkKartSecenek1.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek1.Properties.DisplayValueUnchecked");
+			resources.ApplyResources(this.ChkPuan, "ChkKartSecenek1");
+			this.ChkPuan.Name = "ChkKartSecenek1";
+			this.ChkPuan.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek1.Properties.AccessibleDescription");
+			this.ChkPuan.Properties.AccessibleName = resources.GetString("ChkKartSecenek1.Properties.AccessibleName");
+			this.ChkPuan.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek1.Properties.AutoHeight")));
+			this.ChkPuan.Properties.Caption = resources.GetString("ChkKartSecenek1.Properties.Caption");
+			this.ChkPuan.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek1.Properties.DisplayValueChecked");
+			this.ChkPuan.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek1.Properties.DisplayValueGrayed");
+			this.ChkPuan.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek1.Properties.DisplayValueUnchecked");
 			// 
-			// TxtKartAlan8
+			// TxtKrediLimit
 			// 
-			resources.ApplyResources(this.TxtKartAlan8, "TxtKartAlan8");
-			this.TxtKartAlan8.Name = "TxtKartAlan8";
-			this.TxtKartAlan8.Properties.AccessibleDescription = resources.GetString("TxtKartAlan8.Properties.AccessibleDescription");
-			this.TxtKartAlan8.Properties.AccessibleName = resources.GetString("TxtKartAlan8.Properties.AccessibleName");
-			this.TxtKartAlan8.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan8.Properties.AutoHeight")));
-			this.TxtKartAlan8.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan8.Properties.Mask.AutoComplete")));
-			this.TxtKartAlan8.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.BeepOnError")));
-			this.TxtKartAlan8.Properties.Mask.EditMask = resources.GetString("TxtKartAlan8.Properties.Mask.EditMask");
-			this.TxtKartAlan8.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.IgnoreMaskBlank")));
-			this.TxtKartAlan8.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan8.Properties.Mask.MaskType")));
-			this.TxtKartAlan8.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan8.Properties.Mask.PlaceHolder")));
-			this.TxtKartAlan8.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.SaveLiteral")));
-			this.TxtKartAlan8.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.ShowPlaceHolders")));
-			this.TxtKartAlan8.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.UseMaskAsDisplayFormat")));
-			this.TxtKartAlan8.Properties.NullValuePrompt = resources.GetString("TxtKartAlan8.Properties.NullValuePrompt");
-			this.TxtKartAlan8.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan8.Properties.NullValuePromptShowForEmptyValue")));
-			this.TxtKartAlan8.Properties.ReadOnly = true;
+			resources.ApplyResources(this.TxtKrediLimit, "TxtKartAlan8");
+			this.TxtKrediLimit.Name = "TxtKartAlan8";
+			this.TxtKrediLimit.Properties.AccessibleDescription = resources.GetString("TxtKartAlan8.Properties.AccessibleDescription");
+			this.TxtKrediLimit.Properties.AccessibleName = resources.GetString("TxtKartAlan8.Properties.AccessibleName");
+			this.TxtKrediLimit.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan8.Properties.AutoHeight")));
+			this.TxtKrediLimit.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan8.Properties.Mask.AutoComplete")));
+			this.TxtKrediLimit.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.BeepOnError")));
+			this.TxtKrediLimit.Properties.Mask.EditMask = resources.GetString("TxtKartAlan8.Properties.Mask.EditMask");
+			this.TxtKrediLimit.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtKrediLimit.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan8.Properties.Mask.MaskType")));
+			this.TxtKrediLimit.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan8.Properties.Mask.PlaceHolder")));
+			this.TxtKrediLimit.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.SaveLiteral")));
+			this.TxtKrediLimit.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.ShowPlaceHolders")));
+			this.TxtKrediLimit.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan8.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtKrediLimit.Properties.NullValuePrompt = resources.GetString("TxtKartAlan8.Properties.NullValuePrompt");
+			this.TxtKrediLimit.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan8.Properties.NullValuePromptShowForEmptyValue")));
+			this.TxtKrediLimit.Properties.ReadOnly = true;
 			// 
-			// LblKartAlan9
+			// LblArttirimOran
 			// 
-			resources.ApplyResources(this.LblKartAlan9, "LblKartAlan9");
-			this.LblKartAlan9.Name = "LblKartAlan9";
+			resources.ApplyResources(this.LblArttirimOran, "LblKartAlan9");
+			this.LblArttirimOran.Name = "LblKartAlan9";
 			// 
 			// LblKartSecenek2
 			// 
 			resources.ApplyResources(this.LblKartSecenek2, "LblKartSecenek2");
 			this.LblKartSecenek2.Name = "LblKartSecenek2";
 			// 
-			// ChkKartSecenek2
+			// ChkVeresiye
 			// 
-			resources.ApplyResources(this.ChkKartSecenek2, "ChkKartSecenek2");
-			this.ChkKartSecenek2.Name = "ChkKartSecenek2";
-			this.ChkKartSecenek2.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek2.Properties.AccessibleDescription");
-			this.ChkKartSecenek2.Properties.AccessibleName = resources.GetString("ChkKartSecenek2.Properties.AccessibleName");
-			this.ChkKartSecenek2.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek2.Properties.AutoHeight")));
-			this.ChkKartSecenek2.Properties.Caption = resources.GetString("ChkKartSecenek2.Properties.Caption");
-			this.ChkKartSecenek2.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek2.Properties.DisplayValueChecked");
-			this.ChkKartSecenek2.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek2.Properties.DisplayValueGrayed");
-			this.ChkKartSecenek2.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek2.Properties.DisplayValueUnchecked");
+			resources.ApplyResources(this.ChkVeresiye, "ChkKartSecenek2");
+			this.ChkVeresiye.Name = "ChkKartSecenek2";
+			this.ChkVeresiye.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek2.Properties.AccessibleDescription");
+			this.ChkVeresiye.Properties.AccessibleName = resources.GetString("ChkKartSecenek2.Properties.AccessibleName");
+			this.ChkVeresiye.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek2.Properties.AutoHeight")));
+			this.ChkVeresiye.Properties.Caption = resources.GetString("ChkKartSecenek2.Properties.Caption");
+			this.ChkVeresiye.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek2.Properties.DisplayValueChecked");
+			this.ChkVeresiye.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek2.Properties.DisplayValueGrayed");
+			this.ChkVeresiye.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek2.Properties.DisplayValueUnchecked");
 			// 
-			// TxtKartAlan9
+			// TxtArttirimOran
 			// 
-			resources.ApplyResources(this.TxtKartAlan9, "TxtKartAlan9");
-			this.TxtKartAlan9.Name = "TxtKartAlan9";
-			this.TxtKartAlan9.Properties.AccessibleDescription = resources.GetString("TxtKartAlan9.Properties.AccessibleDescription");
-			this.TxtKartAlan9.Properties.AccessibleName = resources.GetString("TxtKartAlan9.Properties.AccessibleName");
-			this.TxtKartAlan9.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan9.Properties.AutoHeight")));
-			this.TxtKartAlan9.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan9.Properties.Mask.AutoComplete")));
-			this.TxtKartAlan9.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.BeepOnError")));
-			this.TxtKartAlan9.Properties.Mask.EditMask = resources.GetString("TxtKartAlan9.Properties.Mask.EditMask");
-			this.TxtKartAlan9.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.IgnoreMaskBlank")));
-			this.TxtKartAlan9.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan9.Properties.Mask.MaskType")));
-			this.TxtKartAlan9.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan9.Properties.Mask.PlaceHolder")));
-			this.TxtKartAlan9.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.SaveLiteral")));
-			this.TxtKartAlan9.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.ShowPlaceHolders")));
-			this.TxtKartAlan9.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.UseMaskAsDisplayFormat")));
-			this.TxtKartAlan9.Properties.NullValuePrompt = resources.GetString("TxtKartAlan9.Properties.NullValuePrompt");
-			this.TxtKartAlan9.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan9.Properties.NullValuePromptShowForEmptyValue")));
-			this.TxtKartAlan9.Properties.ReadOnly = true;
+			resources.ApplyResources(this.TxtArttirimOran, "TxtKartAlan9");
+			this.TxtArttirimOran.Name = "TxtKartAlan9";
+			this.TxtArttirimOran.Properties.AccessibleDescription = resources.GetString("TxtKartAlan9.Properties.AccessibleDescription");
+			this.TxtArttirimOran.Properties.AccessibleName = resources.GetString("TxtKartAlan9.Properties.AccessibleName");
+			this.TxtArttirimOran.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan9.Properties.AutoHeight")));
+			this.TxtArttirimOran.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan9.Properties.Mask.AutoComplete")));
+			this.TxtArttirimOran.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.BeepOnError")));
+			this.TxtArttirimOran.Properties.Mask.EditMask = resources.GetString("TxtKartAlan9.Properties.Mask.EditMask");
+			this.TxtArttirimOran.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtArttirimOran.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan9.Properties.Mask.MaskType")));
+			this.TxtArttirimOran.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan9.Properties.Mask.PlaceHolder")));
+			this.TxtArttirimOran.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.SaveLiteral")));
+			this.TxtArttirimOran.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.ShowPlaceHolders")));
+			this.TxtArttirimOran.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan9.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtArttirimOran.Properties.NullValuePrompt = resources.GetString("TxtKartAlan9.Properties.NullValuePrompt");
+			this.TxtArttirimOran.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan9.Properties.NullValuePromptShowForEmptyValue")));
+			this.TxtArttirimOran.Properties.ReadOnly = true;
 			// 
-			// LblKartAlan10
+			// LblIndirimOran
 			// 
-			resources.ApplyResources(this.LblKartAlan10, "LblKartAlan10");
-			this.LblKartAlan10.Name = "LblKartAlan10";
+			resources.ApplyResources(this.LblIndirimOran, "LblKartAlan10");
+			this.LblIndirimOran.Name = "LblKartAlan10";
 			// 
 			// LblKartSecenek3
 			// 
 			resources.ApplyResources(this.LblKartSecenek3, "LblKartSecenek3");
 			this.LblKartSecenek3.Name = "LblKartSecenek3";
 			// 
-			// ChkKartSecenek3
+			// ChkArttirimYuzdemi
 			// 
-			resources.ApplyResources(this.ChkKartSecenek3, "ChkKartSecenek3");
-			this.ChkKartSecenek3.Name = "ChkKartSecenek3";
-			this.ChkKartSecenek3.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek3.Properties.AccessibleDescription");
-			this.ChkKartSecenek3.Properties.AccessibleName = resources.GetString("ChkKartSecenek3.Properties.AccessibleName");
-			this.ChkKartSecenek3.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek3.Properties.AutoHeight")));
-			this.ChkKartSecenek3.Properties.Caption = resources.GetString("ChkKartSecenek3.Properties.Caption");
-			this.ChkKartSecenek3.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek3.Properties.DisplayValueChecked");
-			this.ChkKartSecenek3.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek3.Properties.DisplayValueGrayed");
-			this.ChkKartSecenek3.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek3.Properties.DisplayValueUnchecked");
-			this.ChkKartSecenek3.Properties.ReadOnly = true;
+			resources.ApplyResources(this.ChkArttirimYuzdemi, "ChkKartSecenek3");
+			this.ChkArttirimYuzdemi.Name = "ChkKartSecenek3";
+			this.ChkArttirimYuzdemi.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek3.Properties.AccessibleDescription");
+			this.ChkArttirimYuzdemi.Properties.AccessibleName = resources.GetString("ChkKartSecenek3.Properties.AccessibleName");
+			this.ChkArttirimYuzdemi.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek3.Properties.AutoHeight")));
+			this.ChkArttirimYuzdemi.Properties.Caption = resources.GetString("ChkKartSecenek3.Properties.Caption");
+			this.ChkArttirimYuzdemi.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek3.Properties.DisplayValueChecked");
+			this.ChkArttirimYuzdemi.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek3.Properties.DisplayValueGrayed");
+			this.ChkArttirimYuzdemi.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek3.Properties.DisplayValueUnchecked");
+			this.ChkArttirimYuzdemi.Properties.ReadOnly = true;
 			// 
 			// LblKartSecenek4
 			// 
 			resources.ApplyResources(this.LblKartSecenek4, "LblKartSecenek4");
 			this.LblKartSecenek4.Name = "LblKartSecenek4";
 			// 
-			// ChkKartSecenek4
+			// ChkArttirim
 			// 
-			resources.ApplyResources(this.ChkKartSecenek4, "ChkKartSecenek4");
-			this.ChkKartSecenek4.Name = "ChkKartSecenek4";
-			this.ChkKartSecenek4.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek4.Properties.AccessibleDescription");
-			this.ChkKartSecenek4.Properties.AccessibleName = resources.GetString("ChkKartSecenek4.Properties.AccessibleName");
-			this.ChkKartSecenek4.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek4.Properties.AutoHeight")));
-			this.ChkKartSecenek4.Properties.Caption = resources.GetString("ChkKartSecenek4.Properties.Caption");
-			this.ChkKartSecenek4.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek4.Properties.DisplayValueChecked");
-			this.ChkKartSecenek4.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek4.Properties.DisplayValueGrayed");
-			this.ChkKartSecenek4.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek4.Properties.DisplayValueUnchecked");
+			resources.ApplyResources(this.ChkArttirim, "ChkKartSecenek4");
+			this.ChkArttirim.Name = "ChkKartSecenek4";
+			this.ChkArttirim.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek4.Properties.AccessibleDescription");
+			this.ChkArttirim.Properties.AccessibleName = resources.GetString("ChkKartSecenek4.Properties.AccessibleName");
+			this.ChkArttirim.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek4.Properties.AutoHeight")));
+			this.ChkArttirim.Properties.Caption = resources.GetString("ChkKartSecenek4.Properties.Caption");
+			this.ChkArttirim.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek4.Properties.DisplayValueChecked");
+			this.ChkArttirim.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek4.Properties.DisplayValueGrayed");
+			this.ChkArttirim.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek4.Properties.DisplayValueUnchecked");
 			// 
-			// TxtKartAlan10
+			// TxtIndirimOran
 			// 
-			resources.ApplyResources(this.TxtKartAlan10, "TxtKartAlan10");
-			this.TxtKartAlan10.Name = "TxtKartAlan10";
-			this.TxtKartAlan10.Properties.AccessibleDescription = resources.GetString("TxtKartAlan10.Properties.AccessibleDescription");
-			this.TxtKartAlan10.Properties.AccessibleName = resources.GetString("TxtKartAlan10.Properties.AccessibleName");
-			this.TxtKartAlan10.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan10.Properties.AutoHeight")));
-			this.TxtKartAlan10.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan10.Properties.Mask.AutoComplete")));
-			this.TxtKartAlan10.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.BeepOnError")));
-			this.TxtKartAlan10.Properties.Mask.EditMask = resources.GetString("TxtKartAlan10.Properties.Mask.EditMask");
-			this.TxtKartAlan10.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.IgnoreMaskBlank")));
-			this.TxtKartAlan10.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan10.Properties.Mask.MaskType")));
-			this.TxtKartAlan10.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan10.Properties.Mask.PlaceHolder")));
-			this.TxtKartAlan10.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.SaveLiteral")));
-			this.TxtKartAlan10.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.ShowPlaceHolders")));
-			this.TxtKartAlan10.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.UseMaskAsDisplayFormat")));
-			this.TxtKartAlan10.Properties.NullValuePrompt = resources.GetString("TxtKartAlan10.Properties.NullValuePrompt");
-			this.TxtKartAlan10.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan10.Properties.NullValuePromptShowForEmptyValue")));
-			this.TxtKartAlan10.Properties.ReadOnly = true;
+			resources.ApplyResources(this.TxtIndirimOran, "TxtKartAlan10");
+			this.TxtIndirimOran.Name = "TxtKartAlan10";
+			this.TxtIndirimOran.Properties.AccessibleDescription = resources.GetString("TxtKartAlan10.Properties.AccessibleDescription");
+			this.TxtIndirimOran.Properties.AccessibleName = resources.GetString("TxtKartAlan10.Properties.AccessibleName");
+			this.TxtIndirimOran.Properties.AutoHeight = ((bool)(resources.GetObject("TxtKartAlan10.Properties.AutoHeight")));
+			this.TxtIndirimOran.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("TxtKartAlan10.Properties.Mask.AutoComplete")));
+			this.TxtIndirimOran.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.BeepOnError")));
+			this.TxtIndirimOran.Properties.Mask.EditMask = resources.GetString("TxtKartAlan10.Properties.Mask.EditMask");
+			this.TxtIndirimOran.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.IgnoreMaskBlank")));
+			this.TxtIndirimOran.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtKartAlan10.Properties.Mask.MaskType")));
+			this.TxtIndirimOran.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("TxtKartAlan10.Properties.Mask.PlaceHolder")));
+			this.TxtIndirimOran.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.SaveLiteral")));
+			this.TxtIndirimOran.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.ShowPlaceHolders")));
+			this.TxtIndirimOran.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("TxtKartAlan10.Properties.Mask.UseMaskAsDisplayFormat")));
+			this.TxtIndirimOran.Properties.NullValuePrompt = resources.GetString("TxtKartAlan10.Properties.NullValuePrompt");
+			this.TxtIndirimOran.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("TxtKartAlan10.Properties.NullValuePromptShowForEmptyValue")));
+			this.TxtIndirimOran.Properties.ReadOnly = true;
 			// 
 			// LblKartAlan11
 			// 
@@ -1196,35 +1197,35 @@ namespace Dravidor.Otomasyon.Otomasyon
 			resources.ApplyResources(this.LblKartSecenek5, "LblKartSecenek5");
 			this.LblKartSecenek5.Name = "LblKartSecenek5";
 			// 
-			// ChkKartSecenek5
+			// ChkIndirimYuzdemi
 			// 
-			resources.ApplyResources(this.ChkKartSecenek5, "ChkKartSecenek5");
-			this.ChkKartSecenek5.Name = "ChkKartSecenek5";
-			this.ChkKartSecenek5.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek5.Properties.AccessibleDescription");
-			this.ChkKartSecenek5.Properties.AccessibleName = resources.GetString("ChkKartSecenek5.Properties.AccessibleName");
-			this.ChkKartSecenek5.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek5.Properties.AutoHeight")));
-			this.ChkKartSecenek5.Properties.Caption = resources.GetString("ChkKartSecenek5.Properties.Caption");
-			this.ChkKartSecenek5.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek5.Properties.DisplayValueChecked");
-			this.ChkKartSecenek5.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek5.Properties.DisplayValueGrayed");
-			this.ChkKartSecenek5.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek5.Properties.DisplayValueUnchecked");
-			this.ChkKartSecenek5.Properties.ReadOnly = true;
+			resources.ApplyResources(this.ChkIndirimYuzdemi, "ChkKartSecenek5");
+			this.ChkIndirimYuzdemi.Name = "ChkKartSecenek5";
+			this.ChkIndirimYuzdemi.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek5.Properties.AccessibleDescription");
+			this.ChkIndirimYuzdemi.Properties.AccessibleName = resources.GetString("ChkKartSecenek5.Properties.AccessibleName");
+			this.ChkIndirimYuzdemi.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek5.Properties.AutoHeight")));
+			this.ChkIndirimYuzdemi.Properties.Caption = resources.GetString("ChkKartSecenek5.Properties.Caption");
+			this.ChkIndirimYuzdemi.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek5.Properties.DisplayValueChecked");
+			this.ChkIndirimYuzdemi.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek5.Properties.DisplayValueGrayed");
+			this.ChkIndirimYuzdemi.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek5.Properties.DisplayValueUnchecked");
+			this.ChkIndirimYuzdemi.Properties.ReadOnly = true;
 			// 
 			// LblKartSecenek6
 			// 
 			resources.ApplyResources(this.LblKartSecenek6, "LblKartSecenek6");
 			this.LblKartSecenek6.Name = "LblKartSecenek6";
 			// 
-			// ChkKartSecenek6
+			// ChkIndirim
 			// 
-			resources.ApplyResources(this.ChkKartSecenek6, "ChkKartSecenek6");
-			this.ChkKartSecenek6.Name = "ChkKartSecenek6";
-			this.ChkKartSecenek6.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek6.Properties.AccessibleDescription");
-			this.ChkKartSecenek6.Properties.AccessibleName = resources.GetString("ChkKartSecenek6.Properties.AccessibleName");
-			this.ChkKartSecenek6.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek6.Properties.AutoHeight")));
-			this.ChkKartSecenek6.Properties.Caption = resources.GetString("ChkKartSecenek6.Properties.Caption");
-			this.ChkKartSecenek6.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek6.Properties.DisplayValueChecked");
-			this.ChkKartSecenek6.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek6.Properties.DisplayValueGrayed");
-			this.ChkKartSecenek6.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek6.Properties.DisplayValueUnchecked");
+			resources.ApplyResources(this.ChkIndirim, "ChkKartSecenek6");
+			this.ChkIndirim.Name = "ChkKartSecenek6";
+			this.ChkIndirim.Properties.AccessibleDescription = resources.GetString("ChkKartSecenek6.Properties.AccessibleDescription");
+			this.ChkIndirim.Properties.AccessibleName = resources.GetString("ChkKartSecenek6.Properties.AccessibleName");
+			this.ChkIndirim.Properties.AutoHeight = ((bool)(resources.GetObject("ChkKartSecenek6.Properties.AutoHeight")));
+			this.ChkIndirim.Properties.Caption = resources.GetString("ChkKartSecenek6.Properties.Caption");
+			this.ChkIndirim.Properties.DisplayValueChecked = resources.GetString("ChkKartSecenek6.Properties.DisplayValueChecked");
+			this.ChkIndirim.Properties.DisplayValueGrayed = resources.GetString("ChkKartSecenek6.Properties.DisplayValueGrayed");
+			this.ChkIndirim.Properties.DisplayValueUnchecked = resources.GetString("ChkKartSecenek6.Properties.DisplayValueUnchecked");
 			// 
 			// GrpKartlar
 			// 
@@ -1238,7 +1239,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 			// 
 			resources.ApplyResources(this.TreeKartlar, "TreeKartlar");
 			this.TreeKartlar.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
-			this.ColKartAdi});
+			this.ColKartNo});
 			this.TreeKartlar.KeyFieldName = "KartID";
 			this.TreeKartlar.LookAndFeel.SkinName = "Caramel";
 			this.TreeKartlar.LookAndFeel.UseDefaultLookAndFeel = false;
@@ -1247,30 +1248,30 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.TreeKartlar.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.TreeListKartlar_FocusedNodeChanged);
 			this.TreeKartlar.Enter += new System.EventHandler(this.btnKartiBagla_Click);
 			// 
-			// ColKartAdi
+			// ColKartNo
 			// 
-			resources.ApplyResources(this.ColKartAdi, "ColKartAdi");
-			this.ColKartAdi.FieldName = "KartNo";
-			this.ColKartAdi.Name = "ColKartAdi";
+			resources.ApplyResources(this.ColKartNo, "ColKartAdi");
+			this.ColKartNo.FieldName = "KartNo";
+			this.ColKartNo.Name = "ColKartAdi";
 			// 
-			// TreeCariler
+			// TreeAltKartTurleri
 			// 
-			resources.ApplyResources(this.TreeCariler, "TreeCariler");
-			this.TreeCariler.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
-			this.ColCariAdi});
-			this.TreeCariler.KeyFieldName = "CariKartID";
-			this.TreeCariler.LookAndFeel.SkinName = "Caramel";
-			this.TreeCariler.LookAndFeel.UseDefaultLookAndFeel = false;
-			this.TreeCariler.Name = "TreeCariler";
-			this.TreeCariler.ParentFieldName = "";
-			this.TreeCariler.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.tlKartTurleri_FocusedNodeChanged);
-			this.TreeCariler.Enter += new System.EventHandler(this.btnBilgileriDuzenle_Click);
+			resources.ApplyResources(this.TreeAltKartTurleri, "TreeCariler");
+			this.TreeAltKartTurleri.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
+			this.ColKartTuruAdi});
+			this.TreeAltKartTurleri.KeyFieldName = "CariKartID";
+			this.TreeAltKartTurleri.LookAndFeel.SkinName = "Caramel";
+			this.TreeAltKartTurleri.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.TreeAltKartTurleri.Name = "TreeCariler";
+			this.TreeAltKartTurleri.ParentFieldName = "";
+			this.TreeAltKartTurleri.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.tlKartTurleri_FocusedNodeChanged);
+			this.TreeAltKartTurleri.Enter += new System.EventHandler(this.btnBilgileriDuzenle_Click);
 			// 
-			// ColCariAdi
+			// ColKartTuruAdi
 			// 
-			resources.ApplyResources(this.ColCariAdi, "CariAdi");
-			this.ColCariAdi.FieldName = "kartAdi";
-			this.ColCariAdi.Name = "CariAdi";
+			resources.ApplyResources(this.ColKartTuruAdi, "CariAdi");
+			this.ColKartTuruAdi.FieldName = "kartAdi";
+			this.ColKartTuruAdi.Name = "CariAdi";
 			// 
 			// BtnKartDuzenle
 			// 
@@ -1513,26 +1514,26 @@ namespace Dravidor.Otomasyon.Otomasyon
 			this.TabPageKart.ResumeLayout(false);
 			this.GrpKartDetay.ResumeLayout(false);
 			this.GrpKartDetay.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan1.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan2.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan3.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan4.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan5.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan6.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CmbKartAlan7.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek1.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan8.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek2.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan9.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek3.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek4.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.TxtKartAlan10.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek5.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.ChkKartSecenek6.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanGetiri3.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanKatsayi3.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanGetiri2.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanKatsayi2.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanGetiri1.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtPuanKatsayi1.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CmbPuanTur.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkPuan.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtKrediLimit.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkVeresiye.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtArttirimOran.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkArttirimYuzdemi.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkArttirim.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TxtIndirimOran.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkIndirimYuzdemi.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ChkIndirim.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.GrpKartlar)).EndInit();
 			this.GrpKartlar.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.TreeKartlar)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.TreeCariler)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TreeAltKartTurleri)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.GrpKartCari)).EndInit();
 			this.GrpKartCari.ResumeLayout(false);
 			this.GrpKartCari.PerformLayout();

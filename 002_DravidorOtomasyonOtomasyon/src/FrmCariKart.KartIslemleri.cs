@@ -20,76 +20,76 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             // Every editor is filled from the focused node's record. This assumes a node is
             // focused and its record is a KartTuru; otherwise the cast or the null access throws.
-            TxtKartAlan10.Text = ((KartTuru)(TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode))).IndirimOran.ToString();
-            TxtKartAlan9.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).ArttirimOran.ToString();
-            TxtKartAlan8.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).KrediLimit.ToString();
-            CmbKartAlan7.Text = (((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanTur.ToString());
-            TxtKartAlan6.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanKatsayi1.ToString();
-            TxtKartAlan5.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanGetiri1.ToString();
-            TxtKartAlan4.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanKatsayi2.ToString();
-            TxtKartAlan3.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanGetiri2.ToString();
-            TxtKartAlan2.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanKatsayi3.ToString();
-            TxtKartAlan1.Text = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).PuanGetiri3.ToString();
+            TxtIndirimOran.Text = ((KartTuru)(TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode))).IndirimOran.ToString();
+            TxtArttirimOran.Text = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).ArttirimOran.ToString();
+            TxtKrediLimit.Text = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).KrediLimit.ToString();
+            CmbPuanTur.Text = (((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).PuanTur.ToString());
+            TxtPuanKatsayi1.Text = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).PuanKatsayi1.ToString();
+            TxtPuanGetiri1.Text = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).PuanGetiri1.ToString();
+            TxtPuanKatsayi2.Text = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).PuanKatsayi2.ToString();
+            TxtPuanGetiri2.Text = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).PuanGetiri2.ToString();
+            TxtPuanKatsayi3.Text = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).PuanKatsayi3.ToString();
+            TxtPuanGetiri3.Text = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).PuanGetiri3.ToString();
 
 
             // Only the values 0 and 1 are mapped. Any other value leaves the check box as the
             // previously focused card type set it.
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Puan) == 0)
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).Puan) == 0)
             {
-                ChkKartSecenek1.Checked = false;
+                ChkPuan.Checked = false;
             }
 
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Puan) == 1)
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).Puan) == 1)
             {
-                ChkKartSecenek1.Checked = true;
+                ChkPuan.Checked = true;
             }
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Indirim) == 0)
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).Indirim) == 0)
             {
-                ChkKartSecenek6.Checked = false;
+                ChkIndirim.Checked = false;
             }
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Indirim) == 1)
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).Indirim) == 1)
             {
-                ChkKartSecenek6.Checked = true;
-            }
-
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Arttirim) == 0)
-            {
-                ChkKartSecenek4.Checked = false;
-            }
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Arttirim) == 1)
-            {
-                ChkKartSecenek4.Checked = true;
+                ChkIndirim.Checked = true;
             }
 
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).ArttirimYuzdemi) == 0)
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).Arttirim) == 0)
             {
-                ChkKartSecenek3.Checked = false;
+                ChkArttirim.Checked = false;
             }
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).ArttirimYuzdemi) == 1)
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).Arttirim) == 1)
             {
-                ChkKartSecenek3.Checked = true;
-            }
-
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).IndirimYuzdemi) == 0)
-            {
-                ChkKartSecenek5.Checked = false;
-            }
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).IndirimYuzdemi) == 1)
-            {
-                ChkKartSecenek5.Checked = true;
+                ChkArttirim.Checked = true;
             }
 
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Veresiye) == 0)
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).ArttirimYuzdemi) == 0)
             {
-                ChkKartSecenek2.Checked = false;
+                ChkArttirimYuzdemi.Checked = false;
             }
-            if (Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).Veresiye) == 1)
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).ArttirimYuzdemi) == 1)
             {
-                ChkKartSecenek2.Checked = true;
+                ChkArttirimYuzdemi.Checked = true;
+            }
+
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).IndirimYuzdemi) == 0)
+            {
+                ChkIndirimYuzdemi.Checked = false;
+            }
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).IndirimYuzdemi) == 1)
+            {
+                ChkIndirimYuzdemi.Checked = true;
+            }
+
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).Veresiye) == 0)
+            {
+                ChkVeresiye.Checked = false;
+            }
+            if (Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).Veresiye) == 1)
+            {
+                ChkVeresiye.Checked = true;
             }
             // The caption repeats the focused card type's name so the staff can see which type the
             // point settings belong to.
-            GrpKartDetay.Text = "Tür Bilgilerindeki 3 Kriteri Göre : " + ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).kartAdi.ToString();
+            GrpKartDetay.Text = "Tür Bilgilerindeki 3 Kriteri Göre : " + ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).kartAdi.ToString();
 
         }
         #endregion
@@ -119,10 +119,10 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                 // Only the discount, credit limit, surcharge and point type editors are unlocked
                 // here.
-                TxtKartAlan10.Properties.ReadOnly = false;
-                TxtKartAlan8.Properties.ReadOnly = false;
-                TxtKartAlan9.Properties.ReadOnly = false;
-                CmbKartAlan7.Properties.ReadOnly = false;
+                TxtIndirimOran.Properties.ReadOnly = false;
+                TxtKrediLimit.Properties.ReadOnly = false;
+                TxtArttirimOran.Properties.ReadOnly = false;
+                CmbPuanTur.Properties.ReadOnly = false;
             }
             else if (LblBaslik.Text == "BAĞLA")
             {
@@ -151,39 +151,39 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // The id, the name and, further down, the product code come from the focused
                 // record, not from the editors. The save therefore always targets the focused card
                 // type.
-                kartTuru.KartTurID = Convert.ToInt32(((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).KartTurID);
-                kartTuru.kartAdi = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).kartAdi.ToString();
+                kartTuru.KartTurID = Convert.ToInt32(((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).KartTurID);
+                kartTuru.kartAdi = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).kartAdi.ToString();
 
-                if (ChkKartSecenek6.Checked)
+                if (ChkIndirim.Checked)
                 {
                     kartTuru.Indirim = true;
                     // A rate is parsed only while its option is checked. An unchecked option
                     // stores 0, so an old rate is not kept. Non-numeric text throws, the catch
                     // below absorbs it, and nothing is saved.
-                    kartTuru.IndirimOran = Single.Parse(TxtKartAlan10.Text);
+                    kartTuru.IndirimOran = Single.Parse(TxtIndirimOran.Text);
                 }
-                if (ChkKartSecenek6.Checked == false)
+                if (ChkIndirim.Checked == false)
                 {
                     kartTuru.Indirim = false;
                     kartTuru.IndirimOran = 0;
                 }
 
-                if (ChkKartSecenek1.Checked)
+                if (ChkPuan.Checked)
                 {
                     kartTuru.Puan = true;
                 }
 
-                if (ChkKartSecenek1.Checked == false)
+                if (ChkPuan.Checked == false)
                 {
                     kartTuru.Puan = false;
                 }
 
-                if (ChkKartSecenek4.Checked)
+                if (ChkArttirim.Checked)
                 {
                     kartTuru.Arttirim = true;
-                    kartTuru.ArttirimOran = Single.Parse(TxtKartAlan9.Text);
+                    kartTuru.ArttirimOran = Single.Parse(TxtArttirimOran.Text);
                 }
-                if (ChkKartSecenek4.Checked == false)
+                if (ChkArttirim.Checked == false)
                 {
                     kartTuru.Arttirim = false;
                     kartTuru.ArttirimOran = 0;
@@ -191,49 +191,49 @@ namespace Dravidor.Otomasyon.Otomasyon
 
 
 
-                if (ChkKartSecenek2.Checked)
+                if (ChkVeresiye.Checked)
                 {
                     kartTuru.Veresiye = true;
                 }
 
-                if (ChkKartSecenek2.Checked == false)
+                if (ChkVeresiye.Checked == false)
                 {
                     kartTuru.Veresiye = false;
                 }
-                if (ChkKartSecenek5.Checked)
+                if (ChkIndirimYuzdemi.Checked)
                 {
                     kartTuru.IndirimYuzdemi = true;
                 }
 
-                if (ChkKartSecenek5.Checked == false)
+                if (ChkIndirimYuzdemi.Checked == false)
                 {
                     kartTuru.IndirimYuzdemi = false;
                 }
 
-                if (ChkKartSecenek3.Checked)
+                if (ChkArttirimYuzdemi.Checked)
                 {
                     kartTuru.ArttirimYuzdemi = true;
                 }
 
-                if (ChkKartSecenek3.Checked == false)
+                if (ChkArttirimYuzdemi.Checked == false)
                 {
                     kartTuru.ArttirimYuzdemi = false;
                 }
 
-                kartTuru.PuanTur = CmbKartAlan7.Text;
+                kartTuru.PuanTur = CmbPuanTur.Text;
                 // An empty box counts as 0. Any other text is parsed with the current culture, so
                 // "2,5" and "2.5" can give different results on different machines.
-                kartTuru.PuanKatsayi1 = TxtKartAlan6.Text == "" ? 0 : Single.Parse(TxtKartAlan6.Text);
-                kartTuru.PuanGetiri1 = TxtKartAlan5.Text == "" ? 0 : Single.Parse(TxtKartAlan5.Text);
+                kartTuru.PuanKatsayi1 = TxtPuanKatsayi1.Text == "" ? 0 : Single.Parse(TxtPuanKatsayi1.Text);
+                kartTuru.PuanGetiri1 = TxtPuanGetiri1.Text == "" ? 0 : Single.Parse(TxtPuanGetiri1.Text);
 
-                kartTuru.PuanKatsayi2 = TxtKartAlan4.Text == "" ? 0 : Single.Parse(TxtKartAlan4.Text);
-                kartTuru.PuanGetiri2 = TxtKartAlan3.Text == "" ? 0 : Single.Parse(TxtKartAlan3.Text);
+                kartTuru.PuanKatsayi2 = TxtPuanKatsayi2.Text == "" ? 0 : Single.Parse(TxtPuanKatsayi2.Text);
+                kartTuru.PuanGetiri2 = TxtPuanGetiri2.Text == "" ? 0 : Single.Parse(TxtPuanGetiri2.Text);
 
-                kartTuru.PuanKatsayi3 = TxtKartAlan2.Text == "" ? 0 : Single.Parse(TxtKartAlan2.Text);
-                kartTuru.PuanGetiri3 = TxtKartAlan1.Text == "" ? 0 : Single.Parse(TxtKartAlan1.Text);
+                kartTuru.PuanKatsayi3 = TxtPuanKatsayi3.Text == "" ? 0 : Single.Parse(TxtPuanKatsayi3.Text);
+                kartTuru.PuanGetiri3 = TxtPuanGetiri3.Text == "" ? 0 : Single.Parse(TxtPuanGetiri3.Text);
 
-                kartTuru.KrediLimit = TxtKartAlan8.Text == "" ? 0 : Single.Parse(TxtKartAlan8.Text);
-                kartTuru.UrunKodu = ((KartTuru)TreeCariler.GetDataRecordByNode(TreeCariler.FocusedNode)).UrunKodu;
+                kartTuru.KrediLimit = TxtKrediLimit.Text == "" ? 0 : Single.Parse(TxtKrediLimit.Text);
+                kartTuru.UrunKodu = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).UrunKodu;
 
                 // The parent id is looked up from the stored type before saving, not taken from
                 // the tree.
@@ -276,33 +276,33 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// </summary>
         private void TemizleROI()
         {
-            ChkKartSecenek4.Checked = false;
-            ChkKartSecenek6.Checked = false;
-            ChkKartSecenek2.Checked = false;
-            ChkKartSecenek1.Checked = false;
-            LblKartAlan7.Visible = false;
-            LblKartAlan4.Visible = false;
-            LblKartAlan2.Visible = false;
-            LblKartAlan6.Visible = false;
-            LblKartAlan3.Visible = false;
-            LblKartAlan1.Visible = false;
-            TxtKartAlan6.Visible = false;
-            TxtKartAlan4.Visible = false;
-            TxtKartAlan2.Visible = false;
+            ChkArttirim.Checked = false;
+            ChkIndirim.Checked = false;
+            ChkVeresiye.Checked = false;
+            ChkPuan.Checked = false;
+            LblPuanTur.Visible = false;
+            LblPuanKatsayi2.Visible = false;
+            LblPuanKatsayi3.Visible = false;
+            LblPuanKatsayi1.Visible = false;
+            LblPuanGetiri2.Visible = false;
+            LblPuanGetiri3.Visible = false;
+            TxtPuanKatsayi1.Visible = false;
+            TxtPuanKatsayi2.Visible = false;
+            TxtPuanKatsayi3.Visible = false;
 
-            TxtKartAlan6.Text = "";
-            TxtKartAlan4.Text = "";
-            TxtKartAlan2.Text = "";
+            TxtPuanKatsayi1.Text = "";
+            TxtPuanKatsayi2.Text = "";
+            TxtPuanKatsayi3.Text = "";
 
-            TxtKartAlan5.Visible = false;
-            TxtKartAlan3.Visible = false;
-            TxtKartAlan1.Visible = false;
+            TxtPuanGetiri1.Visible = false;
+            TxtPuanGetiri2.Visible = false;
+            TxtPuanGetiri3.Visible = false;
 
-            TxtKartAlan5.Text = "";
-            TxtKartAlan3.Text = "";
-            TxtKartAlan1.Text = "";
+            TxtPuanGetiri1.Text = "";
+            TxtPuanGetiri2.Text = "";
+            TxtPuanGetiri3.Text = "";
 
-            LblKartAlan5.Visible = false;
+            LblPuanGetiri1.Visible = false;
 
         }
         #endregion

@@ -555,7 +555,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // node must carry a KartTurID value that converts to Int32.
             if (this.TreeKartlar.AllNodesCount > 0)
             {
-                this.TreeCariler.DataSource = this.kartTuru.AltDizinBul(System.Convert.ToInt32(this.TreeKartlar.FocusedNode.GetValue("KartTurID")));
+                this.TreeAltKartTurleri.DataSource = this.kartTuru.AltDizinBul(System.Convert.ToInt32(this.TreeKartlar.FocusedNode.GetValue("KartTurID")));
                 ((GroupControl)GrpKartlar).Text = this.kartTuru.CarininKartTurAdi(System.Convert.ToInt32(this.TreeKartlar.FocusedNode.GetValue("KartTurID"))) +" / Kartları";
             }
         }
