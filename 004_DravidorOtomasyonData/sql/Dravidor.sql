@@ -2019,7 +2019,7 @@ GO
 INSERT INTO CariTipleri (CariTipID, CariTipi) VALUES (1, N'Personel')
 GO
 -- The account types FrmCariKart offers besides staff; linking a card compares the type with 'ALACAKLILAR'
--- (002/Dravidor.Otomasyon.Otomasyon.cs btnBagla_Click).
+-- (002/FrmCariKart.KartIslemleri.cs btnBagla_Click).
 INSERT INTO CariTipleri (CariTipID, CariTipi) VALUES (2, N'ALACAKLILAR')
 INSERT INTO CariTipleri (CariTipID, CariTipi) VALUES (3, N'BORÇLULAR')
 GO
