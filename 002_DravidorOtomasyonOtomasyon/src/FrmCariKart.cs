@@ -193,7 +193,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 CmbKartTurleri.Properties.Items.Add(item.kartAdi);
             }
             
-            ((Control)this.BtnKaydet).Enabled = false;
+            this.BtnKaydet.Enabled = false;
         }
         /// <summary>
         /// Yeni Cari Kartı Oluşturma işlemleri buraya hapsedilmiştir
@@ -208,11 +208,11 @@ namespace Dravidor.Otomasyon.Otomasyon
             // Saving a new account requires name, code, contact person and account type. Province,
             // tax office, phone and district are optional, so a blank district skips the address
             // record entirely.
-            if (!string.IsNullOrEmpty(((Control)TxtCariAdi).Text) && !string.IsNullOrEmpty(((Control)TxtCariKodu).Text) &&
-                !string.IsNullOrEmpty(((Control)TxtCariYetkili).Text) && !string.IsNullOrEmpty(((Control)CbCariTip).Text))
+            if (!string.IsNullOrEmpty(TxtCariAdi.Text) && !string.IsNullOrEmpty(TxtCariKodu.Text) &&
+                !string.IsNullOrEmpty(TxtCariYetkili.Text) && !string.IsNullOrEmpty(CbCariTip.Text))
             {
 
-                cari.CariAdi = ((Control)TxtCariAdi).Text;
+                cari.CariAdi = TxtCariAdi.Text;
                 if (FrmCariKartlar.id == "")
                 {
                     cari.ParentID = System.Guid.Empty;
@@ -224,7 +224,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                             // This is compared against column 0 of each top-level node. A match
                             // stops the save before anything is written, and no insert or address
                             // call has happened yet.
-                            if (item.ItemArray[0].ToString() == ((Control)TxtCariKodu).Text)
+                            if (item.ItemArray[0].ToString() == TxtCariKodu.Text)
                             {
                                 System.Windows.Forms.MessageBox.Show(item.ItemArray[0].ToString() + " Kullanılan Bir Kod, Lütfen Başkasını Deneyiniz!");
                                 return;
@@ -234,13 +234,13 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 // The code is assigned on every non-matching row. That has the
                                 // same effect as assigning it once after the loop, because the
                                 // first match returns.
-                                cari.CariKodu = ((Control)TxtCariKodu).Text;
+                                cari.CariKodu = TxtCariKodu.Text;
                             }
                         }
                     }
                     else
                     {
-                        cari.CariKodu = ((Control)TxtCariKodu).Text;
+                        cari.CariKodu = TxtCariKodu.Text;
                     }
                     
 
@@ -253,10 +253,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // typed code. For example, parent "120" and typed "05" give "120.NNN05". The
                     // duplicate check above runs only for top-level accounts, so child codes are
                     // not compared against their siblings.
-                    cari.CariKodu = ((Control)TxtUstCariKodu).Text + ".NNN" + ((Control)TxtCariKodu).Text;
+                    cari.CariKodu = TxtUstCariKodu.Text + ".NNN" + TxtCariKodu.Text;
                 }
-                cari.CariYetkili = ((Control)TxtCariYetkili).Text;
-                cari.CariIl = ((Control)CbCariIl).Text;
+                cari.CariYetkili = TxtCariYetkili.Text;
+                cari.CariIl = CbCariIl.Text;
                 foreach (DataRow DataRow in this.cariTipleri.Rows)
                 {
                     // The selected text is matched back to its row to recover the numeric type id.
@@ -269,9 +269,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
 
                 }
-                cari.CariVergiDairesi = ((Control)TxtVergiDaire).Text;
-                cari.CariVergiNo = ((Control)TxtVergiNo).Text;
-                cari.CariTelefon = ((Control)TxtTelefon).Text;
+                cari.CariVergiDairesi = TxtVergiDaire.Text;
+                cari.CariVergiNo = TxtVergiNo.Text;
+                cari.CariTelefon = TxtTelefon.Text;
                 // The branch id is the dealer's id from the first row of the data loaded in the
                 // constructor. If that table is empty, this throws before the insert.
                 cari.SubeID = new System.Guid(bayiData.Rows[0]["BayiID"].ToString());
@@ -283,17 +283,17 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // it depends on CariEkle having filled in that id. The address is still written
                 // when result is not positive.
                 int result = cari.CariEkle(cari);
-                if (!string.IsNullOrEmpty(((Control)this.CbCariIlce).Text))
+                if (!string.IsNullOrEmpty(this.CbCariIlce.Text))
                 {
                     adres.AdresID = -1;
-                    adres.Ilce = ((Control)CbCariIlce).Text;
-                    adres.AdresSatir1 = ((Control)TxtAdres1).Text;
-                    adres.AdresSatir2 = ((Control)TxtAdres2).Text;
+                    adres.Ilce = CbCariIlce.Text;
+                    adres.AdresSatir1 = TxtAdres1.Text;
+                    adres.AdresSatir2 = TxtAdres2.Text;
                     adres.AdresTipi = "1";
                     adres.ID = cari.CariID;
-                    adres.Telefon1 = ((Control)TxtTel1).Text;
-                    adres.Telefon2 = ((Control)TxtTel2).Text;
-                    adres.Faks = ((Control)TxtFax).Text;
+                    adres.Telefon1 = TxtTel1.Text;
+                    adres.Telefon2 = TxtTel2.Text;
+                    adres.Faks = TxtFax.Text;
                     adresIslem.AdresEkleGuncelle(adres);
                 }
                 if (result > 0)
@@ -340,11 +340,11 @@ namespace Dravidor.Otomasyon.Otomasyon
             cariSatiri = cari.CariListFromKey(new System.Guid(FrmCariKartlar.id));
             DataTable nodesLit;
             int sayac = 0;
-            if (!string.IsNullOrEmpty(((Control)TxtCariAdi).Text) && !string.IsNullOrEmpty(((Control)TxtCariKodu).Text) && 
-                !string.IsNullOrEmpty(((Control)TxtCariYetkili).Text) && !string.IsNullOrEmpty(((Control)CbCariTip).Text))
+            if (!string.IsNullOrEmpty(TxtCariAdi.Text) && !string.IsNullOrEmpty(TxtCariKodu.Text) && 
+                !string.IsNullOrEmpty(TxtCariYetkili.Text) && !string.IsNullOrEmpty(CbCariTip.Text))
             {
                 cari.CariID = new System.Guid(FrmCariKartlar.id);
-                cari.CariAdi = ((Control)TxtCariAdi).Text;
+                cari.CariAdi = TxtCariAdi.Text;
                 // A blank parent column means a top-level account, so the duplicate check runs
                 // against the top-level nodes rather than the parent's children.
                 if(cariSatiri.ItemArray[4].ToString() != "")
@@ -365,7 +365,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // The account's own unchanged code matches once, so one match is allowed
                         // and only a second match is rejected. For example, if the code "A1"
                         // appears twice among the siblings, the second hit aborts the update.
-                        if (item.ItemArray[0].ToString() == ((Control)TxtCariKodu).Text)
+                        if (item.ItemArray[0].ToString() == TxtCariKodu.Text)
                         {
                                 sayac += 1;
                                 if (sayac > 1)
@@ -373,22 +373,22 @@ namespace Dravidor.Otomasyon.Otomasyon
                                 System.Windows.Forms.MessageBox.Show(item.ItemArray[0].ToString() + " Kullanılan Bir Kod, Lütfen Başkasını Deneyiniz!");
                                 return;
                             }
-                            cari.CariKodu = ((Control)TxtCariKodu).Text;
+                            cari.CariKodu = TxtCariKodu.Text;
                             
                         }
                         else
                         {
-                            cari.CariKodu = ((Control)TxtCariKodu).Text;
+                            cari.CariKodu = TxtCariKodu.Text;
                         }
                     }
                 }
                 else
                 {
-                    cari.CariKodu = ((Control)TxtCariKodu).Text;
+                    cari.CariKodu = TxtCariKodu.Text;
                 }
-                cari.CariYetkili = ((Control)TxtCariYetkili).Text;
+                cari.CariYetkili = TxtCariYetkili.Text;
                 
-                cari.CariIl = ((Control)CbCariIl).Text;
+                cari.CariIl = CbCariIl.Text;
                 foreach (DataRow DataRow in this.cariTipleri.Rows)
                 {
                     if ((((object)this.CbCariTip.SelectedItem).ToString() == DataRow.ItemArray[1].ToString()))
@@ -397,9 +397,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
 
                 }
-                cari.CariVergiDairesi = ((Control)this.TxtVergiDaire).Text;
-                cari.CariVergiNo = ((Control)this.TxtVergiNo).Text;
-                cari.CariTelefon = ((Control)this.TxtTelefon).Text;
+                cari.CariVergiDairesi = this.TxtVergiDaire.Text;
+                cari.CariVergiNo = this.TxtVergiNo.Text;
+                cari.CariTelefon = this.TxtTelefon.Text;
                 // Unlike creation, the update sends an empty branch GUID rather than the branch
                 // from the loaded data.
                 cari.SubeID = System.Guid.Empty;
@@ -410,7 +410,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // The update goes through the same CariEkle call as creation, with CariID already
                 // set.
                 int result = cari.CariEkle(cari);
-                if (!string.IsNullOrEmpty(((Control)this.CbCariIlce).Text))
+                if (!string.IsNullOrEmpty(this.CbCariIlce.Text))
                 {
                     
                     
@@ -426,14 +426,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                         // type throws InvalidCastException.
                         adres.AdresID = (int)cariSatiri.ItemArray[7];
                     }
-                    adres.Ilce = ((Control)CbCariIlce).Text;
-                    adres.AdresSatir1 = ((Control)TxtAdres1).Text;
-                    adres.AdresSatir2 = ((Control)TxtAdres2).Text;
+                    adres.Ilce = CbCariIlce.Text;
+                    adres.AdresSatir1 = TxtAdres1.Text;
+                    adres.AdresSatir2 = TxtAdres2.Text;
                     adres.AdresTipi = "1";
                     adres.ID = cari.CariID;
-                    adres.Telefon1 = ((Control)TxtTel1).Text;
-                    adres.Telefon2 = ((Control)TxtTel2).Text;
-                    adres.Faks = ((Control)TxtFax).Text;
+                    adres.Telefon1 = TxtTel1.Text;
+                    adres.Telefon2 = TxtTel2.Text;
+                    adres.Faks = TxtFax.Text;
                     adresIslem.AdresEkleGuncelle(adres);
                 }
                 if (result > 0)
@@ -461,7 +461,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             DataTable DataTable = adresIslem.IlceList(secilenIlID);
             // The districts are fetched even when no province text is present. The list is only
             // filled when a province is shown.
-            if (((Control)CbCariIl).Text != "")
+            if (CbCariIl.Text != "")
             {
                 foreach (DataRow DataRow in DataTable.Rows)
                 {
@@ -484,7 +484,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
 
             }
-            ((Control)CbCariIlce).Text = "";
+            CbCariIlce.Text = "";
             CbCariIlce.Properties.Items.Clear();
         }
 
@@ -522,7 +522,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // The cards tab is disabled while name or code is empty. Nothing here enables it
             // again.
-            if (string.IsNullOrEmpty(((Control)TxtCariAdi).Text) || string.IsNullOrEmpty(((Control)TxtCariKodu).Text))
+            if (string.IsNullOrEmpty(TxtCariAdi.Text) || string.IsNullOrEmpty(TxtCariKodu.Text))
             { TabPageKart.PageEnabled = false;  }
             else
             {
