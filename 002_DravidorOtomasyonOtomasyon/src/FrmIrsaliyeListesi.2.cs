@@ -39,25 +39,25 @@ namespace Dravidor.Otomasyon.Otomasyon
                 if (dt != null)
                 {
                     CariID = dt.Rows[0]["ID"].ToString();
-                    bwg.Text = dt.Rows[0]["Unvan"].ToString();
-                    bwd.Text = dt.Rows[0]["TCNo"].ToString();
-                    buc.DateTime = DateTime.Now;
-                    bud.Focus();
-                    // A new host form is built on each click and the shared bty panel is moved
-                    // into it. The dialog blocks until a handler closes bsx.
-                    bsx = new Form();
-                    bsx.AutoSize = true;
-                    bsx.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-                    bsx.StartPosition = FormStartPosition.CenterScreen;
-                    bsx.ControlBox = false;
-                    bsx.Text = "İrsaliye Ekleme Paneli";
-                    bsx.MaximizeBox = false;
-                    bty.Visible = true;
-                    bty.Enabled = true;
-                    bty.Left = 0;
-                    bty.Top = 0;
-                    bsx.Controls.Add(bty);
-                    bsx.ShowDialog();
+                    txtCariKodu.Text = dt.Rows[0]["Unvan"].ToString();
+                    txtCariAdi.Text = dt.Rows[0]["TCNo"].ToString();
+                    dtTarih.DateTime = DateTime.Now;
+                    txtBelgeSeri.Focus();
+                    // A new host form is built on each click and the shared pnlIrsaliyeEkle panel
+                    // is moved into it. The dialog blocks until a handler closes frmIrsaliyeEkle.
+                    frmIrsaliyeEkle = new Form();
+                    frmIrsaliyeEkle.AutoSize = true;
+                    frmIrsaliyeEkle.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+                    frmIrsaliyeEkle.StartPosition = FormStartPosition.CenterScreen;
+                    frmIrsaliyeEkle.ControlBox = false;
+                    frmIrsaliyeEkle.Text = "İrsaliye Ekleme Paneli";
+                    frmIrsaliyeEkle.MaximizeBox = false;
+                    pnlIrsaliyeEkle.Visible = true;
+                    pnlIrsaliyeEkle.Enabled = true;
+                    pnlIrsaliyeEkle.Left = 0;
+                    pnlIrsaliyeEkle.Top = 0;
+                    frmIrsaliyeEkle.Controls.Add(pnlIrsaliyeEkle);
+                    frmIrsaliyeEkle.ShowDialog();
                 }
                 else
                 {
@@ -73,12 +73,12 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void btġKaydetIrshliye_Click(object c, EventArgs e)
         {
             // Closing the host form ends the ShowDialog call in btnIrsaliyeEkle_Click.
-            bsx.Close();
+            frmIrsaliyeEkle.Close();
         }
 
         private void grvYakitlar_Click(object c, EventArgs e)
         {
-            DataRow dr = btf.GetFocusedDataRow();
+            DataRow dr = grvYakitlar.GetFocusedDataRow();
             if (dr == null) return;
             SecilenYakitKodu = Convert.ToInt32(dr["Kod"].ToString());
             DataTable dt = new DataTable();
@@ -134,9 +134,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
             }
             KullanilirYakitMiktari = Convert.ToDecimal(dr["Miktar"].ToString()) - Sum;
-            btm.DataSource = rtn;
-            bvg.Text = "1 İle 9 Arasında Kullanılabilir Yakıt: " + string.Format("{0:N2}", KullanilirYakitMiktari.ToString()) + " Tonluk Yakıt";
-            bvh.Text = KullanilirYakitMiktari.ToString();
+            grdKapanacakYakitlar.DataSource = rtn;
+            lblKullanilirYakit.Text = "1 İle 9 Arasında Kullanılabilir Yakıt: " + string.Format("{0:N2}", KullanilirYakitMiktari.ToString()) + " Tonluk Yakıt";
+            txtYakitMiktari.Text = KullanilirYakitMiktari.ToString();
         }
 
         private void grvIrsaliyeler_FocusedRowChanged(object c, FocusedRowChangedEventArgs e)
@@ -146,9 +146,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             try
             {
                 // An empty grid has no focused row, so nothing is read or reset.
-                if (bta.RowCount != 0)
+                if (grvIrsaliyeler.RowCount != 0)
                 {
-                    DataRow dr = bta.GetFocusedDataRow();
+                    DataRow dr = grvIrsaliyeler.GetFocusedDataRow();
                     DataBaseConnection myReader = new DataBaseConnection();
                     SecilenİrsaliyeID = dr["IrsaliyeID"].ToString();
                     KOran = Convert.ToDecimal(dr["KOran"].ToString());
@@ -156,13 +156,13 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // rule KOran < 97, so both places must change together.
                     if (KOran > 96)
                     {
-                        buw.Enabled = false;
-                        buw.ToolTip = "İrsaliyenin Yakıt Miktarı Tükenmiştir.";
+                        btnIrsaliyeEkle.Enabled = false;
+                        btnIrsaliyeEkle.ToolTip = "İrsaliyenin Yakıt Miktarı Tükenmiştir.";
                     }
                     else
                     {
-                        buw.Enabled = true;
-                        buw.ToolTip = "İrsaliye Ekle";
+                        btnIrsaliyeEkle.Enabled = true;
+                        btnIrsaliyeEkle.ToolTip = "İrsaliye Ekle";
                     }
                     if (dr.Table.Rows.Count > 0)
                     {
@@ -180,7 +180,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void grvYakitlar_FocusedRowChanged(object c, FocusedRowChangedEventArgs e)
         {
-            DataRow dr = btf.GetFocusedDataRow();
+            DataRow dr = grvYakitlar.GetFocusedDataRow();
             if (dr == null) return;
             SecilenYakitKodu = Convert.ToInt32(dr["Kod"].ToString());
             DataTable dt = new DataTable();
@@ -234,30 +234,30 @@ namespace Dravidor.Otomasyon.Otomasyon
             // disables it and 95 keeps it enabled.
             if (Sum > Convert.ToDecimal(dr["Miktar"].ToString()) * Convert.ToDecimal(0.95))
             {
-                buw.Enabled = false;
-                buw.ToolTip = "Kullanılabilir Yakıt Miktarı Yetersizdir.";
+                btnIrsaliyeEkle.Enabled = false;
+                btnIrsaliyeEkle.ToolTip = "Kullanılabilir Yakıt Miktarı Yetersizdir.";
             }
             else
             {
-                buw.Enabled = true;
-                buw.ToolTip = "İrsaliye Ekle";
+                btnIrsaliyeEkle.Enabled = true;
+                btnIrsaliyeEkle.ToolTip = "İrsaliye Ekle";
             }
-            btm.DataSource = rtn;
-            bvg.Text = "1 İle 9 Arasında Kullanılabilir Yakıt: " + string.Format("{0:N2}", KullanilirYakitMiktari.ToString()) + " Tonluk Yakıt";
-            bvh.Text = KullanilirYakitMiktari.ToString();
+            grdKapanacakYakitlar.DataSource = rtn;
+            lblKullanilirYakit.Text = "1 İle 9 Arasında Kullanılabilir Yakıt: " + string.Format("{0:N2}", KullanilirYakitMiktari.ToString()) + " Tonluk Yakıt";
+            txtYakitMiktari.Text = KullanilirYakitMiktari.ToString();
 
 
         }
 
         private void raporlaButton1_Click(object c, EventArgs e)
         {
-            DateTime NavlunTarihi = Convert.ToDateTime(buc.Text);
-            DateTime Tarih = Convert.ToDateTime(buc.Text);
-            string EvrakNo = buj.Text;
+            DateTime NavlunTarihi = Convert.ToDateTime(dtTarih.Text);
+            DateTime Tarih = Convert.ToDateTime(dtTarih.Text);
+            string EvrakNo = txtEvrakNo.Text;
             int BelgeTipiAlimi = 8;
             string muhurnotu;
             // Index 0 gives the special seal text. Any other index gives the steel seal text.
-            if (buk.SelectedIndex == 0)
+            if (cmbMuhurTipi.SelectedIndex == 0)
             {
                 muhurnotu = "Özel Mühürlü";
             }
@@ -268,7 +268,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // The document ID is created here so the sale note, regulatory record and fuel
             // movement can all refer to it.
             Guid Belgeid = Guid.NewGuid();
-            Servis.DisSatislar.IrsaliyeFaturaKayit(Belgeid, bud.Text, buj.Text, NavlunTarihi, Tarih, muhurnotu, 0, 0, 0, 0, 0, BelgeTipiAlimi, new Guid(CariID));
+            Servis.DisSatislar.IrsaliyeFaturaKayit(Belgeid, txtBelgeSeri.Text, txtEvrakNo.Text, NavlunTarihi, Tarih, muhurnotu, 0, 0, 0, 0, 0, BelgeTipiAlimi, new Guid(CariID));
             DataBaseConnection myReader = new DataBaseConnection();
             // The new sale note is marked Silindi right after it is saved, keyed by the same
             // Belgeid.
@@ -276,15 +276,15 @@ namespace Dravidor.Otomasyon.Otomasyon
             Guid EPDKid = Guid.NewGuid();
             // The regulatory record links the new document to the selected source note and fuel
             // code.
-            Servis.DisSatislar.EPDKTablo5Kayit(Belgeid, buf.Text, new Guid(SecilenİrsaliyeID), EPDKid, SecilenYakitKodu);
+            Servis.DisSatislar.EPDKTablo5Kayit(Belgeid, txtSatisYapilanIl.Text, new Guid(SecilenİrsaliyeID), EPDKid, SecilenYakitKodu);
             Guid yakithareketleriid = Guid.NewGuid();
             // The fuel movement gets its own ID. KapatanBelgelerKayit then uses that ID to tie the
             // movement back to the source note.
-            Servis.DisSatislar.YakithareketleriKayit(Tarih, SecilenYakitKodu, Convert.ToDecimal(bvh.Text), 0, 0, Belgeid, yakithareketleriid);
+            Servis.DisSatislar.YakithareketleriKayit(Tarih, SecilenYakitKodu, Convert.ToDecimal(txtYakitMiktari.Text), 0, 0, Belgeid, yakithareketleriid);
             // This link is what later makes grvYakitlar_FocusedRowChanged count this movement
             // against the source note's free quantity.
             Servis.DisSatislar.KapatanBelgelerKayit(new Guid(SecilenİrsaliyeID), yakithareketleriid);
-            bsx.Close();
+            frmIrsaliyeEkle.Close();
             // The list is reloaded so KOran and the free quantities include the note just saved.
             this.RefreshData();
         }

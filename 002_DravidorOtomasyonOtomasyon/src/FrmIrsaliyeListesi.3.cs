@@ -31,11 +31,11 @@ namespace Dravidor.Otomasyon.Otomasyon
             
             // An empty list has no focused row. Skipping here leaves the grids and totals from the
             // previous selection on screen.
-            if (this.bvj.RowCount != 0)
+            if (this.grvAcikIrsaliyeler.RowCount != 0)
             {
                 #region Seçilen İrsaliye ID
 
-                  row = this.bvj.GetFocusedDataRow();
+                  row = this.grvAcikIrsaliyeler.GetFocusedDataRow();
                   DB = new DataBaseConnection();
                   SecilenİrsaliyeID = row["IrsaliyeID"].ToString();
 
@@ -47,13 +47,13 @@ namespace Dravidor.Otomasyon.Otomasyon
                   // Both focus handlers set the button the same way.
                   if (KOran > 96)
                   {
-                      buw.Enabled = false;
-                      buw.ToolTip = "Kapama oranı %96'nın üzerine ise\nkapama işlemi yapılamaz";
+                      btnIrsaliyeEkle.Enabled = false;
+                      btnIrsaliyeEkle.ToolTip = "Kapama oranı %96'nın üzerine ise\nkapama işlemi yapılamaz";
                   }
                   else
                   {
-                      buw.Enabled = true;
-                      buw.ToolTip = "Kapama işlemi";
+                      btnIrsaliyeEkle.Enabled = true;
+                      btnIrsaliyeEkle.ToolTip = "Kapama işlemi";
                   }
 
                 if (row.Table.Rows.Count>0)
@@ -64,9 +64,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 #endregion
                 #region Kapanacak Yakıt Listesi
 
-                // The fuel row is read from btf's focus, not from this view. If btf has no focused
-                // row, secilenrows is null and the list below is not refreshed.
-                DataRow secilenrows= btf.GetFocusedDataRow();
+                // The fuel row is read from grvYakitlar's focus, not from this view. If grvYakitlar
+                // has no focused row, secilenrows is null and the list below is not refreshed.
+                DataRow secilenrows= grvYakitlar.GetFocusedDataRow();
                 if (secilenrows == null) return;
                 SecilenYakitKodu = Convert.ToInt32(secilenrows["YakıtKodu"].ToString());
                 DataTable dt1 = new DataTable();
@@ -135,41 +135,41 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // above. For example, 10000 - (3000 + 2500) = 4500. It goes negative if more was
                 // closed than delivered.
                 KullanilirYakitMiktari = Convert.ToDecimal(secilenrows["Miktarı"].ToString()) - a;
-                this.btm.DataSource = dt;
-                this.bvg.Text = string.Format("{0:#,###,###}", KullanilirYakitMiktari.ToString());
-                this.bvh.Text = string.Format("{0:#,###,###}", KullanilirYakitMiktari.ToString());
+                this.grdKapanacakYakitlar.DataSource = dt;
+                this.lblKullanilirYakit.Text = string.Format("{0:#,###,###}", KullanilirYakitMiktari.ToString());
+                this.txtYakitMiktari.Text = string.Format("{0:#,###,###}", KullanilirYakitMiktari.ToString());
               
                 #endregion
             }
         }
 
         /// <summary>
-        /// This does the same as grwIrsaliyeler_FocusedRowChanged, but takes the note from bvt.
-        /// Change both together or the two lists will disagree.
+        /// This does the same as grwIrsaliyeler_FocusedRowChanged, but takes the note from
+        /// grvTumIrsaliyeler. Change both together or the two lists will disagree.
         /// </summary>
         private void grwYakitListesi_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
         DataRow row;
             DataBaseConnection DB;
 
-            if (this.bvt.RowCount != 0)
+            if (this.grvTumIrsaliyeler.RowCount != 0)
             {
                 #region Seçilen İrsaliye ID
 
-                row = this.bvt.GetFocusedDataRow();
+                row = this.grvTumIrsaliyeler.GetFocusedDataRow();
                 DB = new DataBaseConnection();
                 SecilenİrsaliyeID = row["IrsaliyeID"].ToString();
                 KOran = Convert.ToDecimal(row["KOran"].ToString());
 
                 if (KOran > 96)
                 {
-                    buw.Enabled = false;
-                    buw.ToolTip = "Kapama oranı %96'nın üzerine ise\nkapama işlemi yapılamaz";
+                    btnIrsaliyeEkle.Enabled = false;
+                    btnIrsaliyeEkle.ToolTip = "Kapama oranı %96'nın üzerine ise\nkapama işlemi yapılamaz";
                 }
                 else
                 {
-                    buw.Enabled = true;
-                    buw.ToolTip = "Kapama işlemi";
+                    btnIrsaliyeEkle.Enabled = true;
+                    btnIrsaliyeEkle.ToolTip = "Kapama işlemi";
                 }
 
                 if (row.Table.Rows.Count > 0)
@@ -180,7 +180,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 #endregion
                 #region Kapanacak Yakıt Listesi
 
-                DataRow secilenrows = btf.GetFocusedDataRow();
+                DataRow secilenrows = grvYakitlar.GetFocusedDataRow();
                 if (secilenrows == null) return;
                 SecilenYakitKodu = Convert.ToInt32(secilenrows["YakıtKodu"].ToString());
                 DataTable dt1 = new DataTable();
@@ -236,9 +236,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
 
                 KullanilirYakitMiktari = Convert.ToDecimal(secilenrows["Miktarı"].ToString()) - a;
-                this.btm.DataSource = dt;
-                this.bvg.Text = string.Format("{0:#,###,###}", KullanilirYakitMiktari.ToString());
-                this.bvh.Text = string.Format("{0:#,###,###}", KullanilirYakitMiktari.ToString());
+                this.grdKapanacakYakitlar.DataSource = dt;
+                this.lblKullanilirYakit.Text = string.Format("{0:#,###,###}", KullanilirYakitMiktari.ToString());
+                this.txtYakitMiktari.Text = string.Format("{0:#,###,###}", KullanilirYakitMiktari.ToString());
 
                 #endregion
             }
@@ -262,8 +262,8 @@ namespace Dravidor.Otomasyon.Otomasyon
        public void ParametrelerTextBoxDoldur(string PCariID, string PCariKodu, string PCariAdi)
         {
             CariID = PCariID;
-            bwg.Text = PCariKodu;
-            bwd.Text = PCariAdi;
+            txtCariKodu.Text = PCariKodu;
+            txtCariAdi.Text = PCariAdi;
         }
 
         private void txtCariKodu_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -277,10 +277,10 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         protected override void Dispose(bool disposing)
         {
-            // bsy is released only on an explicit dispose, not from the finalizer.
-            if (disposing && bsy != null)
+            // components is released only on an explicit dispose, not from the finalizer.
+            if (disposing && components != null)
             {
-                bsy.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -3,9 +3,9 @@ namespace Dravidor.Otomasyon.Otomasyon
     /// <summary>
     /// Declarations the other parts need and none holds. FrmIrsaliyeListesi.Designer.cs comes
     /// from another version of the screen: the controls it creates are declared here under its
-    /// names. FrmIrsaliyeListesi.2.cs and .3.cs use the controls of the obfuscated build under
-    /// its names; no designer of that build is in the repository, so they are declared here as
-    /// standalone controls of the types their uses need (bsy is the form's components).
+    /// names. FrmIrsaliyeListesi.2.cs and .3.cs use the controls of the obfuscated build; no
+    /// designer of that build is in the repository, so they are declared here as standalone
+    /// controls of the types their uses need.
     /// </summary>
     public partial class FrmIrsaliyeListesi
     {
@@ -83,23 +83,22 @@ namespace Dravidor.Otomasyon.Otomasyon
         private DevExpress.XtraEditors.SimpleButton cmdKaydet;
         private DevExpress.XtraEditors.SimpleButton cmdIptal;
 
-        private System.Windows.Forms.Form bsx;
-        private DevExpress.XtraEditors.PanelControl bty = new DevExpress.XtraEditors.PanelControl();
-        private DevExpress.XtraGrid.Views.Grid.GridView btf = new DevExpress.XtraGrid.Views.Grid.GridView();
-        private DevExpress.XtraGrid.Views.Grid.GridView bta = new DevExpress.XtraGrid.Views.Grid.GridView();
-        private DevExpress.XtraGrid.Views.Grid.GridView bvj = new DevExpress.XtraGrid.Views.Grid.GridView();
-        private DevExpress.XtraGrid.Views.Grid.GridView bvt = new DevExpress.XtraGrid.Views.Grid.GridView();
-        private DevExpress.XtraGrid.GridControl btm = new DevExpress.XtraGrid.GridControl();
-        private DevExpress.XtraEditors.LabelControl bvg = new DevExpress.XtraEditors.LabelControl();
-        private DevExpress.XtraEditors.TextEdit bvh = new DevExpress.XtraEditors.TextEdit();
-        private DevExpress.XtraEditors.SimpleButton buw = new DevExpress.XtraEditors.SimpleButton();
-        private DevExpress.XtraEditors.TextEdit bwg = new DevExpress.XtraEditors.TextEdit();
-        private DevExpress.XtraEditors.TextEdit bwd = new DevExpress.XtraEditors.TextEdit();
-        private DevExpress.XtraEditors.DateEdit buc = new DevExpress.XtraEditors.DateEdit();
-        private DevExpress.XtraEditors.TextEdit bud = new DevExpress.XtraEditors.TextEdit();
-        private DevExpress.XtraEditors.TextEdit buj = new DevExpress.XtraEditors.TextEdit();
-        private DevExpress.XtraEditors.ComboBoxEdit buk = new DevExpress.XtraEditors.ComboBoxEdit();
-        private DevExpress.XtraEditors.TextEdit buf = new DevExpress.XtraEditors.TextEdit();
-        private System.ComponentModel.IContainer bsy { get { return components; } }
+        private System.Windows.Forms.Form frmIrsaliyeEkle;
+        private DevExpress.XtraEditors.PanelControl pnlIrsaliyeEkle = new DevExpress.XtraEditors.PanelControl();
+        private DevExpress.XtraGrid.Views.Grid.GridView grvYakitlar = new DevExpress.XtraGrid.Views.Grid.GridView();
+        private DevExpress.XtraGrid.Views.Grid.GridView grvIrsaliyeler = new DevExpress.XtraGrid.Views.Grid.GridView();
+        private DevExpress.XtraGrid.Views.Grid.GridView grvAcikIrsaliyeler = new DevExpress.XtraGrid.Views.Grid.GridView();
+        private DevExpress.XtraGrid.Views.Grid.GridView grvTumIrsaliyeler = new DevExpress.XtraGrid.Views.Grid.GridView();
+        private DevExpress.XtraGrid.GridControl grdKapanacakYakitlar = new DevExpress.XtraGrid.GridControl();
+        private DevExpress.XtraEditors.LabelControl lblKullanilirYakit = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.TextEdit txtYakitMiktari = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.SimpleButton btnIrsaliyeEkle = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.TextEdit txtCariKodu = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtCariAdi = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.DateEdit dtTarih = new DevExpress.XtraEditors.DateEdit();
+        private DevExpress.XtraEditors.TextEdit txtBelgeSeri = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtEvrakNo = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.ComboBoxEdit cmbMuhurTipi = new DevExpress.XtraEditors.ComboBoxEdit();
+        private DevExpress.XtraEditors.TextEdit txtSatisYapilanIl = new DevExpress.XtraEditors.TextEdit();
     }
 }
