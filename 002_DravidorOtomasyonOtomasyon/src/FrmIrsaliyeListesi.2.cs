@@ -26,7 +26,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             return deger == null ? null : deger.Replace("'", "''");
         }
 
-        private void btnIrsaliyeEkle_Click(object c, EventArgs e)
+        private void btnIrsaliyeEkle_Click(object sender, EventArgs e)
         {
             // This mirrors the KOran > 96 check in grvIrsaliyeler_FocusedRowChanged. It also stops
             // the panel opening through a direct click while the button state is stale.
@@ -70,13 +70,13 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
         }
 
-        private void btġKaydetIrshliye_Click(object c, EventArgs e)
+        private void btnKaydetIrsaliye_Click(object sender, EventArgs e)
         {
             // Closing the host form ends the ShowDialog call in btnIrsaliyeEkle_Click.
             frmIrsaliyeEkle.Close();
         }
 
-        private void grvYakitlar_Click(object c, EventArgs e)
+        private void grvYakitlar_Click(object sender, EventArgs e)
         {
             DataRow dr = grvYakitlar.GetFocusedDataRow();
             if (dr == null) return;
@@ -139,7 +139,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             txtYakitMiktari.Text = KullanilirYakitMiktari.ToString();
         }
 
-        private void grvIrsaliyeler_FocusedRowChanged(object c, FocusedRowChangedEventArgs e)
+        private void grvIrsaliyeler_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             // Any failure while switching notes is swallowed. The previous selection values may
             // then stay in place.
@@ -170,7 +170,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     }
                     // The fuel list is refreshed for the newly focused note so the free quantity
                     // and labels match it.
-                    grvYakitlar_Click(c, EventArgs.Empty);
+                    grvYakitlar_Click(sender, EventArgs.Empty);
                 }
             }
             catch
@@ -178,7 +178,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
         }
 
-        private void grvYakitlar_FocusedRowChanged(object c, FocusedRowChangedEventArgs e)
+        private void grvYakitlar_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             DataRow dr = grvYakitlar.GetFocusedDataRow();
             if (dr == null) return;
@@ -249,7 +249,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         }
 
-        private void raporlaButton1_Click(object c, EventArgs e)
+        private void raporlaButton1_Click(object sender, EventArgs e)
         {
             DateTime NavlunTarihi = Convert.ToDateTime(dtTarih.Text);
             DateTime Tarih = Convert.ToDateTime(dtTarih.Text);

@@ -1600,7 +1600,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.cmdKaydet.LookAndFeel.SkinName = "Black";
             this.cmdKaydet.LookAndFeel.UseDefaultLookAndFeel = false;
             this.cmdKaydet.Name = "cmdKaydet";
-            this.cmdKaydet.Click += new System.EventHandler(this.btġKaydetIrshliye_Click);
+            this.cmdKaydet.Click += new System.EventHandler(this.btnKaydetIrsaliye_Click);
             // 
             // cmdIptal
             // 
