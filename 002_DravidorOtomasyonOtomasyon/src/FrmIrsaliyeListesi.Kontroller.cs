@@ -3,9 +3,9 @@ namespace Dravidor.Otomasyon.Otomasyon
     /// <summary>
     /// Declarations the other parts need and none holds. FrmIrsaliyeListesi.Designer.cs comes
     /// from another version of the screen: the controls it creates are declared here under its
-    /// names. FrmIrsaliyeListesi.2.cs and .3.cs use the controls of the obfuscated build; no
-    /// designer of that build is in the repository, so they are declared here as standalone
-    /// controls of the types their uses need.
+    /// names. FrmIrsaliyeListesi.IrsaliyeEkle.cs and .IrsaliyeSekmeleri.cs use the controls of
+    /// the obfuscated build; no designer of that build is in the repository, so they are declared
+    /// here as standalone controls of the types their uses need.
     /// </summary>
     public partial class FrmIrsaliyeListesi
     {
