@@ -794,13 +794,13 @@ def dialogs(texts):
 
 def main():
     texts = {}
-    for proj in ('001_DravidorOtomasyon/src', '002_DravidorOtomasyonOtomasyon/src'):
+    for proj in ('src/Dravidor.Otomasyon', 'src/Dravidor.Otomasyon.Otomasyon'):
         for root, _, files in os.walk(proj):
             for f in files:
                 if f.endswith('.cs'):
                     texts[os.path.join(root, f)] = open(os.path.join(root, f), encoding='utf-8-sig').read()
     sizes = dialogs(texts.values())
-    for proj in ('001_DravidorOtomasyon/src', '002_DravidorOtomasyonOtomasyon/src'):
+    for proj in ('src/Dravidor.Otomasyon', 'src/Dravidor.Otomasyon.Otomasyon'):
         for root, _, files in os.walk(proj):
             for f in sorted(files):
                 if not f.endswith('.cs'):

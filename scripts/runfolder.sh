@@ -23,7 +23,7 @@ mkdir -p C:/Dravidor X:/icons_Otomasyon C:/Otomasyon/bin "X:/Configuration File"
 # The first run: the database script the new-database screen runs (X:\Configuration File\ip.txt), and the
 # installer's C:\Dravidor\sqluser.sql, which is not in the repository: this one makes the database dbNameTemp
 # that the new-database screen's connection opens.
-cp "$ROOT/004_DravidorOtomasyonData/sql/Dravidor.sql" "X:/Configuration File/ip.txt"
+cp "$ROOT/src/Dravidor.Otomasyon.Data/sql/Dravidor.sql" "X:/Configuration File/ip.txt"
 ln -sf "X:/Configuration File/ip.txt" 'X:\Configuration File\ip.txt'
 [ -f C:/Dravidor/sqluser.sql ] || printf '%s\n' "-- stand-in for the installer's sqluser.sql" \
   "IF DB_ID('dbNameTemp') IS NULL CREATE DATABASE dbNameTemp" > C:/Dravidor/sqluser.sql

@@ -11,7 +11,7 @@ for i in $(seq 1 100); do grep -q listening "$_w/sql.log" 2>/dev/null && break; 
 grep -q listening "$_w/sql.log" || { cat "$_w/sql.log"; return 1; }
 mcs -nologo -out:"$_w/CreateDb.exe" -r:System.Data -r:stubs/Smo/bin/Smo.Stub.dll scripts/CreateDb.cs >/dev/null || return 1
 cp stubs/Smo/bin/Smo.Stub.dll "$_w/"
-mono "$_w/CreateDb.exe" "127.0.0.1,$DRAVIDOR_SQL_PORT" "$DRAVIDOR_SQL_DB" 004_DravidorOtomasyonData/sql/Dravidor.sql || return 1
+mono "$_w/CreateDb.exe" "127.0.0.1,$DRAVIDOR_SQL_PORT" "$DRAVIDOR_SQL_DB" src/Dravidor.Otomasyon.Data/sql/Dravidor.sql || return 1
 gcc -shared -fPIC -O2 -o "$_w/ptyshim.so" stubs/devices/ptyshim.c -ldl || return 1
 # The SignalR relay (stubs/SignalR/Relay) at DRAVIDOR_HUB_RELAY, by default on the SQL port + 1000.
 export DRAVIDOR_HUB_RELAY=${DRAVIDOR_HUB_RELAY:-127.0.0.1:$((DRAVIDOR_SQL_PORT + 1000))}

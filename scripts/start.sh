@@ -13,9 +13,9 @@ RUN=${DRAVIDOR_RUN:-$ROOT/run}
 export DRAVIDOR_SQL_PORT=${DRAVIDOR_SQL_PORT:-1433}
 export DRAVIDOR_SQL_DB=${DRAVIDOR_SQL_DB:-Dravidor}
 export DRAVIDOR_HUB_RELAY=${DRAVIDOR_HUB_RELAY:-127.0.0.1:14340}
-EXE=$ROOT/001_DravidorOtomasyon/src/bin/Dravidor.Otomasyon.exe
+EXE=$ROOT/src/Dravidor.Otomasyon/bin/Dravidor.Otomasyon.exe
 
-if [ ! -f "$EXE" ] || [ -n "$(find 00*/src stubs tests -newer "$EXE" \( -name '*.cs' -o -name '*.csproj' -o -name '*.resx' \) -not -path '*/obj/*' -not -path '*/bin/*' | head -1)" ]; then
+if [ ! -f "$EXE" ] || [ -n "$(find src stubs tests -newer "$EXE" \( -name '*.cs' -o -name '*.csproj' -o -name '*.resx' \) -not -path '*/obj/*' -not -path '*/bin/*' | head -1)" ]; then
   bash scripts/build.sh || { echo "build failed"; exit 1; }
 fi
 # The stand-ins and the program run in a mount namespace of their own (as root, else in a user namespace), where the
@@ -34,7 +34,7 @@ grep -q listening "$RUN/sql.log" || { cat "$RUN/sql.log"; exit 1; }
 if ! ls "$RUN/sql" | grep -qix "$DRAVIDOR_SQL_DB.db"; then
   mcs -nologo -out:"$RUN/CreateDb.exe" -r:System.Data -r:stubs/Smo/bin/Smo.Stub.dll scripts/CreateDb.cs >/dev/null || exit 1
   cp stubs/Smo/bin/Smo.Stub.dll "$RUN/"
-  mono "$RUN/CreateDb.exe" "127.0.0.1,$DRAVIDOR_SQL_PORT" "$DRAVIDOR_SQL_DB" 004_DravidorOtomasyonData/sql/Dravidor.sql || exit 1
+  mono "$RUN/CreateDb.exe" "127.0.0.1,$DRAVIDOR_SQL_PORT" "$DRAVIDOR_SQL_DB" src/Dravidor.Otomasyon.Data/sql/Dravidor.sql || exit 1
 fi
 # The first-run path and Parametre connect to "localhost" (port 1433): when the stand-in listens elsewhere, 1433
 # is passed on to it.

@@ -1,6 +1,6 @@
 #!/usr/bin/env python3
 """Stand-in for the central bank's daily exchange rates, http://www.tcmb.gov.tr/kurlar/today.xml, which
-FrmDoviz reads (002/FrmDoviz.cs DovizSource). It is not the bank's service: a small HTTP server on 127.0.0.1
+FrmDoviz reads (FrmDoviz.cs DovizSource). It is not the bank's service: a small HTTP server on 127.0.0.1
 that answers a GET for .../kurlar/today.xml with the rates it is given, in the shape of today.xml
 (<Tarih_Date Tarih=...><Currency Kod=... CurrencyCode=...><Isim/><CurrencyName/><ForexBuying/>
 <ForexSelling/></Currency>...). Any other path is 404.

@@ -1,10 +1,10 @@
 #!/usr/bin/env python3
 # Stand-in for a card-reader module on one serial line; not the device and not built from its documents. It answers
 # the frames the program's reader code sends, in the layouts that code reads back:
-#   tuva, tuva2  002/TuvaController.cs (TuvaModul, TuvaModul2; TuvaReader, TuvaReader2)
+#   tuva, tuva2  TuvaController.cs (TuvaModul, TuvaModul2; TuvaReader, TuvaReader2)
 #                query 01 a a '0' 04 -> 01 a a H H H H H H H H 04 (12 bytes; a a = two ASCII decimal address digits,
 #                H = the card as 8 ASCII hex digits, "00000000" when none); clear 01 a a '!' 04 -> forgets the card.
-#   ely          002/ElyModul.cs (ElyReader): frames 02 ADR LEN CMD DATA[LEN-1] SUM 04, SUM = byte sum ADR..DATA.
+#   ely          ElyModul.cs (ElyReader): frames 02 ADR LEN CMD DATA[LEN-1] SUM 04, SUM = byte sum ADR..DATA.
 #                26 status -> 02 ADR 02 26 (1 card / 0 none) SUM 04; 25 read card -> 02 ADR 09 25 00 00 00 U1..U5
 #                SUM 04 (14 bytes, the 5-byte card at 7..11) or, with no card, 02 ADR 01 25 SUM 04.
 #   optumus      stubs/Optumus/Optumus.cs framing (Arfid10Reader, OrbusReader): 02 ADR CMD LEN DATA CHK, reply

@@ -1,9 +1,9 @@
 #!/usr/bin/env python3
-# Stand-in for the Teosis pump controller ("beyin" bus) that 002/Teosis*.cs and TeosisWriter.cs drive; not the
+# Stand-in for the Teosis pump controller ("beyin" bus) that Teosis*.cs and TeosisWriter.cs drive; not the
 # device and not built from its documents. It answers the frames the program's builders send
-# (002/Teosis{Poll,Ack,Nak,Status,Authorise,FiyatGuncelle,PompaFiyat,RequestTotalizer,OdemeOnayi,
+# (Teosis{Poll,Ack,Nak,Status,Authorise,FiyatGuncelle,PompaFiyat,RequestTotalizer,OdemeOnayi,
 # OdemeOnayiRaporSorgula,PlakaSorgulama,SuspendResume,ParametreOku,ManuelSatislar}*.cs) in the layouts its parsers
-# read (002/TeosisGelen{DurumMesaji,DolumRaporu,TabancaTotali,Plaka}.cs, classifier Teosis.MesajTipiVeTotal.cs MesajTipiTanimla).
+# read (TeosisGelen{DurumMesaji,DolumRaporu,TabancaTotali,Plaka}.cs, classifier Teosis.MesajTipiVeTotal.cs MesajTipiTanimla).
 # It keeps state per controller address and pump: nozzle lifted, authorised, fill running, totals, prices.
 #
 # Wire (program -> stand-in):  short  ADR CTL FA   (CTL 20 poll, C0 ack, 50 nak, 70 eot)

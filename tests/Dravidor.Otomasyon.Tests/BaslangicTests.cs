@@ -29,7 +29,7 @@ namespace Dravidor.Otomasyon.Tests
         {
             // The runner's working folder (xunit: the tests' bin folder) as the program's (scripts/runfolder.sh).
             Process.Start(new ProcessStartInfo("bash", "'" + Kok + "/scripts/runfolder.sh' . " + Sunucu + " Dravidor") { UseShellExecute = false }).WaitForExit();
-            string script = File.ReadAllText(Path.Combine(Kok, "004_DravidorOtomasyonData/sql/Dravidor.sql")).Replace("kaay", "[" + Ad);
+            string script = File.ReadAllText(Path.Combine(Kok, "src/Dravidor.Otomasyon.Data/sql/Dravidor.sql")).Replace("kaay", "[" + Ad);
             using (SqlConnection baglanti = new SqlConnection("Data Source=" + Sunucu + ";Initial Catalog=master;User ID=sa;Password=sa;Pooling=false"))
                 new Server(new ServerConnection(baglanti)).ConnectionContext.ExecuteNonQuery(script);
         }

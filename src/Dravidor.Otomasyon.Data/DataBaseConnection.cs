@@ -208,7 +208,7 @@ namespace Dravidor.Otomasyon.Data
         }
 
         /// <summary>
-        /// Runs the text as a batch (a procedure name alone is a valid batch on SQL Server); 003/Grup.cs
+        /// Runs the text as a batch (a procedure name alone is a valid batch on SQL Server); Grup.cs
         /// passes a DELETE. Gives the number of rows affected.
         /// </summary>
         public int ExecuteStoredPrecodure(string spAdi)

@@ -1,4 +1,4 @@
--- Dravidor database script (template read by 002/FrmYeniFirmaVeritaban_.cs from
+-- Dravidor database script (template read by FrmYeniFirmaVeritaban_.cs from
 -- "X:\Configuration File\ip.txt": the placeholder in the two lines below is replaced by "[" and the
 -- database name and the text is run batch by batch, split at GO lines, on a connection to master).
 -- Holds the tables, views and stored procedures the program's code names, and the base rows its
@@ -118,7 +118,7 @@ CREATE TABLE [dbo].[Iller] (IlID int NOT NULL PRIMARY KEY, Il nvarchar(50) NULL)
 GO
 CREATE TABLE [dbo].[Ilceler] (IlceID int NOT NULL PRIMARY KEY, IlID int NULL, Ilce nvarchar(50) NULL)
 GO
--- Columns as the code reads them: DovizKod (003/Doviz.cs DovizSil), BirimIsmi and Alis (002/FrmCariHareket.cs
+-- Columns as the code reads them: DovizKod (Doviz.cs DovizSil), BirimIsmi and Alis (FrmCariHareket.cs
 -- BtnDovizSeci_Click); FrmDoviz reads the same names through its resource strings.
 CREATE TABLE [dbo].[Doviz] (DovizKod nvarchar(50) NOT NULL PRIMARY KEY, BirimIsmi nvarchar(250) NULL, Alis decimal(18,4) NULL, Satis decimal(18,4) NULL)
 GO
@@ -165,7 +165,7 @@ CREATE TABLE [dbo].[Firmalar] (
  Faks nvarchar(50) NULL
 )
 GO
--- Columns as the LINQ mapping 002/Cariler.cs declares them.
+-- Columns as the LINQ mapping Cariler.cs declares them.
 CREATE TABLE [dbo].[Cariler] (
  CariID uniqueidentifier NOT NULL PRIMARY KEY,
  CariKodu nvarchar(32) NOT NULL,
@@ -520,7 +520,7 @@ GO
 
 -- ===================================================================== shifts
 -- Read by position (Vardiya.VardiyaListesi, FrmVardiyaMain): 0 VardiyaID, 1 VardiyaKodu, 3 VardiyaAdi,
--- 4 BaslangicSaati, 5 BitisSaati. VardiyaPersonelID/DurumID are the columns 002/Teosis.MesajTipiVeTotal.cs filters on.
+-- 4 BaslangicSaati, 5 BitisSaati. VardiyaPersonelID/DurumID are the columns Teosis.MesajTipiVeTotal.cs filters on.
 CREATE TABLE [dbo].[Vardiya] (
  VardiyaID uniqueidentifier NOT NULL PRIMARY KEY,
  VardiyaKodu nvarchar(10) NULL,
@@ -557,7 +557,7 @@ GO
 CREATE TABLE [dbo].[PersonelTabanca] (PersonelCariID int NULL, TabancaId uniqueidentifier NULL, CikisTotal decimal(18,3) NULL)
 GO
 -- Mail recipients: the shift close mails the shift report to the active addresses of the category
--- 'VardiyaIslemleri' (002/IslemQrCode.cs MailGonder).
+-- 'VardiyaIslemleri' (IslemQrCode.cs MailGonder).
 CREATE TABLE [dbo].[MailBilgileri] (MailID uniqueidentifier NOT NULL PRIMARY KEY, Email nvarchar(250) NULL, Kategori nvarchar(50) NULL, Aktif bit NOT NULL DEFAULT (1))
 GO
 
@@ -1085,16 +1085,16 @@ GO
 CREATE VIEW [dbo].[UrunV] AS
 SELECT Urun.PLU AS YakitKod, Urun.YakitAd, CAST(Urun.PLU AS nvarchar(10)) AS PLU, Urun.BirimFiyat, Urun.LitreSayac, Urun.ParaSayac, Urun.KKSayioSayac, Urun.NLSayac, Urun.Ayrintilar FROM Urun
 GO
--- KartOkuyucular: 002/BestKartOkuyucu.cs reads id, address, port id, port name and controller id.
+-- KartOkuyucular: BestKartOkuyucu.cs reads id, address, port id, port name and controller id.
 CREATE VIEW [dbo].[KartOkuyucular] AS
 SELECT KartOkuyucu.KartOkuyucuID, KartOkuyucu.Adres, KartOkuyucu.PortID, Port.PortAdi, Beyin.BeyinID
 FROM KartOkuyucu LEFT JOIN Port ON Port.PortID = KartOkuyucu.PortID LEFT JOIN Beyin ON Beyin.KartOkuyucuID = KartOkuyucu.KartOkuyucuID
 GO
--- CARI: 002/FrmSantiye.cs's name for the accounts.
+-- CARI: FrmSantiye.cs's name for the accounts.
 CREATE VIEW [dbo].[CARI] AS
 SELECT Cariler.CariID, Cariler.CariKodu, Cariler.CariAdi, Cariler.CariTipID, Cariler.CariParentID AS ParentID FROM Cariler
 GO
--- Filolar: 002/FrmSantiye.cs's name for the fleets (002/FrmFiloRapor.cs reads Filo).
+-- Filolar: FrmSantiye.cs's name for the fleets (FrmFiloRapor.cs reads Filo).
 CREATE VIEW [dbo].[Filolar] AS
 SELECT Filo.FiloId, Filo.FiloAdi FROM Filo
 GO
@@ -1943,7 +1943,7 @@ BEGIN
  ORDER BY Tank.TankKodu
 END
 GO
--- Pump sales report (002/FrmPompaSatislari.cs grid fields). -1, an all-zero GUID or '' means
+-- Pump sales report (FrmPompaSatislari.cs grid fields). -1, an all-zero GUID or '' means
 -- "no filter" (the values the screen passes for an empty choice). PompaIndex is the vehicle's plate,
 -- which the screen hands to the odometer entry.
 CREATE PROCEDURE [dbo].[spSelectPompaSatislariOtomasyon] @Personel uniqueidentifier, @PompaNo nvarchar(50), @IndirimKartID int, @YakitKodu int, @TarihBaslangic datetime, @TarihBitis datetime, @HareketTipi int, @Plaka nvarchar(50), @TankID uniqueidentifier
@@ -1992,7 +1992,7 @@ INSERT INTO Yetkilendirme (ModulAdi, Sifre) VALUES ('Vardiya', '')
 INSERT INTO Yetkilendirme (ModulAdi, Sifre) VALUES ('Tanimlamalar', '')
 INSERT INTO Yetkilendirme (ModulAdi, Sifre) VALUES ('Raporlar', '')
 GO
--- The schema of this script is at the program's script version (001/DataVersiyon65.cs runs
+-- The schema of this script is at the program's script version (DataVersiyon65.cs runs
 -- C:\Dravidor\versiyon_<n>.dll only when n is above the last logged SID).
 INSERT INTO SQLScriptCalistirmaLog (SID, Tarih, Durum, HataMesaji, Kontrol) VALUES (126, GETDATE(), 1, '', 0)
 GO
@@ -2002,24 +2002,24 @@ GO
 -- Dealer row with no licence number: the start's licence check stays in force.
 INSERT INTO BayiBilgisi (BayiID, BayiLisansNo, SubeID) VALUES ('5A0D8E3C-3D1B-4C44-9E39-000000000001', NULL, '5A0D8E3C-3D1B-4C44-9E39-000000000001')
 GO
--- Account movement types looked up by (HareketTipi, HareketTuru) in 003/Vardiya.cs and 002/FrmVeresiye.cs.
+-- Account movement types looked up by (HareketTipi, HareketTuru) in Vardiya.cs and FrmVeresiye.cs.
 INSERT INTO HareketTipleri (HareketTipID, HareketAdi, HareketTipi, HareketTuru) VALUES (1, N'Tahsilat Nakit', N'Tahsilat', N'Nakit')
 INSERT INTO HareketTipleri (HareketTipID, HareketAdi, HareketTipi, HareketTuru) VALUES (2, N'Tahsilat Visa', N'Tahsilat', N'Visa')
 INSERT INTO HareketTipleri (HareketTipID, HareketAdi, HareketTipi, HareketTuru) VALUES (3, N'Veresiye Borç', N'Veresiye', N'Borç')
 INSERT INTO HareketTipleri (HareketTipID, HareketAdi, HareketTipi, HareketTuru) VALUES (4, N'Veresiye Satış Fiş Vergiye Alınanlar', N'Veresiye Satış Fiş', N'Vergiye Alınanlar')
 GO
--- Fuel movement types the sales reports join on, with the names 002/FrmPompaSatislari.cs
+-- Fuel movement types the sales reports join on, with the names FrmPompaSatislari.cs
 -- (HareketTipiBul) gives them.
 INSERT INTO AkaryakitHareketTipleri (HareketTipID, HareketAdi) VALUES (1, N'Satış')
 INSERT INTO AkaryakitHareketTipleri (HareketTipID, HareketAdi) VALUES (3, N'Görevlendirme')
 INSERT INTO AkaryakitHareketTipleri (HareketTipID, HareketAdi) VALUES (14, N'Düzeltme')
 INSERT INTO AkaryakitHareketTipleri (HareketTipID, HareketAdi) VALUES (17, N'Kontör Ekliyor')
 GO
--- Account type 1 is staff (003/Cari.cs PersonelData, 002/FrmSantiye.cs).
+-- Account type 1 is staff (Cari.cs PersonelData, FrmSantiye.cs).
 INSERT INTO CariTipleri (CariTipID, CariTipi) VALUES (1, N'Personel')
 GO
 -- The account types FrmCariKart offers besides staff; linking a card compares the type with 'ALACAKLILAR'
--- (002/FrmCariKart.KartIslemleri.cs btnBagla_Click).
+-- (FrmCariKart.KartIslemleri.cs btnBagla_Click).
 INSERT INTO CariTipleri (CariTipID, CariTipi) VALUES (2, N'ALACAKLILAR')
 INSERT INTO CariTipleri (CariTipID, CariTipi) VALUES (3, N'BORÇLULAR')
 GO
@@ -2062,7 +2062,7 @@ INSERT INTO ModulHareketTurleri (TurID, TurAdi, TipID) VALUES (5, N'Borç', N'1,
 INSERT INTO ModulHareketTurleri (TurID, TurAdi, TipID) VALUES (6, N'Alacak', N'1,2,3')
 INSERT INTO Moduller (ModulAdi, TurID) VALUES (N'Carias', N'1,2,3,4,5,6')
 GO
--- The pump sales account the shift screens find by name (003/Vardiya.cs VardiyaCariID).
+-- The pump sales account the shift screens find by name (Vardiya.cs VardiyaCariID).
 INSERT INTO Cariler (CariID, CariKodu, CariAdi, OlusturulmaTarihi, CariAktif) VALUES ('5A0D8E3C-3D1B-4C44-9E39-000000000002', N'PS', N'Pompa Satışları', GETDATE(), 1)
 GO
 
