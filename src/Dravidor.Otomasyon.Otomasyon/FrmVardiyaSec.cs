@@ -189,10 +189,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
 
 
-            if (dtparametre.Rows[0][ParametreIslemleri.textsatýs].ToString() == VeriTipi.tamsayi)
+            if (dtparametre.Rows[0][ParametreIslemleri.textsatis].ToString() == VeriTipi.tamsayi)
             {
-                TextSatisKaydet textsatýs;
-                textsatýs = new TextSatisKaydet();
+                new TextSatisKaydet();
             }
 
             if (dtparametre.Rows[0][ParametreIslemleri.excelkaydet].ToString() == VeriTipi.tamsayi)

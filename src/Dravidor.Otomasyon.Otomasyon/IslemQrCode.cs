@@ -80,7 +80,7 @@ namespace Dravidor.Otomasyon.Otomasyon
     public static class ParametreIslemleri
     {
         public const string satiszornata = "satiszornata";
-        public const string textsatýs = "textsatis";
+        public const string textsatis = "textsatis";
         public const string excelkaydet = "excelkaydet";
     }
 
