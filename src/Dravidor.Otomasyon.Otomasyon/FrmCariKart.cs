@@ -168,7 +168,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.bayiData = bayi.BayiData();
 
         }
-        private void FrmCariKart_Load(object c, EventArgs e)
+        private void FrmCariKart_Load(object sender, EventArgs e)
         {
             Servis.Cari cari = new Servis.Cari();
             this.cariTipleri = cari.FillCariTip(-1);
@@ -201,7 +201,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// YENİ CARİ KARTI OLUŞTUR
         /// 
         /// </summary>
-        private void BtnCariKaydet_Click(object c, EventArgs e)
+        private void BtnCariKaydet_Click(object sender, EventArgs e)
         {
             Servis.Cari cari = new Servis.Cari();
             Adres adresIslem = new Adres();
@@ -330,7 +330,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// <summary>
         /// CARİ KARTI DÜZELTME METODU
         /// </summary>
-        private void BtnCariDuzelt_Click(object c, EventArgs e)
+        private void BtnCariDuzelt_Click(object sender, EventArgs e)
         {
             Servis.Cari cari = new Servis.Cari();
             Adres adresIslem = new Adres();
@@ -450,7 +450,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 System.Windows.Forms.MessageBox.Show("Eksik Bilgiler !");
             }
         }
-        private void IlceListesiniDoldur(object c, EventArgs e)
+        private void IlceListesiniDoldur(object sender, EventArgs e)
         {
             CbCariIlce.Properties.Items.Clear();
             Servis.Adres adresIslem = new Servis.Adres();
@@ -472,7 +472,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
         }
 
-        private void CbCariIl_SelectedIndexChanged(object c, EventArgs e)
+        private void CbCariIl_SelectedIndexChanged(object sender, EventArgs e)
         {
             foreach (DataRow DataRow in this.iller.Rows)
             {
@@ -488,12 +488,12 @@ namespace Dravidor.Otomasyon.Otomasyon
             CbCariIlce.Properties.Items.Clear();
         }
 
-        private void FormuTemizle(object c, EventArgs e)
+        private void FormuTemizle(object sender, EventArgs e)
         {
             General.TemizleDev(this);
         }
 
-        private void BtnCariSil_Click(object c, EventArgs e)
+        private void BtnCariSil_Click(object sender, EventArgs e)
         {
             Servis.Cari cari = new Servis.Cari();
             // Deletion uses the shared id with no confirmation. An empty or non-GUID id throws
@@ -511,14 +511,14 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
         #region Kartlar
         #region Kart Ekleme - Silme
-        private void Kapat(object c, EventArgs e)
+        private void Kapat(object sender, EventArgs e)
         {
             FindForm().Close();
         }
         /// <summary>
         /// Cari kartlar sekmesine dinamik liste yüklemesi
         /// </summary>
-        private void TabCariKart_SelectedPageChanged(object c, TabPageChangedEventArgs e)
+        private void TabCariKart_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
             // The cards tab is disabled while name or code is empty. Nothing here enables it
             // again.
@@ -559,7 +559,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 ((GroupControl)GrpKartlar).Text = this.kartTuru.CarininKartTurAdi(System.Convert.ToInt32(this.TreeKartlar.FocusedNode.GetValue("KartTurID"))) +" / Kartları";
             }
         }
-        private void TreeListKartlar_FocusedNodeChanged(object c, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
+        private void TreeListKartlar_FocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
         {
             this.LoadKartTurleri();
         }

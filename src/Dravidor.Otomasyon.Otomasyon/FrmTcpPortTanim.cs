@@ -66,7 +66,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             set { FrmPompaBilgisi = value; }
         }
 
-        void SpBtnSave_Click(object c, EventArgs e)
+        void SpBtnSave_Click(object sender, EventArgs e)
         {
            
             if (General.Kontrol(this.GPort))
@@ -120,7 +120,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
 
         }
-        private void gridView1_FocusedRowChanged(object c, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             // The grid returns null when no data row is focused, such as an empty list or a group
             // row.
@@ -138,7 +138,7 @@ namespace Dravidor.Otomasyon.Otomasyon
           
         }
       
-        private void BtnRef_Click(object c, EventArgs e)
+        private void BtnRef_Click(object sender, EventArgs e)
         {
             gridControl1.DataSource = Port.TcpPortListesi();
             // Columns are hidden by position, which leaves column 1 (name) and column 7 (TCP port)
@@ -152,7 +152,7 @@ namespace Dravidor.Otomasyon.Otomasyon
           
         }
 
-        private void SpBtnEdt_Click(object c, EventArgs e)
+        private void SpBtnEdt_Click(object sender, EventArgs e)
         {
             if (General.Kontrol(this.GPort))
             {
@@ -193,7 +193,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
 
 
-        void SpBtnDel_Click(object c, EventArgs e)
+        void SpBtnDel_Click(object sender, EventArgs e)
         {
             if (!string.IsNullOrEmpty(txtID.Text))
             {
@@ -222,7 +222,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
         
 
-        void txtBeklemeSuresi_KeyPress(object c, KeyPressEventArgs e)
+        void txtBeklemeSuresi_KeyPress(object sender, KeyPressEventArgs e)
         {
             try
             {
@@ -236,7 +236,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         }
 
-        private void txtNO_KeyPress(object c, KeyPressEventArgs e)
+        private void txtNO_KeyPress(object sender, KeyPressEventArgs e)
         {
             try
             {
@@ -258,7 +258,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.ParentForm.FormClosing += new FormClosingEventHandler(FrmTcpPortTanim_FormClosing);
         }
         
-        void FrmTcpPortTanim_FormClosing(object c, FormClosingEventArgs e)
+        void FrmTcpPortTanim_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             btnKapat.FindForm().Dispose();

@@ -115,7 +115,7 @@ namespace Dravidor.Otomasyon.Otomasyon
         /// Wired to lblToplamLitre.TextChanged: every litre update re-sends the whole sale with
         /// state "0".
         /// </summary>
-        private void beyinDegisim(object c, EventArgs e)
+        private void beyinDegisim(object sender, EventArgs e)
         {
             DegerGonder("0");
         }
