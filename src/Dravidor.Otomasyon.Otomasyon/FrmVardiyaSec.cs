@@ -354,7 +354,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     try
                     {
-                        SmtpServer.Credentials = new System.Net.NetworkCredential("rapor@mail.example", "SMTP_PASSWORD_PLACEHOLDER");
+                        // The account's password is the station's setting SMTP_PASSWORD in sys_param.
+                        SmtpServer.Credentials = new System.Net.NetworkCredential("rapor@mail.example", dbc.MyScalar("select [VALUE] from sys_param where [KEY]='SMTP_PASSWORD'").ToString());
                         // Every row returned by the mail query becomes a recipient. An empty or
                         // malformed Email value makes To.Add throw, and then no mail is sent at
                         // all.

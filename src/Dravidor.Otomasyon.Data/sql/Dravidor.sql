@@ -1992,6 +1992,9 @@ INSERT INTO Yetkilendirme (ModulAdi, Sifre) VALUES ('Vardiya', '')
 INSERT INTO Yetkilendirme (ModulAdi, Sifre) VALUES ('Tanimlamalar', '')
 INSERT INTO Yetkilendirme (ModulAdi, Sifre) VALUES ('Raporlar', '')
 GO
+-- The password of the shift mail's account (FrmVardiyaSec.VardiyaMailGonder), until the station sets its own.
+INSERT INTO sys_param ([KEY], [VALUE]) VALUES ('SMTP_PASSWORD', 'SMTP_PASSWORD_PLACEHOLDER')
+GO
 -- The schema of this script is at the program's script version (DataVersiyon65.cs runs
 -- C:\Dravidor\versiyon_<n>.dll only when n is above the last logged SID).
 INSERT INTO SQLScriptCalistirmaLog (SID, Tarih, Durum, HataMesaji, Kontrol) VALUES (126, GETDATE(), 1, '', 0)
