@@ -34,11 +34,11 @@ namespace Dravidor.Otomasyon.Otomasyon
             Form f1 = General.CreateForm(frw, "Vardiya Kapatma", 175, 250);
             f1.ShowDialog();
 
-            if (Tanklar != null)
+            if (f1.DialogResult == DialogResult.OK && Tanklar != null)
             {
-                // This runs after the shift-close dialog returns, whatever the user chose there.
-                // Each tank with a shown quantity is booked as a movement with 0 as the last
-                // argument.
+                // This runs only when the shift-close dialog was confirmed (FrmVardiyaSec sets OK
+                // as it closes the shift); a cancel books nothing. Each tank with a shown quantity
+                // is booked as a movement with 0 as the last argument.
                 foreach (var item in Tanklar)
                 {
                     // The label's text is split on single spaces, and the fourth token is read as

@@ -259,7 +259,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
             // The host form is closed on every path through this method, including after swallowed
             // errors; apart from a failure while closing, opening or querying totals above, the
-            // user gets no sign that a step failed.
+            // user gets no sign that a step failed. OK tells FrmVardiya the close was confirmed.
+            FindForm().DialogResult = DialogResult.OK;
             FindForm().Close();
 
         }
