@@ -168,14 +168,15 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
         }
         /// <summary>
-        /// Same query and table as TableControl4.
+        /// Same rule, applied to instant sales log rows keyed by fuel type. Their Tarih is a date,
+        /// so today is compared as a quoted year-month-day string, as in TableControl3.
         /// </summary>
         private bool TableControl5(string b_ID, int y_id) //Tabloda daha önceden aynı kayitdan girilmediğini kontrol ediyoruz.
         {
             try
             {
                 int Tarih = Convert.ToInt32(DateTime.Now.ToString("yyyyMMdd"));
-                DataTable dt = db.GetDataTable("select id from dbo.EPDK_AnlikSatisLog where Tarih = " + Tarih + " and BayiID = '" + b_ID + "' and YakitTipID = " + y_id + "");
+                DataTable dt = db.GetDataTable("select id from dbo.EPDK_AnlikSatisLog where Tarih = '" + Tarih + "' and BayiID = '" + b_ID + "' and YakitTipID = " + y_id + "");
                 if (dt.Rows.Count > 0)
                 {
                     dt.Clear();
@@ -220,12 +221,12 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
         }
         /// <summary>
-        /// The existence check runs against EPDK_Tank_Olcumleri, with the fuel code matched to
-        /// ToplamaSayacID, and not against the report table this method inserts into.
+        /// The existence check runs against EPDK_GunlukSatisRaporu, the report table this method
+        /// inserts into, so a second call on the same day for the dealer and fuel adds nothing.
         /// </summary>
         private void Gunluk_SatisRaporunu_kaydet(Guid b_ID, Guid y_ID, int YakitKodu, decimal Gunl_Sayac) //Günlük satış raporu tablosunu oluşturuyor.
         {
-            if (TableControl(b_ID.ToString(), YakitKodu))
+            if (TableControl3(b_ID.ToString(), YakitKodu))
             {
                 try
                 {
@@ -329,12 +330,11 @@ VALUES(@ID,@Tarih,@BayiID,@EpdkMesajTipID,@yetkiliServisID,@EpdkNo,@MesajSonTari
             }
         }
         /// <summary>
-        /// The duplicate check here reads EPDK_GunlukSatisRaporu, while the insert goes into
-        /// EPDK_AnlikSatisLog.
+        /// The duplicate check reads EPDK_AnlikSatisLog, the table the insert goes into.
         /// </summary>
         private void Anlik_SatisLogunu_kaydet(Guid b_ID, Guid y_ID, int YakitKodu, decimal anl_Gunck_Sayac) //Anlık satış log tablosu oluşturuyor.
         {
-            if (TableControl3(b_ID.ToString(), YakitKodu))
+            if (TableControl5(b_ID.ToString(), YakitKodu))
             {
 
                 try
