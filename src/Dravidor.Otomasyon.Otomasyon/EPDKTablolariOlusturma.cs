@@ -141,15 +141,15 @@ namespace Dravidor.Otomasyon.Otomasyon
             }
         }
         /// <summary>
-        /// Here Tarih is an eight-digit year-month-day integer rather than a date string, so it
-        /// matches only rows stored in that integer form.
+        /// Same rule, applied to alarm rows keyed by fuel type. Here Tarih is an eight-digit
+        /// year-month-day integer rather than a date string, as the alarm rows store it.
         /// </summary>
         private bool TableControl4(string b_ID, int y_id) //Tabloda daha önceden aynı kayitdan girilmediğini kontrol ediyoruz.
         {
             try
             {
                 int Tarih = Convert.ToInt32(DateTime.Now.ToString("yyyyMMdd"));
-                DataTable dt = db.GetDataTable("SELECT id FROM dbo.EPDK_AnlikSatisLog WHERE Tarih =" + Tarih + " and BayiID ='" + b_ID + "' and YakitTipId =" + y_id + "");
+                DataTable dt = db.GetDataTable("SELECT id FROM dbo.EPDK_AlarmTablosu WHERE Tarih =" + Tarih + " and BayiID ='" + b_ID + "' and YakitTipId =" + y_id + "");
                 if (dt.Rows.Count > 0)
                 {
                     dt.Clear();
@@ -378,8 +378,7 @@ VALUES(@ID,@Tarih,@BayiID,@YakitTipID,@yetkiliServisID,@EpdkNo,@YakitBilgiID,@Gu
         /// </summary>
         public void tablo_4_1Olustur(Guid BayiID, int yakitkodu, decimal tankacilis) //Alarm tablosu tank alarmlarını oluşturuyor.
         {
-            // Whether a new alarm row is inserted depends on today's EPDK_AnlikSatisLog rows, not
-            // on existing alarm rows.
+            // A new alarm row is inserted only when the dealer has none for this fuel today.
             if (TableControl4(BayiID.ToString(), yakitkodu))
             {
                 try
@@ -447,7 +446,7 @@ VALUES(@ID,@Tarih,@BayiID,@YakitTipID,@TankRakor100,@TankRakor20,@TankRakor10,@T
                 DataTable dt = new DataTable();
                 try
                 {
-                    dt = db.GetDataTable("SELECT id FROM dbo.EPDK_AnlikSatisLog WHERE Tarih =" + Convert.ToInt32(DateTime.Now.ToString("yyyyMMdd")) + " and BayiID ='" + BayiID + "' and YakitTipId =" + yakitkodu);
+                    dt = db.GetDataTable("SELECT id FROM dbo.EPDK_AlarmTablosu WHERE Tarih =" + Convert.ToInt32(DateTime.Now.ToString("yyyyMMdd")) + " and BayiID ='" + BayiID + "' and YakitTipId =" + yakitkodu);
                     AlarmTablosu = (Guid)dt.Rows[0]["ID"];
                     Gunluk_SatisRaporunu_kaydet(BayiID, AlarmTablosu, yakitkodu, tankacilis);
                 }
