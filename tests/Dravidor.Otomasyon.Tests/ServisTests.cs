@@ -129,6 +129,23 @@ namespace Dravidor.Otomasyon.Tests
         }
 
         [Fact]
+        public void EPDKTablolari_WriteTheDaysSalesReportAndInstantLogOnce()
+        {
+            // A dealer's alarm and tank security rows written twice on one day, after another dealer's: the daily
+            // sales report and the instant sales log that follow them get one row each.
+            System.IO.Directory.CreateDirectory("Dravidor/EPDK/EPDKLog"); // where it logs (runfolder.sh makes it for a run)
+            Guid bayi = Guid.NewGuid();
+            EPDKTablolariOlusturma servis = new EPDKTablolariOlusturma();
+            foreach (Guid b in new[] { Guid.NewGuid(), bayi, bayi })
+            {
+                servis.tablo_4_1Olustur(b, 4, 1000m);
+                servis.tablo_13_3Olustur(b, 4, 1000m);
+            }
+            Assert.Equal(1, Db.Sorgu("select ID from EPDK_GunlukSatisRaporu where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
+            Assert.Equal(1, Db.Sorgu("select ID from EPDK_AnlikSatisLog where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
+        }
+
+        [Fact]
         public void CrmSignalR_TellsTheNotificationHubThatTheProgramOpened()
         {
             List<string> gelen = new List<string>();
