@@ -485,21 +485,21 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// Rebuilds all heads of the selected interface from the two counts. The existing heads are
-        /// deleted first, so every head's nozzle assignment is lost and must be entered again.
+        /// Rebuilds all heads of the selected interface from the two counts. Once the counts split,
+        /// the existing heads are deleted and the new ones inserted; heads that still have nozzles
+        /// are not deleted, and then nothing is inserted.
         /// </summary>
         void btnBeyinKaydet_Click(object sender, EventArgs e)
         {
             if (!string.IsNullOrEmpty(AbuID) && !string.IsNullOrEmpty(TxtBeyinSayisi.Text) && Convert.ToInt32(TxtBeyinSayisi.Text) > 0 && !string.IsNullOrEmpty(TxtTabancaSay.Text) && Convert.ToInt32(TxtTabancaSay.Text) > 0)
             {
-                petrolBeyin.BeyinSil(new Guid(AbuID));
                 // Heads and nozzles are bounded by the key filters at 6 and 35, so both fit in a
                 // byte.
                 sonuc = petrolBeyin.BeyinTabancaSayisi(Convert.ToByte(TxtBeyinSayisi.Text), Convert.ToByte(TxtTabancaSay.Text));
 
-                // 111 means the split succeeded. 222, 122 and any other code each show their own
-                // error, and nothing is inserted.
-                if (sonuc[0] == 111)
+                // 111 means the split succeeded, and only then are the old heads deleted. 222, 122
+                // and any other code each show their own error, and the heads are kept.
+                if (sonuc[0] == 111 && petrolBeyin.BeyinSil(new Guid(AbuID)))
                 {
                     // Heads are numbered from 1, and each takes its nozzle count from sonuc[i +
                     // 1]. PompaNo starts as "0" until it is set on the nozzle tab.
@@ -523,6 +523,8 @@ namespace Dravidor.Otomasyon.Otomasyon
                     LoadPompa();
                     TabPageTabanca.PageEnabled = true;
                 }
+                else if (sonuc[0] == 111)
+                    MessageBox.Show(Res.com_beyinSilSonuc);
                 else if (sonuc[0] == 222)
                     ErrorProvider1.SetError(TxtBeyinSayisi, Res.com_sonuc1error);
                 else if (sonuc[0] == 122)

@@ -112,6 +112,13 @@ namespace Dravidor.Otomasyon.Tests
                 ekran.TxtTabancaSay.Text = "2";
                 Bas(ekran, "BtnBeyinKaydet");
                 Guid beyinID = (Guid)Sorgu("select BeyinID from Beyin where BeyinArabirimID=@D and TabancaSayisi=2", a.Rows[0]["ArabirimID"]).Rows[0][0];
+                // Counts that do not split (3 nozzles on 2 heads) keep the saved head.
+                ekran.TxtBeyinSayisi.Text = "2";
+                ekran.TxtTabancaSay.Text = "3";
+                Bas(ekran, "BtnBeyinKaydet");
+                Assert.Equal(1, Say("Beyin", "BeyinID", beyinID));
+                ekran.TxtBeyinSayisi.Text = "1";
+                ekran.TxtTabancaSay.Text = "2";
 
                 ekran.ViewBeyinTabanca.FocusedRowHandle = 0;
                 // Nozzle i+1 on row i, named by its number, beside its own delete button (FrmAdaPompaList_Load's arrays).
@@ -137,6 +144,9 @@ namespace Dravidor.Otomasyon.Tests
                 Assert.Equal("07/1", b.Rows[0]["PompaNo"]);
                 Assert.Equal(2, Convert.ToInt32(b.Rows[0]["HaneleriKaydir"]));
 
+                // A head with nozzles is not deleted, so saving the counts again adds no second head.
+                Bas(ekran, "BtnBeyinKaydet");
+                Assert.Equal(1, Say("Beyin", "BeyinArabirimID", a.Rows[0]["ArabirimID"]));
                 m.Metinler.Clear();
                 Bas(ekran, "BtnBeyinSil");
                 Assert.Equal(new[] { "Beyinler silinemedi: önce tabancalarını siliniz." }, m.Metinler);
