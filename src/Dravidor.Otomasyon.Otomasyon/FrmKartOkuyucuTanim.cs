@@ -184,16 +184,18 @@ namespace Dravidor.Otomasyon.Otomasyon
                         kartokuyucu.Tip = 8;
 
                     // An empty okuyucuid means a new reader; a non-empty one comes from picking an
-                    // existing address in cmbKartOkuyucuNo, and the same fields then update that
-                    // record instead.
+                    // existing address in cmbKartOkuyucuNo, or from saving a new reader, and the
+                    // same fields then update that record instead.
                     if (String.IsNullOrEmpty(okuyucuid))
                     {
 
-                        // The new address is added to the combo only when the save reports more
-                        // than zero affected rows, so a failed insert leaves the list unchanged.
+                        // The new address is added to the combo, and the new reader's ID loaded,
+                        // only when the save reports more than zero affected rows, so a failed
+                        // insert leaves the list unchanged.
                         if (kartokuyucu.KartOkuyucuKaydet(kartokuyucu) > 0)
                         {
                             cmbKartOkuyucuNo.Properties.Items.Add(kartokuyucu.Adres.ToString());
+                            okuyucuid = KartOkuyucuBul(kartokuyucu.Adres.ToString());
                         }
                     }
                     else
@@ -215,8 +217,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         {           
 
             // Choosing an address in the combo puts the form into update mode by loading the
-            // matching reader ID; an address with no saved reader gives "", and a save inserts.
-            okuyucuid = KartOkuyucuBul(cmbKartOkuyucuNo.SelectedItem.ToString());
+            // matching reader ID; an address with no saved reader, or no address (the clear
+            // button), gives "", and a save inserts.
+            okuyucuid = KartOkuyucuBul(Convert.ToString(cmbKartOkuyucuNo.SelectedItem));
             // Adres is stored here so that a delete can later remove this exact address from the
             // combo.
             kartokuyucu.Adres = Convert.ToInt32(cmbKartOkuyucuNo.SelectedItem);
@@ -224,9 +227,9 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         private void btnKartSil_Click(object sender, EventArgs e)
         {
-            // Text is compared with null, not with "", so this branch runs even with nothing
-            // chosen; the delete then uses whatever okuyucuid currently holds.
-            if (cmbKartOkuyucuNo.Text != null)
+            // Only a reader loaded by picking its address (or by saving it) is deleted; with
+            // nothing chosen, or after clearing the fields, okuyucuid is empty and nothing runs.
+            if (!String.IsNullOrEmpty(okuyucuid))
             {
                 kartokuyucu.KartOkuyucuSil(okuyucuid);
                 if (cmbKartOkuyucuNo.Properties.Items.Contains(kartokuyucu.Adres.ToString()))
@@ -239,8 +242,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             // This handler is wired to CbPort.SelectedIndexChanged, not to a button, so PortID
             // follows the port selection. PortBul returns null for a name that is not in the
-            // port table.
-            PortID = PortBul(CbPort.SelectedItem.ToString());
+            // port table, or for no port (the clear button).
+            PortID = PortBul(Convert.ToString(CbPort.SelectedItem));
         }
 
         private void btnSerialPortEkle_Click(object sender, EventArgs e)

@@ -213,6 +213,16 @@ namespace Dravidor.Otomasyon.Tests
                 DataTable r = Sorgu("select * from KartOkuyucu where Adres=@D", Convert.ToInt32(adres));
                 Assert.Equal(3, Convert.ToInt32(r.Rows[0]["Tip"]));
                 Assert.Equal(Sorgu("select PortID from Port where PortAdi=@D", port).Rows[0][0], r.Rows[0]["PortID"]);
+                // Saved again, the new reader is updated, not inserted twice; with the fields cleared, delete deletes nothing.
+                k.CbKartOkuyucuTip.SelectedItem = "TOMS-ANKA";
+                Bas(k, "btnKaydet");
+                r = Sorgu("select * from KartOkuyucu where Adres=@D", Convert.ToInt32(adres));
+                Assert.Equal("1 1", r.Rows.Count + " " + r.Rows[0]["Tip"]);
+                Bas(k, "btnTemizle");
+                Bas(k, "btnKartSil");
+                Assert.Equal(1, Say("KartOkuyucu", "Adres", Convert.ToInt32(adres)));
+                Assert.Contains(adres, Alan<ComboBoxEdit>(k, "cmbKartOkuyucuNo").Properties.Items);
+                Alan<ComboBoxEdit>(k, "cmbKartOkuyucuNo").SelectedItem = adres;
 
                 k.FindForm().Close();
                 Assert.Contains(adres, ekran.cmbKartOkuyuculumu.Properties.Items);
