@@ -85,7 +85,6 @@ namespace Dravidor.Otomasyon.Otomasyon
 			}
 			try
 			{
-				this.DBLocal.InsertUpdateSqlCalistir("\r\n  DELETE FROM tbl_tSYSPanoAyarloari");
 				System.Data.SqlClient.SqlParameter[] sqlc = new System.Data.SqlClient.SqlParameter[]
 				{
 					this.DBLocal.CreateParameter("Adres", System.Data.SqlDbType.Int, System.Convert.ToInt32(this.txtAdres.Text.Trim())),
@@ -98,6 +97,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 					this.DBLocal.CreateParameter("Aktif", System.Data.SqlDbType.NVarChar, this.cmbAktif.SelectedItem.ToString().Trim())
 				};
 				string sqlCommand = "\r\nINSERT INTO [dbo].[tbl_tSYSPanoAyarloari]\r\n        (\r\n          [Id],\r\n          [Adres],\r\n          [PortNo],\r\n          [PortAdi],\r\n          [GondermeSuresi],\r\n          [AlmaSuresi],\r\n          [YakitTipi],\r\n          [Hiz],\r\n          [Aktif]\r\n        )\r\n VALUES (NEWID(), @Adres, @PortNo, @PortAdi, @GondermeSuresi, @AlmaSuresi, @YakitTipi, @Hiz, @Aktif)";
+				// The old settings are deleted only once every field has converted, so a field that does not keeps them.
+				this.DBLocal.InsertUpdateSqlCalistir("\r\n  DELETE FROM tbl_tSYSPanoAyarloari");
 				this.DBLocal.SQLCalistir(sqlCommand, sqlc);
 				System.Windows.Forms.MessageBox.Show("Panbo Ayarları Başarıyla Kaydedildi. LED Sesli Pano Sunucu Programını Yeniden Başlatmalısınız.", "otomasyon.example", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 			}

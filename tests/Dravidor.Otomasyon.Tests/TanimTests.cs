@@ -291,8 +291,15 @@ namespace Dravidor.Otomasyon.Tests
             Assert.Equal("3 " + portAdi + " 9600 Aktif", p["Adres"] + " " + p["PortAdi"] + " " + p["Hiz"] + " " + p["Aktif"]);
             ekran = Ekranlar.Ac<FrmYakitPanoTanimlari>(ana, "BtnPanoTanimlari");
             using (ekran.FindForm())
+            {
                 foreach (string alan in new[] { "txtAdres 3", "txtPortAdi " + portAdi, "txtYakitTipi 2", "cmbHiz 9600" })
                     Assert.Equal(alan.Split(' ')[1], Alan<BaseEdit>(ekran, alan.Split(' ')[0]).Text);
+                // A port number that is not a number is not saved, and the saved settings stay.
+                Yaz(ekran, "txtPortNo", "dört");
+                Alan<ComboBoxEdit>(ekran, "cmbAktif").SelectedIndex = 0;
+                Bas(ekran, "btnKaydet");
+            }
+            Assert.Equal(portAdi, Db.Sorgu("select * from tbl_tSYSPanoAyarloari").Rows[0]["PortAdi"]);
         }
 
         // A shift without a name refused; one added, edited and deleted.
