@@ -434,8 +434,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 
             else if (testBasladi >= 1)
             {
-                // After the test is finished, btnTestBaslat stays disabled until the sales button
-                // is clicked again.
+                // After the test is finished, btnTestBaslat and the sales button stay disabled
+                // until btnTest resets the panels for the next test (btntest_Click).
                 btnTestBaslat.Enabled = false;
                 btnSatisGetir.Enabled = false;
             }
