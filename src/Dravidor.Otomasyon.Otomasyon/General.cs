@@ -116,12 +116,15 @@ namespace Dravidor.Otomasyon.Otomasyon
             uc.Margin = new System.Windows.Forms.Padding(3, 3, 3, 3);
             frm.StartPosition = FormStartPosition.CenterScreen;
             // konum doubles on each pass. For a width of 100, the x positions are 100, 201 and
-            // 402.
+            // 402. Each island after the first gets a new control of uc's type, since one control
+            // can be placed only once.
             int konum = uc.Width;
             for (int i = 0; i < adasayisi; i++)
             {
-                uc.Location = new Point(i + konum, 3);
-                frm.Controls.Add(uc);
+                UserControl ada = i == 0 ? uc : (UserControl)Activator.CreateInstance(uc.GetType());
+                ada.Margin = uc.Margin;
+                ada.Location = new Point(i + konum, 3);
+                frm.Controls.Add(ada);
                 konum = konum + konum;
             }
             return frm;
