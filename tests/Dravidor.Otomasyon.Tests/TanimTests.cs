@@ -112,6 +112,13 @@ namespace Dravidor.Otomasyon.Tests
                 ekran.TxtTabancaSay.Text = "2";
                 Bas(ekran, "BtnBeyinKaydet");
                 Guid beyinID = (Guid)Sorgu("select BeyinID from Beyin where BeyinArabirimID=@D and TabancaSayisi=2", a.Rows[0]["ArabirimID"]).Rows[0][0];
+                // Counts that do not split (3 nozzles on 2 heads) keep the saved head.
+                ekran.TxtBeyinSayisi.Text = "2";
+                ekran.TxtTabancaSay.Text = "3";
+                Bas(ekran, "BtnBeyinKaydet");
+                Assert.Equal(1, Say("Beyin", "BeyinID", beyinID));
+                ekran.TxtBeyinSayisi.Text = "1";
+                ekran.TxtTabancaSay.Text = "2";
 
                 ekran.ViewBeyinTabanca.FocusedRowHandle = 0;
                 // Nozzle i+1 on row i, named by its number, beside its own delete button (FrmAdaPompaList_Load's arrays).
@@ -137,6 +144,9 @@ namespace Dravidor.Otomasyon.Tests
                 Assert.Equal("07/1", b.Rows[0]["PompaNo"]);
                 Assert.Equal(2, Convert.ToInt32(b.Rows[0]["HaneleriKaydir"]));
 
+                // A head with nozzles is not deleted, so saving the counts again adds no second head.
+                Bas(ekran, "BtnBeyinKaydet");
+                Assert.Equal(1, Say("Beyin", "BeyinArabirimID", a.Rows[0]["ArabirimID"]));
                 m.Metinler.Clear();
                 Bas(ekran, "BtnBeyinSil");
                 Assert.Equal(new[] { "Beyinler silinemedi: önce tabancalarını siliniz." }, m.Metinler);
@@ -203,6 +213,16 @@ namespace Dravidor.Otomasyon.Tests
                 DataTable r = Sorgu("select * from KartOkuyucu where Adres=@D", Convert.ToInt32(adres));
                 Assert.Equal(3, Convert.ToInt32(r.Rows[0]["Tip"]));
                 Assert.Equal(Sorgu("select PortID from Port where PortAdi=@D", port).Rows[0][0], r.Rows[0]["PortID"]);
+                // Saved again, the new reader is updated, not inserted twice; with the fields cleared, delete deletes nothing.
+                k.CbKartOkuyucuTip.SelectedItem = "TOMS-ANKA";
+                Bas(k, "btnKaydet");
+                r = Sorgu("select * from KartOkuyucu where Adres=@D", Convert.ToInt32(adres));
+                Assert.Equal("1 1", r.Rows.Count + " " + r.Rows[0]["Tip"]);
+                Bas(k, "btnTemizle");
+                Bas(k, "btnKartSil");
+                Assert.Equal(1, Say("KartOkuyucu", "Adres", Convert.ToInt32(adres)));
+                Assert.Contains(adres, Alan<ComboBoxEdit>(k, "cmbKartOkuyucuNo").Properties.Items);
+                Alan<ComboBoxEdit>(k, "cmbKartOkuyucuNo").SelectedItem = adres;
 
                 k.FindForm().Close();
                 Assert.Contains(adres, ekran.cmbKartOkuyuculumu.Properties.Items);
@@ -271,8 +291,15 @@ namespace Dravidor.Otomasyon.Tests
             Assert.Equal("3 " + portAdi + " 9600 Aktif", p["Adres"] + " " + p["PortAdi"] + " " + p["Hiz"] + " " + p["Aktif"]);
             ekran = Ekranlar.Ac<FrmYakitPanoTanimlari>(ana, "BtnPanoTanimlari");
             using (ekran.FindForm())
+            {
                 foreach (string alan in new[] { "txtAdres 3", "txtPortAdi " + portAdi, "txtYakitTipi 2", "cmbHiz 9600" })
                     Assert.Equal(alan.Split(' ')[1], Alan<BaseEdit>(ekran, alan.Split(' ')[0]).Text);
+                // A port number that is not a number is not saved, and the saved settings stay.
+                Yaz(ekran, "txtPortNo", "dört");
+                Alan<ComboBoxEdit>(ekran, "cmbAktif").SelectedIndex = 0;
+                Bas(ekran, "btnKaydet");
+            }
+            Assert.Equal(portAdi, Db.Sorgu("select * from tbl_tSYSPanoAyarloari").Rows[0]["PortAdi"]);
         }
 
         // A shift without a name refused; one added, edited and deleted.
