@@ -362,13 +362,13 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     foreach (DataRow item in nodesLit.Rows)
                     {
-                        // The account's own unchanged code matches once, so one match is allowed
-                        // and only a second match is rejected. For example, if the code "A1"
-                        // appears twice among the siblings, the second hit aborts the update.
-                        if (item.ItemArray[0].ToString() == TxtCariKodu.Text)
+                        // The account's own row (column 1 is the id) may keep its code; the
+                        // first match with another account aborts the update. For example, if a
+                        // sibling already uses "A1", changing this account's code to "A1" is refused.
+                        if (item.ItemArray[0].ToString() == TxtCariKodu.Text && !cari.CariID.Equals(item.ItemArray[1]))
                         {
                                 sayac += 1;
-                                if (sayac > 1)
+                                if (sayac > 0)
                                 {
                                 System.Windows.Forms.MessageBox.Show(item.ItemArray[0].ToString() + " Kullanılan Bir Kod, Lütfen Başkasını Deneyiniz!");
                                 return;
