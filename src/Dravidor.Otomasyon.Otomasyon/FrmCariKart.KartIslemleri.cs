@@ -18,8 +18,10 @@ namespace Dravidor.Otomasyon.Otomasyon
         private void tlKartTurleri_FocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
         {
 
-            // Every editor is filled from the focused node's record. This assumes a node is
-            // focused and its record is a KartTuru; otherwise the cast or the null access throws.
+            // Every editor is filled from the focused node's record, a KartTuru. With no node
+            // focused (the tree is reloaded, or the type has no sub-types) the editors stay as they are.
+            if (TreeAltKartTurleri.FocusedNode == null)
+                return;
             TxtIndirimOran.Text = ((KartTuru)(TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode))).IndirimOran.ToString();
             TxtArttirimOran.Text = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).ArttirimOran.ToString();
             TxtKrediLimit.Text = ((KartTuru)TreeAltKartTurleri.GetDataRecordByNode(TreeAltKartTurleri.FocusedNode)).KrediLimit.ToString();
@@ -159,7 +161,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     kartTuru.Indirim = true;
                     // A rate is parsed only while its option is checked. An unchecked option
                     // stores 0, so an old rate is not kept. Non-numeric text throws, the catch
-                    // below absorbs it, and nothing is saved.
+                    // below shows the failure with the reason, and nothing is saved.
                     kartTuru.IndirimOran = Single.Parse(TxtIndirimOran.Text);
                 }
                 if (ChkIndirim.Checked == false)
@@ -261,9 +263,9 @@ namespace Dravidor.Otomasyon.Otomasyon
 
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Kart Kriterilerindeki Değişiklikler Kaydedilemedi..." + "\n" + ex.Message);
             }
         }
         #endregion
