@@ -352,12 +352,12 @@ namespace Dravidor.Otomasyon.Otomasyon
                 // The dealer id is taken from the first row of bayiData, so an empty table throws
                 // here.
                 kart.updateKartCari(CmbKartlar.Text, FrmCariKartlar.id, bayiData.Rows[0]["BayiID"].ToString(), "", "ALACAKLI",
-                ReturnKartTurID(CmbKartTurleri.SelectedText));
+                ReturnKartTurID(CmbKartTurleri.Text));
             }
             else
             {
                 kart.updateKartCari(CmbKartlar.Text, FrmCariKartlar.id, bayiData.Rows[0]["BayiID"].ToString(), "", "BORÇLULAR",
-                ReturnKartTurID(CmbKartTurleri.SelectedText));
+                ReturnKartTurID(CmbKartTurleri.Text));
 
             }
             LoadKartlar();
@@ -368,15 +368,15 @@ namespace Dravidor.Otomasyon.Otomasyon
         #region " Kart Türü ID Bulma - CmbKartTurleri Combobox "
 
         /// <summary>
-        /// The match is made against the selected text of CmbKartTurleri. When no card type
-        /// matches, 0 is returned.
+        /// The match is made against the given name, the text of the card type chosen in
+        /// CmbKartTurleri. When no card type matches, 0 is returned.
         /// </summary>
         public int ReturnKartTurID(String Kartadi)
         {
 
             foreach (Dravidor.Otomasyon.Servis.KartTuru u in kokKartTurleri)
             {
-                if (u.kartAdi == CmbKartTurleri.SelectedText)
+                if (u.kartAdi == Kartadi)
                 {
                     return u.KartTurID;
                 }
