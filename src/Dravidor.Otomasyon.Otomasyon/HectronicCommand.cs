@@ -16,10 +16,10 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             Adres = adres;//komutu oluşturmak için gereken adres bilgisini alır.
             _komut = new byte[5] { 0x24, 0x41, 0x30, 0x31, 0x0D };//$ A nn 0D formatı için
-            // Only the first character of the address is used, and its UTF-16 low byte is its
-            // code. For example, "7" gives 0x37, so the command becomes "$A07\r". An empty address
-            // throws here.
-            _komut[3] = Encoding.Unicode.GetBytes(adres)[0]; //nn =  adres olmalı
+            // The address is put as two digits, padded with a leading zero, each character's UTF-16
+            // low byte being its code. For example, "7" gives "$A07\r" and "12" gives "$A12\r".
+            byte[] nn = Encoding.Unicode.GetBytes(adres.PadLeft(2, '0'));
+            _komut[2] = nn[0]; _komut[3] = nn[2]; //nn =  adres olmalı
 
         }
 
