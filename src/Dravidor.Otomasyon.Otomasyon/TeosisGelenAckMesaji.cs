@@ -12,16 +12,13 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         public TeosisGelenAckMesaji(List<byte> gelenMesaj)
         {
+            // Setting the message first takes Adres from byte 0, so the reply frame carries the
+            // sender's address.
+            GelenMesaj = gelenMesaj;
             Mesaj = new byte[3];
-            // Adres is read here before GelenMesaj is set below, so the reply frame carries the
-            // base default address, not the sender's.
             Mesaj[0] = this.Adres;
             Mesaj[1] = 0xC0;
             Mesaj[2] = 0xFA;
-
-            // Setting the message last updates Adres from byte 0, but Mesaj has already been
-            // built.
-            GelenMesaj = gelenMesaj;
         }
 
         public byte[] Mesaj
