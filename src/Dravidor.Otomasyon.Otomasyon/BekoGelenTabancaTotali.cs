@@ -4,8 +4,9 @@ using System.Text;
 namespace Dravidor.Otomasyon.Otomasyon
 {
     /// <summary>
-    /// Decodes a pump-totals reply; any parse error is swallowed, so the fields keep the values
-    /// they had before the failure.
+    /// Decodes a pump-totals reply; a parse error is passed on out of the constructor, as in the
+    /// other incoming messages, so a short or non-numeric frame gives no message with partial
+    /// totals.
     /// </summary>
     public class BekoGelenTabancaTotali : BekoGelenMesaj
     {
@@ -13,12 +14,12 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             try
             {
-                // An exception from the setter is already caught inside it; this outer catch only
-                // adds a second layer.
+                // An exception from the setter is passed on to the caller.
                 GelenMesaj = gelentotal;
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -71,6 +72,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
         }
