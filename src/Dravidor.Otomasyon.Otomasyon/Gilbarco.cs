@@ -818,9 +818,9 @@ namespace Dravidor.Otomasyon.Otomasyon
 							}
 						}
 					}
-					tasitTanima.ReadVehicleID();
 					if (tasitTanima != null)
 					{
+						tasitTanima.ReadVehicleID();
 						Guid tabancaId = tasitTanima.TabancaId;
 						// "J" is treated as "no reading", the same way it is for cards below.
 						if (!string.IsNullOrEmpty(tabancaId.ToString()) && !string.IsNullOrEmpty(tasitTanima.TasitId) && tasitTanima.TasitId != "J")
