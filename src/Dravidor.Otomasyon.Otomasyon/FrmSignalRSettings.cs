@@ -153,9 +153,13 @@ namespace Dravidor.Otomasyon.Otomasyon
                 MessageBox.Show(frmOnline.hubConnectionOnline.State.ToString());
                 try
                 {
-                    // The addMessage handler is attached before Start so that incoming messages
-                    // have a handler once the connection is up.
-                    frmOnline.serverHubOnline.On("addMessage", message => frmOnline.DegerYazOnline(message));
+                    // As at the start, a new proxy takes the addMessage handler before Start, and only
+                    // while the connection is down, so a message is not handled once for every click.
+                    if (frmOnline.hubConnectionOnline.State == SignalR.Client.ConnectionState.Disconnected)
+                    {
+                        frmOnline.serverHubOnline = frmOnline.hubConnectionOnline.CreateProxy("class_hub");
+                        frmOnline.serverHubOnline.On("addMessage", message => frmOnline.DegerYazOnline(message));
+                    }
                     // Wait blocks the UI thread until the start finishes or fails. The empty catch
                     // lets a failed start still fall through to the state message below.
                     frmOnline.hubConnectionOnline.Start().Wait();
@@ -214,7 +218,13 @@ namespace Dravidor.Otomasyon.Otomasyon
             try
             {
                 MessageBox.Show(CrmSignalR.hubConnectionCrmMessage.State.ToString());
-                CrmSignalR.serverHub.On("addCrmMessage", message => CrmSignalR.DegerYaz(message));
+                // As in CrmBildirim, a new proxy takes the handler only while the connection is down,
+                // so a CRM message is not handled once for every click.
+                if (CrmSignalR.hubConnectionCrmMessage.State == SignalR.Client.ConnectionState.Disconnected)
+                {
+                    CrmSignalR.serverHub = CrmSignalR.hubConnectionCrmMessage.CreateProxy("DravidorNotificationHub");
+                    CrmSignalR.serverHub.On("addCrmMessage", message => CrmSignalR.DegerYaz(message));
+                }
                 // Starts the CRM connection and waits for it; if the start throws, the outer catch
                 // shows the error and the test message is not sent.
                 CrmSignalR.hubConnectionCrmMessage.Start().Wait();

@@ -326,6 +326,12 @@ namespace Dravidor.Otomasyon.Tests
                 Assert.Equal(new[] { "Bağlantı yok\nİnternet bağlantınızı kontrol ediniz.", "Connected", "Bağlantı Durumu: Connected" },
                     m.Metinler.GetRange(0, 3));
                 Assert.Equal("Bağlantı Durumu: Connected", m.Metinler[4]);
+                // The hub joined at the start keeps its one handler: a page's HOMEOPEN is answered once.
+                Ekranlar.Bas(ayar, "btnOnline");
+                List<string> sayfa = Sayfa("http://onlineserver.example/", "HOMEOPEN[" + BayiBilgileri.sttBayiId);
+                Assert.True(Bekle(() => { lock (sayfa) return sayfa.Contains("User[" + BayiBilgileri.sttBayiId); }));
+                Bekle(() => false, 1);
+                lock (sayfa) Assert.Single(sayfa, "User[" + BayiBilgileri.sttBayiId);
             }
             Assert.True(Bekle(() => { lock (crm) return crm.Exists(s => s.Contains("Test mesaj")); }));
         }
