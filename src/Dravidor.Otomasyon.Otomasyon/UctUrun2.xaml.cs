@@ -239,9 +239,9 @@ namespace Dravidor.Otomasyon.Otomasyon
 
                     // Braces are doubled to produce literal JSON braces. The readings are inserted
                     // unescaped inside quotes, so a quote in a label would break the JSON.
-                    // probe_id and probe_order are written without quotes.
+                    // probe_id and probe_order are Guids, so they are quoted too.
                     string message = string.Format
-                        ("{{\"probe_id\": {0}, \"probe_order\" : {1}, \"s\" : \"{2}\", \"w\" : \"{3}\", \"f\" : \"{4}\", \"t\" : \"{5}\", \"b\" : \"{6}\"}}",
+                        ("{{\"probe_id\": \"{0}\", \"probe_order\" : \"{1}\", \"s\" : \"{2}\", \"w\" : \"{3}\", \"f\" : \"{4}\", \"t\" : \"{5}\", \"b\" : \"{6}\"}}",
                         BayiBilgileri.sttBayiId,
                         TankID.ToString(),
                         sicaklik,
