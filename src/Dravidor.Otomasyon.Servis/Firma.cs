@@ -254,10 +254,10 @@ namespace Dravidor.Otomasyon.Servis
         }
 
         /// <summary>
-        /// Runs the delete before asking for confirmation, and passes a newly generated Guid rather
-        /// than one tied to the given staff fields.
+        /// Asks for confirmation and, on Yes, deletes the staff member identified by Uni, which must
+        /// be text Guid accepts, as in PersonelDuzelt.
         /// </summary>
-        public static void PersonelSil(string PersonelKodu, string PersonelAdi, string PersonelAdres1, string PersonelAdres2, string PersonelIl,
+        public static void PersonelSil(string Uni, string PersonelKodu, string PersonelAdi, string PersonelAdres1, string PersonelAdres2, string PersonelIl,
             string PersonelIlce, string PersonelTelefon1, string PersonelTelefon2, string PersonelFaks, string PersonelCepTel, string PersonelVergiDairesi,
             string PersonelVergiNo)
         {
@@ -267,19 +267,18 @@ namespace Dravidor.Otomasyon.Servis
             DataBaseConnection DBRemote = new DataBaseConnection(reader.DosyaOku());
             DBLocal.ConnectionOpen();
 
-            SqlParameter[] spLocal = new SqlParameter[1] 
-        {
-            DBLocal.CreateParameter("CariID",SqlDbType.UniqueIdentifier,Guid.NewGuid())
-        };
-            int iDLocal = DBLocal.ExecuteStoredPrecodure("[IstasyonDeleteCariById]", spLocal);
             DialogResult Result;
             Result = DialogResult.None;
             Result = MessageBox.Show("Silmeye devam etmek istiyormusunuz?", "Mesaj", MessageBoxButtons.YesNo);
 
-            // A YesNo box returns Yes or No, never OK or Cancel, so neither branch below runs;
-            // also, clearing the parameters would not reach the caller.
-            if (Result == DialogResult.OK)
+            // Clearing the parameters below would not reach the caller.
+            if (Result == DialogResult.Yes)
             {
+                SqlParameter[] spLocal = new SqlParameter[1] 
+            {
+                DBLocal.CreateParameter("CariID",SqlDbType.UniqueIdentifier,new Guid(Uni))
+            };
+                int iDLocal = DBLocal.ExecuteStoredPrecodure("[IstasyonDeleteCariById]", spLocal);
                 PersonelKodu = "";
                 PersonelAdi = "";
                 PersonelAdres1 = "";
@@ -294,7 +293,7 @@ namespace Dravidor.Otomasyon.Servis
                 PersonelVergiNo = "";
             }
             else
-                if (Result == DialogResult.Cancel)
+                if (Result == DialogResult.No)
                     MessageBox.Show("Silme işlemi iptal edildi");
         }
 
