@@ -103,8 +103,8 @@ namespace Dravidor.Otomasyon.Servis
         public void ServisEkle(string ServisAdi, string Konu, string YetkiliKodu)
         {
             string sorgu = "";
-            sorgu = sorgu + "insert into ServisBildirimTarihi,ServisTurID,TuketiciSikayeti,HddDetayi,CariID,YapilanIslem,Kontrol)";
-            sorgu = sorgu + "values(@ServisAdi,@YetkiliKodu,@Konu,(select BayiID from BayiBilgisi),convert(date,'" + Convert.ToDateTime(DateTime.Today).ToShortDateString() + "',103))";
+            sorgu = sorgu + "insert into ServisHareketleri (HareketID,YapilanIslem,ServisiBildiren,TuketiciSikayeti,CariID,ServisBildirimTarihi,Kontrol)";
+            sorgu = sorgu + "values(NEWID(),@ServisAdi,@YetkiliKodu,@Konu,(select BayiID from BayiBilgisi),convert(date,'" + Convert.ToDateTime(DateTime.Today).ToShortDateString() + "',103),0)";
             SqlConnection con = new SqlConnection(DBLocal.SqlConnStringOlustur());
             SqlCommand cmd = new SqlCommand(sorgu, con);
             cmd.Parameters.AddWithValue("@ServisAdi", ServisAdi ?? "");
