@@ -362,12 +362,12 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     foreach (DataRow item in nodesLit.Rows)
                     {
-                        // The account's own row (column 1 is the id) may keep its code; the
-                        // first match with another account aborts the update. For example, if a
-                        // sibling already uses "A1", changing this account's code to "A1" is refused.
-                        if (item.ItemArray[0].ToString() == TxtCariKodu.Text && !cari.CariID.Equals(item.ItemArray[1]))
+                        // The account's own row (column 1 is the id) may keep its code and is not
+                        // counted; the first match with another account aborts the update. For example,
+                        // if a sibling already uses "A1", changing this account's code to "A1" is refused.
+                        if (item.ItemArray[0].ToString() == TxtCariKodu.Text)
                         {
-                                sayac += 1;
+                                sayac += cari.CariID.Equals(item.ItemArray[1]) ? 0 : 1;
                                 if (sayac > 0)
                                 {
                                 System.Windows.Forms.MessageBox.Show(item.ItemArray[0].ToString() + " Kullanılan Bir Kod, Lütfen Başkasını Deneyiniz!");
