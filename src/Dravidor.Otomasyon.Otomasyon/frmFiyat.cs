@@ -14,6 +14,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -171,7 +172,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     foreach (Yakit yakit in this.IslemListesi[index1].Arabirim.YakitListesi)
                     {
                         if ((int)yakit.YakitKodu == yakitKodu)
-                            yakit.YakitBirimFiyati = Convert.ToDecimal(str);
+                            yakit.YakitBirimFiyati = Convert.ToDecimal(str, CultureInfo.GetCultureInfo("tr-TR"));
                     }
                 }
             }
@@ -422,12 +423,15 @@ namespace Dravidor.Otomasyon.Otomasyon
                     this.FiyatUygula(strFiyat1 == "0,0" ? 0 : Convert.ToInt32(strFiyat1), nYakitKodu);
                     this.FiyatDurumGuncelle(i);
                     string strFiyat2 = this.txtFiyat[i].Text.Replace(".", ",");
+                    // The comma text is read as tr-TR, whose decimal separator it is, whatever
+                    // the system's culture.
+                    Decimal nYeniFiyat = Convert.ToDecimal(strFiyat2, CultureInfo.GetCultureInfo("tr-TR"));
                     // vtKayit writes a log row only when the price changed. The old price comes
                     // from the row's label, which is not refreshed during this loop, so it still
                     // holds the price loaded when the form opened.
-                    this.vtKayit(nYakitKodu, nEskiFiyat, Convert.ToDecimal((strFiyat2)));
+                    this.vtKayit(nYakitKodu, nEskiFiyat, nYeniFiyat);
                     this.SayaclariGetir();
-                    this.UrunFiyatGuncelle(nYakitKodu, Convert.ToDecimal(strFiyat2));
+                    this.UrunFiyatGuncelle(nYakitKodu, nYeniFiyat);
                     this.YakitlariGetir();
                     OnlieEkran.yakitGetir();
                     // Keeps four characters after the first for the price board, e.g. "05,300" ->

@@ -80,8 +80,9 @@ namespace Dravidor.Otomasyon.Tests
             Db.Sorgu(sql, p.ToArray());
         }
 
-        /// <summary>The prices typed into the price form the main form opens, with its pumps' interface, and sent; the board's frame.</summary>
-        string FiyatDegistir(Teosis teosis, Dictionary<int, string> fiyatlar)
+        /// <summary>The prices typed into the price form the main form opens, with its pumps' interface, and sent, once a
+        /// list, under the culture given; the board's first frame.</summary>
+        string FiyatDegistir(Teosis teosis, string dil, params Dictionary<int, string>[] basislar)
         {
             string pty = Path.Combine(Path.GetTempPath(), "pano" + Db.Benzersiz());
             Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + pty + " pty,raw,echo=0,link=" + pty + ".dev") { UseShellExecute = false });
@@ -100,16 +101,19 @@ namespace Dravidor.Otomasyon.Tests
                     return sb.ToString();
                 });
 
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR"); // the station's Windows
+                Thread.CurrentThread.CurrentCulture = new CultureInfo(dil); // tr-TR: the station's Windows
                 ana = Ekranlar.AnaForm();
                 ana.IsList.Add(new Islem(teosis));
                 frmFiyat frm = Ekranlar.Ac<frmFiyat>(ana, "BtnBirimFiyat");
                 Label[] kodlar = (Label[])Alan(frm, "lblYakitKodu");
-                for (int i = 0; i < kodlar.Length; i++)
-                    if (fiyatlar.ContainsKey(int.Parse(kodlar[i].Text)))
-                        ((MaskedTextBox[])Alan(frm, "txtFiyat"))[i].Text = fiyatlar[int.Parse(kodlar[i].Text)];
-                ((CheckBox)Alan(frm, "chkPanoGonder")).Checked = true;
-                Ekranlar.Olay(((Control[])Alan(frm, "btnFiyatDegistir"))[0], "Click");
+                foreach (Dictionary<int, string> fiyatlar in basislar)
+                {
+                    for (int i = 0; i < kodlar.Length; i++)
+                        if (fiyatlar.ContainsKey(int.Parse(kodlar[i].Text)))
+                            ((MaskedTextBox[])Alan(frm, "txtFiyat"))[i].Text = fiyatlar[int.Parse(kodlar[i].Text)];
+                    ((CheckBox)Alan(frm, "chkPanoGonder")).Checked = true;
+                    Ekranlar.Olay(((Control[])Alan(frm, "btnFiyatDegistir"))[0], "Click");
+                }
                 return cerceve.Wait(5000) ? cerceve.Result : null;
             }
             finally
@@ -140,7 +144,7 @@ namespace Dravidor.Otomasyon.Tests
             List<Tabanca> tabancalar = new List<Tabanca>();
             Teosis teosis = Arabirim(tabancalar, 2, 6);
 
-            Assert.StartsWith("015,50;6,45;", FiyatDegistir(teosis, new Dictionary<int, string> { { 2, "45,5" }, { 6, "6.45" } }));
+            Assert.StartsWith("015,50;6,45;", FiyatDegistir(teosis, "tr-TR", new Dictionary<int, string> { { 2, "45,5" }, { 6, "6.45" } }));
             Assert.True(teosis.fiyatdegistir);
             Assert.Equal(6, teosis.fiyatdegykodu);
             Assert.Equal(45500, tabancalar[0].Fiyat);
@@ -161,12 +165,24 @@ namespace Dravidor.Otomasyon.Tests
             Ekle("insert into Urun (PLU, YakitAd, BirimFiyat) values (101, @p0, 31.5)", "Gaz " + Db.Benzersiz());
             Teosis teosis = Arabirim(new List<Tabanca>(), 100, 101);
 
-            string[] alanlar = FiyatDegistir(teosis, new Dictionary<int, string> { { 100, "" }, { 101, "0,0" } }).Substring(2).Split(';');
+            string[] alanlar = FiyatDegistir(teosis, "tr-TR", new Dictionary<int, string> { { 100, "" }, { 101, "0,0" } }).Substring(2).Split(';');
             Assert.Equal("****", alanlar[2]);
             Assert.Equal("33,2", alanlar[3]);
             Assert.False(teosis.fiyatdegistir);
             Assert.Equal(0, Db.Sorgu("select * from UrunFiyatDegisim where PLU = 100 or PLU = 101").Rows.Count);
             Assert.Equal(33.25m, Convert.ToDecimal(Db.Sorgu("select BirimFiyat from Urun where PLU = 100").Rows[0][0]));
+        }
+
+        [Fact]
+        public void FiyatDegistir_StoresThePriceUnderEnUsToo()
+        {
+            Ekle("insert into Urun (PLU, YakitAd, BirimFiyat) values (7, @p0, 40)", "Euro " + Db.Benzersiz());
+            Teosis teosis = Arabirim(new List<Tabanca>(), 7);
+
+            FiyatDegistir(teosis, "en-US", new Dictionary<int, string> { { 7, "24,5" } });
+            Assert.Equal(24.5m, teosis.YakitListesi[0].YakitBirimFiyati);
+            Assert.Equal(24.5m, Convert.ToDecimal(Db.Sorgu("select BirimFiyat from UrunFiyatDegisim where PLU = 7").Rows[0][0]));
+            Assert.Equal(24.5m, Convert.ToDecimal(Db.Sorgu("select BirimFiyat from Urun where PLU = 7").Rows[0][0]));
         }
 
         /// <summary>A tick of the screen's scroll timer, raised through the timer.</summary>
