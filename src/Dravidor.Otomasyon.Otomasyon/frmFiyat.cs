@@ -427,11 +427,12 @@ namespace Dravidor.Otomasyon.Otomasyon
                     // the system's culture.
                     Decimal nYeniFiyat = Convert.ToDecimal(strFiyat2, CultureInfo.GetCultureInfo("tr-TR"));
                     // vtKayit writes a log row only when the price changed. The old price comes
-                    // from the row's label, which is not refreshed during this loop, so it still
-                    // holds the price loaded when the form opened.
+                    // from the row's label: the price loaded when the form opened, or the one the
+                    // last press stored, which is written to the label below.
                     this.vtKayit(nYakitKodu, nEskiFiyat, nYeniFiyat);
                     this.SayaclariGetir();
                     this.UrunFiyatGuncelle(nYakitKodu, nYeniFiyat);
+                    this.lblKuruslu[i].Text = nYeniFiyat + " TL";
                     this.YakitlariGetir();
                     OnlieEkran.yakitGetir();
                     // Keeps four characters after the first for the price board, e.g. "05,300" ->

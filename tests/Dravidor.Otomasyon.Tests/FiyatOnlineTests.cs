@@ -185,6 +185,19 @@ namespace Dravidor.Otomasyon.Tests
             Assert.Equal(24.5m, Convert.ToDecimal(Db.Sorgu("select BirimFiyat from Urun where PLU = 7").Rows[0][0]));
         }
 
+        [Fact]
+        public void FiyatDegistir_ASecondPressLogsThePriceOfTheFirstAsTheOldPrice()
+        {
+            Ekle("insert into Urun (PLU, YakitAd, BirimFiyat) values (8, @p0, 40)", "Gazyagi " + Db.Benzersiz());
+            Teosis teosis = Arabirim(new List<Tabanca>(), 8);
+
+            FiyatDegistir(teosis, "tr-TR", new Dictionary<int, string> { { 8, "45,5" } }, new Dictionary<int, string> { { 8, "40,0" } });
+            DataTable degisim = Db.Sorgu("select BirimFiyat, EskiFiyat from UrunFiyatDegisim where PLU = 8 order by BirimFiyat");
+            Assert.Equal(2, degisim.Rows.Count);
+            Assert.Equal(40m, Convert.ToDecimal(degisim.Rows[0]["BirimFiyat"]));
+            Assert.Equal(45.5m, Convert.ToDecimal(degisim.Rows[0]["EskiFiyat"]));
+        }
+
         /// <summary>A tick of the screen's scroll timer, raised through the timer.</summary>
         static void Tik(frmOnline f)
         {
