@@ -435,10 +435,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                     this.lblKuruslu[i].Text = nYeniFiyat + " TL";
                     this.YakitlariGetir();
                     OnlieEkran.yakitGetir();
-                    // Keeps four characters after the first for the price board, e.g. "05,300" ->
-                    // "5,30" and "24,500" -> "4,50". Only fuel codes 2, 6, 101 and 100 have a
-                    // board slot.
-                    this.strFiyat = strFiyat2.Substring(1, 4);
+                    // Keeps four characters for the price board, as an empty entry does from the
+                    // label, after dropping the padding zero, e.g. "05,300" -> "5,30" and
+                    // "24,500" -> "24,5". Only fuel codes 2, 6, 101 and 100 have a board slot.
+                    this.strFiyat = strFiyat2.Substring(strFiyat2.StartsWith("0") ? 1 : 0, 4);
                     if (nYakitKodu == 2)
                         this.panoFiyatKod2 = this.strFiyat;
                     else if (nYakitKodu == 6)

@@ -144,7 +144,7 @@ namespace Dravidor.Otomasyon.Tests
             List<Tabanca> tabancalar = new List<Tabanca>();
             Teosis teosis = Arabirim(tabancalar, 2, 6);
 
-            Assert.StartsWith("015,50;6,45;", FiyatDegistir(teosis, "tr-TR", new Dictionary<int, string> { { 2, "45,5" }, { 6, "6.45" } }));
+            Assert.StartsWith("0145,5;6,45;", FiyatDegistir(teosis, "tr-TR", new Dictionary<int, string> { { 2, "45,5" }, { 6, "6.45" } }));
             Assert.True(teosis.fiyatdegistir);
             Assert.Equal(6, teosis.fiyatdegykodu);
             Assert.Equal(45500, tabancalar[0].Fiyat);
