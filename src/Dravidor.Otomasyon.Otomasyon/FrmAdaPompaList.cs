@@ -464,8 +464,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     gridAda_Abu.DataSource = petrolArabirim.ArabirimListesi(new Guid(LblPompaID.Text));
 
-                    // After the rebind, the grid's focused row is read as the saved interface, and
-                    // heads are then attached to that id.
+                    // The rebind focuses the first row, so the saved interface's row is focused again
+                    // by its address, which no other interface has. Heads are then attached to its id.
+                    for (int i = 0; i < ViewAbu.RowCount; i++)
+                        if (((PetrolArabirim)ViewAbu.GetRow(i)).AbuAdres == petrolArabirim.AbuAdres)
+                            ViewAbu.FocusedRowHandle = i;
                     AbuID = ((PetrolArabirim)ViewAbu.GetFocusedRow()).AbuID.ToString();
 
                     LblAbuID.Text = AbuID;

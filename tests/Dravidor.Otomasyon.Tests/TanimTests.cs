@@ -103,7 +103,8 @@ namespace Dravidor.Otomasyon.Tests
                 Bas(ekran, "BtnAbuKaydet");
                 Assert.NotEqual("", hata.GetError(Alan<Control>(ekran, "grpAbuKaydet")));
                 Assert.Equal(0, Say("Arabirim", "PompaID", pompaID));
-                ekran.TxtAbuAdres.Text = new Random().Next(100, 30000).ToString();
+                int adres = new Random().Next(100, 30000);
+                ekran.TxtAbuAdres.Text = adres.ToString();
                 Bas(ekran, "BtnAbuKaydet");
                 DataTable a = Sorgu("select * from Arabirim where PompaID=@D", pompaID);
                 Assert.Equal(2, Convert.ToInt32(a.Rows[0]["ArabirimTipi"]));
@@ -151,9 +152,23 @@ namespace Dravidor.Otomasyon.Tests
                 Bas(ekran, "BtnBeyinSil");
                 Assert.Equal(new[] { "Beyinler silinemedi: önce tabancalarını siliniz." }, m.Metinler);
                 Assert.Equal(1, Say("Beyin", "BeyinID", beyinID));
-                foreach (string dugme in new[] { "BtnTSil1", "BtnTSil2", "BtnBeyinSil", "BtnAbuSil", "BtnAdaSil" })
+                // A second interface, listed after the first: its heads go to it, not to the grid's first row.
+                Bas(ekran, "BtnAbuEkle");
+                ekran.CbAbuTip.SelectedIndex = 1;
+                ekran.CbPortTipi.SelectedIndex = 0;
+                ekran.CbAbuPort.SelectedItem = "COM" + u;
+                ekran.TxtAbuAdres.Text = (adres + 1).ToString();
+                Bas(ekran, "BtnAbuKaydet");
+                ekran.TxtBeyinSayisi.Text = "1";
+                ekran.TxtTabancaSay.Text = "1";
+                Bas(ekran, "BtnBeyinKaydet");
+                object ikinci = Sorgu("select ArabirimID from Arabirim where ArabirimAdresi=@D", adres + 1).Rows[0][0];
+                Assert.Equal(1, Say("Beyin", "BeyinArabirimID", ikinci));
+                // Back on the first interface, both interfaces are deleted.
+                ekran.ViewAbu.FocusedRowHandle = 0;
+                foreach (string dugme in new[] { "BtnTSil1", "BtnTSil2", "BtnBeyinSil", "BtnAbuSil", "BtnBeyinSil", "BtnAbuSil", "BtnAdaSil" })
                     Bas(ekran, dugme);
-                Assert.Equal(0, Say("Tabanca", "BeyinID", beyinID) + Say("Beyin", "BeyinID", beyinID) + Say("Arabirim", "PompaID", pompaID) + Say("PompaTanim", "PompaID", pompaID));
+                Assert.Equal(0, Say("Tabanca", "BeyinID", beyinID) + Say("Beyin", "BeyinID", beyinID) + Say("Beyin", "BeyinArabirimID", ikinci) + Say("Arabirim", "PompaID", pompaID) + Say("PompaTanim", "PompaID", pompaID));
             });
         }
 
