@@ -1273,9 +1273,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             ErrorProvider1.Clear();
 
-            // && binds tighter than ||, so a selected pump number alone is enough to enter this
-            // block.
-            if (!string.IsNullOrEmpty(AbuID) && (PetrolBeyin)ViewBeyinTabanca.GetFocusedRow() != null || CbPompaNo.SelectedIndex > -1)
+            // The block saves the focused head, so it needs one; an interface id or a selected pump
+            // number then lets it in.
+            if ((!string.IsNullOrEmpty(AbuID) || CbPompaNo.SelectedIndex > -1) && (PetrolBeyin)ViewBeyinTabanca.GetFocusedRow() != null)
             {
                 petrolBeyin.BeyinID = ((PetrolBeyin)ViewBeyinTabanca.GetFocusedRow()).BeyinID;
                 // Stored as "pump/head", for example "07/2". The loaders split this on '/'.

@@ -164,9 +164,13 @@ namespace Dravidor.Otomasyon.Tests
                 Bas(ekran, "BtnBeyinKaydet");
                 object ikinci = Sorgu("select ArabirimID from Arabirim where ArabirimAdresi=@D", adres + 1).Rows[0][0];
                 Assert.Equal(1, Say("Beyin", "BeyinArabirimID", ikinci));
-                // Back on the first interface, both interfaces are deleted.
+                // Back on the first interface: its last head deleted, saving with a pump number and no head focused saves nothing.
                 ekran.ViewAbu.FocusedRowHandle = 0;
-                foreach (string dugme in new[] { "BtnTSil1", "BtnTSil2", "BtnBeyinSil", "BtnAbuSil", "BtnBeyinSil", "BtnAbuSil", "BtnAdaSil" })
+                foreach (string dugme in new[] { "BtnTSil1", "BtnTSil2", "BtnBeyinSil" })
+                    Bas(ekran, dugme);
+                ekran.CbPompaNo.SelectedIndex = 0;
+                Bas(ekran, "BtnTKaydet");
+                foreach (string dugme in new[] { "BtnAbuSil", "BtnBeyinSil", "BtnAbuSil", "BtnAdaSil" })
                     Bas(ekran, dugme);
                 Assert.Equal(0, Say("Tabanca", "BeyinID", beyinID) + Say("Beyin", "BeyinID", beyinID) + Say("Beyin", "BeyinArabirimID", ikinci) + Say("Arabirim", "PompaID", pompaID) + Say("PompaTanim", "PompaID", pompaID));
             });
