@@ -78,7 +78,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 		}
 		private void btnKaydet_Click(object sender, System.EventArgs e)
 		{
-			if (this.txtAdres.Text.Trim() == "" || this.txtPortNo.Text.Trim() == "" || this.txtPortAdi.Text.Trim() == "" || this.txtGondermeSuresi.Text.Trim() == "" || this.txtAlmaSuresi.Text.Trim() == "" || this.txtYakitTipi.Text.Trim() == "" || this.cmbHiz.Text.Trim() == "")
+			if (this.txtAdres.Text.Trim() == "" || this.txtPortNo.Text.Trim() == "" || this.txtPortAdi.Text.Trim() == "" || this.txtGondermeSuresi.Text.Trim() == "" || this.txtAlmaSuresi.Text.Trim() == "" || this.txtYakitTipi.Text.Trim() == "" || this.cmbHiz.Text.Trim() == "" || this.cmbAktif.Text.Trim() == "")
 			{
 				System.Windows.Forms.MessageBox.Show("Lütfen Tüm Alanları Giriniz.");
 				return;

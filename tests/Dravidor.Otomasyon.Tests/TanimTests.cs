@@ -313,6 +313,10 @@ namespace Dravidor.Otomasyon.Tests
             {
                 foreach (string alan in new[] { "txtAdres 3", "txtPortAdi " + portAdi, "txtYakitTipi 2", "cmbHiz 9600" })
                     Assert.Equal(alan.Split(' ')[1], Alan<BaseEdit>(ekran, alan.Split(' ')[0]).Text);
+                // Saved with no Aktif choice (the screen does not load it): asked for, and the saved settings stay.
+                m.Metinler.Clear();
+                Bas(ekran, "btnKaydet");
+                Assert.Equal(new[] { "Lütfen Tüm Alanları Giriniz." }, m.Metinler);
                 // A port number that is not a number is not saved, and the saved settings stay.
                 Yaz(ekran, "txtPortNo", "dört");
                 Alan<ComboBoxEdit>(ekran, "cmbAktif").SelectedIndex = 0;
