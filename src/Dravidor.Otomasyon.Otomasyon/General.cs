@@ -263,13 +263,14 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         /// <summary>
         /// Removes and disposes direct UCPompa children, then recurses into the remaining children.
-        /// Any exception is swallowed.
+        /// The children are walked in a copy of the collection, since each removal shifts it. Any
+        /// exception is swallowed.
         /// </summary>
         public static void RemoveControl(Control f)
         {
             try
             {
-                foreach (Control item in f.Controls)
+                foreach (Control item in new System.Collections.ArrayList(f.Controls))
                 {
                     if (item.GetType() == (new UCPompa().GetType()))
                     {
