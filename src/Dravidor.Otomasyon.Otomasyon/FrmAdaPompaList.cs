@@ -464,8 +464,11 @@ namespace Dravidor.Otomasyon.Otomasyon
                 {
                     gridAda_Abu.DataSource = petrolArabirim.ArabirimListesi(new Guid(LblPompaID.Text));
 
-                    // After the rebind, the grid's focused row is read as the saved interface, and
-                    // heads are then attached to that id.
+                    // The rebind focuses the first row, so the saved interface's row is focused again
+                    // by its address, which no other interface has. Heads are then attached to its id.
+                    for (int i = 0; i < ViewAbu.RowCount; i++)
+                        if (((PetrolArabirim)ViewAbu.GetRow(i)).AbuAdres == petrolArabirim.AbuAdres)
+                            ViewAbu.FocusedRowHandle = i;
                     AbuID = ((PetrolArabirim)ViewAbu.GetFocusedRow()).AbuID.ToString();
 
                     LblAbuID.Text = AbuID;
@@ -1270,9 +1273,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             ErrorProvider1.Clear();
 
-            // && binds tighter than ||, so a selected pump number alone is enough to enter this
-            // block.
-            if (!string.IsNullOrEmpty(AbuID) && (PetrolBeyin)ViewBeyinTabanca.GetFocusedRow() != null || CbPompaNo.SelectedIndex > -1)
+            // The block saves the focused head, so it needs one; an interface id or a selected pump
+            // number then lets it in.
+            if ((!string.IsNullOrEmpty(AbuID) || CbPompaNo.SelectedIndex > -1) && (PetrolBeyin)ViewBeyinTabanca.GetFocusedRow() != null)
             {
                 petrolBeyin.BeyinID = ((PetrolBeyin)ViewBeyinTabanca.GetFocusedRow()).BeyinID;
                 // Stored as "pump/head", for example "07/2". The loaders split this on '/'.
