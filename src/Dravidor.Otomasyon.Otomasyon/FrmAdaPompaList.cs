@@ -340,6 +340,17 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
 
         /// <summary>
+        /// A rebind of the interface grid focuses its first row, which viewAbu_FocusedRowChanged
+        /// then loads. This focuses the given interface's row again, so the next save is its.
+        /// </summary>
+        void AbuSatiriniOdakla(string abuID)
+        {
+            for (int i = 0; i < ViewAbu.RowCount; i++)
+                if (((PetrolArabirim)ViewAbu.GetRow(i)).AbuID.ToString() == abuID)
+                    ViewAbu.FocusedRowHandle = i;
+        }
+
+        /// <summary>
         /// Runs when LblPompaID changes and after the buttons wired in the constructor. It reloads
         /// the pump fields, the pump-number choices for heads, and the caption totals from
         /// PompaListele.
@@ -519,7 +530,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                         petrolBeyin.BeyinEkle(petrolBeyin);
                     }
 
+                    string abuID = AbuID;
                     gridAda_Abu.DataSource = petrolArabirim.ArabirimListesi(new Guid(LblPompaID.Text));
+                    AbuSatiriniOdakla(abuID);
                     gridBeyinTabanca.DataSource = petrolBeyin.BeyinListesi(new Guid(AbuID));
 
                     PompaSil(); 
@@ -976,7 +989,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     TxtTabancaSay.Text = "0";
                     PompaSil();
                     LoadPompa();
+                    string abuID = AbuID;
                     gridAda_Abu.DataSource = petrolArabirim.ArabirimListesi(new Guid(LblPompaID.Text));
+                    AbuSatiriniOdakla(abuID);
                     gridBeyinTabanca.DataSource = petrolBeyin.BeyinListesi(new Guid(AbuID));
                     TabPageTabanca.PageEnabled = false;
                 }
@@ -1110,7 +1125,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             {
                 if (petrolBeyin.BeyinSil(((PetrolBeyin)ViewBeyinTabanca.GetFocusedRow()).BeyinID, Convert.ToByte(TxtBeyinNo.Text)))
                 {
+                    string abuID = AbuID;
                     gridAda_Abu.DataSource = petrolArabirim.ArabirimListesi(new Guid(LblPompaID.Text));
+                    AbuSatiriniOdakla(abuID);
                     gridBeyinTabanca.DataSource = petrolBeyin.BeyinListesi(new Guid(AbuID));
                     PompaSil();
                     LoadPompa();
@@ -1371,7 +1388,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             // Both grids are rebound even when nothing was saved, so AbuID and LblPompaID must
             // still hold valid Guids here.
             gridBeyinTabanca.DataSource = petrolBeyin.BeyinListesi(new Guid(AbuID));
+            string abuID = AbuID;
             gridAda_Abu.DataSource = petrolArabirim.ArabirimListesi(new Guid(LblPompaID.Text));
+            AbuSatiriniOdakla(abuID);
         }
 
         /// <summary>

@@ -164,6 +164,8 @@ namespace Dravidor.Otomasyon.Tests
                 Bas(ekran, "BtnBeyinKaydet");
                 object ikinci = Sorgu("select ArabirimID from Arabirim where ArabirimAdresi=@D", adres + 1).Rows[0][0];
                 Assert.Equal(1, Say("Beyin", "BeyinArabirimID", ikinci));
+                // The heads' save rebinds the interfaces and keeps the second one chosen for the next save.
+                Assert.Equal(ikinci.ToString(), FrmAdaPompaList.AbuID);
                 // Back on the first interface: its last head deleted, saving with a pump number and no head focused saves nothing.
                 ekran.ViewAbu.FocusedRowHandle = 0;
                 foreach (string dugme in new[] { "BtnTSil1", "BtnTSil2", "BtnBeyinSil" })
