@@ -2000,13 +2000,15 @@ namespace Dravidor.Otomasyon.Otomasyon
 								AktifTabanca = null;
 							}
 						}
-						// Card numbers are cleared after every valid record, even one with zero
-						// volume, so the next sale needs new cards.
+						// Card numbers and the customer's discount are cleared after every valid
+						// record, even one with zero volume, so the next sale needs new cards and
+						// a staff-card-only sale is not booked with the last customer's discount.
 						if (KartOkuyucuVarmi)
 						{
 							KartOkuyucu.OkunanKartBilgisi = "";
 							KartOkuyucu.PersonelKartNo = "";
 							KartOkuyucu.MusteriKartNo = "";
+							KartOkuyucu.IskontoPromosyon = null;
 							try
 							{
 								KartOkuyucu.DisplayMainScreen();
