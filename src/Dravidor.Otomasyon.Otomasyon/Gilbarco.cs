@@ -2035,8 +2035,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 
 		/// <summary>
 		/// For each "E" marker in the reply, the nozzle number is the character 3 places after the
-		/// marker, plus 1. Its index is the 16 characters after "T", with T and @ removed, read in
-		/// reverse and divided by 100. Example: "0054321" reversed is "1234500", which gives
+		/// marker, plus 1. Its index is the 16 characters from the first "T" after that marker, with
+		/// T and @ removed, read in reverse and divided by 100. Example: "0054321" reversed is "1234500", which gives
 		/// 12345.00.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -2062,7 +2062,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 						AktifTabanca = NozzleList.Find((Tabanca x) => x.TabancaNo == Convert.ToInt32(text.Substring(num + 3, 1).Replace("E", "").Replace("@", "")) + 1);
 						if (AktifTabanca != null)
 						{
-							AktifTabanca.Endeks = Convert.ToDecimal(new string(text.Substring(text.IndexOf("T") + num, 16).Replace("T", "").Replace("@", "").ToCharArray().Reverse().ToArray())) / new decimal(100);
+							AktifTabanca.Endeks = Convert.ToDecimal(new string(text.Substring(text.IndexOf("T", num), 16).Replace("T", "").Replace("@", "").ToCharArray().Reverse().ToArray())) / new decimal(100);
 							TotalKaydet(AktifTabanca);
 						}
 					}
