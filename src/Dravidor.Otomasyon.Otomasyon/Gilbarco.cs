@@ -2231,8 +2231,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 
 		/// <summary>
 		/// Rxc is a count of hex characters, not bytes; 12 means 6 bytes. With Rxc 0, reading stops
-		/// at a "04" ending. The read loop has no time limit, so it waits until enough characters
-		/// arrive.
+		/// at a "04" ending or when no more bytes wait, so a silent pump gives an empty reply. With a
+		/// length, a byte that has not arrived reads as "00" (ReadData), so the loop always ends.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private string WriteNozzle(byte[] command, byte Rxc, bool ReturnValue = true)
@@ -2253,7 +2253,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 				Sleep((Rxc > 0) ? (4 * Rxc) : 750);
 				if (ReturnValue)
 				{
-					while (true)
+					while (Rxc > 0 || GWriter.Port.BytesToRead > 0)
 					{
 						text = text + ReadData(1);
 						// The port returns the sent bytes back to us, so the transmitted hex is
