@@ -634,11 +634,16 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                             AktifBeyin.KartOkuyucu.ClearUID();
                                                             // Card type 1 waits for a km entry and type 2 for a
                                                             // work-time entry. Each loop polls the reader once a
-                                                            // second and only exits on a value other than "0" or
-                                                            // empty, so this thread blocks until one is entered.
+                                                            // second and exits on a value other than "0" or
+                                                            // empty, or after a minute: this thread polls every
+                                                            // pump, so it blocks them all while it waits. With no
+                                                            // entry by then the staff card is dropped, so the pump
+                                                            // is not authorised without one and the card is read
+                                                            // again on a later CALL.
+                                                            DateTime son = DateTime.Now.AddMinutes(1);
                                                             if (PersonelKartTipKontrol(AktifBeyin.KartOkuyucu.PersonelKartNo) == 1)
                                                             {
-                                                                while (true)
+                                                                while (DateTime.Now < son)
                                                                 {
                                                                     AktifBeyin.KartOkuyucu.ReadKm(Convert.ToByte(AktifBeyin.KartOkuyucuAdres));
                                                                     if (AktifBeyin.KartOkuyucu.OkunanKmBilgisi != "0" && AktifBeyin.KartOkuyucu.OkunanKmBilgisi != "")
@@ -647,10 +652,14 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                                     }
                                                                     System.Threading.Thread.Sleep(1000);
                                                                 }
+                                                                if (AktifBeyin.KartOkuyucu.OkunanKmBilgisi == "0" || AktifBeyin.KartOkuyucu.OkunanKmBilgisi == "")
+                                                                {
+                                                                    AktifBeyin.KartOkuyucu.PersonelKartNo = "";
+                                                                }
                                                             }
                                                             else if (PersonelKartTipKontrol(AktifBeyin.KartOkuyucu.PersonelKartNo) == 2)
                                                             {
-                                                                while (true)
+                                                                while (DateTime.Now < son)
                                                                 {
                                                                     AktifBeyin.KartOkuyucu.ReadWorkTime(Convert.ToByte(AktifBeyin.KartOkuyucuAdres));
                                                                     if (AktifBeyin.KartOkuyucu.OkunanWorktimeBilgisi != "0" && AktifBeyin.KartOkuyucu.OkunanWorktimeBilgisi != "")
@@ -658,6 +667,10 @@ namespace Dravidor.Otomasyon.Otomasyon
                                                                         break;
                                                                     }
                                                                     System.Threading.Thread.Sleep(1000);
+                                                                }
+                                                                if (AktifBeyin.KartOkuyucu.OkunanWorktimeBilgisi == "0" || AktifBeyin.KartOkuyucu.OkunanWorktimeBilgisi == "")
+                                                                {
+                                                                    AktifBeyin.KartOkuyucu.PersonelKartNo = "";
                                                                 }
                                                             }
                                                         }
