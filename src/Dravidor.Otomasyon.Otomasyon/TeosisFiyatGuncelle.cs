@@ -74,9 +74,9 @@ namespace Dravidor.Otomasyon.Otomasyon
             this.Temp.Add(Adres);
             this.Temp.Add(48);
             this.Temp.Add(140);
-            // The length byte still counts every nozzle on the pump, even though only one nozzle
-            // entry follows.
-            this.Temp.Add((byte)(pompa.TabancaListesi.Count * 4));
+            // The length byte counts the one nozzle entry that follows: an address byte and three
+            // price bytes.
+            this.Temp.Add(4);
             int tmpLitre = tabanca.Fiyat;
             // No padding is done here, so the price needs at least 4 digits. Only the first 4
             // digits are packed, behind a zero byte.
