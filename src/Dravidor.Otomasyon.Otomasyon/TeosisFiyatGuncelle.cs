@@ -78,20 +78,22 @@ namespace Dravidor.Otomasyon.Otomasyon
             // price bytes.
             this.Temp.Add(4);
             int tmpLitre = tabanca.Fiyat;
-            // No padding is done here, so the price needs at least 4 digits. Only the first 4
-            // digits are packed, behind a zero byte.
-            string str = tmpLitre.ToString();
+            // As for a whole pump, the price is padded on the left to 6 digits and packed as 3 BCD
+            // bytes: 42579 becomes 04 25 79.
+            string str = tmpLitre.ToString().PadLeft(6, '0');
 
-            int rakam1, rakam2, rakam3, rakam4 ;
+            int rakam1, rakam2, rakam3, rakam4, rakam5, rakam6;
             rakam1 = Convert.ToInt16(str.Substring(0, 1));
             rakam2 = Convert.ToInt16(str.Substring(1, 1));
             rakam3 = Convert.ToInt16(str.Substring(2, 1));
             rakam4 = Convert.ToInt16(str.Substring(3, 1));
+            rakam5 = Convert.ToInt16(str.Substring(4, 1));
+            rakam6 = Convert.ToInt16(str.Substring(5, 1));
             
             Temp.Add((byte)(pompa.BeyinNo * 16 + tabanca.TabancaNo));
-            Temp.Add( 0);
             Temp.Add((byte)(rakam1 * 16 + rakam2));
             Temp.Add((byte)(rakam3 * 16 + rakam4));
+            Temp.Add((byte)(rakam5 * 16 + rakam6));
 
             Mesaj = new List<byte>();
             for (int i = 0; i < Temp.Count; i++)
