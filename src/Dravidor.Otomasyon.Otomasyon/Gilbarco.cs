@@ -2000,13 +2000,15 @@ namespace Dravidor.Otomasyon.Otomasyon
 								AktifTabanca = null;
 							}
 						}
-						// Card numbers are cleared after every valid record, even one with zero
-						// volume, so the next sale needs new cards.
+						// Card numbers and the customer's discount are cleared after every valid
+						// record, even one with zero volume, so the next sale needs new cards and
+						// a staff-card-only sale is not booked with the last customer's discount.
 						if (KartOkuyucuVarmi)
 						{
 							KartOkuyucu.OkunanKartBilgisi = "";
 							KartOkuyucu.PersonelKartNo = "";
 							KartOkuyucu.MusteriKartNo = "";
+							KartOkuyucu.IskontoPromosyon = null;
 							try
 							{
 								KartOkuyucu.DisplayMainScreen();
@@ -2033,8 +2035,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 
 		/// <summary>
 		/// For each "E" marker in the reply, the nozzle number is the character 3 places after the
-		/// marker, plus 1. Its index is the 16 characters after "T", with T and @ removed, read in
-		/// reverse and divided by 100. Example: "0054321" reversed is "1234500", which gives
+		/// marker, plus 1. Its index is the 16 characters from the first "T" after that marker, with
+		/// T and @ removed, read in reverse and divided by 100. Example: "0054321" reversed is "1234500", which gives
 		/// 12345.00.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -2060,7 +2062,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 						AktifTabanca = NozzleList.Find((Tabanca x) => x.TabancaNo == Convert.ToInt32(text.Substring(num + 3, 1).Replace("E", "").Replace("@", "")) + 1);
 						if (AktifTabanca != null)
 						{
-							AktifTabanca.Endeks = Convert.ToDecimal(new string(text.Substring(text.IndexOf("T") + num, 16).Replace("T", "").Replace("@", "").ToCharArray().Reverse().ToArray())) / new decimal(100);
+							AktifTabanca.Endeks = Convert.ToDecimal(new string(text.Substring(text.IndexOf("T", num), 16).Replace("T", "").Replace("@", "").ToCharArray().Reverse().ToArray())) / new decimal(100);
 							TotalKaydet(AktifTabanca);
 						}
 					}
@@ -2229,8 +2231,8 @@ namespace Dravidor.Otomasyon.Otomasyon
 
 		/// <summary>
 		/// Rxc is a count of hex characters, not bytes; 12 means 6 bytes. With Rxc 0, reading stops
-		/// at a "04" ending. The read loop has no time limit, so it waits until enough characters
-		/// arrive.
+		/// at a "04" ending or when no more bytes wait, so a silent pump gives an empty reply. With a
+		/// length, a byte that has not arrived reads as "00" (ReadData), so the loop always ends.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private string WriteNozzle(byte[] command, byte Rxc, bool ReturnValue = true)
@@ -2251,7 +2253,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 				Sleep((Rxc > 0) ? (4 * Rxc) : 750);
 				if (ReturnValue)
 				{
-					while (true)
+					while (Rxc > 0 || GWriter.Port.BytesToRead > 0)
 					{
 						text = text + ReadData(1);
 						// The port returns the sent bytes back to us, so the transmitted hex is
