@@ -551,25 +551,25 @@ VALUES(@ID,@Tarih,@BayiID,@TankID,@YakitTipID,@GuvenlikAlarmKodu,@TankRakor20,@H
             try
             {
                 // Type 20 operations whose transfer has no matching type 1 operation are the only
-                // ones acted on. The inner loops run only when this call returns a positive value.
-                if (db.InsertUpdateSqlCalistir("select * from dbo.EPDK_Operasyon where TankTransferID not in (select TransferKodu from dbo.EPDK_Operasyon where OperasyonTipID = 1 and TankTransferID is not null and Tarih between  '" + Tarih.ToString("dd/MMM/yyyy") + "' and  '" + Tarih.AddDays(1).ToString("dd/MMM/yyyy") + "')  and OperasyonTipID = 20 and StartTime between  '" + Tarih.ToString("dd/MMM/yyyy") + "' and  '" + Tarih.AddDays(1).ToString("dd/MMM/yyyy") + "' Order By ID DESC") > 0)
+                // ones acted on. The inner loops run only when this query returns a row.
+                if (db.GetDataTable("select * from dbo.EPDK_Operasyon where TankTransferID not in (select TransferKodu from dbo.EPDK_Operasyon where OperasyonTipID = 1 and TankTransferID is not null and Tarih between  '" + Tarih.ToString("dd/MMM/yyyy") + "' and  '" + Tarih.AddDays(1).ToString("dd/MMM/yyyy") + "')  and OperasyonTipID = 20 and StartTime between  '" + Tarih.ToString("dd/MMM/yyyy") + "' and  '" + Tarih.AddDays(1).ToString("dd/MMM/yyyy") + "' Order By ID DESC").Rows.Count > 0)
 
                 {
                     // This re-query uses only a lower bound on StartTime, so it can include rows
                     // later than the one-day window checked above.
                     dt = db.GetDataTable(" select * from dbo.EPDK_Operasyon where OperasyonTipID = 20 and TankTransferID not in (select TransferKodu from dbo.EPDK_Operasyon where OperasyonTipID = 1 and TankTransferID is not null) and StartTime >= '" + Tarih.ToString("dd/MMM/yyyy") + "'");
                     // Each inserted row is itself type 20, with StartTime set to the next day, so
-                    // a later call can select these rows again.
+                    // a later call can select these rows again. A decimal comma of the culture is
+                    // swapped for the point SQL reads, as a comma would end the value.
                     for (int i = 0; i < dt.Rows.Count; i++)
-                        db.InsertUpdateSqlCalistir("insert into dbo.EPDK_Operasyon(BayiID,Tarih,OperasyonTipID,yetkiliServisID,StartTime,YakitTipID,BitisOlcum) values('" + dt.Rows[i]["BayiID"].ToString() + "','" + Tarih.ToString("dd/MMM/yyyy") + "', 20, 0, '" + Tarih.AddDays(1).ToString("dd/MMM/yyyy") + "'," + dt.Rows[i]["YakitTipID"].ToString() + "," + dt.Rows[i]["BitisToplamaSayaci"].ToString() + ")");
+                        db.InsertUpdateSqlCalistir("insert into dbo.EPDK_Operasyon(BayiID,Tarih,OperasyonTipID,yetkiliServisID,StartTime,YakitTipID,BitisOlcum) values('" + dt.Rows[i]["BayiID"].ToString() + "','" + Tarih.ToString("dd/MMM/yyyy") + "', 20, 0, '" + Tarih.AddDays(1).ToString("dd/MMM/yyyy") + "'," + dt.Rows[i]["YakitTipID"].ToString() + "," + dt.Rows[i]["BitisToplamaSayaci"].ToString().Replace(",", ".") + ")");
                     // Same selection, re-read after the first loop's inserts, so it also contains
                     // the rows just added.
                     dt = db.GetDataTable("select * from dbo.EPDK_Operasyon where OperasyonTipID = 20 and TankTransferID not in (select TransferKodu from dbo.EPDK_Operasyon where OperasyonTipID = 1 and TankTransferID is not null) and StartTime >= '" + Tarih.ToString("dd/MMM/yyyy") + "'");
-                    // The decimal point is swapped for a comma before the value is spliced into
-                    // the SQL text, and the result is written into the same BitisOlcum column as
-                    // the first loop.
+                    // The start stock, with its decimal comma swapped for a point as in the first
+                    // loop, is written into the same BitisOlcum column as the first loop.
                     for (int i = 0; i < dt.Rows.Count; i++)
-                        db.InsertUpdateSqlCalistir("insert into dbo.EPDK_Operasyon(BayiID,Tarih,OperasyonTipID,yetkiliServisID,StartTime,YakitTipID,BitisOlcum) values('" + dt.Rows[i]["BayiID"].ToString() + "','" + Tarih.ToString("dd/MMM/yyyy") + "', 20, 0, '" + Tarih.AddDays(1).ToString("dd/MMM/yyyy") + "'," + dt.Rows[i]["YakitTipID"].ToString() + "," + dt.Rows[i]["BaslangicStogu"].ToString().Replace(".", ",") + ")");
+                        db.InsertUpdateSqlCalistir("insert into dbo.EPDK_Operasyon(BayiID,Tarih,OperasyonTipID,yetkiliServisID,StartTime,YakitTipID,BitisOlcum) values('" + dt.Rows[i]["BayiID"].ToString() + "','" + Tarih.ToString("dd/MMM/yyyy") + "', 20, 0, '" + Tarih.AddDays(1).ToString("dd/MMM/yyyy") + "'," + dt.Rows[i]["YakitTipID"].ToString() + "," + dt.Rows[i]["BaslangicStogu"].ToString().Replace(",", ".") + ")");
                 }
             }
             catch (Exception)

@@ -143,6 +143,15 @@ namespace Dravidor.Otomasyon.Tests
             }
             Assert.Equal(1, Db.Sorgu("select ID from EPDK_GunlukSatisRaporu where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
             Assert.Equal(1, Db.Sorgu("select ID from EPDK_AnlikSatisLog where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
+
+            // The day's filling operation whose transfer has no type 1 operation (another transfer has one) is written
+            // for the next day, with its end counter, then its start stock (Tablo_18Olustur).
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR"); // the station's Windows
+            Calistir("insert into EPDK_Operasyon (BayiID, Tarih, OperasyonTipID, TankTransferID, TransferKodu) values (@p0, @p1, 1, 'A', 'B')", Guid.NewGuid(), DateTime.Today);
+            Calistir("insert into EPDK_Operasyon (BayiID, Tarih, OperasyonTipID, StartTime, YakitTipID, TankTransferID, BitisToplamaSayaci, BaslangicStogu) values (@p0, @p1, 20, @p1, 4, 'C', 5000.5, 4000.25)", bayi, DateTime.Today.AddHours(8));
+            servis.Tablo_18Olustur(DateTime.Today);
+            DataTable dolum = Db.Sorgu("select BitisOlcum from EPDK_Operasyon where BayiID=@b and TankTransferID is null order by BitisOlcum", new SqlParameter("@b", bayi));
+            Assert.Equal(new[] { 4000.25m, 5000.5m }, new[] { Convert.ToDecimal(dolum.Rows[0][0]), Convert.ToDecimal(dolum.Rows[1][0]) });
         }
 
         [Fact]
