@@ -131,8 +131,8 @@ namespace Dravidor.Otomasyon.Tests
         [Fact]
         public void EPDKTablolari_WriteTheDaysSalesReportAndInstantLogOnce()
         {
-            // A dealer's alarm and tank security rows written twice on one day, after another dealer's: the daily
-            // sales report and the instant sales log that follow them get one row each.
+            // A dealer's alarm and tank security rows written twice on one day, after another dealer's: the alarm
+            // row, and the daily sales report and the instant sales log that follow them, get one row each.
             System.IO.Directory.CreateDirectory("Dravidor/EPDK/EPDKLog"); // where it logs (runfolder.sh makes it for a run)
             Guid bayi = Guid.NewGuid();
             EPDKTablolariOlusturma servis = new EPDKTablolariOlusturma();
@@ -141,6 +141,7 @@ namespace Dravidor.Otomasyon.Tests
                 servis.tablo_4_1Olustur(b, 4, 1000m);
                 servis.tablo_13_3Olustur(b, 4, 1000m);
             }
+            Assert.Equal(1, Db.Sorgu("select ID from EPDK_AlarmTablosu where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
             Assert.Equal(1, Db.Sorgu("select ID from EPDK_GunlukSatisRaporu where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
             Assert.Equal(1, Db.Sorgu("select ID from EPDK_AnlikSatisLog where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
 
