@@ -477,7 +477,7 @@ VALUES(@ID,@Tarih,@BayiID,@YakitTipID,@TankRakor100,@TankRakor20,@TankRakor10,@T
                db.CreateParameter("@ID",SqlDbType.UniqueIdentifier,TankGuvenlik),
                db.CreateParameter("@Tarih",SqlDbType.Int,Convert.ToInt32(DateTime.Now.ToString("yyyyMMdd"))),
                db.CreateParameter("@BayiID",SqlDbType.UniqueIdentifier,BayiID),
-               db.CreateParameter("@TankID",SqlDbType.Int,db.MyScalar("Select TankID from EPDK_YakitBilgileri")),
+               db.CreateParameter("@TankID",SqlDbType.Int,db.MyScalar("Select TankID from EPDK_YakitBilgileri where YakitKodu = @YakitKodu", new SqlParameter[] { db.CreateParameter("@YakitKodu", SqlDbType.Int, yakitkodu) })),
                db.CreateParameter("@YakitTipID",SqlDbType.Int,yakitkodu),
                db.CreateParameter("@GuvenlikAlarmKodu",SqlDbType.Decimal,tankacilis),
                db.CreateParameter("@TankRakor20",SqlDbType.Decimal,0),

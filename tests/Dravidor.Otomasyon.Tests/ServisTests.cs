@@ -132,9 +132,11 @@ namespace Dravidor.Otomasyon.Tests
         public void EPDKTablolari_WriteTheDaysSalesReportAndInstantLogOnce()
         {
             // A dealer's alarm and tank security rows written twice on one day, after another dealer's: the alarm
-            // row, and the daily sales report and the instant sales log that follow them, get one row each.
+            // row, and the daily sales report and the instant sales log that follow them, get one row each; the
+            // tank security row gets its fuel's tank.
             System.IO.Directory.CreateDirectory("Dravidor/EPDK/EPDKLog"); // where it logs (runfolder.sh makes it for a run)
             Guid bayi = Guid.NewGuid();
+            Calistir("insert into EPDK_YakitBilgileri (YakitKodu, TankID) values (3, 7), (4, 8)");
             EPDKTablolariOlusturma servis = new EPDKTablolariOlusturma();
             foreach (Guid b in new[] { Guid.NewGuid(), bayi, bayi })
             {
@@ -144,6 +146,7 @@ namespace Dravidor.Otomasyon.Tests
             Assert.Equal(1, Db.Sorgu("select ID from EPDK_AlarmTablosu where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
             Assert.Equal(1, Db.Sorgu("select ID from EPDK_GunlukSatisRaporu where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
             Assert.Equal(1, Db.Sorgu("select ID from EPDK_AnlikSatisLog where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
+            Assert.Equal(8, Convert.ToInt32(Db.Sorgu("select TankID from EPDK_TankGuvenlik where BayiID=@b", new SqlParameter("@b", bayi)).Rows[0][0]));
 
             // The day's filling operation whose transfer has no type 1 operation (another transfer has one) is written
             // for the next day, with its end counter, then its start stock (Tablo_18Olustur).
