@@ -70,8 +70,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         public void DolumKontrol()
         {
             // One try encloses all ten loops. Any exception, whether from a query, a Convert, a
-            // Guid parse or a null list, ends the whole pass. The method then returns normally, so
-            // items not yet reached are not checked in this run.
+            // Guid parse or a null list, ends the whole pass. It is written to ErrorLog.txt and the
+            // method then returns normally, so items not yet reached are not checked in this run.
             try
             {
                 // The probe lists are held by reference, so the readings taken after this wait are
@@ -559,7 +559,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
             }
             catch(Exception ex)
-            { }
+            {
+                System.IO.File.AppendAllText("ErrorLog.txt", "TankDolumKontrol " + DateTime.Now + "\nHata Mesajı  :" + ex.Message + "\n");
+            }
         }
     }
 }
