@@ -145,7 +145,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     // Nothing here marks the rise as already recorded. The
                                     // three-hour test only looks at negative rows, so a later pass
@@ -191,7 +191,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -231,7 +231,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -270,7 +270,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -309,7 +309,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -349,7 +349,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -389,7 +389,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -429,7 +429,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -469,7 +469,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -509,7 +509,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -549,7 +549,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
