@@ -70,10 +70,9 @@ namespace Dravidor.Otomasyon.Servis
         }
 
         /// <summary>
-        /// Deletes the company row with FirmaNoID 2 through "[IstasyonDeleteByFirmaNoID]"; no
-        /// argument selects which company.
+        /// Deletes the company row with the given FirmaNoID through "[IstasyonDeleteByFirmaNoID]".
         /// </summary>
-        public static void FirmaSil()
+        public static void FirmaSil(int FirmaNoID)
         {
             // This file name is written "Local.elp" with a capital L, unlike the other methods,
             // and only matches them where the file system ignores case.
@@ -83,7 +82,7 @@ namespace Dravidor.Otomasyon.Servis
 
             SqlParameter[] spLocal = new SqlParameter[1]
             {
-                DBLocal.CreateParameter("FirmaNoID",SqlDbType.Int,2)
+                DBLocal.CreateParameter("FirmaNoID",SqlDbType.Int,FirmaNoID)
             };
             // The procedure's return value is stored but not checked, so the success message below
             // is shown whatever it returned.
