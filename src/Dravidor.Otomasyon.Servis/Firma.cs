@@ -162,12 +162,11 @@ namespace Dravidor.Otomasyon.Servis
         }
 
         /// <summary>
-        /// Assigning to the parameters changes only the local copies, because strings are passed by
-        /// value here; the caller's variables keep their values.
+        /// Empties the caller's staff fields, which are passed by reference.
         /// </summary>
-        public static void PersonelBosalt(string PersonelKodu, string PersonelAdi, string PersonelAdres1, string PersonelAdres2, string PersonelIl,
-            string PersonelIlce, string PersonelTelefon1, string PersonelTelefon2, string PersonelFaks, string PersonelCepTel, string PersonelVergiDairesi,
-            string PersonelVergiNo)
+        public static void PersonelBosalt(ref string PersonelKodu, ref string PersonelAdi, ref string PersonelAdres1, ref string PersonelAdres2, ref string PersonelIl,
+            ref string PersonelIlce, ref string PersonelTelefon1, ref string PersonelTelefon2, ref string PersonelFaks, ref string PersonelCepTel, ref string PersonelVergiDairesi,
+            ref string PersonelVergiNo)
         {
             PersonelKodu = "";
             PersonelAdi = "";
@@ -254,11 +253,12 @@ namespace Dravidor.Otomasyon.Servis
 
         /// <summary>
         /// Asks for confirmation and, on Yes, deletes the staff member identified by Uni, which must
-        /// be text Guid accepts, as in PersonelDuzelt.
+        /// be text Guid accepts, as in PersonelDuzelt, and empties the caller's staff fields, which
+        /// are passed by reference.
         /// </summary>
-        public static void PersonelSil(string Uni, string PersonelKodu, string PersonelAdi, string PersonelAdres1, string PersonelAdres2, string PersonelIl,
-            string PersonelIlce, string PersonelTelefon1, string PersonelTelefon2, string PersonelFaks, string PersonelCepTel, string PersonelVergiDairesi,
-            string PersonelVergiNo)
+        public static void PersonelSil(string Uni, ref string PersonelKodu, ref string PersonelAdi, ref string PersonelAdres1, ref string PersonelAdres2, ref string PersonelIl,
+            ref string PersonelIlce, ref string PersonelTelefon1, ref string PersonelTelefon2, ref string PersonelFaks, ref string PersonelCepTel, ref string PersonelVergiDairesi,
+            ref string PersonelVergiNo)
         {
             DosyaIslemleri reader = new DosyaIslemleri("local.elp");
             DataBaseConnection DBLocal = new DataBaseConnection(reader.DosyaOku());
@@ -270,7 +270,6 @@ namespace Dravidor.Otomasyon.Servis
             Result = DialogResult.None;
             Result = MessageBox.Show("Silmeye devam etmek istiyormusunuz?", "Mesaj", MessageBoxButtons.YesNo);
 
-            // Clearing the parameters below would not reach the caller.
             if (Result == DialogResult.Yes)
             {
                 SqlParameter[] spLocal = new SqlParameter[1] 
