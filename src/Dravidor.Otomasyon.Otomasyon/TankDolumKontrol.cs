@@ -70,8 +70,8 @@ namespace Dravidor.Otomasyon.Otomasyon
         public void DolumKontrol()
         {
             // One try encloses all ten loops. Any exception, whether from a query, a Convert, a
-            // Guid parse or a null list, ends the whole pass. The method then returns normally, so
-            // items not yet reached are not checked in this run.
+            // Guid parse or a null list, ends the whole pass. It is written to ErrorLog.txt and the
+            // method then returns normally, so items not yet reached are not checked in this run.
             try
             {
                 // The probe lists are held by reference, so the readings taken after this wait are
@@ -145,7 +145,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     // Nothing here marks the rise as already recorded. The
                                     // three-hour test only looks at negative rows, so a later pass
@@ -191,7 +191,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -231,7 +231,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -270,7 +270,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -309,7 +309,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -349,7 +349,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -389,7 +389,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -429,7 +429,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -469,7 +469,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -509,7 +509,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -549,7 +549,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                                     db.CreateParameter("@S2_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S3_Miktar",SqlDbType.Decimal , 0),
                                     db.CreateParameter("@S4_Miktar",SqlDbType.Decimal , 0),
-                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now.ToString("yyyyMMdd HH:mm:ss"))
+                                    db.CreateParameter("@Zaman",SqlDbType.DateTime , DateTime.Now)
                                     };
                                     db.ExecuteStoredPrecodure("StokHar_insert", list);
                                 }
@@ -559,7 +559,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 }
             }
             catch(Exception ex)
-            { }
+            {
+                System.IO.File.AppendAllText("ErrorLog.txt", "TankDolumKontrol " + DateTime.Now + "\nHata Mesajı  :" + ex.Message + "\n");
+            }
         }
     }
 }

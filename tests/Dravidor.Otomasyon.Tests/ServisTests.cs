@@ -131,18 +131,31 @@ namespace Dravidor.Otomasyon.Tests
         [Fact]
         public void EPDKTablolari_WriteTheDaysSalesReportAndInstantLogOnce()
         {
-            // A dealer's alarm and tank security rows written twice on one day, after another dealer's: the daily
-            // sales report and the instant sales log that follow them get one row each.
+            // A dealer's alarm and tank security rows written twice on one day, after another dealer's: the alarm
+            // row, and the daily sales report and the instant sales log that follow them, get one row each; the
+            // tank security row gets its fuel's tank.
             System.IO.Directory.CreateDirectory("Dravidor/EPDK/EPDKLog"); // where it logs (runfolder.sh makes it for a run)
             Guid bayi = Guid.NewGuid();
+            Calistir("insert into EPDK_YakitBilgileri (YakitKodu, TankID) values (3, 7), (4, 8)");
             EPDKTablolariOlusturma servis = new EPDKTablolariOlusturma();
             foreach (Guid b in new[] { Guid.NewGuid(), bayi, bayi })
             {
                 servis.tablo_4_1Olustur(b, 4, 1000m);
                 servis.tablo_13_3Olustur(b, 4, 1000m);
             }
+            Assert.Equal(1, Db.Sorgu("select ID from EPDK_AlarmTablosu where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
             Assert.Equal(1, Db.Sorgu("select ID from EPDK_GunlukSatisRaporu where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
             Assert.Equal(1, Db.Sorgu("select ID from EPDK_AnlikSatisLog where BayiID=@b", new SqlParameter("@b", bayi)).Rows.Count);
+            Assert.Equal(8, Convert.ToInt32(Db.Sorgu("select TankID from EPDK_TankGuvenlik where BayiID=@b", new SqlParameter("@b", bayi)).Rows[0][0]));
+
+            // The day's filling operation whose transfer has no type 1 operation (another transfer has one) is written
+            // for the next day, with its end counter, then its start stock (Tablo_18Olustur).
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR"); // the station's Windows
+            Calistir("insert into EPDK_Operasyon (BayiID, Tarih, OperasyonTipID, TankTransferID, TransferKodu) values (@p0, @p1, 1, 'A', 'B')", Guid.NewGuid(), DateTime.Today);
+            Calistir("insert into EPDK_Operasyon (BayiID, Tarih, OperasyonTipID, StartTime, YakitTipID, TankTransferID, BitisToplamaSayaci, BaslangicStogu) values (@p0, @p1, 20, @p1, 4, 'C', 5000.5, 4000.25)", bayi, DateTime.Today.AddHours(8));
+            servis.Tablo_18Olustur(DateTime.Today);
+            DataTable dolum = Db.Sorgu("select BitisOlcum from EPDK_Operasyon where BayiID=@b and TankTransferID is null order by BitisOlcum", new SqlParameter("@b", bayi));
+            Assert.Equal(new[] { 4000.25m, 5000.5m }, new[] { Convert.ToDecimal(dolum.Rows[0][0]), Convert.ToDecimal(dolum.Rows[1][0]) });
         }
 
         [Fact]
