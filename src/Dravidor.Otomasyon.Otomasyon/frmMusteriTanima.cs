@@ -111,8 +111,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                     if (DialogResult.Yes == MessageBox.Show(txtMusteriId.Text + " Müşteri kaydını silmek istediğinizden emin misiniz?", "Müşteri Bilgileri", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                     {
                         // This is a soft delete: Pasif=1 keeps the row, but every list query
-                        // filters on Pasif=0, so the record disappears from the grid.
-                        i = baglanti.InsertUpdateSqlCalistir("Update FatMusteriTanim set Pasif=1 where MusteriId='" + txtMusteriId.Text.Replace("'", "''") + "'");
+                        // filters on Pasif=0, so the record disappears from the grid. The code is
+                        // matched without its dashes, as the save stores it.
+                        i = baglanti.InsertUpdateSqlCalistir("Update FatMusteriTanim set Pasif=1 where MusteriId='" + txtMusteriId.Text.Replace("-", "").Replace("'", "''") + "'");
                     }
                     else
                     {
@@ -175,7 +176,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 try
                 {
 
-                    if (baglanti.GetDataTable("Select * from FatMusteriTanim where MusteriId='" + txtMusteriId.Text.Replace("'", "''") + "'").Rows.Count > 0)
+                    // The code is stored without its dashes, so it is looked up and updated
+                    // without them too.
+                    if (baglanti.GetDataTable("Select * from FatMusteriTanim where MusteriId='" + txtMusteriId.Text.Replace("-", "").Replace("'", "''") + "'").Rows.Count > 0)
                     {
 
                         if (DialogResult.Yes == MessageBox.Show("Müşteri Bilgileriyle ilgili revizyon kaydı oluşturulacak. Bu işlem geri alınamaz. Devam etmek için Yes butonuna basınız!", "Müşteri Bilgileri", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
@@ -184,9 +187,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                             // the Id is the part before the first "|". For example, "12|Merkez"
                             // gives "12". If the text has no "|", IndexOf returns -1 and Substring
                             // throws; the catch then leaves i at 0.
-                            i = baglanti.InsertUpdateSqlCalistir("Update FatMusteriTanim set IlId='" + SqlMetni(baglanti.MyScalar("Select IlId from FatIl where ILAdi='" + cmbIl.Text.Replace("'", "''") + "'")) + "',ILAdi='" + cmbIl.Text.Replace("'", "''") + "',IlceId='" + SqlMetni(cmbIlce.Text.Substring(0, cmbIlce.Text.IndexOf("|"))) + "',MusteriTipiId='" + SqlMetni(cmbMusteriTipi.Text.Substring(0, cmbMusteriTipi.Text.IndexOf("|"))) + "',MusteriAdi='" + txtMusteriAdi.Text.Replace("'", "''") + "',Aktif='" + aktif.ToString() + "' where MusteriId='" + txtMusteriId.Text.Replace("'", "''") + "'");
+                            i = baglanti.InsertUpdateSqlCalistir("Update FatMusteriTanim set IlId='" + SqlMetni(baglanti.MyScalar("Select IlId from FatIl where ILAdi='" + cmbIl.Text.Replace("'", "''") + "'")) + "',ILAdi='" + cmbIl.Text.Replace("'", "''") + "',IlceId='" + SqlMetni(cmbIlce.Text.Substring(0, cmbIlce.Text.IndexOf("|"))) + "',MusteriTipiId='" + SqlMetni(cmbMusteriTipi.Text.Substring(0, cmbMusteriTipi.Text.IndexOf("|"))) + "',MusteriAdi='" + txtMusteriAdi.Text.Replace("'", "''") + "',Aktif='" + aktif.ToString() + "' where MusteriId='" + txtMusteriId.Text.Replace("-", "").Replace("'", "''") + "'");
                         }
-                        kayitId = txtMusteriId.Text;
+                        kayitId = txtMusteriId.Text.Replace("-", "");
 
                     }
                     else
