@@ -186,8 +186,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                             // District and customer type combo texts have the form "Id|Name", and
                             // the Id is the part before the first "|". For example, "12|Merkez"
                             // gives "12". If the text has no "|", IndexOf returns -1 and Substring
-                            // throws; the catch then leaves i at 0.
-                            i = baglanti.InsertUpdateSqlCalistir("Update FatMusteriTanim set IlId='" + SqlMetni(baglanti.MyScalar("Select IlId from FatIl where ILAdi='" + cmbIl.Text.Replace("'", "''") + "'")) + "',ILAdi='" + cmbIl.Text.Replace("'", "''") + "',IlceId='" + SqlMetni(cmbIlce.Text.Substring(0, cmbIlce.Text.IndexOf("|"))) + "',MusteriTipiId='" + SqlMetni(cmbMusteriTipi.Text.Substring(0, cmbMusteriTipi.Text.IndexOf("|"))) + "',MusteriAdi='" + txtMusteriAdi.Text.Replace("'", "''") + "',Aktif='" + aktif.ToString() + "' where MusteriId='" + txtMusteriId.Text.Replace("-", "").Replace("'", "''") + "'");
+                            // throws; the catch then leaves i at 0. A deleted code (Pasif=1) saved
+                            // again is made active again.
+                            i = baglanti.InsertUpdateSqlCalistir("Update FatMusteriTanim set IlId='" + SqlMetni(baglanti.MyScalar("Select IlId from FatIl where ILAdi='" + cmbIl.Text.Replace("'", "''") + "'")) + "',ILAdi='" + cmbIl.Text.Replace("'", "''") + "',IlceId='" + SqlMetni(cmbIlce.Text.Substring(0, cmbIlce.Text.IndexOf("|"))) + "',MusteriTipiId='" + SqlMetni(cmbMusteriTipi.Text.Substring(0, cmbMusteriTipi.Text.IndexOf("|"))) + "',MusteriAdi='" + txtMusteriAdi.Text.Replace("'", "''") + "',Aktif='" + aktif.ToString() + "',Pasif=0 where MusteriId='" + txtMusteriId.Text.Replace("-", "").Replace("'", "''") + "'");
                         }
                         kayitId = txtMusteriId.Text.Replace("-", "");
 
