@@ -276,11 +276,9 @@ namespace Dravidor.Otomasyon.Otomasyon
                 foreach (DataRow dr in akaretDT.Rows)
                 {
                     KartTuru KartTur2 = new KartTuru();
-                    KartTur2.KartTurID = Convert.ToInt32(Txt1KartTurID.Text) + 1;
-                    // The ID box is advanced on every pass, so after the loop it holds the last
-                    // sub-type ID rather than the main one. The next pass reads this advanced
-                    // value, which is what keeps the IDs consecutive.
-                    Txt1KartTurID.Text = (Convert.ToInt32(Txt1KartTurID.Text) + 1).ToString();
+                    // The list holds the main card type and the sub-types so far, so each pass
+                    // takes the next ID; the ID box keeps the main ID for a retry or a delete.
+                    KartTur2.KartTurID = KartTur.KartTurID + list.Count;
                     // The sub-type takes its name and product code from the product row, not from
                     // the form. Every other setting is copied from the same controls as the main
                     // card type.
