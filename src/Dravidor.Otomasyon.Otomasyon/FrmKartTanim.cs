@@ -348,9 +348,9 @@ public class FrmKartTanim : UserControl
     }
 
     /// <summary>
-    /// Saves every grid row through the same kartTuru object. KartTurID is always 1 and Aktif is
-    /// always 0. The radio choice maps index 0 to "G" and index 1 to "A". One failing save stops
-    /// the loop, and rows saved before it are kept.
+    /// Saves every grid row through the same kartTuru object. KartTurID is that of the chosen card
+    /// type (1 when none is chosen) and Aktif is always 0. The radio choice maps index 0 to "G" and
+    /// index 1 to "A". One failing save stops the loop, and rows saved before it are kept.
     /// </summary>
     private void simpleButton2_Click(object sender, EventArgs e)
     {
@@ -361,7 +361,7 @@ public class FrmKartTanim : UserControl
                 if (Tablo.IsNewRow) continue;
                 if (Tablo.Cells[1].Value != null)
                     kartTuru.KartSeriNo = Tablo.Cells[1].Value.ToString();
-                kartTuru.KartTurID = 1;
+                kartTuru.KartTurID = cbxKartTuru.SelectedIndex < 0 ? 1 : (int)dtKartTurleri.Rows[cbxKartTuru.SelectedIndex]["KartTurID"];
                 if (Tablo.Cells[0].Value != null)
                     kartTuru.KartNo = Tablo.Cells[0].Value != null ? Tablo.Cells[0].Value.ToString() : "";
                 kartTuru.Aktif = 0;

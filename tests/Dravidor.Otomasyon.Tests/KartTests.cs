@@ -150,9 +150,12 @@ namespace Dravidor.Otomasyon.Tests
             string pty = Pty();
             byte adres = Okuyucu(6, pty);
             string kart1 = "F" + Hex().Substring(1), kart2 = Hex();
-            string no1 = Convert.ToInt32(kart1, 16).ToString(), no2 = Convert.ToInt32(kart2, 16).ToString();
+            string no1 = Convert.ToInt32(kart1, 16).ToString(), no2 = Convert.ToInt32(kart2, 16).ToString(), tur = "Tur " + Db.Benzersiz();
+            int turID = Sayi();
             Sil("Kartlar", "KartSeriNo", no1);
             Sil("Kartlar", "KartSeriNo", no2);
+            Komut("insert into KartTurleri (KartTurID, KartAdi) values (@ID, @Ad)", P("@ID", turID), P("@Ad", tur));
+            Sil("KartTurleri", "KartTurID", turID);
             using (KartModulu modul = new KartModulu(pty, "tuva", adres))
             {
                 FrmKartTanim ekran = Ekranlar.Ac<FrmKartTanim>(AnaForm(), "BtnKartTanim");
@@ -160,6 +163,7 @@ namespace Dravidor.Otomasyon.Tests
                 {
                     Alan<ComboBox>(ekran, "cbxOkuyucular").SelectedItem = adres.ToString();
                     Alan<TextEdit>(ekran, "seriNo").Text = "700";
+                    Alan<ComboBoxEdit>(ekran, "cbxKartTuru").SelectedItem = tur;
                     Bas(ekran, "btnOku");
                     Assert.Equal("ok", modul.Komut("card " + adres + " " + kart1));
                     Assert.True(Bekle(() => Kartlar(ekran).Length == 1));
@@ -175,7 +179,7 @@ namespace Dravidor.Otomasyon.Tests
                 finally { ekran.FindForm().Close(); }
             }
             DataTable kartlar = Db.Sorgu("select KartSeriNo, KartNo, KartTurID, KartTipi from Kartlar where KartSeriNo in (@K1, @K2) order by KartNo", P("@K1", no1), P("@K2", no2));
-            Assert.Equal(new object[] { no1, "700", 1, "A", no2, "701", 1, "A" }, kartlar.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+            Assert.Equal(new object[] { no1, "700", turID, "A", no2, "701", turID, "A" }, kartlar.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
         }
 
         [Fact]
