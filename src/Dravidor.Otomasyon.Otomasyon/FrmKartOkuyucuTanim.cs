@@ -156,11 +156,10 @@ namespace Dravidor.Otomasyon.Otomasyon
             // PortID null and the save is refused.
             if (CbKartOkuyucuTip.SelectedItem != null && cmbKartOkuyucuNo.SelectedItem != null && CbPort.SelectedItem != null&&PortID!=null)
             {
-                if (!String.IsNullOrEmpty(CbKartOkuyucuTip.SelectedItem.ToString()) && !String.IsNullOrEmpty(cmbKartOkuyucuNo.SelectedItem.ToString()) && !String.IsNullOrEmpty(CbPort.SelectedItem.ToString()))
+                // An empty address text becomes 0; a text that is no number gets the message below.
+                if (!String.IsNullOrEmpty(CbKartOkuyucuTip.SelectedItem.ToString()) && !String.IsNullOrEmpty(cmbKartOkuyucuNo.SelectedItem.ToString()) && !String.IsNullOrEmpty(CbPort.SelectedItem.ToString()) && int.TryParse(cmbKartOkuyucuNo.Text == "" ? "0" : cmbKartOkuyucuNo.Text, out int adres))
                 {
-                    // An empty address text becomes 0; non-numeric text throws a FormatException
-                    // here.
-                    kartokuyucu.Adres = Convert.ToInt32(cmbKartOkuyucuNo.Text == "" ? "0" : cmbKartOkuyucuNo.Text);
+                    kartokuyucu.Adres = adres;
 
                     kartokuyucu.PortID = new Guid(PortID);
                     // The readers' display names map to fixed numeric type codes, for example
@@ -221,8 +220,8 @@ namespace Dravidor.Otomasyon.Otomasyon
             // button), gives "", and a save inserts.
             okuyucuid = KartOkuyucuBul(Convert.ToString(cmbKartOkuyucuNo.SelectedItem));
             // Adres is stored here so that a delete can later remove this exact address from the
-            // combo.
-            kartokuyucu.Adres = Convert.ToInt32(cmbKartOkuyucuNo.SelectedItem);
+            // combo; no address, or one that is no number (typed over it), gives 0.
+            kartokuyucu.Adres = int.TryParse(Convert.ToString(cmbKartOkuyucuNo.SelectedItem), out int adres) ? adres : 0;
         }
 
         private void btnKartSil_Click(object sender, EventArgs e)

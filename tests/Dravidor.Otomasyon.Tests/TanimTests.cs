@@ -223,6 +223,14 @@ namespace Dravidor.Otomasyon.Tests
                 Assert.Equal(1, Say("KartOkuyucu", "Adres", Convert.ToInt32(adres)));
                 Assert.Contains(adres, Alan<ComboBoxEdit>(k, "cmbKartOkuyucuNo").Properties.Items);
                 Alan<ComboBoxEdit>(k, "cmbKartOkuyucuNo").SelectedItem = adres;
+                // An address typed over it that is no number is refused with the form's message.
+                k.CbKartOkuyucuTip.SelectedItem = "TOMS-ANKA";
+                k.CbPort.SelectedItem = port;
+                Alan<ComboBoxEdit>(k, "cmbKartOkuyucuNo").Text = "x" + adres;
+                m.Metinler.Clear();
+                Bas(k, "btnKaydet");
+                Assert.Single(m.Metinler);
+                Alan<ComboBoxEdit>(k, "cmbKartOkuyucuNo").SelectedItem = adres;
 
                 k.FindForm().Close();
                 Assert.Contains(adres, ekran.cmbKartOkuyuculumu.Properties.Items);
