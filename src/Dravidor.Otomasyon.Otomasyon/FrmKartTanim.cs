@@ -283,18 +283,18 @@ public class FrmKartTanim : UserControl
         General.CreateForm(new FrmKartTuruTanim(), "Kart Türü Tanımlama", 450, 960).Show();
     }
     /// <summary>
-    /// Convert throws FormatException when the reader or serial text is not numeric, or when the
-    /// reader text does not fit a byte. The polling thread starts only when both a reader and a
-    /// serial number are given.
+    /// Convert throws FormatException when the reader text is not numeric, or when it does not fit
+    /// a byte. The polling thread starts only when both a reader and a serial number are given; a
+    /// serial text that is no number gets the same message as none.
     /// </summary>
     private void btnOku_Click(object sender, EventArgs e)
     {
         if (cbxOkuyucular.Text != "")
         {
             Aktif = Convert.ToByte(cbxOkuyucular.Text);
-            if (!string.IsNullOrEmpty(seriNo.Text))
+            if (int.TryParse(seriNo.Text, out int bas))
             {
-                nobas = Convert.ToInt32(seriNo.Text);
+                nobas = bas;
                 if (SendData != null && SendData.IsAlive) return;
                 SendData = new Thread(read);
                 SendData.IsBackground = true;

@@ -162,6 +162,13 @@ namespace Dravidor.Otomasyon.Tests
                 try
                 {
                     Alan<ComboBox>(ekran, "cbxOkuyucular").SelectedItem = adres.ToString();
+                    // A starting number that is no number is asked for again.
+                    Alan<TextEdit>(ekran, "seriNo").Text = "70O";
+                    using (MesajKutulari m = new MesajKutulari())
+                    {
+                        Bas(ekran, "btnOku");
+                        Assert.Equal(new[] { "Bitte geben Sie eine serielle Nummer ein" }, m.Metinler);
+                    }
                     Alan<TextEdit>(ekran, "seriNo").Text = "700";
                     Alan<ComboBoxEdit>(ekran, "cbxKartTuru").SelectedItem = tur;
                     Bas(ekran, "btnOku");
