@@ -50,12 +50,13 @@ namespace Dravidor.Otomasyon.Otomasyon
 
         public override byte[] Read(byte[] bufferr, int offset, int length)
         {
-           // Returns the same array that was passed in; the count of bytes actually read is
-           // discarded, so unfilled positions keep their old values. Nothing is asked of the port
-           // for no bytes: Mono's SerialPort.Read waits for a byte even then.
+           // Returns the array that was passed in, or, when fewer bytes came than asked for, a
+           // copy that ends at the last byte read. Nothing is asked of the port for no bytes:
+           // Mono's SerialPort.Read waits for a byte even then.
            byte[] returnByteCount = bufferr;
             if (length <= 0) return bufferr;
-            Port.Read(bufferr, offset, length);
+            int okunan = Port.Read(bufferr, offset, length);
+            if (okunan < length) Array.Resize(ref returnByteCount, offset + okunan);
             return returnByteCount;
         }
 

@@ -81,7 +81,9 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             get
             {
-                return 70;
+                // What has come and waits on the socket, as a serial port counts it, so the read
+                // loops that run while bytes wait end once a reply is read.
+                return Server.Available;
             }
             set
             {
@@ -176,8 +178,12 @@ namespace Dravidor.Otomasyon.Otomasyon
         {
             byte[] _buffer = buffer;
             
-            // The caller's array is filled in place and returned as is.
-            this.Akis.Read(buffer, offset, length);
+            // The caller's array is filled in place and returned, or, when fewer bytes came than
+            // asked for, a copy that ends at the last byte read. Nothing is asked of the socket
+            // for no bytes, as a read of none waits for a byte.
+            if (length <= 0) return buffer;
+            int okunan = this.Akis.Read(buffer, offset, length);
+            if (okunan < length) Array.Resize(ref _buffer, offset + okunan);
 
             return _buffer;
         }

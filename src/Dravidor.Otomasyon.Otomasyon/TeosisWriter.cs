@@ -290,7 +290,7 @@ namespace Dravidor.Otomasyon.Otomasyon
                     int i = (int)this.PortBase.BytesToRead;
                     this.PortBase.discardbuffer();
                     byte[] arr = new byte[i];
-                    this.PortBase.Read(arr, 0, arr.Length);
+                    arr = this.PortBase.Read(arr, 0, arr.Length);
                     this.PortBase.discardinBuffer();
                     mesaj = arr.ToList();
                 }

@@ -133,10 +133,14 @@ namespace Dravidor.Otomasyon.Tests
         /// The driver of the test's pump as the main form's start code builds it from the rows, with the tiles
         /// on the live pump screen (frmOnline) and, with a second screen, on the market screen (frmMarket).
         /// </summary>
-        void Baslat(KartOkuyucu okuyucu = null, int ekranSayisi = 1)
+        void Baslat(KartOkuyucu okuyucu = null, int ekranSayisi = 1, int tcpPort = 0)
         {
             DataRow port = Db.Sorgu("select * from Port where PortID = @ID", new SqlParameter("@ID", portID)).Rows[0];
-            SeriPort seriPort = new SeriPort(port["PortAdi"].ToString(), (Parity)Enum.Parse(typeof(Parity), port["Parity"].ToString()),
+            // A TCP port (PortTipi 2), as the start code opens one: socat hands the controller's pty on at a local port.
+            if (tcpPort != 0)
+                Calistir("socat TCP-LISTEN:" + tcpPort + ",bind=127.0.0.1,reuseaddr FILE:'" + port["PortAdi"] + "',raw,echo=0 > /dev/null 2>&1 &");
+            Thread.Sleep(tcpPort == 0 ? 0 : 1000);
+            PortBase seriPort = tcpPort != 0 ? (PortBase)new TcpIPPort("127.0.0.1", tcpPort, Convert.ToInt32(port["SorguBekleme"]), "") : new SeriPort(port["PortAdi"].ToString(), (Parity)Enum.Parse(typeof(Parity), port["Parity"].ToString()),
                 (StopBits)Enum.Parse(typeof(StopBits), port["StopBiti"].ToString()), Convert.ToInt32(port["BaudRate"]),
                 Convert.ToInt32(port["DataBit"]), Convert.ToInt32(port["SorguBekleme"]), port["Parametre"].ToString(), port["PortID"].ToString());
             Assert.True(seriPort.IsOpen());
@@ -230,6 +234,14 @@ namespace Dravidor.Otomasyon.Tests
             Bekle(() => ekranList[0].lblToplamTutuar.Text == 532.24m.ToString("N2"), "the amount on the tile");
             Assert.Equal(12.5m.ToString("N2"), ekranList[0].lblToplamLitre.Text);
             Bekle(() => marketEkranList[0].lblToplamTutuar.Text == 532.24m.ToString("#0.00") && marketEkranList[0].lblToplamLitre.Text == 12.5m.ToString("#0.00"), "the sale on the market screen");
+        }
+
+        [Fact]
+        public void Dolum_TcpPortundanOkunur()
+        {
+            // The writer reads up to 70 bytes over TCP; a status frame is read as the 14 bytes that came.
+            Baslat(null, 1, new Random().Next(20000, 30000));
+            Assert.Equal(12.5m, Convert.ToDecimal(Doldur()["YakitMiktari"]));
         }
 
         [Fact]
