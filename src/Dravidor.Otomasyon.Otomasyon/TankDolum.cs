@@ -327,7 +327,7 @@ namespace Dravidor.Otomasyon.Otomasyon
             // Single quotes in the probe type are doubled so the value stays inside its SQL string
             // literal.
             DataTable dt = db.SelectSQLCalistir("SELECT SubProbeID,ProbeProtID from SubProb WHERE ProbeID=" + SayisalID(probeid) + " and ProbeTip='" + (Protokol ?? string.Empty).Replace("'", "''") + "'");
-            SqlParameter[] parametreler ={ db.CreateParameter("@Guid In",SqlDbType.UniqueIdentifier,Guid.NewGuid()),
+            SqlParameter[] parametreler ={ db.CreateParameter("@Guid",SqlDbType.UniqueIdentifier,Guid.NewGuid()),
                                                db.CreateParameter("@TankID",SqlDbType.UniqueIdentifier,new Guid(dt.Rows[0]["ProbeProtID"].ToString())),
                                                db.CreateParameter("@TankNo",SqlDbType.Int,Convert.ToInt32(dt.Rows[0]["SubProbeID"].ToString())),
                                                db.CreateParameter("@TankMiktari",SqlDbType.Decimal,YakitMiktari),
@@ -345,14 +345,14 @@ namespace Dravidor.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// Updates every HareketTank row for the probe's SubProbeID. The caller passes the tank
-        /// number in the Protokol argument, which is not used here.
+        /// Updates the day's HareketTank rows of the sub-probes of the tank whose number the caller
+        /// passes in the Protokol argument; with no tank number no row matches.
         /// </summary>
         public void HareketDuzenle(string probeid, string Protokol, decimal YakitMiktari)
         {
             db.InsertUpdateSqlCalistir("UPDATE HareketTank set MiktarLt=" + YakitMiktari.ToString().Replace(',', '.')
                         + "," + "HareketTarihi='" + DateTime.Now.AddHours(-2).ToString("yyyy-MM-dd") + "',HareketSaati='" + DateTime.Now.ToString("yyyy-MM-dd") + "'"+
-                        "WHERE SubProbeID=" + SayisalID(probeid) + ";");
+                        "WHERE SubProbeID IN (SELECT SubProbeID FROM subProb WHERE Tank_No=" + (string.IsNullOrEmpty(Protokol) ? "NULL" : SayisalID(Protokol)) + ") AND HareketTarihi='" + DateTime.Now.AddHours(-2).ToString("yyyy-MM-dd") + "';");
         }
 
         /// <summary>

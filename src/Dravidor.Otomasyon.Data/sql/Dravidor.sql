@@ -1887,9 +1887,8 @@ BEGIN
   @YakitKodu, @Miktar, @Islem, @Personel_Ref, @S1_Miktar, @S2_Miktar, @S3_Miktar, @S4_Miktar, @Zaman)
 END
 GO
--- The caller also passes a parameter named "@Guid In"; T-SQL cannot declare a name with a space.
--- @TankNo is the sub-probe whose fill time HareketTank keeps.
-CREATE PROCEDURE [dbo].[TankDolumuHareketSaatiOluştur] @TankID uniqueidentifier, @TankNo int, @TankMiktari decimal(18,3), @C int, @TankMiktari30 uniqueidentifier, @MiktarForIcin decimal(18,3), @MiktarForDisarda decimal(18,3), @YalnizID decimal(18,3), @C1 decimal(18,3), @tarih datetime
+-- @TankNo is the sub-probe whose fill time HareketTank keeps; the caller's @Guid has no column.
+CREATE PROCEDURE [dbo].[TankDolumuHareketSaatiOluştur] @Guid uniqueidentifier, @TankID uniqueidentifier, @TankNo int, @TankMiktari decimal(18,3), @C int, @TankMiktari30 uniqueidentifier, @MiktarForIcin decimal(18,3), @MiktarForDisarda decimal(18,3), @YalnizID decimal(18,3), @C1 decimal(18,3), @tarih datetime
 AS
 BEGIN
  INSERT INTO HareketTank (SubProbeID, MiktarLt, HareketTarihi, HareketSaati) VALUES (@TankNo, @TankMiktari, @tarih, GETDATE())
