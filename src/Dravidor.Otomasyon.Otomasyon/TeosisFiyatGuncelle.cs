@@ -114,6 +114,10 @@ namespace Dravidor.Otomasyon.Otomasyon
             Mesaj.Add(bytes[0]);
             Mesaj.Add(3);
             Mesaj.Add(0xfa);
+            if (FrmOtmParametreler.Kablosuz != null && FrmOtmParametreler.Kablosuz == "X")
+            {
+                Mesaj.Insert(0, 168);
+            }
         }
 
         byte adr;
