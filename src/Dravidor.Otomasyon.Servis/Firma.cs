@@ -14,12 +14,12 @@ namespace Dravidor.Otomasyon.Servis
     public class Firma
     {
         /// <summary>
-        /// Saves the company through "IstasyonInsert-UpdateFirma"; the procedure name covers both
+        /// Saves the company numbered FirmaNoID through "IstasyonInsert-UpdateFirma"; the procedure name covers both
         /// insert and update, so calling this again for an existing company goes through the same
         /// path.
         /// </summary>
         public static void FirmaKaydet
-            (string FirmaAdi, string VergiDairesi, string VergiNo, string Adres1, string Adres2,
+            (int FirmaNoID, string FirmaAdi, string VergiDairesi, string VergiNo, string Adres1, string Adres2,
             string Telefon1, string Telefon2, string Telefon3, string Faks)
         {
             // Connection text for the local database is read from "local.elp"; the file name is
@@ -36,7 +36,7 @@ namespace Dravidor.Otomasyon.Servis
             // rejects it; adding a parameter means raising this number too.
             SqlParameter[] spFirma = new SqlParameter[17] 
         {
-            DBLocal.CreateParameter("@FirmaNoID",SqlDbType.Int,3),
+            DBLocal.CreateParameter("@FirmaNoID",SqlDbType.Int,FirmaNoID),
             DBLocal.CreateParameter("@FirmaKodu",SqlDbType.NVarChar,""),
             DBLocal.CreateParameter("@FirmaAdi",SqlDbType.NVarChar,FirmaAdi),
             DBLocal.CreateParameter("@Duzey1",SqlDbType.NVarChar,""),
