@@ -2482,7 +2482,7 @@ namespace Dravidor.Otomasyon.Otomasyon
 					Db.CreateParameter(DTTabID, SqlDbType.UniqueIdentifier, TabID),
 					Db.CreateParameter(DTOdemeTipi, SqlDbType.Int, OdemeTipi),
 					Db.CreateParameter(DTERPNo, SqlDbType.Int, -1),
-					Db.CreateParameter(DTCihazId, SqlDbType.Int, USN)
+					Db.CreateParameter(DTCihazId, SqlDbType.Int, string.IsNullOrEmpty(USN) ? (object)DBNull.Value : USN)
 				};
 				Db.StoredProcedureCalistir(CreateSp, parameters);
 			}
