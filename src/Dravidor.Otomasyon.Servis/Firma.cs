@@ -14,9 +14,9 @@ namespace Dravidor.Otomasyon.Servis
     public class Firma
     {
         /// <summary>
-        /// Saves the company numbered FirmaNoID through "IstasyonInsert-UpdateFirma"; the procedure name covers both
-        /// insert and update, so calling this again for an existing company goes through the same
-        /// path.
+        /// Saves the company numbered FirmaNoID through "IstasyonInsert-UpdateFirma"; the procedure
+        /// name covers both insert and update, so calling this again for an existing company goes
+        /// through the same path.
         /// </summary>
         public static void FirmaKaydet
             (int FirmaNoID, string FirmaAdi, string VergiDairesi, string VergiNo, string Adres1, string Adres2,
