@@ -138,8 +138,10 @@ namespace Dravidor.Otomasyon.Tests
             DataRow port = Db.Sorgu("select * from Port where PortID = @ID", new SqlParameter("@ID", portID)).Rows[0];
             // A TCP port (PortTipi 2), as the start code opens one: socat hands the controller's pty on at a local port.
             if (tcpPort != 0)
+            {
                 Calistir("socat TCP-LISTEN:" + tcpPort + ",bind=127.0.0.1,reuseaddr FILE:'" + port["PortAdi"] + "',raw,echo=0 > /dev/null 2>&1 &");
-            Thread.Sleep(tcpPort == 0 ? 0 : 1000);
+                Thread.Sleep(1000);
+            }
             PortBase seriPort = tcpPort != 0 ? (PortBase)new TcpIPPort("127.0.0.1", tcpPort, Convert.ToInt32(port["SorguBekleme"]), "") : new SeriPort(port["PortAdi"].ToString(), (Parity)Enum.Parse(typeof(Parity), port["Parity"].ToString()),
                 (StopBits)Enum.Parse(typeof(StopBits), port["StopBiti"].ToString()), Convert.ToInt32(port["BaudRate"]),
                 Convert.ToInt32(port["DataBit"]), Convert.ToInt32(port["SorguBekleme"]), port["Parametre"].ToString(), port["PortID"].ToString());
@@ -239,7 +241,7 @@ namespace Dravidor.Otomasyon.Tests
         [Fact]
         public void Dolum_TcpPortundanOkunur()
         {
-            // The writer reads up to 70 bytes over TCP; a status frame is read as the 14 bytes that came.
+            // Over TCP the poll reads what waits on the socket, so it ends after each reply and a status frame keeps its 14 bytes.
             Baslat(null, 1, new Random().Next(20000, 30000));
             Assert.Equal(12.5m, Convert.ToDecimal(Doldur()["YakitMiktari"]));
         }
